@@ -1,0 +1,6 @@
+namespace WindowsApplication2.Wizards
+{
+    public partial class xInvImportWizard : DevExpress.XtraEditors.XtraForm
+    {
+    }
+}

@@ -23,7 +23,6 @@ namespace WindowsApplication2
 
 	public partial class xMainForm
 	{
-		private static DateTime mAsyncInvCutoff;
 		
 		private void LoadInitialDataConsolidated()
 		{

@@ -307,15 +307,6 @@ namespace WindowsApplication2 {
 
     #endregion
 
-    #region IDisposable Members
-
-    protected override void Dispose(bool disposing) {
-      if (disposing && (components != null)) {
-        components.Dispose();
-      }
-      base.Dispose(disposing);
-    }
-    #endregion
 
   }
 

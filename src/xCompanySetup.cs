@@ -187,7 +187,6 @@ namespace WindowsApplication2
         private CheckEdit checkDebugConnection;
 
         private string folderPath = "";
-        private IContainer components = null;
 
         /// <summary>
         /// The persistence manager is passed in and shared with the caller, so the checkpoint,

@@ -18,7 +18,6 @@ namespace WindowsApplication2
 {
     public partial class xDashboardV2 : DevExpress.XtraEditors.XtraForm
     {
-        private System.ComponentModel.IContainer components = null;
         List<cDashCatgItems> mDashCatg = new List<cDashCatgItems>();
 
         System.Collections.ArrayList processedReceipts = new System.Collections.ArrayList();

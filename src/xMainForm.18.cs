@@ -28,10 +28,6 @@ namespace WindowsApplication2
 {
     public partial class xMainForm : DevExpress.XtraEditors.XtraForm
     {
-        /// <summary>
-        /// Static, so one flag is shared by every form instance.
-        /// </summary>
-        static bool transferHeaderDeleteReset = false;
         private static void sTransferHeader_ListChanged(object sender, System.ComponentModel.ListChangedEventArgs e)
         {
 

@@ -41,36 +41,6 @@ namespace WindowsApplication2
             return false;
         }
 
-        /// <summary>
-        /// These statics are shared by every form instance, so one window's reset is seen by all.
-        /// </summary>
-        private static bool sResetAsyncCutoffTimes = false;
-
-        /// <summary>
-        /// Fixed start date shared with the Saved stamps below; being a real date rather than
-        /// MinValue lets it be compared like any other time without extra checks.
-        /// </summary>
-        private static DateTime sResetAsyncTime = new DateTime(2009, 1, 1);   //this is an actual valid date (jan 1,2009) to avoid muliple checks
-        /// <summary>
-        /// Initialised once per process from the date at load time, not refreshed daily.
-        /// </summary>
-        private static DateTime mAsyncInvCutoff = DateTime.Today;
-
-        private static bool invStoreQuantityDeleteReset = false;
-
-        public static DateTime invStoreQuantitySaved = new DateTime(2009, 1, 1);
-
-        private static bool transferHeaderDeleteReset = false;
-
-        public static DateTime transferHeaderSaved = new DateTime(2009, 1, 1);
-
-        public static bool timerControlStop = false;
-
-        public static bool timerControlStart = false;
-
-        public static bool timerControlIsStopped = false;
-
-        public static bool historyCutoffUpdated = false;
 
         public static bool autoPoShowSalesInfo = false;
     }

@@ -370,7 +370,6 @@ namespace WindowsApplication2
             return query;
         }
 
-        static DateTime mAsyncInvCutoff = new DateTime(2011, 1, 1);
 
     }
 }

@@ -24,10 +24,6 @@ namespace WindowsApplication2 {
 
         ArrayList mOrderItems = new System.Collections.ArrayList();
 
-        /// <summary>
-        /// Required designer variable.
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
 
         private bool mConnectedToPersistenceServer = false;
         private bool mConnectedToDatabase = false;

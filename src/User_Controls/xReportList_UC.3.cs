@@ -19,8 +19,6 @@ namespace WindowsApplication2.User_Controls
 {
     public partial class xReportList_UC : XtraUserControl
     {
-        private BindingSource mInvReportBS;
-
         private PersistenceManager mPersMgr;
 
         private EntityList<Inventory> mInvReport;

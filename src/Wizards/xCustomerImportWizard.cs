@@ -20,7 +20,6 @@ namespace WindowsApplication2.Wizards
 {
     public partial class xCustomerImportWizard : XtraForm
     {
-        private System.ComponentModel.IContainer components = null;
 
         public xCustomerImportWizard(PersistenceManager pPersMgr, List<cDataImportData> importData)
         {

@@ -1,0 +1,42 @@
+#!/usr/bin/env bash
+# Installs what a new machine lacks (Mono, Xvfb, PostgreSQL), starts the data server and makes sure
+# the login and database the program uses exist. Sourced by test.sh and start.sh.
+set -e
+export MONO_IOMAP=all
+PGUSER_NAME="${PGUSER_NAME:-storemaster}"
+PGUSER_PASSWORD="${PGUSER_PASSWORD:-storemaster}"
+
+need=""
+command -v mono >/dev/null 2>&1 || need="$need mono-complete"
+command -v xvfb-run >/dev/null 2>&1 || need="$need xvfb"
+[ -x /usr/lib/postgresql/15/bin/postgres ] || need="$need postgresql"
+if [ -n "$need" ]; then
+    apt-get update -qq
+    DEBIAN_FRONTEND=noninteractive apt-get install -y -qq $need >/dev/null
+fi
+
+if ! pg_lsclusters -h 2>/dev/null | grep -q '^15 *main'; then
+    pg_createcluster 15 main >/dev/null
+fi
+pg_lsclusters -h | grep -q '^15 *main .*online' || pg_ctlcluster 15 main start
+until pg_isready -q -h 127.0.0.1 -p 5432; do sleep 0.5; done
+
+psql_admin() { PGOPTIONS="-c client_min_messages=warning" runuser -u postgres -- psql -v ON_ERROR_STOP=1 -q "$@"; }
+if [ "$(psql_admin -tAc "SELECT 1 FROM pg_roles WHERE rolname = '$PGUSER_NAME'")" != "1" ]; then
+    psql_admin -c "CREATE ROLE \"$PGUSER_NAME\" LOGIN CREATEDB PASSWORD '$PGUSER_PASSWORD'"
+fi
+
+# create_database NAME [fresh]: creates NAME and loads the schema into it (fresh: drop it first).
+create_database() {
+    local db="$1"
+    if [ "$2" = "fresh" ]; then
+        psql_admin -c "DROP DATABASE IF EXISTS \"$db\""
+    fi
+    if [ "$(psql_admin -tAc "SELECT 1 FROM pg_database WHERE datname = '$db'")" != "1" ]; then
+        psql_admin -c "CREATE DATABASE \"$db\" OWNER \"$PGUSER_NAME\""
+        if [ -f src/Resources/StoreMasterPOS.sql ]; then
+            PGPASSWORD="$PGUSER_PASSWORD" psql -v ON_ERROR_STOP=1 -q -h 127.0.0.1 -U "$PGUSER_NAME" -d "$db" \
+                -f src/Resources/StoreMasterPOS.sql >/dev/null
+        fi
+    fi
+}

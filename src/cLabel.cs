@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 
 using DevExpress.XtraReports.UI;
+using IdeaBlade.Persistence;
 using IdeaBlade.Util;
 using DevExpress.XtraEditors;
 using DevExpress.XtraPrinting;

@@ -1,3 +1,4 @@
+using Util = IdeaBlade.Util;
 namespace WindowsApplication2 
 {
     using System;

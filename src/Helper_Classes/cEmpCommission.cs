@@ -28,11 +28,11 @@ namespace WindowsApplication2.Helper_Classes
 
         public cEmpCommission(Model.ReceiptStaff pStaff)
         {
-            employeeid = IdeaBlade.Util.cConvert.ToInt64(pStaff.EmployeeId);
-            totalsales = IdeaBlade.Util.cConvert.ToDecimal(pStaff.ReceiptHeader.SubTotalAdj);
-            totalcommission = IdeaBlade.Util.cConvert.ToDecimal(pStaff.CommissionEarned);
+            employeeid = cConvert.ToInt64(pStaff.EmployeeId);
+            totalsales = cConvert.ToDecimal(pStaff.ReceiptHeader.SubTotalAdj);
+            totalcommission = cConvert.ToDecimal(pStaff.CommissionEarned);
             username = pStaff.Employee.UserName;
-            saledate = IdeaBlade.Util.cConvert.ToDateTime(pStaff.ReceiptHeader.ReceiptDateTime);
+            saledate = cConvert.ToDateTime(pStaff.ReceiptHeader.ReceiptDateTime);
             if (pStaff.CompanyLocation.InvGroupId !=null)
             {
                 storename = pStaff.CompanyLocation.InvGroup.DisplayName;
@@ -44,7 +44,7 @@ namespace WindowsApplication2.Helper_Classes
             wkstname = pStaff.CompanyLocation.StoreNum;
             receiptnum = pStaff.ReceiptHeader.ReceiptNum;
             commissionrate = 0;
-            spiffamt = IdeaBlade.Util.cConvert.ToDecimal(pStaff.EmpSpiffAmt);
+            spiffamt = cConvert.ToDecimal(pStaff.EmpSpiffAmt);
         }
 
         public cEmpCommission(Model.Employee aEmployee)

@@ -39,12 +39,12 @@ namespace WindowsApplication2.Helper_Classes
         public cEmpSales(Model.Employee pEmp, Model.ReceiptDetail pDetail)
         {
             employeeid = pEmp.EmployeeId;
-            receiptnum = IdeaBlade.Util.cConvert.ToInt64(pDetail.ReceiptNum);
-            invgroupid = IdeaBlade.Util.cConvert.ToInt64(pDetail.InvGroupId);
-            quantity = IdeaBlade.Util.cConvert.ToInt64(pDetail.Quantity);
+            receiptnum = cConvert.ToInt64(pDetail.ReceiptNum);
+            invgroupid = cConvert.ToInt64(pDetail.InvGroupId);
+            quantity = cConvert.ToInt64(pDetail.Quantity);
             itemnum = pDetail.ItemNum;
-            price = IdeaBlade.Util.cConvert.ToDecimal(pDetail.PriceAdj);
-            extprice = IdeaBlade.Util.cConvert.ToDecimal(pDetail.ExtPriceAdj);
+            price = cConvert.ToDecimal(pDetail.PriceAdj);
+            extprice = cConvert.ToDecimal(pDetail.ExtPriceAdj);
             username = pEmp.UserName;
             storename = pDetail.InvGroup.DisplayName;
             wkstname = pDetail.ReceiptHeader.WkstName;

@@ -7,16 +7,11 @@ namespace WindowsApplication2
 	using DevExpress.XtraEditors;
 	using DevExpress.XtraEditors.Controls;
 	using Model;
-	using Model.Services.Data;
 	using System;
-	using DevExpress.Skins;
 
-	using IdeaBlade.Application;
 	using IdeaBlade.Persistence;
 	using IdeaBlade.Persistence.Rdb;
-    using IdeaBlade.Rdb;
     using IdeaBlade.Util;
-    using IdeaBlade.Validation;
 
 	using WindowsApplication2.Helper_Classes;
 	using WindowsApplication2.Settings;

@@ -10,7 +10,6 @@ using System.Resources;
 using System.Reflection;
 using System.Deployment;
 using System.Deployment.Application;
-using IdeaBlade.Persistence.QueryResultShaping;
 using IdeaBlade.UI;
 using Model;
 using System.Data;

@@ -2,7 +2,6 @@ using IdeaBlade.Persistence.Rdb;
 using IdeaBlade.Persistence;
 using Model;
 using IdeaBlade.Util;
-using IdeaBlade.Persistence.Design;
 
 namespace WindowsApplication2
 {

@@ -8,7 +8,6 @@ using IdeaBlade.Persistence;
 using IdeaBlade.Util;
 using DevExpress.XtraEditors;
 using DevExpress.XtraPrinting;
-using DevExpress.UserSkins;
 using WindowsApplication2.Helper_Classes;
 using WindowsApplication2.Reports;
 using WindowsApplication2.Settings;

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 
-using DevExpress.Data.Filtering;
 using Model;
 
 namespace WindowsApplication2

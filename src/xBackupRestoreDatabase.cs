@@ -1,9 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using DevExpress.XtraGrid.Views.Layout;
-using DevExpress.XtraReports.UserDesigner;
-using DevExpress.Data.Filtering;
 using IdeaBlade.Persistence;
 using System.IO;
 using WindowsApplication2.Helper_Classes;

@@ -12,7 +12,6 @@ using IdeaBlade.Persistence;
 using Model;
 using WindowsApplication2;
 using WindowsApplication2.Helper_Classes;
-using DevExpress.Data.Utils;
 using DevExpress.XtraEditors;
 using IdeaBlade.UI.WinForms;
 using IdeaBlade.UI;

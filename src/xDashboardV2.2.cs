@@ -7,12 +7,10 @@ using IdeaBlade.Persistence.Rdb;
 
 using DevExpress.XtraEditors;
 using DevExpress.XtraPivotGrid;
-using DevExpress.XtraPivotGrid.Data;
 using DevExpress.Utils;
 
 using Model;
 using WindowsApplication2.Helper_Classes;
-using WindowsApplication2.Prints;
 
 namespace WindowsApplication2
 {

@@ -5,28 +5,22 @@ using System.Windows.Forms;
 
 using DevExpress.XtraEditors;
 using DevExpress.XtraReports;
-using DevExpress.XtraReports.Native;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraGrid;
 using DevExpress.Data;
 using DevExpress.XtraEditors.Repository;
 
 using Model;
-using Model.Exceptions;
 using IdeaBlade.Persistence;
-using IdeaBlade.UI.WinForms.PlatformControls;
 
-using PerceptiveShared;
 
 using WindowsApplication2.Helper_Classes;
 
 using System.Data.SqlClient;
 using System.Collections.Generic;
-using WindowsApplication2.Classes_POS.RDLC;
 using DevExpress.XtraGrid.Views.Grid;
 using PerceptiveMCAPI;
 using DevExpress.XtraNavBar;
-using PerceptiveMCAPI.Model;
 using IdeaBlade.Persistence.Rdb;
 
 namespace WindowsApplication2

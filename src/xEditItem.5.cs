@@ -17,22 +17,16 @@ using System.Data.Linq.Mapping;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraReports.Design;
-using DevExpress.XtraReports.UserDesigner;
 using DevExpress.XtraGrid;
-using DevExpress.XtraReports.Parameters;
 using DevExpress.XtraReports;
 using DevExpress.XtraPrinting;
 
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 using IdeaBlade.Util;
-using IdeaBlade.Application;
-using IdeaBlade.Validation;
 
 using WindowsApplication2.Helper_Classes;
 using Model;
-using WindowsApplication2.Controls;
 using WindowsApplication2.Pivot_UserControls;
 
 using System.Data.SqlClient;

@@ -11,7 +11,6 @@ namespace WindowsApplication2
     using System.Linq;
     using DevExpress.XtraEditors.Repository;
     using DevExpress.XtraEditors.Controls;
-    using FunctionalityBusiness;
     using DevExpress.XtraGrid.Columns;
     using WindowsApplication2.Helper_Classes;
     using WindowsApplication2.Prompts;

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using DevExpress.XtraGrid.Views.Layout;
 using IdeaBlade.Persistence;
 using WindowsApplication2.Helper_Classes;
 using DevExpress.XtraEditors;

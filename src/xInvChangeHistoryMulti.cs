@@ -20,7 +20,6 @@ using IdeaBlade.Persistence.Rdb;
 using DevExpress.XtraReports.UI;
 
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPrintingLinks;
 
 #endregion
 

@@ -14,7 +14,6 @@ using System.Collections.Generic;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 using IdeaBlade.UI.WinForms;
-using IdeaBlade.UI.WinForms.PlatformControls;
 using Model;
 
 namespace WindowsApplication2

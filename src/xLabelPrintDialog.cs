@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using AppHelper.UI.Dialog;
 using System.Drawing.Design;
 using System.Xml.Serialization;
 using System.Drawing.Printing;

@@ -5,9 +5,7 @@ using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 
-using DevExpress.Data.Linq;
 using DevExpress.XtraEditors;
-using DevExpress.XtraRichEdit.API.Native;
 using DevExpress.XtraReports;
 using DevExpress.XtraReports.UI;
 
@@ -20,7 +18,6 @@ using IdeaBlade.Util;
 
 using Model;
 
-using WindowsApplication2.CommonReports;
 using WindowsApplication2.Helper_Classes;
 using WindowsApplication2.Properties;
 using WindowsApplication2.Reports;

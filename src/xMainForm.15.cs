@@ -15,11 +15,9 @@ using System.Collections.Generic;
 using System.Linq;
 
 
-using WindowsApplication2.Report_Classes;
 using WindowsApplication2.Helper_Classes;
 using System.Data.SqlClient;
 
-using DsSystem;
 
 namespace WindowsApplication2 {
     /// <summary>

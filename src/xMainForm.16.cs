@@ -5,20 +5,15 @@ using System.Deployment.Application;
 using System.Diagnostics;
 using System.Windows.Forms;
 using DevExpress.Data;
-using DevExpress.Printing;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Drawing;
 using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraEditors.Repository;
 using IdeaBlade.Persistence;
 using IdeaBlade.Util;
 using Model;
 using WindowsApplication2.Helper_Classes;
-using WindowsApplication2.OldReports;
 using WindowsApplication2.Prompts;
-using WindowsApplication2.Report_Prompts;
 using WindowsApplication2.Settings;
-using WindowsApplication2.SupportingClasses;
 using WindowsApplication2.User_Controls;
 
 namespace WindowsApplication2

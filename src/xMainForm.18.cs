@@ -15,7 +15,6 @@ using DevExpress.XtraBars;
 using Model;
 using IdeaBlade.UI;
 using IdeaBlade.UI.WinForms;
-using IdeaBlade.UI.WinForms.PlatformControls;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 using IdeaBlade.Util;

@@ -15,7 +15,6 @@ using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 
 using IdeaBlade.UI;
-using IdeaBlade.UI.WinForms.DotnetControls.Container;
 using IdeaBlade.Util;
 
 using Model;

@@ -10,7 +10,6 @@ using DevExpress.XtraNavBar;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Layout;
 
 // IdeaBlade references
 using IdeaBlade.Util;

@@ -14,7 +14,6 @@ using DevExpress.XtraBars;
 using WindowsApplication2;
 using WindowsApplication2.Helper_Classes;
 using WindowsApplication2.Settings;
-using DevExpress.Skins;
 using DevExpress.LookAndFeel;
 
 namespace WindowsApplication2

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using System.IO;
 using IdeaBlade.Persistence.Rdb;
-using DevExpress.XtraSplashScreen;
 using System.Security.Cryptography;
 using WindowsApplication2.Helper_Classes;
 using System.Management;

@@ -571,7 +571,7 @@ namespace WindowsApplication2 {
             foreach (Role currentRole in mRoleBS)
             {
 
-                Role role = (Role)mRoleBS.Current;
+                Role role = currentRole;
                 if (CommonUser.CurrentUser.Principal.IsInRole(role.Name))
                 {
                     RdbQuery query = new RdbQuery(typeof(Role));

@@ -13,24 +13,13 @@ namespace WindowsApplication2
     using DevExpress.XtraEditors.Controls;
     using DevExpress.Utils;
     using DevExpress.XtraBars;
-    using DevExpress.Skins;
-    using DevExpress.XtraBars.ViewInfo;
     using IdeaBlade.Persistence;
     using IdeaBlade.Persistence.Rdb;
     using DevExpress.XtraEditors;
-    using DevExpress.Printing;
-    using IdeaBlade.Examine;
     using System.Management;
-    using DevExpress.XtraGauges.Core.Model;
     using System.Windows.Forms;
     using System.Configuration;
-    using DevExpress.XtraGauges.Win;
-    using DevExpress.XtraGauges.Specialized;
     using WindowsApplication2.Helper_Classes;
-	using StaticMethodNamespace;
-    using WindowsApplication2.Resources.ExportHistory;
-    using IdeaBlade.Validation;
-	    using IdeaBlade.Persistence.Rdb.Exceptions;
 	using System.Linq;
     using Model;
 	
@@ -273,7 +262,7 @@ namespace WindowsApplication2
                         InventoryDataRow pEntity = ((InventoryDataRow)e.Entities[0]);
                         tempDate = pEntity.ModifyDate.ToDateTime();
 
-                        if (tempDate > this.mAsyncInvCutoff) mAsyncInvCutoff = tempDate;
+                        if (tempDate > mAsyncInvCutoff) mAsyncInvCutoff = tempDate;
                     }
                     catch { }
                 }

@@ -26,7 +26,6 @@ using WindowsApplication2.Reports;
 using DevExpress.XtraReports.UI;
 using Model;
 
-using RealTimePOS.Reports;
 using System.Xml.Serialization;
 
 namespace WindowsApplication2

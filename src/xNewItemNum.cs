@@ -7,7 +7,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraReports;
 using DevExpress.XtraGrid;
 
-using SalesQueries;
 using WindowsApplication2.Helper_Classes;
 
 namespace WindowsApplication2 {

@@ -8,23 +8,17 @@ using System.Windows.Forms;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 using IdeaBlade.Util;
-using IdeaBlade.Dimensional;
 
 using DevExpress.XtraEditors;
-using DevExpress.XtraLayout;
-using DevExpress.XtraTabbedMdi;
 
 
 using AppHelper;
 using Model;
 using WindowsApplication2.Helper_Classes;
-using WindowsApplication2.Helper_Classes.cNonPersist;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
-using WindowsApplication2.Views;
 
 
-using RDBM_v1;
 
 
 namespace WindowsApplication2

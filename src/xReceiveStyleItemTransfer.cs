@@ -9,7 +9,6 @@ using Model;
 using IdeaBlade.Persistence;
 using WindowsApplication2.Helper_Classes;
 using DevExpress.XtraEditors;
-using IdeaBlade.Persistence.Design;
 #endregion
 
 namespace WindowsApplication2

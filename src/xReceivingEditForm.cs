@@ -34,9 +34,6 @@ using WindowsApplication2.Helper_Classes;
 using IdeaBlade.UI;
 using IdeaBlade.UI.WinForms;
 using IdeaBlade.UI.WinForms.DotnetControls;
-using IdeaBlade.UI.WinForms.PlatformControls;
-using IdeaBlade.UI.WinForms.PlatformControls.PlatformProxys;
-using IdeaBlade.UI.WinForms.PlatformControls.PlatformProxys.ToolStripProxyCtls;
 
 namespace WindowsApplication2 {
 	public partial class xReceivingEditForm : DevExpress.XtraEditors.XtraForm {

@@ -403,9 +403,9 @@ namespace WindowsApplication2
                     decimal dQty = Qty;
                     decimal dQtyCost = mCost * dQty;
                     cAvgCost aCalc = new cAvgCost();
-                    string lComments = "ReceiveMisc: " + pDetail.ReceivingHeader.StationName + "-" + pDetail.ReceivingNum;
+                    string lCommentsFound = "ReceiveMisc: " + pDetail.ReceivingHeader.StationName + "-" + pDetail.ReceivingNum;
                     mInvQtyAudit.Add(cInvQtyAudit.CreateNewInvQtyAudit(mPersMgr, invQty.Id, lOldOnHand, 
-                        lQty, "HO Receive Misc", "ReceiveMisc 3", lComments));
+                        lQty, "HO Receive Misc", "ReceiveMisc 3", lCommentsFound));
                     invQty.Inventory.AvgCost = aCalc.CalcAvgCost(mPersMgr, cConvert.ToInt64(invQty.ItemNum), dQtyCost, dQty);
                     invQty.Inventory.LastCost = mCost;
                     invQty.LocationOHQty = lOldOnHand + lQty;

@@ -8,7 +8,6 @@ using Model;
 using AppHelper;
 using System.Collections;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPrinting.Drawing;
 using Settings = WindowsApplication2.Settings;
 using WindowsApplication2.Helper_Classes;
 using IdeaBlade.Persistence.Rdb;

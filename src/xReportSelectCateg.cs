@@ -7,10 +7,8 @@ using DevExpress.XtraReports;
 using IdeaBlade.Persistence;
 using IdeaBlade.UI;
 using IdeaBlade.UI.WinForms;
-using IdeaBlade.UI.WinForms.Design;
 using IdeaBlade.Util;
 using Model;
-using WindowsApplication2.User_Reports;
 
 namespace WindowsApplication2
 {

@@ -9,7 +9,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using Model;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
-using RealTimeHQ.Properties;
 
 namespace WindowsApplication2
 {

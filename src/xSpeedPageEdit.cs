@@ -12,7 +12,6 @@ using IdeaBlade.Persistence.Rdb;
 using Model;
 using AppHelper;
 
-using IdeaBlade.Util.Logging;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors;
 using SplashScreen;

@@ -14,7 +14,6 @@ using DevExpress.Data;
 using DevExpress.XtraNavBar;
 using DevExpress.XtraReports.UI;
 
-using SkinProject1;
 
 using AppHelper;
 

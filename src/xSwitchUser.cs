@@ -12,9 +12,7 @@ using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 
 using Model;
-using Model.Validation;
 
-using SkinProject1;
 
 namespace WindowsApplication2 {
     public class xSwitchUser : DevExpress.XtraEditors.XtraForm {

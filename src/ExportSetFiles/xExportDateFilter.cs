@@ -8,14 +8,9 @@ using DevExpress.XtraBars;
 using DevExpress.XtraNavBar;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Layout;
-using DevExpress.XtraExport;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.Utils;
-using DevExpress.XtraReports.Wizards;
 using DevExpress.XtraReports.UI;
-using DevExpress.Data.Filtering;
 using DevExpress.XtraReports;
 
 

@@ -11,8 +11,6 @@ using IdeaBlade.Persistence;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using WindowsApplication2.Helper_Classes;
-using WindowsApplication2.Helper_Classes.QBClasses;
-using WindowsApplication2.Select_Classes;
 using WindowsApplication2.Settings;
 
 namespace WindowsApplication2.ExportSetFiles

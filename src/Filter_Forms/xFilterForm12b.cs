@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.XtraNavBar;
 using DevExpress.XtraBars;
-using DevExpress.XtraTabbedMdi;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;

@@ -284,7 +284,7 @@ namespace WindowsApplication2.Helper_Classes
         }
         private static string PingIpAddress_Default
         {
-            get { return "203.0.113.10";}
+            get { return CompanySettings.Default.PingIpAddress; }
         }
         public static bool ShowAttr2
         {

@@ -14,7 +14,7 @@ namespace WindowsApplication2.Helper_Classes
     /// Extends the stored daily sales record with two running totals that live only on this object;
     /// neither is read from or written back to the model.
     /// </summary>
-    public class cDailySalesStats : Model.DailySales
+    public class cDailySalesStats : Model::DailySales
     {
         decimal storecredit;
 

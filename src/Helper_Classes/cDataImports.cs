@@ -8,7 +8,6 @@ using WindowsApplication2.Settings;
 using DevExpress.XtraEditors;
 
 using IdeaBlade.Persistence;
-using Model.Entity;
 
 namespace WindowsApplication2.Helper_Classes
 {

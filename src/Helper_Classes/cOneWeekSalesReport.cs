@@ -7,7 +7,6 @@ using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 using IdeaBlade.Util;
 using IdeaBlade.UI; 
-using DevExpress.UserSkins;
 using DevExpress.XtraPrinting;
 using WindowsApplication2.Reports;
 using Model;
@@ -19,7 +18,6 @@ using DevExpress.XtraEditors;
 using DevExpress.Data;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.Data.Mask;
 
 namespace WindowsApplication2.Helper_Classes
 {

@@ -10,7 +10,6 @@ using IdeaBlade.UI;
 using IdeaBlade.UI.WinForms;
 using IdeaBlade.Persistence.Rdb;
 
-using IdeaBlade.UI.WinForms.PlatformControls;
 
 using Model;
 
@@ -24,7 +23,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.Utils;
 using DevExpress.XtraNavBar;
-using DevExpress.XtraGrid.Views.BandedGrid;
 
 
 namespace WindowsApplication2.Helper_Classes

@@ -9,7 +9,6 @@ namespace WindowsApplication2.Helper_Classes
     using IdeaBlade.Persistence;
     using IdeaBlade.UI;
     using IdeaBlade.UI.WinForms;
-    using IdeaBlade.UI.WinForms.PlatformControls;
     using IdeaBlade.Util;
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.Controls;

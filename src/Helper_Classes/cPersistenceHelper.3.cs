@@ -6,7 +6,6 @@ using IdeaBlade.Persistence.Rdb;
 using IdeaBlade.Util;
 
 using Model;
-using QuavoTro;
 
 namespace WindowsApplication2.Helper_Classes
 {

@@ -7,7 +7,6 @@ using Model;
 using System.IO;
 using IdeaBlade.Util;
 using System.Xml;
-using Model.ModelHelper;
 
 namespace WindowsApplication2.Helper_Classes
 {

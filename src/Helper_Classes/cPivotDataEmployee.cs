@@ -1,6 +1,5 @@
 using System;
 using Model;
-using AppCode;
 
 namespace WindowsApplication2.Helper_Classes
 {

@@ -7,12 +7,10 @@ using IdeaBlade.Util;
 using Model;
 using DevExpress.XtraEditors;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraReports.Design;
 using System.Data.SqlClient;
 using System.Collections;
 using System.ComponentModel;
 using DevExpress.XtraPivotGrid;
-using DevExpress.PivotGrid;
 using System.Drawing;
 using System.Runtime.InteropServices;
 

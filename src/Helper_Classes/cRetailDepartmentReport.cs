@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Collections;
 using Model;
-using Model.Base;
 using IdeaBlade.Persistence;
 using DevExpress.XtraEditors;
 using WindowsApplication2.Settings;

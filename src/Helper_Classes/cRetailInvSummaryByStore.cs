@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Model;
-using Model.Base;
 using IdeaBlade.Persistence;
 using DevExpress.XtraEditors;
 using System.Collections;

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using WindowsApplication2.Reports;
 using Model;
 using DevExpress.XtraEditors;
-using WindowsApplication2.Forms;
 using IdeaBlade.Util;
 
 namespace WindowsApplication2.Helper_Classes

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraPivotGrid;
-using DevExpress.XtraPivotGrid.Data;
 using IdeaBlade.Persistence.Rdb;
 using IdeaBlade.Persistence;
 using IdeaBlade.Util;

@@ -12,7 +12,6 @@ using WindowsApplication2.Helper_Classes;
 using cPivotData = WindowsApplication2.Helper_Classes.cPivotData;
 using cPivotFields = WindowsApplication2.Helper_Classes.cPivotFields;
 using WindowsApplication2.Pivot_UserControls;
-using DevExpress.XtraPivotGrid.Data;
 using DevExpress.Data.PivotGrid;
 
 #endregion

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using DevExpress.XtraPivotGrid;
 using DevExpress.XtraCharts;
-using WindowsApplication2.Object_Model;
 using IdeaBlade.Persistence;
 
 namespace WindowsApplication2.Pivot_UserControls

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.XtraReports.UI;
 using DevExpress.Utils;
-using Model.Views;
 using IdeaBlade.Persistence;
 using IdeaBlade.Util;
 

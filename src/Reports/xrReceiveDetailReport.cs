@@ -3,10 +3,6 @@ namespace WindowsApplication2.Reports {
     using System.Drawing;
     using System.ComponentModel;
     using DevExpress.XtraReports.UI;
-    using DevExpress.XtraReports.Design;
-    using DevExpress.XtraReports.Presentation;
-    using DevExpress.XtraReports.Constants;
-    using DevExpress.XtraPrinting.Drawing;
     using DevExpress.Utils;
     using System.Drawing.Drawing2D;
     using IdeaBlade.Persistence;

@@ -11,7 +11,6 @@ using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 using DevExpress.XtraReports.UI;
 using Model;
-using WindowsApplication2.Customer;
 using WindowsApplication2.Helper_Classes;
 using WindowsApplication2.Settings;
 

@@ -4,7 +4,6 @@ using IdeaBlade.Persistence.Rdb;
 using DevExpress.XtraEditors;
 using DevExpress.XtraNavBar;
 using WindowsApplication2.Helper_Classes;
-using DevExpress.XtraRichEdit;
 
 namespace WindowsApplication2.Wizards {
     /// <summary>

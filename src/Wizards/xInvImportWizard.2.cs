@@ -10,7 +10,6 @@ using Model;
 using WindowsApplication2;
 
 using WindowsApplication2.Helper_Classes;
-using WindowsApplication2.CustomUserControls;
 using IdeaBlade.Util;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;

@@ -11,7 +11,6 @@ using IdeaBlade.Util;
 using Model;
 using WindowsApplication2.Helper_Classes;
 using DevExpress.XtraTab;
-using WindowsApplication2.DataSets;
 
 
 namespace WindowsApplication2.Wizards

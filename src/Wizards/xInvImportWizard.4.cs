@@ -6,7 +6,6 @@ using System.Drawing;
 using System.IO;
 using System.Data;
 
-using DevExpress.Data.Filtering;
 
 using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid.Columns;

@@ -8,13 +8,10 @@ using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 using IdeaBlade.Util;
 using Model;
-using Model.Commands;
 using PerceptiveMCAPI;
-using WindowsApplication2.UI.Helper;
 using Resources = WindowsApplication2.Properties.Resources;
 using WindowsApplication2.Helper_Classes;
 using System.Collections.Generic;
-using Model.Services;
 
 namespace WindowsApplication2.Wizards
 {

@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using IdeaBlade.Util;
 using IdeaBlade.Persistence;
 
-using DevExpress.Data.Filtering;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;

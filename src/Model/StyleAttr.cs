@@ -1,0 +1,39 @@
+// Entity model: StyleAttr (the program's own code, written from how the program uses it).
+using System.Data;
+using IdeaBlade.Persistence;
+
+namespace Model
+{
+    public abstract partial class StyleAttrDataRow : IdeaBlade.Persistence.Entity
+    {
+        protected StyleAttrDataRow(DataRowBuilder pRowBuilder) : base(pRowBuilder)
+        {
+        }
+
+        #region Columns
+
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(StyleAttrDataRow), "Id", typeof(long), true);
+        public static readonly EntityColumn ItemNumEntityColumn = new EntityColumn(typeof(StyleAttrDataRow), "ItemNum", typeof(long?), false);
+
+        public virtual long Id
+        {
+            get { return GetColumnValue<long>(IdEntityColumn); }
+            set { SetColumnValue(IdEntityColumn, value); }
+        }
+
+        public virtual long? ItemNum
+        {
+            get { return GetColumnValue<long?>(ItemNumEntityColumn); }
+            set { SetColumnValue(ItemNumEntityColumn, value); }
+        }
+
+        #endregion
+    }
+
+    public partial class StyleAttr : StyleAttrDataRow
+    {
+        protected StyleAttr(DataRowBuilder pRowBuilder) : base(pRowBuilder)
+        {
+        }
+    }
+}

@@ -1,0 +1,39 @@
+// Entity model: StyleTemplate (the program's own code, written from how the program uses it).
+using System.Data;
+using IdeaBlade.Persistence;
+
+namespace Model
+{
+    public abstract partial class StyleTemplateDataRow : IdeaBlade.Persistence.Entity
+    {
+        protected StyleTemplateDataRow(DataRowBuilder pRowBuilder) : base(pRowBuilder)
+        {
+        }
+
+        #region Columns
+
+        public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(StyleTemplateDataRow), "Id", typeof(long), true);
+        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(StyleTemplateDataRow), "CompanyCode", typeof(long?), false);
+
+        public virtual long Id
+        {
+            get { return GetColumnValue<long>(IdEntityColumn); }
+            set { SetColumnValue(IdEntityColumn, value); }
+        }
+
+        public virtual long? CompanyCode
+        {
+            get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
+            set { SetColumnValue(CompanyCodeEntityColumn, value); }
+        }
+
+        #endregion
+    }
+
+    public partial class StyleTemplate : StyleTemplateDataRow
+    {
+        protected StyleTemplate(DataRowBuilder pRowBuilder) : base(pRowBuilder)
+        {
+        }
+    }
+}

@@ -1,0 +1,52 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using DevExpress.XtraReports.UI;
+using IdeaBlade.Persistence;
+using Model;
+using WindowsApplication2.Helper_Classes;
+
+namespace WindowsApplication2.Reports
+{
+    /// <summary>
+    /// Receivings of the date range by store and receiving number, with the received lines when detailed.
+    /// </summary>
+    public partial class XtraReceiveReport : cListReport
+    {
+        #region Layout
+
+        private static readonly cReportColumn[] mColumns = new cReportColumn[]
+        {
+            new cReportColumn("Item #", "ItemNum", 60),
+            new cReportColumn("Description", "Description", 220),
+            new cReportColumn("Qty", "Quantity", 60, cReportLayout.cNumber, true),
+            new cReportColumn("Cost", "Cost", 80, cReportLayout.cMoney, false),
+            new cReportColumn("Ext Cost", "ExtCost", 100, cReportLayout.cMoney, true),
+            new cReportColumn("User", "UserName", 80),
+        };
+
+        public XtraReceiveReport()
+        {
+            InitializeComponent();
+        }
+
+        private void InitializeComponent()
+        {
+            BuildList("Receiving Report", mColumns, new string[] { "StoreNum", "ReceivingNum" }, new string[] { "Store:", "Receiving #:" });
+        }
+
+        #endregion
+
+        #region Data
+
+        public void SetDataSourceAndBindings(ArrayList pData, string pTitle, DateTime pStart, DateTime pEnd, bool pDetail)
+        {
+            DataSource = pData;
+            xReportTitle.Text = pTitle;
+            SetRange(pStart, pEnd);
+            Detail.Visible = pDetail;
+        }
+
+        #endregion
+    }
+}

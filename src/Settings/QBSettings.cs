@@ -1,0 +1,48 @@
+using System;
+using System.Collections;
+using System.Collections.Specialized;
+using System.Configuration;
+
+namespace WindowsApplication2.Settings
+{
+    /// <summary>
+    /// QuickBooks link.
+    /// </summary>
+    public sealed partial class QBSettings : ApplicationSettingsBase
+    {
+        private static QBSettings defaultInstance = (QBSettings)Synchronized(new QBSettings());
+
+        public static QBSettings Default
+        {
+            get { return defaultInstance; }
+        }
+
+        /// <summary>
+        /// Sets every value again before saving: Mono writes a value still at its default as
+        /// empty (read back as "" instead of the default), and a list changed in place would
+        /// not be written.
+        /// </summary>
+        public override void Save()
+        {
+            foreach (SettingsProperty aProperty in Properties)
+            {
+                object aValue = this[aProperty.Name];
+            }
+            foreach (SettingsPropertyValue aValue in PropertyValues)
+            {
+                aValue.PropertyValue = aValue.PropertyValue;
+            }
+            base.Save();
+        }
+
+        #region Settings
+        [UserScopedSetting]
+        [DefaultSettingValue("")]
+        public string FileName
+        {
+            get { return (string)this["FileName"]; }
+            set { this["FileName"] = value; }
+        }
+        #endregion
+    }
+}

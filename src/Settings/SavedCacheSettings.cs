@@ -1,0 +1,47 @@
+using System;
+using System.Collections;
+using System.Collections.Specialized;
+using System.Configuration;
+
+namespace WindowsApplication2.Settings
+{
+    /// <summary>
+    /// Encrypted saved cache content.
+    /// </summary>
+    public sealed partial class SavedCacheSettings : ApplicationSettingsBase
+    {
+        private static SavedCacheSettings defaultInstance = (SavedCacheSettings)Synchronized(new SavedCacheSettings());
+
+        public static SavedCacheSettings Default
+        {
+            get { return defaultInstance; }
+        }
+
+        /// <summary>
+        /// Sets every value again before saving: Mono writes a value still at its default as
+        /// empty (read back as "" instead of the default), and a list changed in place would
+        /// not be written.
+        /// </summary>
+        public override void Save()
+        {
+            foreach (SettingsProperty aProperty in Properties)
+            {
+                object aValue = this[aProperty.Name];
+            }
+            foreach (SettingsPropertyValue aValue in PropertyValues)
+            {
+                aValue.PropertyValue = aValue.PropertyValue;
+            }
+            base.Save();
+        }
+
+        #region Settings
+        [ApplicationScopedSetting]
+        [DefaultSettingValue("")]
+        public string EncryptedContent
+        {
+            get { return (string)this["EncryptedContent"]; }
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,80 @@
+using System;
+
+using IdeaBlade.Persistence;
+
+using WindowsApplication2.Helper_Classes;
+
+namespace WindowsApplication2
+{
+    /// <summary>
+    /// The Purchasing module page (toolbar Purchasing button, xMainForm.ShowPurchasingOptions_UC):
+    /// purchase orders, receiving and stock requests.
+    /// </summary>
+    public class cPurchaseOptionsTabPage : cOptionTabPage
+    {
+        private DevExpress.XtraEditors.SimpleButton buttonNewPO;
+        private DevExpress.XtraEditors.SimpleButton buttonPOWizard;
+        private DevExpress.XtraEditors.SimpleButton buttonReceivePO;
+        private DevExpress.XtraEditors.SimpleButton buttonReceiveMisc;
+        private DevExpress.XtraEditors.SimpleButton buttonRequestStock;
+
+        public cPurchaseOptionsTabPage(PersistenceManager pPersMgr)
+            : base(pPersMgr, "Purchasing")
+        {
+            AddButton("Purchase Orders", () => RequestPage(s => s.ShowPurchaseOrderList = true));
+            AddButton("Store Purchase Orders", () => RequestPage(s => s.ShowPurchaseOrderListStore = true));
+            buttonNewPO = AddButton("New Purchase Order", NewPOLink);
+            buttonPOWizard = AddButton("Purchase Order Wizard", () => RunModal(() => xPOWizard.ShowForm(mPersMgr)));
+            buttonReceivePO = AddButton("Receive Against PO", () => RequestPage(s => s.ShowReceivePO = true));
+            buttonReceiveMisc = AddButton("Receive Misc", ReceiveMiscLink);
+            AddButton("Receiving List", () => RequestPage(s => s.ShowReceivingList = true));
+            buttonRequestStock = AddButton("Request Stock", () => RequestPage(s => s.ShowRequestStockList = true));
+            LoadForm();
+        }
+
+        /// <summary>Sets the buttons from the current user's rights (also after a user switch).</summary>
+        public void LoadForm()
+        {
+            buttonNewPO.Enabled = Allowed(() => cEmployee.Sec_CreatePurchaseOrder);
+            buttonPOWizard.Enabled = buttonNewPO.Enabled;
+            buttonReceivePO.Enabled = Allowed(() => cEmployee.Sec_CreateReceivingWithPO);
+            buttonReceiveMisc.Enabled = Allowed(() => cEmployee.Sec_CreateMiscReceiving);
+            buttonRequestStock.Visible = Settings.TestSettings.Default.AllowRequestStock;
+            buttonRequestStock.Enabled = Allowed(() => cEmployee.Sec_RequestStockViewList);
+        }
+
+        /// <summary>The store is chosen (or the current one taken) as in xMainForm.PONewLink.</summary>
+        private void NewPOLink()
+        {
+            RunModal(() =>
+            {
+                if (SelectStore() == "Continue")
+                {
+                    xPurchaseOrderEditForm.PODetailForm(mPersMgr, true);
+                }
+            });
+        }
+
+        private void ReceiveMiscLink()
+        {
+            RunModal(() =>
+            {
+                if (SelectStore() == "Continue")
+                {
+                    xReceivingMisc.EditReceiving(mPersMgr);
+                }
+            });
+        }
+
+        private string SelectStore()
+        {
+            if (cEmployee.UserHasSecurityRight("BackOffice - General - See Other Stores in HO"))
+            {
+                return xStoreSelectForm.SelectStore(mPersMgr);
+            }
+            CompanySettings.Default.mNewPOLocation = CompanySettings.Default.CurrentStoreNum;
+            CompanySettings.Default.mNewPOAddressID = CompanySettings.Default.CurrentStoreAddressId;
+            return "Continue";
+        }
+    }
+}

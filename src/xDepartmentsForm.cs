@@ -1,0 +1,118 @@
+// xDepartmentsForm: the program's own form, written from its callers.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
+using Model;
+using WindowsApplication2.Helper_Classes;
+
+namespace WindowsApplication2
+{
+    public partial class xDepartmentsForm : DevExpress.XtraEditors.XtraForm
+    {
+        #region Global Scope Private Variables/Objects
+
+        private PersistenceManager mPersMgr;
+        private long mCompanyCode;
+        private EntityList<Departments> mDepartments;
+
+        #endregion
+
+        #region Methods
+
+        /// <summary>Lists the company's departments for adding and editing.</summary>
+        public static DialogResult DepartmentForm(PersistenceManager pPersMgr, long pCompanyCode)
+        {
+            using (xDepartmentsForm vForm = new xDepartmentsForm(pPersMgr, pCompanyCode))
+            {
+                return vForm.ShowDialog();
+            }
+        }
+
+        public xDepartmentsForm(PersistenceManager pPersMgr, long pCompanyCode)
+        {
+            InitializeComponent();
+            mPersMgr = pPersMgr;
+            mCompanyCode = pCompanyCode;
+        }
+
+        private void xDepartmentsForm_Load(object sender, EventArgs e)
+        {
+            Text = CompanySettings.Default.ProgramName + " - Departments";
+            mDepartments = new EntityList<Departments>();
+            mBS.DataSource = mDepartments;
+            RdbQuery vQuery = new RdbQuery(typeof(Departments));
+            vQuery.AddClause(Departments.CompanyCodeEntityColumn, EntityQueryOp.EQ, mCompanyCode);
+            vQuery.AddOrderBy(Departments.DescriptionEntityColumn);
+            mDepartments.ReplaceRange(mPersMgr.GetEntities<Departments>(vQuery));
+            mNewButton.Enabled = cEmployee.Sec_AddItems;
+        }
+
+        private void mNewButton_Click(object sender, EventArgs e)
+        {
+            Departments vDepartment = Departments.Create(mPersMgr, "New Department", mCompanyCode);
+            mDepartments.Add(vDepartment);
+            mBS.Position = mBS.IndexOf(vDepartment);
+        }
+
+        private void mSaveButton_Click(object sender, EventArgs e)
+        {
+            Validate();
+            mBS.EndEdit();
+            foreach (Departments vDepartment in mDepartments)
+            {
+                // The department name follows the description the user edits.
+                vDepartment.DepartmentName = vDepartment.Description;
+            }
+            SaveAllChanges();
+        }
+
+        private void mCloseButton_Click(object sender, EventArgs e)
+        {
+            if (mPersMgr.HasChanges() && XtraMessageBox.Show("Save the changes?", Text, MessageBoxButtons.YesNo) == DialogResult.Yes)
+            {
+                mSaveButton_Click(sender, e);
+            }
+            else
+            {
+                mPersMgr.RejectChanges();
+            }
+            DialogResult = DialogResult.OK;
+        }
+
+        private void mGridView_DoubleClick(object sender, EventArgs e)
+        {
+        }
+
+        /// <summary>Saves the manager's pending changes; reports a failed save and returns false.</summary>
+        private bool SaveAllChanges()
+        {
+            if (!mPersMgr.HasChanges())
+            {
+                return true;
+            }
+            try
+            {
+                SaveResult vResult = mPersMgr.SaveChanges();
+                if (!vResult.Ok)
+                {
+                    string vMessage = vResult.Exception != null ? vResult.Exception.Message : "The changes could not be saved.";
+                    XtraMessageBox.Show(vMessage, CompanySettings.Default.ProgramName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return false;
+                }
+                return true;
+            }
+            catch (PersistenceManagerSaveException ex)
+            {
+                XtraMessageBox.Show(ex.Message, CompanySettings.Default.ProgramName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return false;
+            }
+        }
+
+        #endregion
+    }
+}

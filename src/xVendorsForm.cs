@@ -1,0 +1,127 @@
+// xVendorsForm: the program's own form, written from its callers.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
+using Model;
+using WindowsApplication2.Helper_Classes;
+
+namespace WindowsApplication2
+{
+    public partial class xVendorsForm : DevExpress.XtraEditors.XtraForm
+    {
+        #region Global Scope Private Variables/Objects
+
+        private PersistenceManager mPersMgr;
+        private EntityList<Vendor> mVendors;
+
+        #endregion
+
+        #region Methods
+
+        /// <summary>Lists the company's vendors for adding and editing.</summary>
+        public static DialogResult VendorList(PersistenceManager pPersMgr)
+        {
+            using (xVendorsForm vForm = new xVendorsForm(pPersMgr))
+            {
+                return vForm.ShowDialog();
+            }
+        }
+
+        public xVendorsForm(PersistenceManager pPersMgr)
+        {
+            InitializeComponent();
+            mPersMgr = pPersMgr;
+        }
+
+        private void xVendorsForm_Load(object sender, EventArgs e)
+        {
+            Text = CompanySettings.Default.ProgramName + " - Vendors";
+            mVendors = new EntityList<Vendor>();
+            mBS.DataSource = mVendors;
+            LoadData();
+        }
+
+        /// <summary>Reloads the vendors of the current user's company.</summary>
+        public void LoadData()
+        {
+            RdbQuery vQuery = new RdbQuery(typeof(Vendor));
+            vQuery.AddClause(Vendor.CompanyCodeEntityColumn, EntityQueryOp.EQ, CommonUser.CurrentUser.CompanyCode);
+            vQuery.AddOrderBy(Vendor.CompanyEntityColumn);
+            mVendors.ReplaceRange(mPersMgr.GetEntities<Vendor>(vQuery));
+            mNewButton.Enabled = cEmployee.Sec_VendorAdd;
+            mGridView.OptionsBehavior.Editable = cEmployee.Sec_VendorEdit;
+        }
+
+        private void mNewButton_Click(object sender, EventArgs e)
+        {
+            Vendor vVendor = Vendor.Create(mPersMgr, "New Vendor", "", CommonUser.CurrentUser.CompanyCode);
+            mVendors.Add(vVendor);
+            mBS.Position = mBS.IndexOf(vVendor);
+        }
+
+        private void mSaveButton_Click(object sender, EventArgs e)
+        {
+            Validate();
+            mBS.EndEdit();
+            SaveAllChanges();
+        }
+
+        private void mCloseButton_Click(object sender, EventArgs e)
+        {
+            if (mPersMgr.HasChanges() && XtraMessageBox.Show("Save the changes?", Text, MessageBoxButtons.YesNo) == DialogResult.Yes)
+            {
+                mSaveButton_Click(sender, e);
+            }
+            else
+            {
+                mPersMgr.RejectChanges();
+            }
+            if (TopLevel)
+            {
+                DialogResult = DialogResult.OK;
+            }
+            else
+            {
+                // Hosted on the main window's vendor page: selecting the page again returns to the options.
+                WindowsApplication2.Settings.UserControlSettings.Default.ShowVendorList = true;
+                WindowsApplication2.Settings.UserControlSettings.Default.SettingChanged = true;
+            }
+        }
+
+        private void mGridView_DoubleClick(object sender, EventArgs e)
+        {
+        }
+
+        /// <summary>Saves the manager's pending changes; reports a failed save and returns false.</summary>
+        private bool SaveAllChanges()
+        {
+            if (!mPersMgr.HasChanges())
+            {
+                return true;
+            }
+            try
+            {
+                SaveResult vResult = mPersMgr.SaveChanges();
+                if (!vResult.Ok)
+                {
+                    string vMessage = vResult.Exception != null ? vResult.Exception.Message : "The changes could not be saved.";
+                    XtraMessageBox.Show(vMessage, CompanySettings.Default.ProgramName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return false;
+                }
+                return true;
+            }
+            catch (PersistenceManagerSaveException ex)
+            {
+                XtraMessageBox.Show(ex.Message, CompanySettings.Default.ProgramName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return false;
+            }
+        }
+
+        #endregion
+    }
+}

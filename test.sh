@@ -8,7 +8,9 @@ create_database StoreMasterPOS_Test fresh
 dotnet build tests/WindowsApplication2.Tests/WindowsApplication2.Tests.csproj -c Release -nologo -v q -clp:ErrorsOnly
 runner="$HOME/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe"
 out=tests/WindowsApplication2.Tests/bin/Release/net48
-export STOREMASTER_TEST_DB="Host=127.0.0.1;Port=5432;Database=StoreMasterPOS_Test;Username=$PGUSER_NAME;Password=$PGUSER_PASSWORD"
+# The program keeps its data-server key and user settings under the user's folders: give the
+# tests a fresh one, so they neither read nor change the developer's own.
+export XDG_CONFIG_HOME="$(mktemp -d)" XDG_DATA_HOME="$(mktemp -d)"
 set +e
 xvfb-run -a mono "$runner" "$out/WindowsApplication2.Tests.dll" -noappdomain -parallel none -xml /tmp/WindowsApplication2.Tests.xml | tee /tmp/WindowsApplication2.Tests.log
 rc=${PIPESTATUS[0]}

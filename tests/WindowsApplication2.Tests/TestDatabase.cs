@@ -1,0 +1,55 @@
+using System;
+using IdeaBlade.Persistence;
+using Model;
+using Xunit;
+
+namespace WindowsApplication2.Tests
+{
+    /// <summary>
+    /// The test database that test.sh loads from the schema, reached through the program's own
+    /// data-server key, and a logged-in user made the way the program logs in.
+    /// </summary>
+    public static class TestDatabase
+    {
+        public const string User = "storemaster";
+        public const string Password = "storemaster";
+        public const string Server = "127.0.0.1";
+        public const string Database = "StoreMasterPOS_Test";
+        public const long CompanyCode = 0;
+
+        private static int sNextUser;
+
+        public static PersistenceManager Connect()
+        {
+            if (AppHelper.ChangeSettings.ViewKey() == "")
+            {
+                AppHelper.ChangeSettings.BuildKey(User, Password, Server, Database);
+            }
+            PersistenceManager aPersMgr = new PersistenceManager(true);
+            Assert.True(aPersMgr.IsConnected);
+            return aPersMgr;
+        }
+
+        /// <summary>Saves a new employee with the given password and returns the user name.</summary>
+        public static string AddEmployee(PersistenceManager pPersMgr, string pPassword)
+        {
+            Employee aEmployee = pPersMgr.CreateEntity<Employee>();
+            aEmployee.UserName = "tester" + System.Threading.Interlocked.Increment(ref sNextUser) + DateTime.Now.Ticks % 100000;
+            aEmployee.Password = LoginClientCore.EncryptPassword(pPassword);
+            aEmployee.CompanyCode = CompanyCode;
+            aEmployee.IsSysadmin = true;
+            aEmployee.AddToManager();
+            Assert.Null(pPersMgr.SaveChanges().EntitiesWithErrors);
+            return aEmployee.UserName;
+        }
+
+        /// <summary>Connects and logs in through the program's login code as a new system administrator.</summary>
+        public static PersistenceManager Login()
+        {
+            PersistenceManager aPersMgr = Connect();
+            string aUser = AddEmployee(aPersMgr, "secret");
+            LoginClientCore.Instance.Login(aPersMgr, aUser, "secret", "2");
+            return aPersMgr;
+        }
+    }
+}

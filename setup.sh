@@ -3,8 +3,8 @@
 # the login and database the program uses exist. Sourced by test.sh and start.sh.
 set -e
 export MONO_IOMAP=all
-PGUSER_NAME="${PGUSER_NAME:-storemaster}"
-PGUSER_PASSWORD="${PGUSER_PASSWORD:-storemaster}"
+PGUSER_NAME="${PGUSER_NAME:-backoffice}"
+PGUSER_PASSWORD="${PGUSER_PASSWORD:-backoffice}"
 
 need=""
 command -v mono >/dev/null 2>&1 || need="$need mono-complete"

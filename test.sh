@@ -3,7 +3,7 @@
 # runs the tests under Xvfb and Mono. Ends with a line "N passed, N failed".
 cd "$(dirname "$0")"
 source ./setup.sh
-create_database StoreMasterPOS_Test fresh
+create_database BackOffice_Test fresh
 
 dotnet build tests/WindowsApplication2.Tests/WindowsApplication2.Tests.csproj -c Release -nologo -v q -clp:ErrorsOnly
 runner="$HOME/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe"

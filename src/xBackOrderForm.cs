@@ -136,7 +136,7 @@ namespace WindowsApplication2
                 if (aQty.Count > 0)
                 {
                     decimal aOnOrder = cConvert.ToDecimal(aQty[0].OnOrderQty) - aDue;
-                    aQty[0].OnOrderQty = aOnOrder < 0 ? 0 : aOnOrder;
+                    aQty[0].OnOrderQty = aOnOrder < 0 ? 0 : (long)aOnOrder;
                 }
                 aDetail.QtyDue = 0;
             }

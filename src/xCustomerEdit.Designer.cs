@@ -806,6 +806,7 @@ namespace WindowsApplication2
             this.mOnAccountBalance_TE.Location = new System.Drawing.Point(480, 68);
             this.mOnAccountBalance_TE.Size = new System.Drawing.Size(200, 20);
             this.mOnAccountBalance_TE.Name = "mOnAccountBalance_TE";
+            this.mOnAccountBalance_TE.Enabled = false;
             // 
             // labelMStoreCredit_TE
             // 

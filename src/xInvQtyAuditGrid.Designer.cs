@@ -9,7 +9,6 @@ namespace WindowsApplication2.xInvQtyAudit
         private System.ComponentModel.IContainer components = null;
         private System.Windows.Forms.BindingSource mBS;
         private DevExpress.XtraEditors.PanelControl mButtonPanel;
-        private DevExpress.XtraEditors.SimpleButton mExportButton;
         private DevExpress.XtraEditors.SimpleButton mCloseButton;
         private DevExpress.XtraGrid.GridControl mGridControl;
         private DevExpress.XtraGrid.Views.Grid.GridView mGridView;
@@ -42,7 +41,6 @@ namespace WindowsApplication2.xInvQtyAudit
             this.components = new System.ComponentModel.Container();
             this.mBS = new System.Windows.Forms.BindingSource(this.components);
             this.mButtonPanel = new DevExpress.XtraEditors.PanelControl();
-            this.mExportButton = new DevExpress.XtraEditors.SimpleButton();
             this.mCloseButton = new DevExpress.XtraEditors.SimpleButton();
             this.mGridControl = new DevExpress.XtraGrid.GridControl();
             this.mGridView = new DevExpress.XtraGrid.Views.Grid.GridView();
@@ -59,15 +57,9 @@ namespace WindowsApplication2.xInvQtyAudit
             this.SuspendLayout();
             this.mButtonPanel.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.mButtonPanel.Height = 40;
-            this.mExportButton.Name = "mExportButton";
-            this.mExportButton.Text = "Export";
-            this.mExportButton.Location = new System.Drawing.Point(8, 8);
-            this.mExportButton.Size = new System.Drawing.Size(80, 23);
-            this.mExportButton.Click += new System.EventHandler(this.mExportButton_Click);
-            this.mButtonPanel.Controls.Add(this.mExportButton);
             this.mCloseButton.Name = "mCloseButton";
             this.mCloseButton.Text = "Close";
-            this.mCloseButton.Location = new System.Drawing.Point(94, 8);
+            this.mCloseButton.Location = new System.Drawing.Point(8, 8);
             this.mCloseButton.Size = new System.Drawing.Size(80, 23);
             this.mCloseButton.Click += new System.EventHandler(this.mCloseButton_Click);
             this.mButtonPanel.Controls.Add(this.mCloseButton);

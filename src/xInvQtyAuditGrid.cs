@@ -61,18 +61,6 @@ namespace WindowsApplication2.xInvQtyAudit
             mBS.DataSource = mAudits ?? new EntityList<InvQtyAudit>();
         }
 
-        private void mExportButton_Click(object sender, EventArgs e)
-        {
-            using (SaveFileDialog vDialog = new SaveFileDialog())
-            {
-                vDialog.Filter = "XLS Files|*.xls";
-                if (vDialog.ShowDialog() == DialogResult.OK)
-                {
-                    mGridControl.ExportToXls(vDialog.FileName);
-                }
-            }
-        }
-
         private void mGridView_DoubleClick(object sender, EventArgs e)
         {
         }

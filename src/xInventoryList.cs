@@ -19,6 +19,7 @@ namespace WindowsApplication2
         private PersistenceManager mPersMgr;
         private CompanyInfo mCompany;
         private EntityList<Inventory> mInventory;
+        private static byte[] mSavedLayout;
 
         #endregion
 
@@ -57,6 +58,13 @@ namespace WindowsApplication2
                 mBS.DataSource = mInventory;
                 mShowInactiveCE.Text = "Show inactive";
                 mSearchTE.KeyDown += mSearchTE_KeyDown;
+                if (mSavedLayout != null)
+                {
+                    using (System.IO.MemoryStream vStream = new System.IO.MemoryStream(mSavedLayout))
+                    {
+                        mGridView.RestoreLayoutFromStream(vStream);
+                    }
+                }
             }
             if (mCompany == null && CommonUser.CurrentUser != null)
             {
@@ -92,6 +100,16 @@ namespace WindowsApplication2
                 }
             }
             Cursor = Cursors.Default;
+        }
+
+        /// <summary>Keeps the grid layout (column order and widths) for the rest of the session.</summary>
+        public void SaveCurrentLayout()
+        {
+            using (System.IO.MemoryStream vStream = new System.IO.MemoryStream())
+            {
+                mGridView.SaveLayoutToStream(vStream);
+                mSavedLayout = vStream.ToArray();
+            }
         }
 
         /// <summary>Enables the buttons the signed-in user may use.</summary>

@@ -9,6 +9,14 @@ namespace WindowsApplication2.Helper_Classes
     /// </summary>
     public class cCompanyConstants
     {
+        /// <summary>
+        /// Receipt types as ReceiptHeader.ReceiptType stores them. The program stores 0 (sale),
+        /// 1 (return), 2 (cancelled), 3 (void) and 4 (loss); a gift card reload follows them.
+        /// </summary>
+        public enum ReceiptTypes
+        {
+            ReloadGiftCard = 5
+        }
 
         /// <summary>Gets the gift card activate string.</summary>
         public static string GcActivateString

@@ -109,11 +109,11 @@ namespace WindowsApplication2.Helper_Classes
                             break;
                         case "Department":
                             RdbSubquery dept = q.AddSubquery(EntityRelations.Departments_Inventory);
-                            dept.AddClause(Department.DescriptionProperty, EntityQueryOp.EQ, filter.FilterDescription);
+                            dept.AddClause(Departments.DescriptionProperty, EntityQueryOp.EQ, filter.FilterDescription);
                             break;
                         case "Category":
                             RdbSubquery cat = q.AddSubquery(EntityRelations.Categories_Inventory);
-                            cat.AddClause(Category.DescriptionProperty, EntityQueryOp.EQ, filter.FilterDescription);
+                            cat.AddClause(Categories.DescriptionProperty, EntityQueryOp.EQ, filter.FilterDescription);
                             break;
                         case "Vendor":
                             RdbSubquery vend = q.AddSubquery(EntityRelations.Vendor_Inventory);
@@ -172,11 +172,11 @@ namespace WindowsApplication2.Helper_Classes
                             break;
                         case "Department":
                             RdbSubquery dept = q.AddSubquery(EntityRelations.Departments_Inventory);
-                            dept.AddClause(Department.DescriptionProperty, EntityQueryOp.EQ, filter.FilterDescription);
+                            dept.AddClause(Departments.DescriptionProperty, EntityQueryOp.EQ, filter.FilterDescription);
                             break;
                         case "Category":
                             RdbSubquery cat = q.AddSubquery(EntityRelations.Categories_Inventory);
-                            cat.AddClause(Category.DescriptionProperty, EntityQueryOp.EQ, filter.FilterDescription);
+                            cat.AddClause(Categories.DescriptionProperty, EntityQueryOp.EQ, filter.FilterDescription);
                             break;
                         case "Vendor":
                             RdbSubquery vend = q.AddSubquery(EntityRelations.Vendor_Inventory);

@@ -193,7 +193,7 @@ namespace WindowsApplication2.Helper_Classes {
         /// <summary>
         /// Returns an EntityList of Vendor.By Index.
         /// </summary>
-        public static EntityList<Vendor> GetVendor_Inactive(PersistenceManager pPersMgr, bool? pInactive) {
+        public static EntityList<Vendor> GetVendor_Inactive(PersistenceManager pPersMgr, bool? pInactive = null) {
             RdbQuery rdbQuery = new RdbQuery(typeof(Vendor));
             rdbQuery.AddClause(CompanyCodeClause);
             rdbQuery.AddClause("Inactive", EntityQueryOp.EQ, pInactive);

@@ -201,7 +201,7 @@ namespace WindowsApplication2.Helper_Classes
         /// <summary>
         /// An exact match on pInactive, so null returns only categories with an unset flag.
         /// </summary>
-        public static EntityList<Categories> GetCategories_Inactive(PersistenceManager pPersMgr, bool? pInactive)
+        public static EntityList<Categories> GetCategories_Inactive(PersistenceManager pPersMgr, bool? pInactive = null)
         {
             RdbQuery lQuery;
 
@@ -383,7 +383,7 @@ namespace WindowsApplication2.Helper_Classes
         /// <summary>
         /// An exact match on pInactive. Null matches unset flags only.
         /// </summary>
-        public static EntityList<Departments> GetDepartments_Inactive(PersistenceManager pPersMgr, bool? pInactive)
+        public static EntityList<Departments> GetDepartments_Inactive(PersistenceManager pPersMgr, bool? pInactive = null)
         {
             RdbQuery lQuery;
 

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 
 using Model;
 
@@ -34,8 +35,13 @@ namespace WindowsApplication2
         public cSalesByItem(ReceiptDetail pDetail, InvStoreQuantity pInvStoreQuantity) : this(pDetail)
         {
             OnHand = cConvert.ToDecimal((decimal?)pInvStoreQuantity.LocationOHQty);
+            mCountedStock.Add(pInvStoreQuantity.Id);
         }
         #endregion
+
+        // Stock records already in OnHand, so a group row counts each item's stock once however
+        // many of its lines it adds.
+        private readonly HashSet<long> mCountedStock = new HashSet<long>();
 
         #region Keys
         public string StoreName { get; set; }
@@ -113,6 +119,19 @@ namespace WindowsApplication2
             ExtPrice += cConvert.ToDecimal(pDetail.ExtPrice);
             OrigExtPrice += cConvert.ToDecimal(pDetail.OrigPrice) * aQuantity;
             ExtCost += cConvert.ToDecimal(pDetail.Cost) * aQuantity;
+        }
+
+        /// <summary>
+        /// Adds one receipt line of a group row and, the first time the row meets it, the on-hand
+        /// quantity of the line's stock record.
+        /// </summary>
+        public void Update(ReceiptDetail pDetail, InvStoreQuantity pInvStoreQuantity)
+        {
+            Update(pDetail);
+            if (mCountedStock.Add(pInvStoreQuantity.Id))
+            {
+                OnHand += cConvert.ToDecimal((decimal?)pInvStoreQuantity.LocationOHQty);
+            }
         }
     }
 }

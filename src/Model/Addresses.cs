@@ -73,6 +73,22 @@ namespace Model
         }
 
         #endregion
+
+        #region Computed
+
+        /// <summary>The city of the address's postal code.</summary>
+        public virtual string City
+        {
+            get { return ZipCodes == null ? null : ZipCodes.City; }
+        }
+
+        /// <summary>The state of the address's postal code.</summary>
+        public virtual string State
+        {
+            get { return ZipCodes == null ? null : ZipCodes.State; }
+        }
+
+        #endregion
     }
 
     public partial class Addresses : AddressesDataRow

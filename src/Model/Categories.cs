@@ -84,6 +84,20 @@ namespace Model
             get { return GetChildren<Inventory>(EntityRelations.Categories_Inventory); }
         }
 
+        public virtual ReadOnlyEntityList<SubCategory> SubCategories
+        {
+            get { return GetChildren<SubCategory>(EntityRelations.Categories_SubCategory); }
+        }
+
+        #endregion
+
+        #region Names
+
+        public static EntityColumn DescriptionProperty
+        {
+            get { return DescriptionEntityColumn; }
+        }
+
         #endregion
     }
 

@@ -13,6 +13,7 @@ namespace Model
         #region Columns
 
         public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(CompanyInfoDataRow), "CompanyCode", typeof(long), true);
+        public static readonly EntityColumn ActiveEntityColumn = new EntityColumn(typeof(CompanyInfoDataRow), "Active", typeof(bool?), false);
         public static readonly EntityColumn ActivateCodeEntityColumn = new EntityColumn(typeof(CompanyInfoDataRow), "ActivateCode", typeof(string), false);
         public static readonly EntityColumn ActivatedEntityColumn = new EntityColumn(typeof(CompanyInfoDataRow), "Activated", typeof(bool?), false);
         public static readonly EntityColumn AllowCashReturnEntityColumn = new EntityColumn(typeof(CompanyInfoDataRow), "AllowCashReturn", typeof(bool?), false);
@@ -54,8 +55,8 @@ namespace Model
         public static readonly EntityColumn MottoEntityColumn = new EntityColumn(typeof(CompanyInfoDataRow), "Motto", typeof(string), false);
         public static readonly EntityColumn PingIpAddressEntityColumn = new EntityColumn(typeof(CompanyInfoDataRow), "PingIpAddress", typeof(string), false);
         public static readonly EntityColumn PoRemarkEntityColumn = new EntityColumn(typeof(CompanyInfoDataRow), "PoRemark", typeof(string), false);
-        public static readonly EntityColumn PrintBarcodeOnReceiptEntityColumn = new EntityColumn(typeof(CompanyInfoDataRow), "PrintBarcodeOnReceipt", typeof(bool?), false);
-        public static readonly EntityColumn PrintCompanyNameOnReceiptEntityColumn = new EntityColumn(typeof(CompanyInfoDataRow), "PrintCompanyNameOnReceipt", typeof(bool?), false);
+        public static readonly EntityColumn PrintBarcodeOnReceiptEntityColumn = new EntityColumn(typeof(CompanyInfoDataRow), "PrintBarcodeOnReceipt", typeof(bool), false);
+        public static readonly EntityColumn PrintCompanyNameOnReceiptEntityColumn = new EntityColumn(typeof(CompanyInfoDataRow), "PrintCompanyNameOnReceipt", typeof(bool), false);
         public static readonly EntityColumn ReceiptNotes1LabelEntityColumn = new EntityColumn(typeof(CompanyInfoDataRow), "ReceiptNotes1Label", typeof(string), false);
         public static readonly EntityColumn ReceiptNotes2LabelEntityColumn = new EntityColumn(typeof(CompanyInfoDataRow), "ReceiptNotes2Label", typeof(string), false);
         public static readonly EntityColumn ReceiptNotes4LabelEntityColumn = new EntityColumn(typeof(CompanyInfoDataRow), "ReceiptNotes4Label", typeof(string), false);
@@ -81,6 +82,12 @@ namespace Model
         {
             get { return GetColumnValue<long>(CompanyCodeEntityColumn); }
             set { SetColumnValue(CompanyCodeEntityColumn, value); }
+        }
+
+        public virtual bool? Active
+        {
+            get { return GetColumnValue<bool?>(ActiveEntityColumn); }
+            set { SetColumnValue(ActiveEntityColumn, value); }
         }
 
         public virtual string ActivateCode
@@ -329,15 +336,15 @@ namespace Model
             set { SetColumnValue(PoRemarkEntityColumn, value); }
         }
 
-        public virtual bool? PrintBarcodeOnReceipt
+        public virtual bool PrintBarcodeOnReceipt
         {
-            get { return GetColumnValue<bool?>(PrintBarcodeOnReceiptEntityColumn); }
+            get { return GetColumnValue<bool>(PrintBarcodeOnReceiptEntityColumn); }
             set { SetColumnValue(PrintBarcodeOnReceiptEntityColumn, value); }
         }
 
-        public virtual bool? PrintCompanyNameOnReceipt
+        public virtual bool PrintCompanyNameOnReceipt
         {
-            get { return GetColumnValue<bool?>(PrintCompanyNameOnReceiptEntityColumn); }
+            get { return GetColumnValue<bool>(PrintCompanyNameOnReceiptEntityColumn); }
             set { SetColumnValue(PrintCompanyNameOnReceiptEntityColumn, value); }
         }
 

@@ -15,7 +15,7 @@ namespace Model
         public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(DB_UpgradeDataRow), "Id", typeof(long), true);
         public static readonly EntityColumn TimeStampEntityColumn = new EntityColumn(typeof(DB_UpgradeDataRow), "TimeStamp", typeof(System.DateTime?), false);
         public static readonly EntityColumn UpgradeScriptEntityColumn = new EntityColumn(typeof(DB_UpgradeDataRow), "UpgradeScript", typeof(string), false);
-        public static readonly EntityColumn VersionEntityColumn = new EntityColumn(typeof(DB_UpgradeDataRow), "Version", typeof(long?), false);
+        public static readonly EntityColumn VersionEntityColumn = new EntityColumn(typeof(DB_UpgradeDataRow), "Version", typeof(long), false);
 
         public virtual long Id
         {
@@ -35,9 +35,9 @@ namespace Model
             set { SetColumnValue(UpgradeScriptEntityColumn, value); }
         }
 
-        public virtual long? Version
+        public virtual long Version
         {
-            get { return GetColumnValue<long?>(VersionEntityColumn); }
+            get { return GetColumnValue<long>(VersionEntityColumn); }
             set { SetColumnValue(VersionEntityColumn, value); }
         }
 

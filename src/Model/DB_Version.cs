@@ -14,7 +14,7 @@ namespace Model
 
         public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(DB_VersionDataRow), "Id", typeof(long), true);
         public static readonly EntityColumn TimeStampEntityColumn = new EntityColumn(typeof(DB_VersionDataRow), "TimeStamp", typeof(System.DateTime?), false);
-        public static readonly EntityColumn VersionEntityColumn = new EntityColumn(typeof(DB_VersionDataRow), "Version", typeof(long?), false);
+        public static readonly EntityColumn VersionEntityColumn = new EntityColumn(typeof(DB_VersionDataRow), "Version", typeof(long), false);
 
         public virtual long Id
         {
@@ -28,9 +28,9 @@ namespace Model
             set { SetColumnValue(TimeStampEntityColumn, value); }
         }
 
-        public virtual long? Version
+        public virtual long Version
         {
-            get { return GetColumnValue<long?>(VersionEntityColumn); }
+            get { return GetColumnValue<long>(VersionEntityColumn); }
             set { SetColumnValue(VersionEntityColumn, value); }
         }
 

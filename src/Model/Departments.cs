@@ -17,6 +17,8 @@ namespace Model
         public static readonly EntityColumn DepartmentNameEntityColumn = new EntityColumn(typeof(DepartmentsDataRow), "DepartmentName", typeof(string), false);
         public static readonly EntityColumn DescriptionEntityColumn = new EntityColumn(typeof(DepartmentsDataRow), "Description", typeof(string), false);
         public static readonly EntityColumn InactiveEntityColumn = new EntityColumn(typeof(DepartmentsDataRow), "Inactive", typeof(bool?), false);
+        public static readonly EntityColumn MarkupCostMaintainEntityColumn = new EntityColumn(typeof(DepartmentsDataRow), "MarkupCostMaintain", typeof(bool?), false);
+        public static readonly EntityColumn MarkupCostPercEntityColumn = new EntityColumn(typeof(DepartmentsDataRow), "MarkupCostPerc", typeof(decimal?), false);
         public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(DepartmentsDataRow), "ModifyDate", typeof(System.DateTime?), false);
 
         public virtual long DepartmentCode
@@ -49,6 +51,18 @@ namespace Model
             set { SetColumnValue(InactiveEntityColumn, value); }
         }
 
+        public virtual bool? MarkupCostMaintain
+        {
+            get { return GetColumnValue<bool?>(MarkupCostMaintainEntityColumn); }
+            set { SetColumnValue(MarkupCostMaintainEntityColumn, value); }
+        }
+
+        public virtual decimal? MarkupCostPerc
+        {
+            get { return GetColumnValue<decimal?>(MarkupCostPercEntityColumn); }
+            set { SetColumnValue(MarkupCostPercEntityColumn, value); }
+        }
+
         public virtual System.DateTime? ModifyDate
         {
             get { return GetColumnValue<System.DateTime?>(ModifyDateEntityColumn); }
@@ -62,6 +76,15 @@ namespace Model
         public virtual ReadOnlyEntityList<Categories> Categorieses
         {
             get { return GetChildren<Categories>(EntityRelations.Departments_Categories); }
+        }
+
+        #endregion
+
+        #region Names
+
+        public static EntityColumn DescriptionProperty
+        {
+            get { return DescriptionEntityColumn; }
         }
 
         #endregion

@@ -35,6 +35,11 @@ namespace Model
             new EntityColumn[] { InventoryDataRow.CategoryCodeEntityColumn },
             "Categories_Inventory");
 
+        public static readonly EntityRelation Categories_SubCategory = new EntityRelation(
+            new EntityColumn[] { CategoriesDataRow.CategoryCodeEntityColumn },
+            new EntityColumn[] { SubCategoryDataRow.CategoryCodeEntityColumn },
+            "Categories_SubCategory");
+
         public static readonly EntityRelation CompanyInfo_Barcodes = new EntityRelation(
             new EntityColumn[] { CompanyInfoDataRow.CompanyCodeEntityColumn },
             new EntityColumn[] { BarcodesDataRow.CompanyCodeEntityColumn },
@@ -574,6 +579,11 @@ namespace Model
             new EntityColumn[] { InventoryDataRow.ItemNumEntityColumn },
             new EntityColumn[] { InventoryDataRow.UOMParentItemNumEntityColumn },
             "Inventory_Inventory");
+
+        public static readonly EntityRelation Inventory_Inventory_Style = new EntityRelation(
+            new EntityColumn[] { InventoryDataRow.ItemNumEntityColumn },
+            new EntityColumn[] { InventoryDataRow.StyleParentItemNumEntityColumn },
+            "Inventory_Inventory_Style");
 
         public static readonly EntityRelation Inventory_ReceiptDetail = new EntityRelation(
             new EntityColumn[] { InventoryDataRow.ItemNumEntityColumn },

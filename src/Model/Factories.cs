@@ -131,6 +131,16 @@ namespace Model
             aDepartment.AddToManager();
             return aDepartment;
         }
+
+        /// <summary>The first category of this department in the cache, or null.</summary>
+        public Categories Category
+        {
+            get
+            {
+                ReadOnlyEntityList<Categories> aCategories = Categorieses;
+                return aCategories != null && aCategories.Count > 0 ? aCategories[0] : null;
+            }
+        }
     }
 
     public partial class Employee

@@ -25,6 +25,7 @@ namespace Model
         public static readonly EntityColumn Description3EntityColumn = new EntityColumn(typeof(InvStoreQuantityDataRow), "Description3", typeof(string), false);
         public static readonly EntityColumn Description4EntityColumn = new EntityColumn(typeof(InvStoreQuantityDataRow), "Description4", typeof(string), false);
         public static readonly EntityColumn InactiveEntityColumn = new EntityColumn(typeof(InvStoreQuantityDataRow), "Inactive", typeof(bool?), false);
+        public static readonly EntityColumn InTransitDefectiveEntityColumn = new EntityColumn(typeof(InvStoreQuantityDataRow), "InTransitDefective", typeof(long?), false);
         public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(InvStoreQuantityDataRow), "InvGroupId", typeof(long?), false);
         public static readonly EntityColumn IsWebOnlyEntityColumn = new EntityColumn(typeof(InvStoreQuantityDataRow), "IsWebOnly", typeof(bool?), false);
         public static readonly EntityColumn ItemNumEntityColumn = new EntityColumn(typeof(InvStoreQuantityDataRow), "ItemNum", typeof(long), false);
@@ -39,7 +40,7 @@ namespace Model
         public static readonly EntityColumn MaxEntityColumn = new EntityColumn(typeof(InvStoreQuantityDataRow), "Max", typeof(decimal?), false);
         public static readonly EntityColumn MinEntityColumn = new EntityColumn(typeof(InvStoreQuantityDataRow), "Min", typeof(decimal?), false);
         public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(InvStoreQuantityDataRow), "ModifyDate", typeof(System.DateTime?), false);
-        public static readonly EntityColumn OnOrderQtyEntityColumn = new EntityColumn(typeof(InvStoreQuantityDataRow), "OnOrderQty", typeof(decimal?), false);
+        public static readonly EntityColumn OnOrderQtyEntityColumn = new EntityColumn(typeof(InvStoreQuantityDataRow), "OnOrderQty", typeof(long?), false);
         public static readonly EntityColumn PhysCountEntityColumn = new EntityColumn(typeof(InvStoreQuantityDataRow), "PhysCount", typeof(long?), false);
         public static readonly EntityColumn PriceEntityColumn = new EntityColumn(typeof(InvStoreQuantityDataRow), "Price", typeof(decimal), false);
         public static readonly EntityColumn Qty_TOEntityColumn = new EntityColumn(typeof(InvStoreQuantityDataRow), "Qty_TO", typeof(long), false);
@@ -127,6 +128,12 @@ namespace Model
             set { SetColumnValue(InactiveEntityColumn, value); }
         }
 
+        public virtual long? InTransitDefective
+        {
+            get { return GetColumnValue<long?>(InTransitDefectiveEntityColumn); }
+            set { SetColumnValue(InTransitDefectiveEntityColumn, value); }
+        }
+
         public virtual long? InvGroupId
         {
             get { return GetColumnValue<long?>(InvGroupIdEntityColumn); }
@@ -211,9 +218,9 @@ namespace Model
             set { SetColumnValue(ModifyDateEntityColumn, value); }
         }
 
-        public virtual decimal? OnOrderQty
+        public virtual long? OnOrderQty
         {
-            get { return GetColumnValue<decimal?>(OnOrderQtyEntityColumn); }
+            get { return GetColumnValue<long?>(OnOrderQtyEntityColumn); }
             set { SetColumnValue(OnOrderQtyEntityColumn, value); }
         }
 

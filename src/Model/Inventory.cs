@@ -13,6 +13,7 @@ namespace Model
         #region Columns
 
         public static readonly EntityColumn ItemNumEntityColumn = new EntityColumn(typeof(InventoryDataRow), "ItemNum", typeof(long), true);
+        public static readonly EntityColumn ApplyRestockingFeeEntityColumn = new EntityColumn(typeof(InventoryDataRow), "ApplyRestockingFee", typeof(bool?), false);
         public static readonly EntityColumn AttributeEntityColumn = new EntityColumn(typeof(InventoryDataRow), "Attribute", typeof(string), false);
         public static readonly EntityColumn Attribute2EntityColumn = new EntityColumn(typeof(InventoryDataRow), "Attribute2", typeof(string), false);
         public static readonly EntityColumn AvgCostEntityColumn = new EntityColumn(typeof(InventoryDataRow), "AvgCost", typeof(decimal?), false);
@@ -40,6 +41,9 @@ namespace Model
         public static readonly EntityColumn InitialPriceLockedEntityColumn = new EntityColumn(typeof(InventoryDataRow), "InitialPriceLocked", typeof(bool?), false);
         public static readonly EntityColumn IsARPaymentEntityColumn = new EntityColumn(typeof(InventoryDataRow), "IsARPayment", typeof(bool?), false);
         public static readonly EntityColumn IsFlashItemEntityColumn = new EntityColumn(typeof(InventoryDataRow), "IsFlashItem", typeof(bool?), false);
+        public static readonly EntityColumn IsFoodItemEntityColumn = new EntityColumn(typeof(InventoryDataRow), "IsFoodItem", typeof(bool?), false);
+        public static readonly EntityColumn IsKitEntityColumn = new EntityColumn(typeof(InventoryDataRow), "IsKit", typeof(bool?), false);
+        public static readonly EntityColumn IsNonInventoryEntityColumn = new EntityColumn(typeof(InventoryDataRow), "IsNonInventory", typeof(bool?), false);
         public static readonly EntityColumn IsPackageEntityColumn = new EntityColumn(typeof(InventoryDataRow), "IsPackage", typeof(bool?), false);
         public static readonly EntityColumn IsStyleMainItemEntityColumn = new EntityColumn(typeof(InventoryDataRow), "IsStyleMainItem", typeof(bool?), false);
         public static readonly EntityColumn IsTaxableEntityColumn = new EntityColumn(typeof(InventoryDataRow), "IsTaxable", typeof(bool?), false);
@@ -50,11 +54,15 @@ namespace Model
         public static readonly EntityColumn LastCostEntityColumn = new EntityColumn(typeof(InventoryDataRow), "LastCost", typeof(decimal?), false);
         public static readonly EntityColumn MSRPEntityColumn = new EntityColumn(typeof(InventoryDataRow), "MSRP", typeof(decimal?), false);
         public static readonly EntityColumn MarkupCostEntityColumn = new EntityColumn(typeof(InventoryDataRow), "MarkupCost", typeof(decimal?), false);
+        public static readonly EntityColumn MarkupCostMaintainEntityColumn = new EntityColumn(typeof(InventoryDataRow), "MarkupCostMaintain", typeof(bool?), false);
+        public static readonly EntityColumn MarkupCostPercEntityColumn = new EntityColumn(typeof(InventoryDataRow), "MarkupCostPerc", typeof(decimal?), false);
         public static readonly EntityColumn MaxEntityColumn = new EntityColumn(typeof(InventoryDataRow), "Max", typeof(int?), false);
         public static readonly EntityColumn MfgPartNumEntityColumn = new EntityColumn(typeof(InventoryDataRow), "MfgPartNum", typeof(string), false);
         public static readonly EntityColumn MinEntityColumn = new EntityColumn(typeof(InventoryDataRow), "Min", typeof(int?), false);
         public static readonly EntityColumn MinPriceEntityColumn = new EntityColumn(typeof(InventoryDataRow), "MinPrice", typeof(decimal?), false);
         public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(InventoryDataRow), "ModifyDate", typeof(System.DateTime?), false);
+        public static readonly EntityColumn NonReturnableEntityColumn = new EntityColumn(typeof(InventoryDataRow), "NonReturnable", typeof(bool?), false);
+        public static readonly EntityColumn NondiscountEntityColumn = new EntityColumn(typeof(InventoryDataRow), "Nondiscount", typeof(bool?), false);
         public static readonly EntityColumn NotesEntityColumn = new EntityColumn(typeof(InventoryDataRow), "Notes", typeof(string), false);
         public static readonly EntityColumn NotesInternalEntityColumn = new EntityColumn(typeof(InventoryDataRow), "NotesInternal", typeof(string), false);
         public static readonly EntityColumn PriceEntityColumn = new EntityColumn(typeof(InventoryDataRow), "Price", typeof(decimal?), false);
@@ -64,6 +72,7 @@ namespace Model
         public static readonly EntityColumn PriceLevel4EntityColumn = new EntityColumn(typeof(InventoryDataRow), "PriceLevel4", typeof(decimal?), false);
         public static readonly EntityColumn PriceLevel5EntityColumn = new EntityColumn(typeof(InventoryDataRow), "PriceLevel5", typeof(decimal?), false);
         public static readonly EntityColumn SellByWeightEntityColumn = new EntityColumn(typeof(InventoryDataRow), "SellByWeight", typeof(bool?), false);
+        public static readonly EntityColumn SellByWeightUnitEntityColumn = new EntityColumn(typeof(InventoryDataRow), "SellByWeightUnit", typeof(string), false);
         public static readonly EntityColumn SizeEntityColumn = new EntityColumn(typeof(InventoryDataRow), "Size", typeof(string), false);
         public static readonly EntityColumn SkuEntityColumn = new EntityColumn(typeof(InventoryDataRow), "Sku", typeof(string), false);
         public static readonly EntityColumn StyleDescriptionEntityColumn = new EntityColumn(typeof(InventoryDataRow), "StyleDescription", typeof(string), false);
@@ -79,6 +88,7 @@ namespace Model
         public static readonly EntityColumn Udf4EntityColumn = new EntityColumn(typeof(InventoryDataRow), "Udf4", typeof(string), false);
         public static readonly EntityColumn Udf5EntityColumn = new EntityColumn(typeof(InventoryDataRow), "Udf5", typeof(string), false);
         public static readonly EntityColumn UseUnitOfMeasureEntityColumn = new EntityColumn(typeof(InventoryDataRow), "UseUnitOfMeasure", typeof(bool?), false);
+        public static readonly EntityColumn UseUOMPromptEntityColumn = new EntityColumn(typeof(InventoryDataRow), "UseUOMPrompt", typeof(bool?), false);
         public static readonly EntityColumn VendorAbvNameEntityColumn = new EntityColumn(typeof(InventoryDataRow), "VendorAbvName", typeof(string), false);
         public static readonly EntityColumn VendorCodeEntityColumn = new EntityColumn(typeof(InventoryDataRow), "VendorCode", typeof(string), false);
         public static readonly EntityColumn VendorItemNumEntityColumn = new EntityColumn(typeof(InventoryDataRow), "VendorItemNum", typeof(string), false);
@@ -88,6 +98,12 @@ namespace Model
         {
             get { return GetColumnValue<long>(ItemNumEntityColumn); }
             set { SetColumnValue(ItemNumEntityColumn, value); }
+        }
+
+        public virtual bool? ApplyRestockingFee
+        {
+            get { return GetColumnValue<bool?>(ApplyRestockingFeeEntityColumn); }
+            set { SetColumnValue(ApplyRestockingFeeEntityColumn, value); }
         }
 
         public virtual string Attribute
@@ -252,6 +268,24 @@ namespace Model
             set { SetColumnValue(IsFlashItemEntityColumn, value); }
         }
 
+        public virtual bool? IsFoodItem
+        {
+            get { return GetColumnValue<bool?>(IsFoodItemEntityColumn); }
+            set { SetColumnValue(IsFoodItemEntityColumn, value); }
+        }
+
+        public virtual bool? IsKit
+        {
+            get { return GetColumnValue<bool?>(IsKitEntityColumn); }
+            set { SetColumnValue(IsKitEntityColumn, value); }
+        }
+
+        public virtual bool? IsNonInventory
+        {
+            get { return GetColumnValue<bool?>(IsNonInventoryEntityColumn); }
+            set { SetColumnValue(IsNonInventoryEntityColumn, value); }
+        }
+
         public virtual bool? IsPackage
         {
             get { return GetColumnValue<bool?>(IsPackageEntityColumn); }
@@ -312,6 +346,18 @@ namespace Model
             set { SetColumnValue(MarkupCostEntityColumn, value); }
         }
 
+        public virtual bool? MarkupCostMaintain
+        {
+            get { return GetColumnValue<bool?>(MarkupCostMaintainEntityColumn); }
+            set { SetColumnValue(MarkupCostMaintainEntityColumn, value); }
+        }
+
+        public virtual decimal? MarkupCostPerc
+        {
+            get { return GetColumnValue<decimal?>(MarkupCostPercEntityColumn); }
+            set { SetColumnValue(MarkupCostPercEntityColumn, value); }
+        }
+
         public virtual int? Max
         {
             get { return GetColumnValue<int?>(MaxEntityColumn); }
@@ -340,6 +386,18 @@ namespace Model
         {
             get { return GetColumnValue<System.DateTime?>(ModifyDateEntityColumn); }
             set { SetColumnValue(ModifyDateEntityColumn, value); }
+        }
+
+        public virtual bool? NonReturnable
+        {
+            get { return GetColumnValue<bool?>(NonReturnableEntityColumn); }
+            set { SetColumnValue(NonReturnableEntityColumn, value); }
+        }
+
+        public virtual bool? Nondiscount
+        {
+            get { return GetColumnValue<bool?>(NondiscountEntityColumn); }
+            set { SetColumnValue(NondiscountEntityColumn, value); }
         }
 
         public virtual string Notes
@@ -394,6 +452,12 @@ namespace Model
         {
             get { return GetColumnValue<bool?>(SellByWeightEntityColumn); }
             set { SetColumnValue(SellByWeightEntityColumn, value); }
+        }
+
+        public virtual string SellByWeightUnit
+        {
+            get { return GetColumnValue<string>(SellByWeightUnitEntityColumn); }
+            set { SetColumnValue(SellByWeightUnitEntityColumn, value); }
         }
 
         public virtual string Size
@@ -486,6 +550,12 @@ namespace Model
             set { SetColumnValue(UseUnitOfMeasureEntityColumn, value); }
         }
 
+        public virtual bool? UseUOMPrompt
+        {
+            get { return GetColumnValue<bool?>(UseUOMPromptEntityColumn); }
+            set { SetColumnValue(UseUOMPromptEntityColumn, value); }
+        }
+
         public virtual string VendorAbvName
         {
             get { return GetColumnValue<string>(VendorAbvNameEntityColumn); }
@@ -514,6 +584,11 @@ namespace Model
 
         #region Relations
 
+        public virtual ReadOnlyEntityList<Barcodes> Barcodeses
+        {
+            get { return GetChildren<Barcodes>(EntityRelations.Inventory_Barcodes); }
+        }
+
         public virtual Categories Categories
         {
             get { return GetParent<Categories>(EntityRelations.Categories_Inventory); }
@@ -541,10 +616,21 @@ namespace Model
             get { return GetChildren<InvVend>(EntityRelations.Inventory_InvVend); }
         }
 
+        /// <summary>The items of a style main item (their StyleParentItemNum is this item).</summary>
+        public virtual ReadOnlyEntityList<Inventory> Inventories
+        {
+            get { return GetChildren<Inventory>(EntityRelations.Inventory_Inventory_Style); }
+        }
+
         public virtual Inventory Inventory
         {
             get { return GetParent<Inventory>(EntityRelations.Inventory_Inventory); }
             set { SetParent(EntityRelations.Inventory_Inventory, value); }
+        }
+
+        public virtual ReadOnlyEntityList<PODetail> PODetails
+        {
+            get { return GetChildren<PODetail>(EntityRelations.Inventory_PODetail); }
         }
 
         public virtual ReadOnlyEntityList<ReceiptDetail> ReceiptDetails
@@ -557,6 +643,13 @@ namespace Model
             get { return GetChildren<ReceivingDetail>(EntityRelations.Inventory_ReceivingDetail); }
         }
 
+        /// <summary>The unit-of-measure parent of a UOM sub-item (through UOMParentItemNum).</summary>
+        public virtual Inventory UOMParentItem
+        {
+            get { return GetParent<Inventory>(EntityRelations.Inventory_Inventory); }
+            set { SetParent(EntityRelations.Inventory_Inventory, value); }
+        }
+
         public virtual ReadOnlyEntityList<Inventory> UOMSubItems
         {
             get { return GetChildren<Inventory>(EntityRelations.Inventory_Inventory); }
@@ -566,6 +659,29 @@ namespace Model
         {
             get { return GetParent<Vendor>(EntityRelations.Vendor_Inventory); }
             set { SetParent(EntityRelations.Vendor_Inventory, value); }
+        }
+
+        #endregion
+
+        #region Computed
+
+        /// <summary>The item's department name: the DeptName column under the name the item form uses.</summary>
+        public virtual string DepartmentName
+        {
+            get { return DeptName; }
+            set { DeptName = value; }
+        }
+
+        /// <summary>Price less cost.</summary>
+        public virtual decimal MarginAmt
+        {
+            get { return (Price ?? 0) - (Cost ?? 0); }
+        }
+
+        /// <summary>Margin as a percent of the price, 0 when there is no price.</summary>
+        public virtual decimal MarginPerc
+        {
+            get { return (Price ?? 0) == 0 ? 0 : System.Decimal.Round(MarginAmt / Price.Value * 100, 2); }
         }
 
         #endregion

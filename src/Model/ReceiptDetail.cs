@@ -37,7 +37,7 @@ namespace Model
         public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(ReceiptDetailDataRow), "ModifyDate", typeof(System.DateTime?), false);
         public static readonly EntityColumn OrigPriceEntityColumn = new EntityColumn(typeof(ReceiptDetailDataRow), "OrigPrice", typeof(decimal?), false);
         public static readonly EntityColumn PriceEntityColumn = new EntityColumn(typeof(ReceiptDetailDataRow), "Price", typeof(decimal?), false);
-        public static readonly EntityColumn PriceAdjEntityColumn = new EntityColumn(typeof(ReceiptDetailDataRow), "PriceAdj", typeof(decimal?), false);
+        public static readonly EntityColumn PriceAdjEntityColumn = new EntityColumn(typeof(ReceiptDetailDataRow), "PriceAdj", typeof(decimal), false);
         public static readonly EntityColumn QuantityEntityColumn = new EntityColumn(typeof(ReceiptDetailDataRow), "Quantity", typeof(decimal?), false);
         public static readonly EntityColumn ReceiptNumEntityColumn = new EntityColumn(typeof(ReceiptDetailDataRow), "ReceiptNum", typeof(long), false);
         public static readonly EntityColumn ReceiptNumFullEntityColumn = new EntityColumn(typeof(ReceiptDetailDataRow), "ReceiptNumFull", typeof(string), false);
@@ -202,9 +202,9 @@ namespace Model
             set { SetColumnValue(PriceEntityColumn, value); }
         }
 
-        public virtual decimal? PriceAdj
+        public virtual decimal PriceAdj
         {
-            get { return GetColumnValue<decimal?>(PriceAdjEntityColumn); }
+            get { return GetColumnValue<decimal>(PriceAdjEntityColumn); }
             set { SetColumnValue(PriceAdjEntityColumn, value); }
         }
 
@@ -313,6 +313,15 @@ namespace Model
             set { SetParent(EntityRelations.Inventory_ReceiptDetail, value); }
         }
 
+        /// <summary>
+        /// The line's item with its department, category and vendor, the way the grouping filters
+        /// read them (Items[0].Department[0] and so on).
+        /// </summary>
+        public virtual System.Collections.Generic.List<ReceiptDetailItem> Items
+        {
+            get { return new System.Collections.Generic.List<ReceiptDetailItem> { new ReceiptDetailItem(PersistenceManager, Inventory) }; }
+        }
+
         public virtual ReadOnlyEntityList<ReceiptGiftCard> ReceiptGiftCards
         {
             get { return GetChildren<ReceiptGiftCard>(EntityRelations.ReceiptDetail_ReceiptGiftCard); }
@@ -353,6 +362,35 @@ namespace Model
     {
         protected ReceiptDetail(DataRowBuilder pRowBuilder) : base(pRowBuilder)
         {
+        }
+    }
+
+    /// <summary>
+    /// The item of a receipt line with its department, category and vendor, each a one-entry list.
+    /// A missing item, department, category or vendor is an empty entity, so its fields read as
+    /// null instead of failing.
+    /// </summary>
+    public class ReceiptDetailItem
+    {
+        public ReceiptDetailItem(PersistenceManager pPersMgr, Inventory pItem)
+        {
+            Inventory = OrEmpty(pPersMgr, pItem);
+            Department = new System.Collections.Generic.List<Departments> { OrEmpty(pPersMgr, pItem == null ? null : pItem.Departments) };
+            Categories = new System.Collections.Generic.List<Categories> { OrEmpty(pPersMgr, pItem == null ? null : pItem.Categories) };
+            Vendor = new System.Collections.Generic.List<Vendor> { OrEmpty(pPersMgr, pItem == null ? null : pItem.VendorInfo) };
+        }
+
+        public Inventory Inventory { get; private set; }
+
+        public System.Collections.Generic.List<Departments> Department { get; private set; }
+
+        public System.Collections.Generic.List<Categories> Categories { get; private set; }
+
+        public System.Collections.Generic.List<Vendor> Vendor { get; private set; }
+
+        private static T OrEmpty<T>(PersistenceManager pPersMgr, T pEntity) where T : Entity
+        {
+            return pEntity ?? (pPersMgr == null ? null : (T)pPersMgr.GetNullEntity(typeof(T)));
         }
     }
 }

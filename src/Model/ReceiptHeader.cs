@@ -286,9 +286,12 @@ namespace Model
             get { return GetChildren<ReceiptDetail>(EntityRelations.ReceiptHeader_ReceiptDetail); }
         }
 
-        public virtual ReadOnlyEntityList<ReceiptHeader> ReceiptHeader
+        /// <summary>The original receipt a return or void points at through OrigRecId.</summary>
+        public virtual ReceiptHeader ReceiptHeader
         {
-            get { return GetChildren<ReceiptHeader>(EntityRelations.ReceiptHeader_ReceiptHeader); }
+            // A missing original gives an empty entity rather than null: cJournal reads its
+            // CompanyCode (null) to clear a link to a receipt that is not there.
+            get { return GetParent<ReceiptHeader>(EntityRelations.ReceiptHeader_ReceiptHeader) ?? (PersistenceManager == null ? null : (ReceiptHeader)PersistenceManager.GetNullEntity(typeof(ReceiptHeader))); }
         }
 
         public virtual ReadOnlyEntityList<ReceiptStaff> ReceiptStaffs

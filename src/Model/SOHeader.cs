@@ -42,7 +42,7 @@ namespace Model
         public static readonly EntityColumn SubTotalEntityColumn = new EntityColumn(typeof(SOHeaderDataRow), "SubTotal", typeof(decimal?), false);
         public static readonly EntityColumn TaxEntityColumn = new EntityColumn(typeof(SOHeaderDataRow), "Tax", typeof(decimal?), false);
         public static readonly EntityColumn TotalEntityColumn = new EntityColumn(typeof(SOHeaderDataRow), "Total", typeof(decimal?), false);
-        public static readonly EntityColumn TotalDepositsEntityColumn = new EntityColumn(typeof(SOHeaderDataRow), "TotalDeposits", typeof(decimal?), false);
+        public static readonly EntityColumn TotalDepositsEntityColumn = new EntityColumn(typeof(SOHeaderDataRow), "TotalDeposits", typeof(decimal), false);
         public static readonly EntityColumn VendorIdEntityColumn = new EntityColumn(typeof(SOHeaderDataRow), "VendorId", typeof(long?), false);
 
         public virtual long Id
@@ -225,9 +225,9 @@ namespace Model
             set { SetColumnValue(TotalEntityColumn, value); }
         }
 
-        public virtual decimal? TotalDeposits
+        public virtual decimal TotalDeposits
         {
-            get { return GetColumnValue<decimal?>(TotalDepositsEntityColumn); }
+            get { return GetColumnValue<decimal>(TotalDepositsEntityColumn); }
             set { SetColumnValue(TotalDepositsEntityColumn, value); }
         }
 

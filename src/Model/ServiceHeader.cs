@@ -21,7 +21,7 @@ namespace Model
         public static readonly EntityColumn InvGroupIdEntityColumn = new EntityColumn(typeof(ServiceHeaderDataRow), "InvGroupId", typeof(long?), false);
         public static readonly EntityColumn IsCompleteEntityColumn = new EntityColumn(typeof(ServiceHeaderDataRow), "IsComplete", typeof(bool?), false);
         public static readonly EntityColumn LocationIdEntityColumn = new EntityColumn(typeof(ServiceHeaderDataRow), "LocationId", typeof(string), false);
-        public static readonly EntityColumn ServiceNumEntityColumn = new EntityColumn(typeof(ServiceHeaderDataRow), "ServiceNum", typeof(string), false);
+        public static readonly EntityColumn ServiceNumEntityColumn = new EntityColumn(typeof(ServiceHeaderDataRow), "ServiceNum", typeof(long?), false);
         public static readonly EntityColumn ServiceNum_WkstEntityColumn = new EntityColumn(typeof(ServiceHeaderDataRow), "ServiceNum_Wkst", typeof(string), false);
         public static readonly EntityColumn ServiceObjectIdEntityColumn = new EntityColumn(typeof(ServiceHeaderDataRow), "ServiceObjectId", typeof(long?), false);
         public static readonly EntityColumn StartDateEntityColumn = new EntityColumn(typeof(ServiceHeaderDataRow), "StartDate", typeof(System.DateTime?), false);
@@ -85,9 +85,9 @@ namespace Model
             set { SetColumnValue(LocationIdEntityColumn, value); }
         }
 
-        public virtual string ServiceNum
+        public virtual long? ServiceNum
         {
-            get { return GetColumnValue<string>(ServiceNumEntityColumn); }
+            get { return GetColumnValue<long?>(ServiceNumEntityColumn); }
             set { SetColumnValue(ServiceNumEntityColumn, value); }
         }
 

@@ -102,26 +102,26 @@ namespace Model
         public string Description2 { get; set; }
         public string Description3 { get; set; }
         public string Description4 { get; set; }
-        public decimal? Friday { get; set; }
-        public decimal? FridayA { get; set; }
+        public decimal Friday { get; set; }
+        public decimal FridayA { get; set; }
         public long? ItemNum { get; set; }
         public string LocationId { get; set; }
-        public decimal? Monday { get; set; }
-        public decimal? MondayA { get; set; }
-        public decimal? Saturday { get; set; }
-        public decimal? SaturdayA { get; set; }
+        public decimal Monday { get; set; }
+        public decimal MondayA { get; set; }
+        public decimal Saturday { get; set; }
+        public decimal SaturdayA { get; set; }
         public string Sku { get; set; }
         public string StoreNum { get; set; }
         public decimal Sunday { get; set; }
-        public decimal? SundayA { get; set; }
-        public decimal? Thursday { get; set; }
-        public decimal? ThursdayA { get; set; }
-        public decimal? Total { get; set; }
-        public decimal? TotalA { get; set; }
-        public decimal? Tuesday { get; set; }
-        public decimal? TuesdayA { get; set; }
-        public decimal? Wednesday { get; set; }
-        public decimal? WednesdayA { get; set; }
+        public decimal SundayA { get; set; }
+        public decimal Thursday { get; set; }
+        public decimal ThursdayA { get; set; }
+        public decimal Total { get; set; }
+        public decimal TotalA { get; set; }
+        public decimal Tuesday { get; set; }
+        public decimal TuesdayA { get; set; }
+        public decimal Wednesday { get; set; }
+        public decimal WednesdayA { get; set; }
     }
 
     public class ItemSalesStats

@@ -421,9 +421,9 @@ namespace WindowsApplication2.Pivot_UserControls
             while (rd.Count > 0)
             {
                 rdc = rd[0];
-                string itemnum = rdc.ItemNum;
+                var itemnum = rdc.ItemNum;
                 Inv = rdc.Inventory;
-                string invgroupid = rdc.InvGroupId;
+                var invgroupid = rdc.InvGroupId;
                 IG = rdc.InvGroup;
 
                 long LocationOHQty = 0;

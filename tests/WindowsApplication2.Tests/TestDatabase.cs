@@ -11,10 +11,10 @@ namespace WindowsApplication2.Tests
     /// </summary>
     public static class TestDatabase
     {
-        public const string User = "storemaster";
-        public const string Password = "storemaster";
+        public const string User = "backoffice";
+        public const string Password = "backoffice";
         public const string Server = "127.0.0.1";
-        public const string Database = "StoreMasterPOS_Test";
+        public const string Database = "BackOffice_Test";
         public const long CompanyCode = 0;
 
         private static int sNextUser;

@@ -639,6 +639,24 @@ namespace DevExpress.XtraGrid.Views.Grid
             Grid?.Focus();
         }
 
+        /// <summary>Focuses the last row shown.</summary>
+        public void MoveLastVisible()
+        {
+            if (mShown.Count > 0)
+            {
+                FocusedRowHandle = mShown.Count - 1;
+            }
+        }
+
+        /// <summary>Focuses the row above the focused one.</summary>
+        public void MovePrev()
+        {
+            if (mFocused > 0 && mFocused < mShown.Count)
+            {
+                FocusedRowHandle = mFocused - 1;
+            }
+        }
+
         #endregion
 
         #region Editing

@@ -373,6 +373,17 @@ namespace DevExpress.XtraPivotGrid
             return GridDataHelper.GetValue(mList[pIndex], pFieldName, mProps);
         }
 
+        /// <summary>A row's value of a row or column field, after the field's group interval.</summary>
+        private object GetGroupValue(int pIndex, PivotGridField pField)
+        {
+            object aValue = GetSourceValue(pIndex, pField.FieldName);
+            if (pField.GroupInterval == PivotGroupInterval.DateYear && aValue is DateTime aDate)
+            {
+                return aDate.Year;
+            }
+            return aValue;
+        }
+
         /// <summary>Adds the items of an axis below a prefix: each value of the level's field, its children and its total.</summary>
         private void BuildAxis(List<AxisItem> pItems, List<PivotGridField> pFields, int pLevel, object[] pPrefix, List<int> pRows, bool pTotals, bool pTotalsFirst)
         {
@@ -411,7 +422,7 @@ namespace DevExpress.XtraPivotGrid
             List<int> aNulls = null;
             foreach (int aIndex in pRows)
             {
-                object aValue = GetSourceValue(aIndex, pField.FieldName);
+                object aValue = GetGroupValue(aIndex, pField);
                 if (aValue == null)
                 {
                     (aNulls = aNulls ?? new List<int>()).Add(aIndex);
@@ -574,7 +585,7 @@ namespace DevExpress.XtraPivotGrid
             var aSeen = new HashSet<object>(new ValueComparer());
             foreach (int aIndex in mSourceRows)
             {
-                object aValue = GetSourceValue(aIndex, pField.FieldName);
+                object aValue = GetGroupValue(aIndex, pField);
                 if (aValue != null && aSeen.Add(aValue))
                 {
                     aValues.Add(aValue);
@@ -1032,6 +1043,17 @@ namespace DevExpress.XtraPivotGrid
         private PivotGridField FindField(string pName, string pFieldName)
         {
             return (string.IsNullOrEmpty(pName) ? null : Fields.FirstOrDefault(f => f.Name == pName)) ?? Fields.FirstOrDefault(f => f.FieldName == pFieldName);
+        }
+
+        #endregion
+
+        #region Printing
+
+        /// <summary>Prints the table as shown to the default printer.</summary>
+        public void Print()
+        {
+            var aLink = new PrintableComponentLink(new PrintingSystem()) { Component = this };
+            aLink.BuildDocument().Print(null, null, aLink.PrintingSystem, Name);
         }
 
         #endregion

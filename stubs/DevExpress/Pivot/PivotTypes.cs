@@ -31,6 +31,12 @@ namespace DevExpress.XtraPivotGrid
 {
     #region Enums
 
+    public enum PivotGroupInterval
+    {
+        Default,
+        DateYear
+    }
+
     public enum PivotArea
     {
         RowArea,
@@ -112,6 +118,9 @@ namespace DevExpress.XtraPivotGrid
         public PivotGridControl PivotGrid { get; internal set; }
 
         public string Name { get; set; }
+
+        /// <summary>DateYear groups a date field's rows by their year.</summary>
+        public PivotGroupInterval GroupInterval { get; set; }
 
         public string FieldName
         {

@@ -236,6 +236,24 @@ namespace IdeaBlade.Util
             ResetBindings();
         }
 
+        protected override bool SupportsSearchingCore
+        {
+            get { return true; }
+        }
+
+        /// <summary>BindingSource.Find: the index of the first item whose property equals the key, or -1.</summary>
+        protected override int FindCore(PropertyDescriptor pProperty, object pKey)
+        {
+            for (int i = 0; i < Count; i++)
+            {
+                if (Equals(pProperty.GetValue(this[i]), pKey))
+                {
+                    return i;
+                }
+            }
+            return -1;
+        }
+
         protected override void RemoveSortCore()
         {
             mSortProperty = null;

@@ -1,0 +1,97 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
+using Model;
+using WindowsApplication2.Settings;
+
+namespace WindowsApplication2.Helper_Classes
+{
+    /// <summary>
+    /// Sales by department/category: the sale and return lines in the filter's range at the
+    /// chosen stores, totalled per item and per category. Runs on a background worker; the
+    /// progress is read from the statics.
+    /// </summary>
+    public class cSalesByReport
+    {
+        private static string progressUnit = "";
+        private static long progressCount = 0;
+        private static long progressCountTotal = 0;
+
+        public static string GetProgressString
+        {
+            get
+            {
+                if (progressCount == -1 || progressCountTotal == 0) return "Loading Data";
+                return progressUnit + " Progress: " + ((100 * progressCount) / progressCountTotal).ToString() + "%";
+            }
+        }
+
+        public static int GetProgressUnit
+        {
+            get
+            {
+                if (progressCount == -1 || progressCountTotal == 0) return 0;
+                return cConvert.ToInt((100 * progressCount) / progressCountTotal);
+            }
+        }
+
+        /// <summary>
+        /// Returns an ArrayList of two lists: the category totals at index 0 and the item totals
+        /// at index 1.
+        /// </summary>
+        public static ArrayList CreateCategoryReportAsync(PersistenceManager pPersMgr)
+        {
+            progressCount = -1;
+            progressUnit = "Receipt Details";
+            DateTime tStart = CompanySettings.Default.mDateFilter1start;
+            DateTime tEnd = CompanySettings.Default.mDateFilter1end;
+
+            RdbQuery tQry = new RdbQuery(typeof(ReceiptDetail));
+            tQry.AddClause("CompanyCode", EntityQueryOp.EQ, cCompany.CompanyCode);
+            tQry.AddClause("LocationId", EntityQueryOp.In, CompanySettings.Default.mLocationFilter);
+            tQry.AddClause("SaleDate", EntityQueryOp.Between, tStart, tEnd);
+            tQry.AddClause("ReceiptType", EntityQueryOp.In, new ArrayList { 0L, 1L });
+            EntityList<ReceiptDetail> tDetails = new EntityList<ReceiptDetail>();
+            tDetails.ReplaceRange(pPersMgr.GetEntities<ReceiptDetail>(tQry));
+
+            progressCountTotal = tDetails.Count;
+            progressCount = 0;
+            Dictionary<string, cSalesByItem> tCategories = new Dictionary<string, cSalesByItem>();
+            Dictionary<long, cSalesByItem> tItems = new Dictionary<long, cSalesByItem>();
+            List<cSalesByItem> tCategoryList = new List<cSalesByItem>();
+            List<cSalesByItem> tItemList = new List<cSalesByItem>();
+            foreach (ReceiptDetail tDetail in tDetails)
+            {
+                string tCategory = tDetail.CategoryName ?? "";
+                cSalesByItem tCatRow;
+                if (!tCategories.TryGetValue(tCategory, out tCatRow))
+                {
+                    tCatRow = new cSalesByItem(tDetail);
+                    tCatRow.CategoryName = tCategory;
+                    tCategories.Add(tCategory, tCatRow);
+                    tCategoryList.Add(tCatRow);
+                }
+                tCatRow.Update(tDetail);
+
+                long tItemNum = cConvert.ToInt64(tDetail.ItemNum);
+                cSalesByItem tItemRow;
+                if (!tItems.TryGetValue(tItemNum, out tItemRow))
+                {
+                    tItemRow = new cSalesByItem(tDetail);
+                    tItems.Add(tItemNum, tItemRow);
+                    tItemList.Add(tItemRow);
+                }
+                tItemRow.Update(tDetail);
+                progressCount++;
+            }
+            tCategoryList.Sort(delegate(cSalesByItem a, cSalesByItem b) { return string.Compare(a.CategoryName, b.CategoryName, StringComparison.Ordinal); });
+
+            ArrayList tResult = new ArrayList();
+            tResult.Add(tCategoryList);
+            tResult.Add(tItemList);
+            return tResult;
+        }
+    }
+}

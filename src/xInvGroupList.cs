@@ -1,0 +1,115 @@
+// xInvGroupList: the program's own form, written from its callers.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
+using Model;
+using WindowsApplication2.Helper_Classes;
+
+namespace WindowsApplication2
+{
+    public partial class xInvGroupList : DevExpress.XtraEditors.XtraForm
+    {
+        #region Global Scope Private Variables/Objects
+
+        private PersistenceManager mPersMgr;
+        private bool mWarehouse;
+        private EntityList<InvGroup> mGroups;
+
+        #endregion
+
+        #region Methods
+
+        /// <summary>Lists the company's stores (inventory groups) for editing.</summary>
+        public static void ShowForm(PersistenceManager pPersMgr)
+        {
+            ShowForm(pPersMgr, false);
+        }
+
+        /// <summary>With pWarehouse true only the warehouses are listed.</summary>
+        public static void ShowForm(PersistenceManager pPersMgr, bool pWarehouse)
+        {
+            using (xInvGroupList vForm = new xInvGroupList(pPersMgr, pWarehouse))
+            {
+                vForm.ShowDialog();
+            }
+        }
+
+        public xInvGroupList(PersistenceManager pPersMgr, bool pWarehouse)
+        {
+            InitializeComponent();
+            mPersMgr = pPersMgr;
+            mWarehouse = pWarehouse;
+        }
+
+        private void xInvGroupList_Load(object sender, EventArgs e)
+        {
+            Text = CompanySettings.Default.ProgramName + " - Stores";
+            if (mWarehouse)
+            {
+                Text = CompanySettings.Default.ProgramName + " - Warehouses";
+            }
+            mGroups = new EntityList<InvGroup>();
+            mBS.DataSource = mGroups;
+            RdbQuery vQuery = new RdbQuery(typeof(InvGroup));
+            vQuery.AddClause(InvGroup.CompanyCodeEntityColumn, EntityQueryOp.EQ, CommonUser.CurrentUser.CompanyCode);
+            vQuery.AddOrderBy(InvGroup.DisplayNameEntityColumn);
+            mGroups.ReplaceRange(mPersMgr.GetEntities<InvGroup>(vQuery));
+            if (mWarehouse)
+            {
+                mGroups.ReplaceRange(mGroups.FindAll(g => g.IsWarehouse == true));
+            }
+        }
+
+        private void mGridView_DoubleClick(object sender, EventArgs e)
+        {
+        }
+
+        private void mSaveButton_Click(object sender, EventArgs e)
+        {
+            Validate();
+            mBS.EndEdit();
+            if (SaveAllChanges())
+            {
+                DialogResult = DialogResult.OK;
+            }
+        }
+
+        private void mCancelButton_Click(object sender, EventArgs e)
+        {
+            mPersMgr.RejectChanges();
+            DialogResult = DialogResult.Cancel;
+        }
+
+        /// <summary>Saves the manager's pending changes; reports a failed save and returns false.</summary>
+        private bool SaveAllChanges()
+        {
+            if (!mPersMgr.HasChanges())
+            {
+                return true;
+            }
+            try
+            {
+                SaveResult vResult = mPersMgr.SaveChanges();
+                if (!vResult.Ok)
+                {
+                    string vMessage = vResult.Exception != null ? vResult.Exception.Message : "The changes could not be saved.";
+                    XtraMessageBox.Show(vMessage, CompanySettings.Default.ProgramName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return false;
+                }
+                return true;
+            }
+            catch (PersistenceManagerSaveException ex)
+            {
+                XtraMessageBox.Show(ex.Message, CompanySettings.Default.ProgramName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return false;
+            }
+        }
+
+        #endregion
+    }
+}

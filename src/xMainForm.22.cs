@@ -1,0 +1,400 @@
+using System;
+using System.Collections;
+using System.ComponentModel;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
+using Model;
+using WindowsApplication2.Helper_Classes;
+using WindowsApplication2.Reports;
+
+namespace WindowsApplication2
+{
+    /// <summary>
+    /// The main window's report members: gathering the rows for the menu reports and showing
+    /// them in their previews.
+    /// </summary>
+    public partial class xMainForm : XtraForm
+    {
+        #region inventory stock reports
+
+        /// <summary>
+        /// Stock quantities of the stores and departments chosen in xFilterForm8. Mode 1 keeps
+        /// every row, 2 the rows with nothing on hand, 3 the rows below their minimum.
+        /// </summary>
+        private EntityList<InvStoreQuantity> RetrieveStockRows(int pMode)
+        {
+            RdbQuery tQry = new RdbQuery(typeof(InvStoreQuantity));
+            tQry.AddClause("CompanyCode", EntityQueryOp.EQ, cCompany.CompanyCode);
+            tQry.AddClause("LocationId", EntityQueryOp.In, CompanySettings.Default.mLocationFilter);
+            EntityList<InvStoreQuantity> tAll = new EntityList<InvStoreQuantity>();
+            tAll.ReplaceRange(mPersMgr.GetEntities<InvStoreQuantity>(tQry));
+
+            ArrayList tDepts = new ArrayList();
+            foreach (object tCode in CompanySettings.Default.mDeptFilter)
+            {
+                tDepts.Add(Convert.ToString(tCode));
+            }
+
+            EntityList<InvStoreQuantity> tRows = new EntityList<InvStoreQuantity>();
+            foreach (InvStoreQuantity tQty in tAll)
+            {
+                if (tQty.Inventory == null) continue;
+                if (tDepts.Count > 0 && !tDepts.Contains(Convert.ToString(tQty.Inventory.DepartmentCode))) continue;
+
+                long tOnHand = tQty.LocationOHQty.GetValueOrDefault();
+                if (pMode == 2 && tOnHand > 0) continue;
+                if (pMode == 3 && !(tQty.Min.GetValueOrDefault() != 0 && tOnHand <= tQty.Min.GetValueOrDefault())) continue;
+                tRows.Add(tQty);
+            }
+            return tRows;
+        }
+
+        private void StartInvStockReport(string ReportTitle, int pMode)
+        {
+            this.Cursor = Cursors.WaitCursor;
+            EntityList<InvStoreQuantity> tRows = RetrieveStockRows(pMode);
+            this.Cursor = Cursors.Default;
+
+            if (tRows.Count > 0)
+            {
+                XtraInvReport1 rep = new XtraInvReport1();
+                tRows.ApplySort("ItemNum", ListSortDirection.Ascending, false);
+                rep.SetDataSourceAndBindings(tRows, ReportTitle);
+                rep.ExportOptions.PrintPreview.DefaultFileName = "Inventory Report";
+                rep.ShowPreviewDialog();
+            }
+            else
+            {
+                MessageBox.Show("No data available to report. You may need to connect to the database, or load the local cache from a file.");
+            }
+        }
+
+        private void StartStockTackingReport(string ReportTitle, int pMode)
+        {
+            this.Cursor = Cursors.WaitCursor;
+            EntityList<InvStoreQuantity> tRows = RetrieveStockRows(pMode);
+            this.Cursor = Cursors.Default;
+
+            if (tRows.Count > 0)
+            {
+                XtraInvReport2 rep = new XtraInvReport2();
+                tRows.ApplySort("ItemNum", ListSortDirection.Ascending, false);
+                rep.SetDataSourceAndBindings(tRows, ReportTitle);
+                rep.ExportOptions.PrintPreview.DefaultFileName = "Stock Report";
+                rep.ShowPreviewDialog();
+            }
+            else
+            {
+                MessageBox.Show("No data available to report. You may need to connect to the database, or load the local cache from a file.");
+            }
+        }
+
+        #endregion
+
+        #region item sales (top / bottom sellers)
+
+        private void RetrieveStoreItems()
+        {
+            mItemQty = new EntityList<InvStoreQuantity>();
+            mItemQty.ReplaceRange(cPersistenceHelper.GetInvStoreQuantity_Wkst(mPersMgr, CompanySettings.Default.mCompanyStoreNums));
+            mItemSales = new ArrayList();
+        }
+
+        private void RetrieveReceiptHeaders()
+        {
+            mReceiptHeader = new EntityList<ReceiptHeader>();
+            mReceiptHeaderBS.DataSource = mReceiptHeader;
+
+            mStartTime = CompanySettings.Default.mDateFilter1start;
+            mEndTime = CompanySettings.Default.mDateFilter1end;
+
+            RdbQuery tQry = new RdbQuery(typeof(ReceiptHeader));
+            tQry.AddClause("LocationId", EntityQueryOp.In, CompanySettings.Default.mCompanyStoreNums);
+            tQry.AddClause("ReceiptDateTime", EntityQueryOp.Between, mStartTime, mEndTime);
+            mReceiptHeader.ReplaceRange(mPersMgr.GetEntities<ReceiptHeader>(tQry));
+        }
+
+        /// <summary>
+        /// Adds each receipt line to the entry of its item in mItemSales; lines of items without
+        /// an entry are left out.
+        /// </summary>
+        private void CountItemSales()
+        {
+            for (int count = 0; count < mReceiptDetail.Count; count++)
+            {
+                ReceiptDetail tDetail = mReceiptDetail[count];
+                for (int count2 = 0; count2 < mItemSales.Count; count2++)
+                {
+                    ItemSalesStats aStat = (ItemSalesStats)mItemSales[count2];
+                    if (aStat.ItemNum == tDetail.ItemNum)
+                    {
+                        decimal tQty = cConvert.ToDecimal(tDetail.Quantity);
+                        aStat.Quantity = cConvert.ToDecimal(aStat.Quantity) + tQty;
+                        aStat.SaleDollars = cConvert.ToDecimal(aStat.SaleDollars) + cConvert.ToDecimal(tDetail.ExtPrice);
+                        aStat.ExtCost = cConvert.ToDecimal(aStat.ExtCost) + cConvert.ToDecimal(tDetail.Cost) * tQty;
+                        break;
+                    }
+                }
+            }
+        }
+
+        private void RetrieveItemDescriptions()
+        {
+            EntityList<Inventory> tInventory = new EntityList<Inventory>();
+            mInvReportBS.DataSource = tInventory;
+            tInventory.ReplaceRange(cPersistenceHelper.GetInventory_All(mPersMgr));
+
+            for (int count = 0; count < mItemSales.Count; count++)
+            {
+                ItemSalesStats aStat = (ItemSalesStats)mItemSales[count];
+                int intLocation = mInvReportBS.Find("ItemNum", aStat.ItemNum);
+                if (intLocation >= 0)
+                {
+                    aStat.Description = ((Inventory)mInvReportBS[intLocation]).Description;
+                    aStat.Sku = ((Inventory)mInvReportBS[intLocation]).Sku;
+                }
+            }
+        }
+
+        private void GenerateItemSalesReport(string ReportTitle, DateTime pStartTime, DateTime pEndTime)
+        {
+            this.Cursor = Cursors.Default;
+            if (mFilteredList.Count > 0)
+            {
+                XtraItemSaleReport rep = new XtraItemSaleReport();
+                rep.SetDataSourceAndBindings(mFilteredList, ReportTitle, CompanySettings.Default.mDateFilter1start, CompanySettings.Default.mDateFilter1end);
+                rep.ExportOptions.PrintPreview.DefaultFileName = "Item Sales Report";
+                rep.ShowPreviewDialog();
+            }
+            else
+            {
+                MessageBox.Show("No data available to report. You may need to connect to the database, or load the local cache from a file.");
+            }
+        }
+
+        #endregion
+
+        #region employee reports
+
+        private void LoadEmployeeFilter()
+        {
+            RdbQuery tQry = new RdbQuery(typeof(Employee));
+            tQry.AddClause("CompanyCode", EntityQueryOp.EQ, cCompany.CompanyCode);
+            tQry.AddClause("EmployeeId", EntityQueryOp.In, CompanySettings.Default.mEmployeeFilter);
+            mEmployee.ReplaceRange(mPersMgr.GetEntities<Employee>(tQry));
+            // LoadReceiptStaff* find an employee's row through mEmployeeBS.
+            if (mEmployeeBS.DataSource != mEmployee) mEmployeeBS.DataSource = mEmployee;
+        }
+
+        /// <summary>
+        /// The employee's commission rate in percent for the sales total: the rate of the
+        /// commission level the total falls in, or the flat rate; 0 otherwise.
+        /// </summary>
+        private decimal ComputeEmployeeCommissionsRate(cEmpCommission vEmpComm, Employee vEmployee)
+        {
+            if (vEmployee.UsesCommissionLevels == true)
+            {
+                decimal tSales = Math.Abs(vEmpComm.TotalSales);
+                foreach (CommissionLevels cl in vEmployee.CommissionLevelses)
+                {
+                    if (tSales > cl.StartAmount && tSales < cl.EndAmount)
+                    {
+                        return cl.Percentage.GetValueOrDefault();
+                    }
+                }
+            }
+            else if (vEmployee.IsFlatCommission == true)
+            {
+                return vEmployee.FlatCommission.GetValueOrDefault();
+            }
+            return 0;
+        }
+
+        private void GenerateCommReport(string ReportTitle)
+        {
+            ArrayList tList = new ArrayList();
+            foreach (cEmpCommission item in mCommData)
+            {
+                if (item.TotalSales != 0) tList.Add(item);
+            }
+
+            this.Cursor = Cursors.Default;
+            if (tList.Count > 0)
+            {
+                XtraCommissionReport rep = new XtraCommissionReport();
+                rep.SetDataSourceAndBindings(tList, ReportTitle, mStartTime, mEndTime);
+                rep.ExportOptions.PrintPreview.DefaultFileName = "Commission Report";
+                rep.ShowPreviewDialog();
+            }
+            else
+            {
+                XtraMessageBox.Show(NoCommissionDataMessage());
+            }
+        }
+
+        private void GenerateCommDetailReport(string ReportTitle)
+        {
+            if (mCommData.Count > 0)
+            {
+                XtraCommissionDetailReport rep = new XtraCommissionDetailReport();
+                rep.SetDataSourceAndBindings(mCommData, ReportTitle, mStartTime, mEndTime);
+                rep.ExportOptions.PrintPreview.DefaultFileName = "Commission Detail Report";
+                rep.ShowPreviewDialog();
+            }
+            else
+            {
+                XtraMessageBox.Show(NoCommissionDataMessage());
+            }
+        }
+
+        private static string NoCommissionDataMessage()
+        {
+            string msg = "There is no data for this report.";
+            msg += Environment.NewLine + "This could be because commissions are not active for this company.";
+            msg += Environment.NewLine + "You can correct this in HeadOffice under Company Setup";
+            msg += Environment.NewLine + "through the option Commission Type.";
+            return msg;
+        }
+
+        private static readonly cReportColumn[] mEmpSalesColumns = new cReportColumn[]
+        {
+            new cReportColumn("Date", "SaleDate", 80, cReportLayout.cDate, false),
+            new cReportColumn("Store", "StoreName", 110),
+            new cReportColumn("Receipt", "ReceiptNum", 60),
+            new cReportColumn("Sku", "Sku", 90),
+            new cReportColumn("Description", "Description", 170),
+            new cReportColumn("Qty", "Quantity", 50, cReportLayout.cNumber, true),
+            new cReportColumn("Amount", "ExtPrice", 80, cReportLayout.cMoney, true),
+        };
+
+        private void GenerateEmpSalesReport(string ReportTitle)
+        {
+            cReports.ShowListReport(ReportTitle, mEmpSalesColumns, new string[] { "FullName" }, mEmpSalesData, mStartTime, mEndTime);
+        }
+
+        private void GenerateTimeClockReport(string ReportTitle, bool Detail)
+        {
+            if (TimeClockReportData.Count > 0)
+            {
+                XtraTimeClockReport rep = new XtraTimeClockReport();
+                rep.SetDataSourceAndBindings(TimeClockReportData, ReportTitle, mStartTime, mEndTime, Detail);
+                rep.ExportOptions.PrintPreview.DefaultFileName = "Time Clock Report";
+                rep.ShowPreviewDialog();
+            }
+            else
+            {
+                MessageBox.Show("No data available to report. You may need to connect to the database, or load the local cache from a file.");
+            }
+        }
+
+        #endregion
+
+        #region sales reports
+
+        private static readonly cReportColumn[] mDailySalesColumns = new cReportColumn[]
+        {
+            new cReportColumn("Store", "StoreNum", 110),
+            new cReportColumn("Sales", "ReceiptCount", 45, cReportLayout.cNumber, true),
+            new cReportColumn("Net", "Net", 75, cReportLayout.cMoney, true),
+            new cReportColumn("Refunds", "RefundSum", 70, cReportLayout.cMoney, true),
+            new cReportColumn("Tax", "TaxSum", 60, cReportLayout.cMoney, true),
+            new cReportColumn("Total", "SalesTotal", 75, cReportLayout.cMoney, true),
+            new cReportColumn("Cash", "CashSum", 70, cReportLayout.cMoney, true),
+            new cReportColumn("Charge", "ChargeSum", 70, cReportLayout.cMoney, true),
+            new cReportColumn("Check", "CheckSum", 60, cReportLayout.cMoney, true),
+            new cReportColumn("Gift Card", "GiftCardSum", 60, cReportLayout.cMoney, true),
+            new cReportColumn("Tenders", "TenderTotal", 75, cReportLayout.cMoney, true),
+        };
+
+        /// <summary>
+        /// One row per store (or inventory group) that had sales and tenders, from mDailyStatsList.
+        /// </summary>
+        private void GenerateDailySalesReport(int pStoreCount, string ReportTitle, DateTime pStart, DateTime pEnd)
+        {
+            cReports.ShowListReport(ReportTitle, mDailySalesColumns, null, mDailyStatsList, pStart, pEnd);
+        }
+
+        private void GenerateItemPerformance(string ReportTitle, bool ShowQty)
+        {
+            if (ReportData.Count > 0)
+            {
+                XtraItemPerformance rep = new XtraItemPerformance();
+                rep.SetDataSourceAndBindings(ReportData, ReportTitle, mStartTime, mEndTime, ShowQty);
+                rep.ExportOptions.PrintPreview.DefaultFileName = "Item Performance Report";
+                rep.ShowPreviewDialog();
+            }
+            else
+            {
+                MessageBox.Show("No data available to report. You may need to connect to the database, or load the local cache from a file.");
+            }
+        }
+
+        private void GenerateSalesProfitMargin(string ReportTitle, bool ShowQty)
+        {
+            if (ReportData.Count > 0)
+            {
+                XtraSalesProfitMargin rep = new XtraSalesProfitMargin();
+                rep.SetDataSourceAndBindings(ReportData, ReportTitle, mStartTime, mEndTime);
+                rep.ExportOptions.PrintPreview.DefaultFileName = "Sales Profit Margin Report";
+                rep.ShowPreviewDialog();
+            }
+            else
+            {
+                MessageBox.Show("No data available to report. You may need to connect to the database, or load the local cache from a file.");
+            }
+        }
+
+        private void GenerateInvProfitMargin(string ReportTitle, bool ShowQty)
+        {
+            if (ReportData.Count > 0)
+            {
+                XtraInvProfitMargin rep = new XtraInvProfitMargin();
+                rep.SetDataSourceAndBindings(ReportData, ReportTitle, mStartTime, mEndTime);
+                rep.ExportOptions.PrintPreview.DefaultFileName = "Inventory Profit Margin Report";
+                rep.ShowPreviewDialog();
+            }
+            else
+            {
+                MessageBox.Show("No data available to report. You may need to connect to the database, or load the local cache from a file.");
+            }
+        }
+
+        #endregion
+
+        #region purchasing reports
+
+        private void GeneratePOReport(string ReportTitle, bool Detail)
+        {
+            if (POReportData.Count > 0)
+            {
+                XtraPOReport rep = new XtraPOReport();
+                rep.SetDataSourceAndBindings(POReportData, ReportTitle, mStartTime, mEndTime, Detail);
+                rep.ExportOptions.PrintPreview.DefaultFileName = "Purchase Order Report";
+                rep.ShowPreviewDialog();
+            }
+            else
+            {
+                MessageBox.Show("No data available to report. You may need to connect to the database, or load the local cache from a file.");
+            }
+        }
+
+        private void GenerateReceiveReport(string ReportTitle, bool Detail)
+        {
+            if (ReceiveReportData.Count > 0)
+            {
+                XtraReceiveReport rep = new XtraReceiveReport();
+                rep.SetDataSourceAndBindings(ReceiveReportData, ReportTitle, mStartTime, mEndTime, Detail);
+                rep.ExportOptions.PrintPreview.DefaultFileName = "Receiving Report";
+                rep.ShowPreviewDialog();
+            }
+            else
+            {
+                MessageBox.Show("No data available to report. You may need to connect to the database, or load the local cache from a file.");
+            }
+        }
+
+        #endregion
+    }
+}

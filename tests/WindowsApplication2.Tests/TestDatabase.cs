@@ -14,7 +14,7 @@ namespace WindowsApplication2.Tests
         public const string User = "backoffice";
         public const string Password = "backoffice";
         public const string Server = "127.0.0.1";
-        public const string Database = "BackOffice_Test";
+        public static readonly string Database = Environment.GetEnvironmentVariable("TEST_DB") ?? "BackOffice_Test";
         public const long CompanyCode = 0;
 
         private static int sNextUser;

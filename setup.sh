@@ -1,6 +1,7 @@
 #!/usr/bin/env bash
-# Installs what a new machine lacks (Mono, Xvfb, PostgreSQL), starts the data server and makes sure
-# the login and database the program uses exist. Sourced by test.sh and start.sh.
+# Installs what a new machine lacks (Mono, Xvfb, PostgreSQL, CUPS with a PDF printer), starts the data
+# server and the printer and makes sure the login and database the program uses exist. Sourced by
+# test.sh and start.sh.
 set -e
 export MONO_IOMAP=all
 PGUSER_NAME="${PGUSER_NAME:-backoffice}"
@@ -10,10 +11,18 @@ need=""
 command -v mono >/dev/null 2>&1 || need="$need mono-complete"
 command -v xvfb-run >/dev/null 2>&1 || need="$need xvfb"
 [ -x /usr/lib/postgresql/15/bin/postgres ] || need="$need postgresql"
+command -v cupsd >/dev/null 2>&1 || need="$need cups"
+[ -e /usr/lib/cups/backend/cups-pdf ] || need="$need printer-driver-cups-pdf"
+command -v pdftotext >/dev/null 2>&1 || need="$need poppler-utils"
 if [ -n "$need" ]; then
     apt-get update -qq
     DEBIAN_FRONTEND=noninteractive apt-get install -y -qq $need >/dev/null
 fi
+
+# A printer for the program's print jobs: CUPS with a PDF queue (files land in ~/PDF).
+pgrep -x cupsd >/dev/null || /usr/sbin/cupsd
+until lpstat -r >/dev/null 2>&1; do sleep 0.2; done
+lpstat -p PDF >/dev/null 2>&1 || lpadmin -p PDF -v cups-pdf:/ -E -m lsb/usr/cups-pdf/CUPS-PDF_opt.ppd 2>/dev/null
 
 if ! pg_lsclusters -h 2>/dev/null | grep -q '^15 *main'; then
     pg_createcluster 15 main >/dev/null

@@ -141,7 +141,15 @@ namespace WindowsApplication2
             processedReceipts = new ArrayList();
             mExtTotal = 0;
             CompanySettings.Default.mDashDailySalesTotal = mExtTotal;
-            CreateDashDataAlt3();
+            try
+            {
+                CreateDashDataAlt3();
+            }
+            catch (Exception ex)
+            {
+                // This runs on its own thread, where an unhandled error would end the program.
+                IdeaBlade.Util.TraceFns.WriteLineIf(true, "Dashboard category sales failed: " + ex.Message);
+            }
             // mProcessedData and mDashTopCatg refer to the same list after this assignment, so
             // later additions to mDashTopCatg show up in mProcessedData too.
             mProcessedData = mDashTopCatg;
@@ -323,9 +331,8 @@ namespace WindowsApplication2
             foreach (CompanyLocation cl in CommonUser.CurrentUser.CompanyInfo.CompanyLocations)
             {
                 StoreNums.Add(cl.LocationId);
-                // The cast assumes every location has an inventory group. A null InvGroupId would
-                // throw here.
-                InvGNums.Add((long)cl.InvGroupId);
+                // A location without an inventory group gives -1 (cConvert.ToInt64).
+                InvGNums.Add(cConvert.ToInt64(cl.InvGroupId));
             }
         }
 
@@ -897,8 +904,8 @@ namespace WindowsApplication2
                     aTempItem.Description = aDetail.Description;
                     aTempItem.CategoryCode = aDetail.CategoryCode;
                     aTempItem.CategoryName = aDetail.CategoryName;
-                    aTempItem.DepartmentCode = cConvert.ToInt64(aDetail.Inventory.DepartmentCode);
-                    aTempItem.DepartmentName = aDetail.Inventory.DeptName;
+                    aTempItem.DepartmentCode = cConvert.ToInt64(aDetail.Inventory?.DepartmentCode);
+                    aTempItem.DepartmentName = aDetail.Inventory?.DeptName;
                     aTempItem.ExtPrice = cConvert.ToDecimal(aDetail.ExtPriceAdj);
                     aTempItem.LocationId = aDetail.LocationId;
                     // PriceAdj is used for the unit price here, where LoadSalesDataAlt uses Price.

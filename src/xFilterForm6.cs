@@ -22,6 +22,7 @@ namespace WindowsApplication2 {
 
         public static bool ShowForm(PersistenceManager pPersMgr) {
             xFilterForm6 frm = new xFilterForm6(pPersMgr);
+            mResult = false;
             frm.ShowDialog();
             frm.Dispose();
             return mResult;

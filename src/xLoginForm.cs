@@ -86,7 +86,7 @@ namespace WindowsApplication2
     /// <summary>
     /// The login steps shared by the login dialog and the docked login and switch-user pages.
     /// </summary>
-    internal static class cLoginHelper
+    public static class cLoginHelper
     {
         /// <summary>
         /// Refuses an empty field, checks the user and password through LoginClientCore (which

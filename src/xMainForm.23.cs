@@ -122,6 +122,9 @@ namespace WindowsApplication2
             Cursor = Cursors.WaitCursor;
             try
             {
+                // The workstation totals and their last-fetch times, which the async totals
+                // queries start from (first, so that a failed store load does not leave them unset).
+                LoadWkstTotals();
                 GetStoreInfo();
                 LoadStore();
                 LoadInitialDataConsolidated();
@@ -190,6 +193,15 @@ namespace WindowsApplication2
         private void LoginSuccessfulContinue()
         {
             CheckFile();
+            ContinueAfterLicenceCheck();
+        }
+
+        /// <summary>
+        /// The part of LoginSuccessfulContinue behind the licence-file check: the user's company
+        /// and security group, the first database connection, the rights and the data load.
+        /// </summary>
+        private void ContinueAfterLicenceCheck()
+        {
             if (CheckUserCompany()
                 && (CheckSecurityGroup() || CommonUser.CurrentUser.IsSysadmin == true || CompanySettings.Default.isDemoVersion))
             {

@@ -53,9 +53,26 @@ namespace WindowsApplication2
             aMenu.ModifyDate = DateTime.Now;
             if (cSetupForms.SaveChanges(mPersMgr))
             {
-                xSpeedMenuEdit.ShowForm(mPersMgr, aMenu);
+                EditMenu(aMenu);
             }
             LoadData();
+        }
+
+        /// <summary>
+        /// The menu editor and its page and button editors save nothing themselves: their changes
+        /// are saved when the menu editor returns OK and dropped otherwise.
+        /// </summary>
+        private void EditMenu(SpeedMenu pMenu)
+        {
+            if (xSpeedMenuEdit.ShowForm(mPersMgr, pMenu) == DialogResult.OK)
+            {
+                pMenu.ModifyDate = DateTime.Now;
+                cSetupForms.SaveChanges(mPersMgr);
+            }
+            else
+            {
+                mPersMgr.RejectChanges();
+            }
         }
 
         private void mEditButton_Click(object sender, EventArgs e)
@@ -63,7 +80,7 @@ namespace WindowsApplication2
             SpeedMenu aMenu = cSetupForms.Focused(mSpeedMenuGV, mSpeedMenu);
             if (aMenu != null)
             {
-                xSpeedMenuEdit.ShowForm(mPersMgr, aMenu);
+                EditMenu(aMenu);
                 LoadData();
             }
         }

@@ -82,7 +82,8 @@ namespace WindowsApplication2 {
             var theSources = new System.Data.DataTable(); ;
             // Enumerating the network blocks the UI thread until it finishes. Only instances that
             // answer the enumeration are listed.
-            theSources = System.Data.Sql.SqlDataSourceEnumerator.Instance.GetDataSources();
+            try { theSources = System.Data.Sql.SqlDataSourceEnumerator.Instance.GetDataSources(); }
+            catch (NotImplementedException) { } // no network enumeration on this platform: the list stays empty
             string theServer;
             string theInstance;
             foreach (System.Data.DataRow theRow in theSources.Rows) {

@@ -584,7 +584,7 @@ namespace WindowsApplication2
                     // ADDRESS ID passed to Edit PO form
                     CompanySettings.Default.mNewPOAddressID
                         = ((CompanyLocationDataRow)mLocationIdBS[mLocationIdBS.Find("LocationId",
-                            mCompanyAddressComboBox.EditValue)]).InvGroupId.Value;
+                            mCompanyAddressComboBox.EditValue)]).AddressId.GetValueOrDefault();
 
 
                 // Finds the row whose LocationId equals the combo's EditValue. The combo's

@@ -38,6 +38,8 @@ namespace WindowsApplication2
             this.mFilterButton = new DevExpress.XtraEditors.SimpleButton();
             this.mCloseButton = new DevExpress.XtraEditors.SimpleButton();
             this.labelDateRange = new DevExpress.XtraEditors.LabelControl();
+            this.labelEmployee = new DevExpress.XtraEditors.LabelControl();
+            this.lookupEmployee = new DevExpress.XtraEditors.LookUpEdit();
             this.SuspendLayout();
             // 
             // mTimeClockGC
@@ -163,6 +165,22 @@ namespace WindowsApplication2
             this.labelDateRange.Name = "labelDateRange";
             this.labelDateRange.Text = "";
             // 
+            // labelEmployee
+            // 
+            this.labelEmployee.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.labelEmployee.Location = new System.Drawing.Point(680, 220);
+            this.labelEmployee.Size = new System.Drawing.Size(110, 18);
+            this.labelEmployee.Name = "labelEmployee";
+            this.labelEmployee.Text = "Employee";
+            // 
+            // lookupEmployee
+            // 
+            this.lookupEmployee.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.lookupEmployee.Location = new System.Drawing.Point(680, 240);
+            this.lookupEmployee.Size = new System.Drawing.Size(110, 20);
+            this.lookupEmployee.Name = "lookupEmployee";
+            this.lookupEmployee.EditValueChanged += new System.EventHandler(this.lookupEmployee_EditValueChanged);
+            // 
             // xTimeClockEditForm
             // 
             this.ClientSize = new System.Drawing.Size(800, 500);
@@ -173,6 +191,8 @@ namespace WindowsApplication2
             this.Controls.Add(this.mFilterButton);
             this.Controls.Add(this.mCloseButton);
             this.Controls.Add(this.labelDateRange);
+            this.Controls.Add(this.labelEmployee);
+            this.Controls.Add(this.lookupEmployee);
             this.Name = "xTimeClockEditForm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Time Clock";
@@ -196,5 +216,7 @@ namespace WindowsApplication2
         private DevExpress.XtraEditors.SimpleButton mFilterButton;
         private DevExpress.XtraEditors.SimpleButton mCloseButton;
         private DevExpress.XtraEditors.LabelControl labelDateRange;
+        private DevExpress.XtraEditors.LabelControl labelEmployee;
+        private DevExpress.XtraEditors.LookUpEdit lookupEmployee;
     }
 }

@@ -358,6 +358,8 @@ namespace WindowsApplication2.Helper_Classes
             aReport.StatementDate = DateTime.Now.ToShortDateString();
             // First and last names are joined with no space between them.
             aReport.EmployeeName = ((EmployeeDataRow)CommonUser.CurrentUser).FirstName + ((EmployeeDataRow)CommonUser.CurrentUser).LastName;
+            if (mCustomer != null)
+                {
             aReport.CustomerName = mCustomer.FullName;
             aReport.CustomerAddress1 = mCustomer.Address1;
             aReport.CustomerAddress2 = mCustomer.Address2;
@@ -366,6 +368,7 @@ namespace WindowsApplication2.Helper_Classes
             aReport.CustomerNum = ((CustomerDataRow)mCustomer).CustomerId;
             aReport.CreditLimit = ((CustomerDataRow)mCustomer).OnAccountLimit.ToString();
             aReport.CreditBalance = ((CustomerDataRow)mCustomer).OnAccountBalance.ToString();
+                }
 
             if (mInvGroup != null)
                 {

@@ -11,7 +11,7 @@ namespace WindowsApplication2
         /// <summary>
         /// Sends a support request from pFromAddress to CompanySettings.SupportEmailAddress; the
         /// store and workstation names (either may be null) head the body. False when the mail
-        /// cannot be sent.
+        /// cannot be sent, after telling the user why.
         /// </summary>
         public bool SendEmail_Support(string pSubject, string pBody, string pFromAddress, string pStoreName, string pWkstName)
         {
@@ -30,8 +30,10 @@ namespace WindowsApplication2
                 }
                 return true;
             }
-            catch
+            catch (Exception ex)
             {
+                DevExpress.XtraEditors.XtraMessageBox.Show("The e-mail could not be sent." + Environment.NewLine + (ex.InnerException ?? ex).Message,
+                    CompanySettings.Default.ProgramName);
                 return false;
             }
         }

@@ -73,7 +73,10 @@ namespace WindowsApplication2.Helper_Classes
                     tCategories.Add(tCategory, tCatRow);
                     tCategoryList.Add(tCatRow);
                 }
-                tCatRow.Update(tDetail);
+                else
+                {
+                    tCatRow.Update(tDetail);
+                }
 
                 long tItemNum = cConvert.ToInt64(tDetail.ItemNum);
                 cSalesByItem tItemRow;
@@ -83,7 +86,10 @@ namespace WindowsApplication2.Helper_Classes
                     tItems.Add(tItemNum, tItemRow);
                     tItemList.Add(tItemRow);
                 }
-                tItemRow.Update(tDetail);
+                else
+                {
+                    tItemRow.Update(tDetail);
+                }
                 progressCount++;
             }
             tCategoryList.Sort(delegate(cSalesByItem a, cSalesByItem b) { return string.Compare(a.CategoryName, b.CategoryName, StringComparison.Ordinal); });

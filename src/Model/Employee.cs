@@ -27,6 +27,7 @@ namespace Model
         public static readonly EntityColumn UserNameEntityColumn = new EntityColumn(typeof(EmployeeDataRow), "UserName", typeof(string), false);
         public static readonly EntityColumn UsesCommissionLevelsEntityColumn = new EntityColumn(typeof(EmployeeDataRow), "UsesCommissionLevels", typeof(bool?), false);
         public static readonly EntityColumn MustChangePasswordEntityColumn = new EntityColumn(typeof(EmployeeDataRow), "MustChangePassword", typeof(bool?), false);
+        public static readonly EntityColumn InactiveEntityColumn = new EntityColumn(typeof(EmployeeDataRow), "Inactive", typeof(bool?), false);
 
         public virtual long EmployeeId
         {
@@ -38,6 +39,12 @@ namespace Model
         {
             get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
             set { SetColumnValue(CompanyCodeEntityColumn, value); }
+        }
+
+        public virtual bool? Inactive
+        {
+            get { return GetColumnValue<bool?>(InactiveEntityColumn); }
+            set { SetColumnValue(InactiveEntityColumn, value); }
         }
 
         public virtual string FirstName

@@ -66,5 +66,15 @@ namespace Model
         protected EmployeeAssignStore(DataRowBuilder pRowBuilder) : base(pRowBuilder)
         {
         }
+
+        /// <summary>The assigned store's name; xEmployeeAssignStoreForm shows and sorts on it.</summary>
+        public string StoreName
+        {
+            get
+            {
+                InvGroup aGroup = InvGroup;
+                return aGroup == null ? null : aGroup.DisplayName;
+            }
+        }
     }
 }

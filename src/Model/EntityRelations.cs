@@ -959,5 +959,54 @@ namespace Model
             new EntityColumn[] { ZipCodesDataRow.IdEntityColumn },
             new EntityColumn[] { AddressesDataRow.ZipIdEntityColumn },
             "ZipCodes_Addresses");
+
+        #region Relations of the schema's foreign keys that the program does not name (they order saves)
+
+        public static readonly EntityRelation CompanyInfo_Addresses = new EntityRelation(
+            new EntityColumn[] { CompanyInfoDataRow.CompanyCodeEntityColumn },
+            new EntityColumn[] { AddressesDataRow.CompanyCodeEntityColumn },
+            "CompanyInfo_Addresses");
+
+        public static readonly EntityRelation CompanyInfo_CashDrawerAudit = new EntityRelation(
+            new EntityColumn[] { CompanyInfoDataRow.CompanyCodeEntityColumn },
+            new EntityColumn[] { CashDrawerAuditDataRow.CompanyCodeEntityColumn },
+            "CompanyInfo_CashDrawerAudit");
+
+        public static readonly EntityRelation CompanyInfo_CustomerAddress = new EntityRelation(
+            new EntityColumn[] { CompanyInfoDataRow.CompanyCodeEntityColumn },
+            new EntityColumn[] { CustomerAddressDataRow.CompanycodeEntityColumn },
+            "CompanyInfo_CustomerAddress");
+
+        public static readonly EntityRelation CompanyInfo_EstimateDetail = new EntityRelation(
+            new EntityColumn[] { CompanyInfoDataRow.CompanyCodeEntityColumn },
+            new EntityColumn[] { EstimateDetailDataRow.CompanyCodeEntityColumn },
+            "CompanyInfo_EstimateDetail");
+
+        public static readonly EntityRelation CompanyInfo_EstimateHeader = new EntityRelation(
+            new EntityColumn[] { CompanyInfoDataRow.CompanyCodeEntityColumn },
+            new EntityColumn[] { EstimateHeaderDataRow.CompanyCodeEntityColumn },
+            "CompanyInfo_EstimateHeader");
+
+        public static readonly EntityRelation CompanyInfo_EstimateWork = new EntityRelation(
+            new EntityColumn[] { CompanyInfoDataRow.CompanyCodeEntityColumn },
+            new EntityColumn[] { EstimateWorkDataRow.CompanyCodeEntityColumn },
+            "CompanyInfo_EstimateWork");
+
+        public static readonly EntityRelation CompanyInfo_InvAvgCost = new EntityRelation(
+            new EntityColumn[] { CompanyInfoDataRow.CompanyCodeEntityColumn },
+            new EntityColumn[] { InvAvgCostDataRow.CompanyCodeEntityColumn },
+            "CompanyInfo_InvAvgCost");
+
+        public static readonly EntityRelation CompanyInfo_POHeader = new EntityRelation(
+            new EntityColumn[] { CompanyInfoDataRow.CompanyCodeEntityColumn },
+            new EntityColumn[] { POHeaderDataRow.CompanyCodeEntityColumn },
+            "CompanyInfo_POHeader");
+
+        public static readonly EntityRelation Addresses_SOHeader_ShipTo = new EntityRelation(
+            new EntityColumn[] { AddressesDataRow.AddressIdEntityColumn },
+            new EntityColumn[] { SOHeaderDataRow.ShipToAddressIdEntityColumn },
+            "Addresses_SOHeader_ShipTo");
+
+        #endregion
     }
 }

@@ -260,6 +260,7 @@ namespace Model
         {
             InvChangeHistory aChange = cTempIds.NewEntity<InvChangeHistory>(pPersMgr);
             aChange.Id = cTempIds.Next();
+            aChange.CompanyCode = WindowsApplication2.Helper_Classes.cCompany.CompanyCode;
             aChange.ItemNum = pItemNum;
             aChange.TimeStamp = pTimeStamp;
             aChange.FieldName = pFieldName;
@@ -692,7 +693,7 @@ namespace Model
             return aFilter;
         }
 
-        public static SaleCouponFilter Create(PersistenceManager pPersMgr, long pCouponId, string pFilterField, string pFilterDescription)
+        public static SaleCouponFilter Create(PersistenceManager pPersMgr, long pCouponId, string pFilterDescription, string pFilterField)
         {
             SaleCouponFilter aFilter = Create(pPersMgr, pCouponId);
             aFilter.FilterField = pFilterField;
@@ -707,7 +708,7 @@ namespace Model
             return aFilter;
         }
 
-        public static SaleCouponFilter CreateCombo(PersistenceManager pPersMgr, long pCouponId, string pFilterField, string pFilterDescription)
+        public static SaleCouponFilter CreateCombo(PersistenceManager pPersMgr, long pCouponId, string pFilterDescription, string pFilterField)
         {
             SaleCouponFilter aFilter = CreateCombo(pPersMgr, pCouponId);
             aFilter.FilterField = pFilterField;
@@ -791,6 +792,7 @@ namespace Model
         {
             ServiceItem aItem = cTempIds.NewEntity<ServiceItem>(pPersMgr);
             aItem.Id = cTempIds.Next();
+            aItem.CompanyCode = WindowsApplication2.CommonUser.CurrentUser == null ? null : WindowsApplication2.CommonUser.CurrentUser.CompanyCode;
             aItem.AddToManager();
             return aItem;
         }
@@ -903,6 +905,8 @@ namespace Model
             aClock.EmployeeId = pEmployeeId;
             aClock.LocationId = pLocationId;
             aClock.PayRate = pPayRate;
+            // The time-clock screens list and check overlaps within the signed-in user's company.
+            aClock.CompanyCode = WindowsApplication2.CommonUser.CurrentUser == null ? null : WindowsApplication2.CommonUser.CurrentUser.CompanyCode;
             aClock.CreateDate = System.DateTime.Now;
             aClock.ModifyDate = System.DateTime.Now;
             aClock.AddToManager();

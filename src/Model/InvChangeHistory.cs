@@ -13,6 +13,7 @@ namespace Model
         #region Columns
 
         public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(InvChangeHistoryDataRow), "Id", typeof(long), true);
+        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(InvChangeHistoryDataRow), "CompanyCode", typeof(long?), false);
         public static readonly EntityColumn EmployeeIdEntityColumn = new EntityColumn(typeof(InvChangeHistoryDataRow), "EmployeeId", typeof(long?), false);
         public static readonly EntityColumn FieldNameEntityColumn = new EntityColumn(typeof(InvChangeHistoryDataRow), "FieldName", typeof(string), false);
         public static readonly EntityColumn ItemNumEntityColumn = new EntityColumn(typeof(InvChangeHistoryDataRow), "ItemNum", typeof(long?), false);
@@ -25,6 +26,12 @@ namespace Model
         {
             get { return GetColumnValue<long>(IdEntityColumn); }
             set { SetColumnValue(IdEntityColumn, value); }
+        }
+
+        public virtual long? CompanyCode
+        {
+            get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
+            set { SetColumnValue(CompanyCodeEntityColumn, value); }
         }
 
         public virtual long? EmployeeId

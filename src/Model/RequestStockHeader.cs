@@ -13,12 +13,19 @@ namespace Model
         #region Columns
 
         public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(RequestStockHeaderDataRow), "Id", typeof(long), true);
+        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(RequestStockHeaderDataRow), "CompanyCode", typeof(long?), false);
         public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(RequestStockHeaderDataRow), "ModifyDate", typeof(System.DateTime?), false);
 
         public virtual long Id
         {
             get { return GetColumnValue<long>(IdEntityColumn); }
             set { SetColumnValue(IdEntityColumn, value); }
+        }
+
+        public virtual long? CompanyCode
+        {
+            get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
+            set { SetColumnValue(CompanyCodeEntityColumn, value); }
         }
 
         public virtual System.DateTime? ModifyDate

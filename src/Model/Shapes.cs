@@ -174,7 +174,7 @@ namespace Model
         public string LocationId { get; set; }
         public decimal? MarginDollar { get; set; }
         public decimal? MarginPerc { get; set; }
-        public long? QtySold { get; set; }
+        public long QtySold { get; set; }
         public string Sku { get; set; }
         public string StoreNum { get; set; }
         public decimal TotalCost { get; set; }

@@ -176,7 +176,7 @@ namespace WindowsApplication2.Pivot_UserControls
             // Receipts here come from the helper and are always passed the location filter,
             // whether or not the user has the right to see other stores.
             mReceiptHeader.ReplaceRange(
-                cPersistenceHelper.GetReceiptHeader(mPersMgr, pStart, pEnd, Settings.DefaultSettings.Default.FilterLocationIds))
+                cPersistenceHelper.GetReceiptHeader(mPersMgr, Settings.DefaultSettings.Default.FilterLocationIds, pStart, pEnd, mReceiptType))
                 ;
 
             RdbQuery aSOQuery = new RdbQuery(typeof(SOHeader));

@@ -1,6 +1,16 @@
 -- Database schema of the program for PostgreSQL: one table per entity of the model (src/Model).
 -- Identifiers are quoted (case-sensitive); constraint names are the ones the program looks for in save errors.
 
+-- Run by the program's create-database path (UiHelper.CreateDatabase, on the server's maintenance
+-- database) the script first makes the database that path looks up afterwards and moves into it.
+-- psql skips this block (loading into a database made beforehand, as the scripts do).
+\if false
+CREATE DATABASE RealtimePOS
+GO
+USE RealtimePOS
+GO
+\endif
+
 CREATE TABLE "NextId" (
     "TableName" varchar(100) NOT NULL,
     "NextId" bigint NOT NULL,
@@ -350,6 +360,7 @@ CREATE TABLE "Employee" (
     "UserName" text,
     "UsesCommissionLevels" boolean,
     "MustChangePassword" boolean,
+    "Inactive" boolean,
     CONSTRAINT "PK_Employee" PRIMARY KEY ("EmployeeId")
 );
 
@@ -501,6 +512,7 @@ CREATE TABLE "InvAvgCost" (
 
 CREATE TABLE "InvChangeHistory" (
     "Id" bigint NOT NULL,
+    "CompanyCode" bigint,
     "EmployeeId" bigint,
     "FieldName" text,
     "ItemNum" bigint,
@@ -1160,6 +1172,7 @@ CREATE TABLE "RequestStockDetail" (
 
 CREATE TABLE "RequestStockHeader" (
     "Id" bigint NOT NULL,
+    "CompanyCode" bigint,
     "ModifyDate" timestamp,
     CONSTRAINT "PK_RequestStockHeader" PRIMARY KEY ("Id")
 );
@@ -1777,82 +1790,83 @@ ALTER TABLE "InvStoreQuantity" ADD CONSTRAINT "IX_InvStoreQuantity" UNIQUE ("Loc
 ALTER TABLE "POHeader" ADD CONSTRAINT "IX_POHeader" UNIQUE ("CompanyCode", "LocationId", "PONum");
 ALTER TABLE "ReceivingHeader" ADD CONSTRAINT "IX_ReceivingHeader" UNIQUE ("LocationId", "ReceivingNum");
 
--- Foreign keys (checked at commit, so the rows of one save may come in any order).
-ALTER TABLE "Addresses" ADD CONSTRAINT "FK_Addresses_CompanyInfo" FOREIGN KEY ("CompanyCode") REFERENCES "CompanyInfo" ("CompanyCode") DEFERRABLE INITIALLY DEFERRED;
-ALTER TABLE "Barcodes" ADD CONSTRAINT "FK_Barcodes_CompanyInfo" FOREIGN KEY ("CompanyCode") REFERENCES "CompanyInfo" ("CompanyCode") DEFERRABLE INITIALLY DEFERRED;
-ALTER TABLE "Barcodes" ADD CONSTRAINT "FK_Barcodes_Inventory" FOREIGN KEY ("ItemNum") REFERENCES "Inventory" ("ItemNum") DEFERRABLE INITIALLY DEFERRED;
-ALTER TABLE "CashDrawerAudit" ADD CONSTRAINT "FK_CashDrawerAudit_CompanyAddress" FOREIGN KEY ("LocationId") REFERENCES "CompanyLocation" ("LocationId") DEFERRABLE INITIALLY DEFERRED;
-ALTER TABLE "CashDrawerAudit" ADD CONSTRAINT "FK_CashDrawerAudit_CompanyInfo" FOREIGN KEY ("CompanyCode") REFERENCES "CompanyInfo" ("CompanyCode") DEFERRABLE INITIALLY DEFERRED;
-ALTER TABLE "CashDrawerAudit" ADD CONSTRAINT "FK_CashDrawerAudit_Employee" FOREIGN KEY ("EmployeeId") REFERENCES "Employee" ("EmployeeId") DEFERRABLE INITIALLY DEFERRED;
-ALTER TABLE "Categories" ADD CONSTRAINT "FK_Categories_CompanyInfo" FOREIGN KEY ("CompanyCode") REFERENCES "CompanyInfo" ("CompanyCode") DEFERRABLE INITIALLY DEFERRED;
-ALTER TABLE "CustomerAddress" ADD CONSTRAINT "FK_CustomerAddress_Addresses" FOREIGN KEY ("AddressId") REFERENCES "Addresses" ("AddressId") DEFERRABLE INITIALLY DEFERRED;
-ALTER TABLE "CustomerAddress" ADD CONSTRAINT "FK_CustomerAddress_CompanyInfo" FOREIGN KEY ("Companycode") REFERENCES "CompanyInfo" ("CompanyCode") DEFERRABLE INITIALLY DEFERRED;
-ALTER TABLE "CustomerAddress" ADD CONSTRAINT "FK_CustomerAddress_Customer" FOREIGN KEY ("CustomerCode") REFERENCES "Customer" ("CustomerCode") DEFERRABLE INITIALLY DEFERRED;
-ALTER TABLE "Customer" ADD CONSTRAINT "FK_Customer_Addresses" FOREIGN KEY ("AddressId") REFERENCES "Addresses" ("AddressId") DEFERRABLE INITIALLY DEFERRED;
-ALTER TABLE "EmployeeCommissionHistory" ADD CONSTRAINT "FK_EmployeeCommissionHistory_Employee" FOREIGN KEY ("EmployeeId") REFERENCES "Employee" ("EmployeeId") DEFERRABLE INITIALLY DEFERRED;
-ALTER TABLE "EstimateDetail" ADD CONSTRAINT "FK_EstimateDetail_CompanyInfo" FOREIGN KEY ("CompanyCode") REFERENCES "CompanyInfo" ("CompanyCode") DEFERRABLE INITIALLY DEFERRED;
-ALTER TABLE "EstimateDetail" ADD CONSTRAINT "FK_EstimateDetail_EstimateHeader" FOREIGN KEY ("EstimateHeaderId") REFERENCES "EstimateHeader" ("Id") DEFERRABLE INITIALLY DEFERRED;
-ALTER TABLE "EstimateDetail" ADD CONSTRAINT "FK_EstimateDetail_Inventory" FOREIGN KEY ("ItemNum") REFERENCES "Inventory" ("ItemNum") DEFERRABLE INITIALLY DEFERRED;
-ALTER TABLE "EstimateHeader" ADD CONSTRAINT "FK_EstimateHeader_CompanyInfo" FOREIGN KEY ("CompanyCode") REFERENCES "CompanyInfo" ("CompanyCode") DEFERRABLE INITIALLY DEFERRED;
-ALTER TABLE "EstimateHeader" ADD CONSTRAINT "FK_EstimateHeader_Customer" FOREIGN KEY ("CustomerCode") REFERENCES "Customer" ("CustomerCode") DEFERRABLE INITIALLY DEFERRED;
-ALTER TABLE "EstimateHeader" ADD CONSTRAINT "FK_EstimateHeader_Employee" FOREIGN KEY ("EmployeeId") REFERENCES "Employee" ("EmployeeId") DEFERRABLE INITIALLY DEFERRED;
-ALTER TABLE "EstimateHeader" ADD CONSTRAINT "FK_EstimateHeader_ServiceObject" FOREIGN KEY ("ServiceObjectId") REFERENCES "ServiceObject" ("Id") DEFERRABLE INITIALLY DEFERRED;
-ALTER TABLE "EstimateWork" ADD CONSTRAINT "FK_EstimateWork_CompanyInfo" FOREIGN KEY ("CompanyCode") REFERENCES "CompanyInfo" ("CompanyCode") DEFERRABLE INITIALLY DEFERRED;
-ALTER TABLE "EstimateWork" ADD CONSTRAINT "FK_EstimateWork_EstimateHeader" FOREIGN KEY ("EstimateHeaderId") REFERENCES "EstimateHeader" ("Id") DEFERRABLE INITIALLY DEFERRED;
-ALTER TABLE "EstimateWork" ADD CONSTRAINT "FK_EstimateWork_ServiceItem" FOREIGN KEY ("ServiceItemId") REFERENCES "ServiceItem" ("Id") DEFERRABLE INITIALLY DEFERRED;
-ALTER TABLE "InvAvgCost" ADD CONSTRAINT "FK_InvAvgCost_CompanyInfo" FOREIGN KEY ("CompanyCode") REFERENCES "CompanyInfo" ("CompanyCode") DEFERRABLE INITIALLY DEFERRED;
-ALTER TABLE "InvAvgCost" ADD CONSTRAINT "FK_InvAvgCost_InvStoreQuantity" FOREIGN KEY ("InvQtyId") REFERENCES "InvStoreQuantity" ("Id") DEFERRABLE INITIALLY DEFERRED;
-ALTER TABLE "InvAvgCost" ADD CONSTRAINT "FK_InvAvgCost_ReceivingDetail" FOREIGN KEY ("ReceivingDetailId") REFERENCES "ReceivingDetail" ("Id") DEFERRABLE INITIALLY DEFERRED;
-ALTER TABLE "InvPiTemplate" ADD CONSTRAINT "FK_InvPiTemplate_CompanyInfo" FOREIGN KEY ("CompanyCode") REFERENCES "CompanyInfo" ("CompanyCode") DEFERRABLE INITIALLY DEFERRED;
-ALTER TABLE "InvQtyAudit" ADD CONSTRAINT "FK_InvQtyAudit_CompanyInfo" FOREIGN KEY ("CompanyCode") REFERENCES "CompanyInfo" ("CompanyCode") DEFERRABLE INITIALLY DEFERRED;
-ALTER TABLE "InvQtyAudit" ADD CONSTRAINT "FK_InvQtyAudit_Employee" FOREIGN KEY ("ModifiedBy") REFERENCES "Employee" ("EmployeeId") DEFERRABLE INITIALLY DEFERRED;
-ALTER TABLE "InvQtyAudit" ADD CONSTRAINT "FK_InvQtyAudit_InvStoreQuantity" FOREIGN KEY ("InvQtyId") REFERENCES "InvStoreQuantity" ("Id") DEFERRABLE INITIALLY DEFERRED;
-ALTER TABLE "InvSN" ADD CONSTRAINT "FK_InvSN_CompanyInfo" FOREIGN KEY ("CompanyCode") REFERENCES "CompanyInfo" ("CompanyCode") DEFERRABLE INITIALLY DEFERRED;
-ALTER TABLE "InvSN" ADD CONSTRAINT "FK_InvSN_Customer" FOREIGN KEY ("CustomerCode") REFERENCES "Customer" ("CustomerCode") DEFERRABLE INITIALLY DEFERRED;
-ALTER TABLE "InvSN" ADD CONSTRAINT "FK_InvSN_InvStoreQuantity" FOREIGN KEY ("InvQtyId") REFERENCES "InvStoreQuantity" ("Id") DEFERRABLE INITIALLY DEFERRED;
-ALTER TABLE "InvSN" ADD CONSTRAINT "FK_InvSN_ReceiptDetail" FOREIGN KEY ("ReceiptDetailId") REFERENCES "ReceiptDetail" ("Id") DEFERRABLE INITIALLY DEFERRED;
-ALTER TABLE "InvSN" ADD CONSTRAINT "FK_InvSN_ReceiptDetail1" FOREIGN KEY ("ReturnDetailId") REFERENCES "ReceiptDetail" ("Id") DEFERRABLE INITIALLY DEFERRED;
-ALTER TABLE "InvSN" ADD CONSTRAINT "FK_InvSN_ReceivingDetail" FOREIGN KEY ("ReceiveDetailId") REFERENCES "ReceivingDetail" ("Id") DEFERRABLE INITIALLY DEFERRED;
-ALTER TABLE "InvSN" ADD CONSTRAINT "FK_InvSN_SODetail" FOREIGN KEY ("SODetailId") REFERENCES "SODetail" ("Id") DEFERRABLE INITIALLY DEFERRED;
-ALTER TABLE "InvSN" ADD CONSTRAINT "FK_InvSN_ServiceObject" FOREIGN KEY ("ServiceObjectId") REFERENCES "ServiceObject" ("Id") DEFERRABLE INITIALLY DEFERRED;
-ALTER TABLE "InvSN" ADD CONSTRAINT "FK_InvSN_TransferDetail" FOREIGN KEY ("TransferDetailId") REFERENCES "TransferDetail" ("Id") DEFERRABLE INITIALLY DEFERRED;
-ALTER TABLE "InvVend" ADD CONSTRAINT "FK_InvVend_Inventory" FOREIGN KEY ("ItemNum") REFERENCES "Inventory" ("ItemNum") DEFERRABLE INITIALLY DEFERRED;
-ALTER TABLE "PODetail" ADD CONSTRAINT "FK_PODetail_Inventory" FOREIGN KEY ("ItemNum") REFERENCES "Inventory" ("ItemNum") DEFERRABLE INITIALLY DEFERRED;
-ALTER TABLE "PODetail" ADD CONSTRAINT "FK_PODetail_POHeader1" FOREIGN KEY ("POId") REFERENCES "POHeader" ("Id") DEFERRABLE INITIALLY DEFERRED;
-ALTER TABLE "POHeader" ADD CONSTRAINT "FK_POHeader_Addresses" FOREIGN KEY ("AddressId") REFERENCES "Addresses" ("AddressId") DEFERRABLE INITIALLY DEFERRED;
-ALTER TABLE "POHeader" ADD CONSTRAINT "FK_POHeader_CompanyInfo" FOREIGN KEY ("CompanyCode") REFERENCES "CompanyInfo" ("CompanyCode") DEFERRABLE INITIALLY DEFERRED;
-ALTER TABLE "POHeader" ADD CONSTRAINT "FK_POHeader_Employee" FOREIGN KEY ("EmployeeId") REFERENCES "Employee" ("EmployeeId") DEFERRABLE INITIALLY DEFERRED;
-ALTER TABLE "POHeader" ADD CONSTRAINT "FK_POHeader_SOHeader" FOREIGN KEY ("SOId") REFERENCES "SOHeader" ("Id") DEFERRABLE INITIALLY DEFERRED;
-ALTER TABLE "ReceiptDetail" ADD CONSTRAINT "FK_ReceiptDetail_Employee" FOREIGN KEY ("EmployeeId") REFERENCES "Employee" ("EmployeeId") DEFERRABLE INITIALLY DEFERRED;
-ALTER TABLE "ReceiptHeader" ADD CONSTRAINT "FK_ReceiptHeader_Customer" FOREIGN KEY ("CustomerCode") REFERENCES "Customer" ("CustomerCode") DEFERRABLE INITIALLY DEFERRED;
-ALTER TABLE "ReceiptHeader" ADD CONSTRAINT "FK_ReceiptHeader_ReceiptHeader1" FOREIGN KEY ("OrigRecId") REFERENCES "ReceiptHeader" ("Id") DEFERRABLE INITIALLY DEFERRED;
-ALTER TABLE "ReceiptStaff" ADD CONSTRAINT "FK_ReceiptStaff_Employee" FOREIGN KEY ("EmployeeId") REFERENCES "Employee" ("EmployeeId") DEFERRABLE INITIALLY DEFERRED;
-ALTER TABLE "ReceivingDetail" ADD CONSTRAINT "FK_ReceivingDetail_Inventory" FOREIGN KEY ("ItemNum") REFERENCES "Inventory" ("ItemNum") DEFERRABLE INITIALLY DEFERRED;
-ALTER TABLE "ReceivingDetail" ADD CONSTRAINT "FK_ReceivingDetail_ReceivingHeader" FOREIGN KEY ("LocationId", "ReceivingNum") REFERENCES "ReceivingHeader" ("LocationId", "ReceivingNum") DEFERRABLE INITIALLY DEFERRED;
-ALTER TABLE "ReceivingHeader" ADD CONSTRAINT "FK_ReceivingHeader_CompanyAddress" FOREIGN KEY ("LocationId") REFERENCES "CompanyLocation" ("LocationId") DEFERRABLE INITIALLY DEFERRED;
-ALTER TABLE "ReceivingHeader" ADD CONSTRAINT "FK_ReceivingHeader_Employee" FOREIGN KEY ("EmployeeId") REFERENCES "Employee" ("EmployeeId") DEFERRABLE INITIALLY DEFERRED;
-ALTER TABLE "RequestStockDetail" ADD CONSTRAINT "FK_RequestStockDetail_RequestStockHeader" FOREIGN KEY ("RequestHeaderId") REFERENCES "RequestStockHeader" ("Id") DEFERRABLE INITIALLY DEFERRED;
-ALTER TABLE "SODetail" ADD CONSTRAINT "FK_SODetail_SOHeader" FOREIGN KEY ("SOId") REFERENCES "SOHeader" ("Id") DEFERRABLE INITIALLY DEFERRED;
-ALTER TABLE "SOHeader" ADD CONSTRAINT "FK_SOHeader_Addresses" FOREIGN KEY ("ShipToAddressId") REFERENCES "Addresses" ("AddressId") DEFERRABLE INITIALLY DEFERRED;
-ALTER TABLE "SOPayment" ADD CONSTRAINT "FK_SOPayment_SOHeader" FOREIGN KEY ("SOId") REFERENCES "SOHeader" ("Id") DEFERRABLE INITIALLY DEFERRED;
-ALTER TABLE "ServiceCharge" ADD CONSTRAINT "FK_ServiceCharge_CompanyInfo" FOREIGN KEY ("CompanyCode") REFERENCES "CompanyInfo" ("CompanyCode") DEFERRABLE INITIALLY DEFERRED;
-ALTER TABLE "ServiceCharge" ADD CONSTRAINT "FK_ServiceCharge_ServiceTender" FOREIGN KEY ("ServiceTenderId") REFERENCES "ServiceTender" ("Id") DEFERRABLE INITIALLY DEFERRED;
-ALTER TABLE "ServiceDetail" ADD CONSTRAINT "FK_ServiceDetails_CompanyInfo" FOREIGN KEY ("CompanyCode") REFERENCES "CompanyInfo" ("CompanyCode") DEFERRABLE INITIALLY DEFERRED;
-ALTER TABLE "ServiceDetail" ADD CONSTRAINT "FK_ServiceDetails_ServiceHeader" FOREIGN KEY ("ServiceHeaderId") REFERENCES "ServiceHeader" ("Id") DEFERRABLE INITIALLY DEFERRED;
-ALTER TABLE "ServiceHeader" ADD CONSTRAINT "FK_ServiceHeader_CompanyInfo" FOREIGN KEY ("CompanyCode") REFERENCES "CompanyInfo" ("CompanyCode") DEFERRABLE INITIALLY DEFERRED;
-ALTER TABLE "ServiceHeader" ADD CONSTRAINT "FK_ServiceHeader_Customer" FOREIGN KEY ("CustomerCode") REFERENCES "Customer" ("CustomerCode") DEFERRABLE INITIALLY DEFERRED;
-ALTER TABLE "ServiceHeader" ADD CONSTRAINT "FK_ServiceHeader_Employee" FOREIGN KEY ("EmployeeId") REFERENCES "Employee" ("EmployeeId") DEFERRABLE INITIALLY DEFERRED;
-ALTER TABLE "ServiceHeader" ADD CONSTRAINT "FK_ServiceHeader_EstimateHeader" FOREIGN KEY ("EstimateHeaderId") REFERENCES "EstimateHeader" ("Id") DEFERRABLE INITIALLY DEFERRED;
-ALTER TABLE "ServiceHeader" ADD CONSTRAINT "FK_ServiceHeader_ServiceObject" FOREIGN KEY ("ServiceObjectId") REFERENCES "ServiceObject" ("Id") DEFERRABLE INITIALLY DEFERRED;
-ALTER TABLE "ServiceItem" ADD CONSTRAINT "FK_ServiceItem_CompanyInfo" FOREIGN KEY ("CompanyCode") REFERENCES "CompanyInfo" ("CompanyCode") DEFERRABLE INITIALLY DEFERRED;
-ALTER TABLE "ServiceObject" ADD CONSTRAINT "FK_ServiceObject_CompanyInfo" FOREIGN KEY ("CompanyCode") REFERENCES "CompanyInfo" ("CompanyCode") DEFERRABLE INITIALLY DEFERRED;
-ALTER TABLE "ServiceObject" ADD CONSTRAINT "FK_ServiceObject_Customer" FOREIGN KEY ("CustomerCode") REFERENCES "Customer" ("CustomerCode") DEFERRABLE INITIALLY DEFERRED;
-ALTER TABLE "ServiceTender" ADD CONSTRAINT "FK_ServiceTender_Employee" FOREIGN KEY ("EmployeeId") REFERENCES "Employee" ("EmployeeId") DEFERRABLE INITIALLY DEFERRED;
-ALTER TABLE "ServiceTender" ADD CONSTRAINT "FK_ServiceTender_ServiceHeader" FOREIGN KEY ("ServiceHeaderId") REFERENCES "ServiceHeader" ("Id") DEFERRABLE INITIALLY DEFERRED;
-ALTER TABLE "ServiceWork" ADD CONSTRAINT "FK_ServiceWork_ServiceItem" FOREIGN KEY ("ServiceItemId") REFERENCES "ServiceItem" ("Id") DEFERRABLE INITIALLY DEFERRED;
-ALTER TABLE "TransferDetail" ADD CONSTRAINT "FK_TransferDetail_TransferHeader" FOREIGN KEY ("TransferId") REFERENCES "TransferHeader" ("TransferId") DEFERRABLE INITIALLY DEFERRED;
-ALTER TABLE "TransferHeader" ADD CONSTRAINT "FK_TransferHeader_POHeader" FOREIGN KEY ("PoHeaderId") REFERENCES "POHeader" ("Id") DEFERRABLE INITIALLY DEFERRED;
-ALTER TABLE "TransferHeader" ADD CONSTRAINT "FK_TransferHeader_SOHeader" FOREIGN KEY ("SOId") REFERENCES "SOHeader" ("Id") DEFERRABLE INITIALLY DEFERRED;
+-- Foreign keys, checked row by row as the original data server does (the ORM saves parents first,
+-- so a failed row carries its own error with the constraint name the program looks for).
+ALTER TABLE "Addresses" ADD CONSTRAINT "FK_Addresses_CompanyInfo" FOREIGN KEY ("CompanyCode") REFERENCES "CompanyInfo" ("CompanyCode");
+ALTER TABLE "Barcodes" ADD CONSTRAINT "FK_Barcodes_CompanyInfo" FOREIGN KEY ("CompanyCode") REFERENCES "CompanyInfo" ("CompanyCode");
+ALTER TABLE "Barcodes" ADD CONSTRAINT "FK_Barcodes_Inventory" FOREIGN KEY ("ItemNum") REFERENCES "Inventory" ("ItemNum");
+ALTER TABLE "CashDrawerAudit" ADD CONSTRAINT "FK_CashDrawerAudit_CompanyAddress" FOREIGN KEY ("LocationId") REFERENCES "CompanyLocation" ("LocationId");
+ALTER TABLE "CashDrawerAudit" ADD CONSTRAINT "FK_CashDrawerAudit_CompanyInfo" FOREIGN KEY ("CompanyCode") REFERENCES "CompanyInfo" ("CompanyCode");
+ALTER TABLE "CashDrawerAudit" ADD CONSTRAINT "FK_CashDrawerAudit_Employee" FOREIGN KEY ("EmployeeId") REFERENCES "Employee" ("EmployeeId");
+ALTER TABLE "Categories" ADD CONSTRAINT "FK_Categories_CompanyInfo" FOREIGN KEY ("CompanyCode") REFERENCES "CompanyInfo" ("CompanyCode");
+ALTER TABLE "CustomerAddress" ADD CONSTRAINT "FK_CustomerAddress_Addresses" FOREIGN KEY ("AddressId") REFERENCES "Addresses" ("AddressId");
+ALTER TABLE "CustomerAddress" ADD CONSTRAINT "FK_CustomerAddress_CompanyInfo" FOREIGN KEY ("Companycode") REFERENCES "CompanyInfo" ("CompanyCode");
+ALTER TABLE "CustomerAddress" ADD CONSTRAINT "FK_CustomerAddress_Customer" FOREIGN KEY ("CustomerCode") REFERENCES "Customer" ("CustomerCode");
+ALTER TABLE "Customer" ADD CONSTRAINT "FK_Customer_Addresses" FOREIGN KEY ("AddressId") REFERENCES "Addresses" ("AddressId");
+ALTER TABLE "EmployeeCommissionHistory" ADD CONSTRAINT "FK_EmployeeCommissionHistory_Employee" FOREIGN KEY ("EmployeeId") REFERENCES "Employee" ("EmployeeId");
+ALTER TABLE "EstimateDetail" ADD CONSTRAINT "FK_EstimateDetail_CompanyInfo" FOREIGN KEY ("CompanyCode") REFERENCES "CompanyInfo" ("CompanyCode");
+ALTER TABLE "EstimateDetail" ADD CONSTRAINT "FK_EstimateDetail_EstimateHeader" FOREIGN KEY ("EstimateHeaderId") REFERENCES "EstimateHeader" ("Id");
+ALTER TABLE "EstimateDetail" ADD CONSTRAINT "FK_EstimateDetail_Inventory" FOREIGN KEY ("ItemNum") REFERENCES "Inventory" ("ItemNum");
+ALTER TABLE "EstimateHeader" ADD CONSTRAINT "FK_EstimateHeader_CompanyInfo" FOREIGN KEY ("CompanyCode") REFERENCES "CompanyInfo" ("CompanyCode");
+ALTER TABLE "EstimateHeader" ADD CONSTRAINT "FK_EstimateHeader_Customer" FOREIGN KEY ("CustomerCode") REFERENCES "Customer" ("CustomerCode");
+ALTER TABLE "EstimateHeader" ADD CONSTRAINT "FK_EstimateHeader_Employee" FOREIGN KEY ("EmployeeId") REFERENCES "Employee" ("EmployeeId");
+ALTER TABLE "EstimateHeader" ADD CONSTRAINT "FK_EstimateHeader_ServiceObject" FOREIGN KEY ("ServiceObjectId") REFERENCES "ServiceObject" ("Id");
+ALTER TABLE "EstimateWork" ADD CONSTRAINT "FK_EstimateWork_CompanyInfo" FOREIGN KEY ("CompanyCode") REFERENCES "CompanyInfo" ("CompanyCode");
+ALTER TABLE "EstimateWork" ADD CONSTRAINT "FK_EstimateWork_EstimateHeader" FOREIGN KEY ("EstimateHeaderId") REFERENCES "EstimateHeader" ("Id");
+ALTER TABLE "EstimateWork" ADD CONSTRAINT "FK_EstimateWork_ServiceItem" FOREIGN KEY ("ServiceItemId") REFERENCES "ServiceItem" ("Id");
+ALTER TABLE "InvAvgCost" ADD CONSTRAINT "FK_InvAvgCost_CompanyInfo" FOREIGN KEY ("CompanyCode") REFERENCES "CompanyInfo" ("CompanyCode");
+ALTER TABLE "InvAvgCost" ADD CONSTRAINT "FK_InvAvgCost_InvStoreQuantity" FOREIGN KEY ("InvQtyId") REFERENCES "InvStoreQuantity" ("Id");
+ALTER TABLE "InvAvgCost" ADD CONSTRAINT "FK_InvAvgCost_ReceivingDetail" FOREIGN KEY ("ReceivingDetailId") REFERENCES "ReceivingDetail" ("Id");
+ALTER TABLE "InvPiTemplate" ADD CONSTRAINT "FK_InvPiTemplate_CompanyInfo" FOREIGN KEY ("CompanyCode") REFERENCES "CompanyInfo" ("CompanyCode");
+ALTER TABLE "InvQtyAudit" ADD CONSTRAINT "FK_InvQtyAudit_CompanyInfo" FOREIGN KEY ("CompanyCode") REFERENCES "CompanyInfo" ("CompanyCode");
+ALTER TABLE "InvQtyAudit" ADD CONSTRAINT "FK_InvQtyAudit_Employee" FOREIGN KEY ("ModifiedBy") REFERENCES "Employee" ("EmployeeId");
+ALTER TABLE "InvQtyAudit" ADD CONSTRAINT "FK_InvQtyAudit_InvStoreQuantity" FOREIGN KEY ("InvQtyId") REFERENCES "InvStoreQuantity" ("Id");
+ALTER TABLE "InvSN" ADD CONSTRAINT "FK_InvSN_CompanyInfo" FOREIGN KEY ("CompanyCode") REFERENCES "CompanyInfo" ("CompanyCode");
+ALTER TABLE "InvSN" ADD CONSTRAINT "FK_InvSN_Customer" FOREIGN KEY ("CustomerCode") REFERENCES "Customer" ("CustomerCode");
+ALTER TABLE "InvSN" ADD CONSTRAINT "FK_InvSN_InvStoreQuantity" FOREIGN KEY ("InvQtyId") REFERENCES "InvStoreQuantity" ("Id");
+ALTER TABLE "InvSN" ADD CONSTRAINT "FK_InvSN_ReceiptDetail" FOREIGN KEY ("ReceiptDetailId") REFERENCES "ReceiptDetail" ("Id");
+ALTER TABLE "InvSN" ADD CONSTRAINT "FK_InvSN_ReceiptDetail1" FOREIGN KEY ("ReturnDetailId") REFERENCES "ReceiptDetail" ("Id");
+ALTER TABLE "InvSN" ADD CONSTRAINT "FK_InvSN_ReceivingDetail" FOREIGN KEY ("ReceiveDetailId") REFERENCES "ReceivingDetail" ("Id");
+ALTER TABLE "InvSN" ADD CONSTRAINT "FK_InvSN_SODetail" FOREIGN KEY ("SODetailId") REFERENCES "SODetail" ("Id");
+ALTER TABLE "InvSN" ADD CONSTRAINT "FK_InvSN_ServiceObject" FOREIGN KEY ("ServiceObjectId") REFERENCES "ServiceObject" ("Id");
+ALTER TABLE "InvSN" ADD CONSTRAINT "FK_InvSN_TransferDetail" FOREIGN KEY ("TransferDetailId") REFERENCES "TransferDetail" ("Id");
+ALTER TABLE "InvVend" ADD CONSTRAINT "FK_InvVend_Inventory" FOREIGN KEY ("ItemNum") REFERENCES "Inventory" ("ItemNum");
+ALTER TABLE "PODetail" ADD CONSTRAINT "FK_PODetail_Inventory" FOREIGN KEY ("ItemNum") REFERENCES "Inventory" ("ItemNum");
+ALTER TABLE "PODetail" ADD CONSTRAINT "FK_PODetail_POHeader1" FOREIGN KEY ("POId") REFERENCES "POHeader" ("Id");
+ALTER TABLE "POHeader" ADD CONSTRAINT "FK_POHeader_Addresses" FOREIGN KEY ("AddressId") REFERENCES "Addresses" ("AddressId");
+ALTER TABLE "POHeader" ADD CONSTRAINT "FK_POHeader_CompanyInfo" FOREIGN KEY ("CompanyCode") REFERENCES "CompanyInfo" ("CompanyCode");
+ALTER TABLE "POHeader" ADD CONSTRAINT "FK_POHeader_Employee" FOREIGN KEY ("EmployeeId") REFERENCES "Employee" ("EmployeeId");
+ALTER TABLE "POHeader" ADD CONSTRAINT "FK_POHeader_SOHeader" FOREIGN KEY ("SOId") REFERENCES "SOHeader" ("Id");
+ALTER TABLE "ReceiptDetail" ADD CONSTRAINT "FK_ReceiptDetail_Employee" FOREIGN KEY ("EmployeeId") REFERENCES "Employee" ("EmployeeId");
+ALTER TABLE "ReceiptHeader" ADD CONSTRAINT "FK_ReceiptHeader_Customer" FOREIGN KEY ("CustomerCode") REFERENCES "Customer" ("CustomerCode");
+ALTER TABLE "ReceiptHeader" ADD CONSTRAINT "FK_ReceiptHeader_ReceiptHeader1" FOREIGN KEY ("OrigRecId") REFERENCES "ReceiptHeader" ("Id");
+ALTER TABLE "ReceiptStaff" ADD CONSTRAINT "FK_ReceiptStaff_Employee" FOREIGN KEY ("EmployeeId") REFERENCES "Employee" ("EmployeeId");
+ALTER TABLE "ReceivingDetail" ADD CONSTRAINT "FK_ReceivingDetail_Inventory" FOREIGN KEY ("ItemNum") REFERENCES "Inventory" ("ItemNum");
+ALTER TABLE "ReceivingDetail" ADD CONSTRAINT "FK_ReceivingDetail_ReceivingHeader" FOREIGN KEY ("LocationId", "ReceivingNum") REFERENCES "ReceivingHeader" ("LocationId", "ReceivingNum");
+ALTER TABLE "ReceivingHeader" ADD CONSTRAINT "FK_ReceivingHeader_CompanyAddress" FOREIGN KEY ("LocationId") REFERENCES "CompanyLocation" ("LocationId");
+ALTER TABLE "ReceivingHeader" ADD CONSTRAINT "FK_ReceivingHeader_Employee" FOREIGN KEY ("EmployeeId") REFERENCES "Employee" ("EmployeeId");
+ALTER TABLE "RequestStockDetail" ADD CONSTRAINT "FK_RequestStockDetail_RequestStockHeader" FOREIGN KEY ("RequestHeaderId") REFERENCES "RequestStockHeader" ("Id");
+ALTER TABLE "SODetail" ADD CONSTRAINT "FK_SODetail_SOHeader" FOREIGN KEY ("SOId") REFERENCES "SOHeader" ("Id");
+ALTER TABLE "SOHeader" ADD CONSTRAINT "FK_SOHeader_Addresses" FOREIGN KEY ("ShipToAddressId") REFERENCES "Addresses" ("AddressId");
+ALTER TABLE "SOPayment" ADD CONSTRAINT "FK_SOPayment_SOHeader" FOREIGN KEY ("SOId") REFERENCES "SOHeader" ("Id");
+ALTER TABLE "ServiceCharge" ADD CONSTRAINT "FK_ServiceCharge_CompanyInfo" FOREIGN KEY ("CompanyCode") REFERENCES "CompanyInfo" ("CompanyCode");
+ALTER TABLE "ServiceCharge" ADD CONSTRAINT "FK_ServiceCharge_ServiceTender" FOREIGN KEY ("ServiceTenderId") REFERENCES "ServiceTender" ("Id");
+ALTER TABLE "ServiceDetail" ADD CONSTRAINT "FK_ServiceDetails_CompanyInfo" FOREIGN KEY ("CompanyCode") REFERENCES "CompanyInfo" ("CompanyCode");
+ALTER TABLE "ServiceDetail" ADD CONSTRAINT "FK_ServiceDetails_ServiceHeader" FOREIGN KEY ("ServiceHeaderId") REFERENCES "ServiceHeader" ("Id");
+ALTER TABLE "ServiceHeader" ADD CONSTRAINT "FK_ServiceHeader_CompanyInfo" FOREIGN KEY ("CompanyCode") REFERENCES "CompanyInfo" ("CompanyCode");
+ALTER TABLE "ServiceHeader" ADD CONSTRAINT "FK_ServiceHeader_Customer" FOREIGN KEY ("CustomerCode") REFERENCES "Customer" ("CustomerCode");
+ALTER TABLE "ServiceHeader" ADD CONSTRAINT "FK_ServiceHeader_Employee" FOREIGN KEY ("EmployeeId") REFERENCES "Employee" ("EmployeeId");
+ALTER TABLE "ServiceHeader" ADD CONSTRAINT "FK_ServiceHeader_EstimateHeader" FOREIGN KEY ("EstimateHeaderId") REFERENCES "EstimateHeader" ("Id");
+ALTER TABLE "ServiceHeader" ADD CONSTRAINT "FK_ServiceHeader_ServiceObject" FOREIGN KEY ("ServiceObjectId") REFERENCES "ServiceObject" ("Id");
+ALTER TABLE "ServiceItem" ADD CONSTRAINT "FK_ServiceItem_CompanyInfo" FOREIGN KEY ("CompanyCode") REFERENCES "CompanyInfo" ("CompanyCode");
+ALTER TABLE "ServiceObject" ADD CONSTRAINT "FK_ServiceObject_CompanyInfo" FOREIGN KEY ("CompanyCode") REFERENCES "CompanyInfo" ("CompanyCode");
+ALTER TABLE "ServiceObject" ADD CONSTRAINT "FK_ServiceObject_Customer" FOREIGN KEY ("CustomerCode") REFERENCES "Customer" ("CustomerCode");
+ALTER TABLE "ServiceTender" ADD CONSTRAINT "FK_ServiceTender_Employee" FOREIGN KEY ("EmployeeId") REFERENCES "Employee" ("EmployeeId");
+ALTER TABLE "ServiceTender" ADD CONSTRAINT "FK_ServiceTender_ServiceHeader" FOREIGN KEY ("ServiceHeaderId") REFERENCES "ServiceHeader" ("Id");
+ALTER TABLE "ServiceWork" ADD CONSTRAINT "FK_ServiceWork_ServiceItem" FOREIGN KEY ("ServiceItemId") REFERENCES "ServiceItem" ("Id");
+ALTER TABLE "TransferDetail" ADD CONSTRAINT "FK_TransferDetail_TransferHeader" FOREIGN KEY ("TransferId") REFERENCES "TransferHeader" ("TransferId");
+ALTER TABLE "TransferHeader" ADD CONSTRAINT "FK_TransferHeader_POHeader" FOREIGN KEY ("PoHeaderId") REFERENCES "POHeader" ("Id");
+ALTER TABLE "TransferHeader" ADD CONSTRAINT "FK_TransferHeader_SOHeader" FOREIGN KEY ("SOId") REFERENCES "SOHeader" ("Id");
 
 -- Rows the program expects in a new database (as its database set-up inserts them): the validation
 -- company and the "dummy" login the set-up test logs in with.

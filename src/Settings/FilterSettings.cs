@@ -28,11 +28,33 @@ namespace WindowsApplication2.Settings
             {
                 object aValue = this[aProperty.Name];
             }
+            // Lists of entities (the chosen departments, stores, ...) serve the report that is
+            // about to run; they cannot be written as XML, so they are saved empty and kept in memory.
+            Hashtable aEntityLists = new Hashtable();
             foreach (SettingsPropertyValue aValue in PropertyValues)
             {
-                aValue.PropertyValue = aValue.PropertyValue;
+                ArrayList aList = aValue.PropertyValue as ArrayList;
+                if (aList != null && aList.Count > 0 && aList[0] is IdeaBlade.Persistence.Entity)
+                {
+                    aEntityLists[aValue] = aList;
+                    aValue.PropertyValue = new ArrayList();
+                }
+                else
+                {
+                    aValue.PropertyValue = aValue.PropertyValue;
+                }
             }
-            base.Save();
+            try
+            {
+                base.Save();
+            }
+            finally
+            {
+                foreach (DictionaryEntry aEntry in aEntityLists)
+                {
+                    ((SettingsPropertyValue)aEntry.Key).PropertyValue = aEntry.Value;
+                }
+            }
         }
 
         #region Settings

@@ -425,8 +425,8 @@ namespace WindowsApplication2.User_Controls
             mStartTime = CompanySettings.Default.mDateFilter1start;
             mEndTime = CompanySettings.Default.mDateFilter1end;
             RdbQuery tQry = new RdbQuery(typeof(ReceivingDetail));
-            tQry.AddClause("CompanyCode", EntityQueryOp.EQ, cCompany.CompanyCode);
-            tQry.AddClause("CreateDate", EntityQueryOp.Between, mStartTime, mEndTime);
+            tQry.AddClause("ReceiveDateTime", EntityQueryOp.Between, mStartTime, mEndTime);
+            tQry.AddClause("LocationId", EntityQueryOp.In, CompanySettings.Default.mLocationFilter);
             mReceiveDetail = new EntityList<ReceivingDetail>();
             mReceiveDetail.ReplaceRange(mPersMgr.GetEntities<ReceivingDetail>(tQry));
             return true;
@@ -529,7 +529,11 @@ namespace WindowsApplication2.User_Controls
 
         private void btnSalesByStyle_Click(object sender, EventArgs e)
         {
-            if (xFilterForm12d.ShowForm(mPersMgr, true)) cSalesSummaryByStyleReport.RunReport(mPersMgr, false);
+            if (!xFilterForm12d.ShowForm(mPersMgr, true)) return;
+            // The style report groups by style description; the filter's GroupBy names the tab
+            // that filtered the items.
+            WindowsApplication2.Settings.FilterSettings.Default.GroupBy = "Style Description";
+            cSalesSummaryByStyleReport.RunReport(mPersMgr, false);
         }
 
         private void btnOpenToBuy_Click(object sender, EventArgs e)

@@ -161,7 +161,6 @@ namespace WindowsApplication2.Wizards
             this.wizardControl1.Pages.AddRange(new DevExpress.XtraWizard.BaseWizardPage[] {
             this.page01Welcome,
             this.page02Question1,
-            this.pageComplete,
             this.page03Type,
             this.pageWhole01,
             this.pageQty01,
@@ -169,7 +168,8 @@ namespace WindowsApplication2.Wizards
             this.page04Stores,
             this.page05SetName,
             this.pageCombo01,
-            this.pageCombo02});
+            this.pageCombo02,
+            this.pageComplete});
             this.page01Welcome.AutoScroll = true;
             this.page02Question1.AutoScroll = true;
             this.pageComplete.AutoScroll = true;

@@ -114,8 +114,9 @@ namespace Microsoft.SqlServer.Management.Common
 
         /// <summary>
         /// Runs a script: batches separated by "GO" lines one after the other. A CREATE DATABASE
-        /// line runs on its own (PostgreSQL refuses it inside a multi-statement command) and a
-        /// "USE name" line moves the following statements to that database.
+        /// line runs on its own (PostgreSQL refuses it inside a multi-statement command), a
+        /// "USE name" line moves the following statements to that database, and psql command
+        /// lines (starting with a backslash) are skipped.
         /// </summary>
         public int ExecuteNonQuery(string pSqlCommand)
         {
@@ -130,7 +131,11 @@ namespace Microsoft.SqlServer.Management.Common
                     foreach (string aLine in aBatch.Split('\n'))
                     {
                         Match aUse = sUseLine.Match(aLine);
-                        if (sCreateDatabaseLine.IsMatch(aLine))
+                        if (aLine.TrimStart().StartsWith("\\", StringComparison.Ordinal))
+                        {
+                            // A psql command line (such as \if / \endif) is not SQL: skipped.
+                        }
+                        else if (sCreateDatabaseLine.IsMatch(aLine))
                         {
                             aTotal += Run(aConnection, aPending);
                             aPending.Append(aLine);

@@ -31,10 +31,16 @@ namespace WindowsApplication2.Tests
                     }
                     aSeen.Add(aForm);
                     aShown.Add(MessageOf(aForm));
-                    if (pAnswer == null || !pAnswer(aForm))
+                    // Answered from the message queue, not from this tick, so that a window the
+                    // answer itself opens is seen and answered by a later tick.
+                    Form aOpened = aForm;
+                    aOpened.BeginInvoke(new Action(delegate
                     {
-                        aForm.DialogResult = pResult;
-                    }
+                        if (pAnswer == null || !pAnswer(aOpened))
+                        {
+                            aOpened.DialogResult = pResult;
+                        }
+                    }));
                 }
             };
             aTimer.Start();

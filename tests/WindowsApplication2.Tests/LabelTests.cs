@@ -1,3 +1,10 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Windows.Forms;
+using IdeaBlade.Persistence;
+using Model;
 using WindowsApplication2;
 using Xunit;
 
@@ -10,6 +17,57 @@ namespace WindowsApplication2.Tests
         {
             Assert.Equal("03600029145", cBarcode.VerifyBarcode("036000291452"));
             Assert.Equal("036000291453", cBarcode.VerifyBarcode("036000291453"));
+        }
+
+        [Fact]
+        public void ItemLabelIsPrintedOnTheChosenPrinter()
+        {
+            PersistenceManager aPersMgr = TestDatabase.Login();
+            string aDesc = "Label" + DateTime.Now.Ticks % 10000000;
+            Inventory aItem = Inventory.Create(aPersMgr, aDesc, "L" + DateTime.Now.Ticks % 10000000, TestDatabase.CompanyCode, 0, false, 0);
+            aItem.Price = 9.99m;
+            DateTime aStart = DateTime.Now.AddSeconds(-1);
+
+            // The item editor's Print Labels button prints the current item with its barcode on the
+            // label printer chosen in the print dialog: here the PDF printer that setup.sh adds.
+            List<string> aShown = Dialogs.Run(() => new cLabel().CreateInvLabel(aItem, "Store", "036000291452"), DialogResult.OK, f =>
+            {
+                if (!(f is xLabelPrintDialog)) return false;
+                f.Controls.Find("LabelSizeCBE", true)[0].Text = "1.25W x 1.00L";
+                f.Controls.Find("LabelCountTE", true)[0].Text = "1";
+                var aPrinters = (DevExpress.XtraEditors.ComboBoxEdit)f.Controls.Find("LabelPrinterCBE", true)[0];
+                aPrinters.SelectedIndex = aPrinters.Properties.Items.IndexOf("PDF");
+                ((Button)f.Controls.Find("mPrintButton", true)[0]).PerformClick();
+                return true;
+            });
+            Assert.DoesNotContain("Error printing Labels", aShown);
+            string aPrinted = PrintedText(aStart);
+            Assert.Contains(aDesc, aPrinted);
+            Assert.Contains("$9.99", aPrinted);
+            Assert.Contains("036000291452", aPrinted);
+        }
+
+        /// <summary>The text of the first PDF the printer wrote since pStart (it may take a moment).</summary>
+        private static string PrintedText(DateTime pStart)
+        {
+            string aFolder = Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF");
+            for (int i = 0; i < 100; i++)
+            {
+                if (Directory.Exists(aFolder))
+                {
+                    foreach (string aFile in Directory.GetFiles(aFolder, "*.pdf"))
+                    {
+                        if (File.GetLastWriteTime(aFile) >= pStart)
+                        {
+                            System.Threading.Thread.Sleep(500);
+                            var aText = Process.Start(new ProcessStartInfo("pdftotext", "\"" + aFile + "\" -") { RedirectStandardOutput = true, UseShellExecute = false });
+                            return aText.StandardOutput.ReadToEnd();
+                        }
+                    }
+                }
+                System.Threading.Thread.Sleep(200);
+            }
+            return "";
         }
     }
 }

@@ -43,12 +43,12 @@ namespace WindowsApplication2.Tests
             return aEmployee.UserName;
         }
 
-        /// <summary>Connects and logs in through the program's login code as a new system administrator.</summary>
+        /// <summary>Connects and logs in through the program's login code (the login form's) as a new system administrator.</summary>
         public static PersistenceManager Login()
         {
             PersistenceManager aPersMgr = Connect();
             string aUser = AddEmployee(aPersMgr, "secret");
-            LoginClientCore.Instance.Login(aPersMgr, aUser, "secret", "2");
+            Assert.True(cLoginHelper.DoLogin(aPersMgr, aUser, "secret", "2"));
             return aPersMgr;
         }
     }

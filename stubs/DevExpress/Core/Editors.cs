@@ -263,6 +263,23 @@ namespace DevExpress.XtraEditors
             mProperties = CreateProperties();
             mProperties.OwnerEdit = this;
             mProperties.PropertiesChanged += (s, e) => OnPropertiesChanged();
+            // An empty editor bound to a text or nullable field gives the field null back (not
+            // DBNull, which a typed property refuses and which would block validation).
+            DataBindings.CollectionChanged += (s, e) =>
+            {
+                Binding aBinding = e.Element as Binding;
+                if (aBinding != null && e.Action == CollectionChangeAction.Add)
+                {
+                    aBinding.DataSourceNullValue = null;
+                    aBinding.Parse += (b, a) =>
+                    {
+                        if (a.Value is DBNull && (!a.DesiredType.IsValueType || Nullable.GetUnderlyingType(a.DesiredType) != null))
+                        {
+                            a.Value = null;
+                        }
+                    };
+                }
+            };
         }
 
         protected virtual RepositoryItemTextEdit CreateProperties()
@@ -588,14 +605,44 @@ namespace DevExpress.XtraEditors
 
         protected override void OnCheckedChanged(EventArgs e)
         {
+            UncheckRadioGroup();
             base.OnCheckedChanged(e);
             OnStateChanged();
         }
 
         protected override void OnCheckStateChanged(EventArgs e)
         {
+            UncheckRadioGroup();
             base.OnCheckStateChanged(e);
             OnStateChanged();
+        }
+
+        /// <summary>
+        /// A checked radio unchecks the others of its group before its own change is raised, so a
+        /// handler of the newly checked one has the last word.
+        /// </summary>
+        private void UncheckRadioGroup()
+        {
+            if (mUpdating || !Checked || mProperties.RadioGroupIndex < 0 || Parent == null)
+            {
+                return;
+            }
+            mUpdating = true;
+            try
+            {
+                foreach (Control aSibling in Parent.Controls)
+                {
+                    var aOther = aSibling as CheckEdit;
+                    if (aOther != null && aOther != this && aOther.Properties.RadioGroupIndex == mProperties.RadioGroupIndex)
+                    {
+                        aOther.Checked = false;
+                    }
+                }
+            }
+            finally
+            {
+                mUpdating = false;
+            }
         }
 
         /// <summary>Runs once per change of CheckState (the runtime may raise either event or both).</summary>
@@ -609,25 +656,6 @@ namespace DevExpress.XtraEditors
             if (mUpdating)
             {
                 return;
-            }
-            if (Checked && mProperties.RadioGroupIndex >= 0 && Parent != null)
-            {
-                mUpdating = true;
-                try
-                {
-                    foreach (Control aSibling in Parent.Controls)
-                    {
-                        var aOther = aSibling as CheckEdit;
-                        if (aOther != null && aOther != this && aOther.Properties.RadioGroupIndex == mProperties.RadioGroupIndex)
-                        {
-                            aOther.Checked = false;
-                        }
-                    }
-                }
-                finally
-                {
-                    mUpdating = false;
-                }
             }
             mProperties.RaiseCheckedChanged(this);
             mProperties.RaiseEditValueChanged(this);
@@ -1126,6 +1154,16 @@ namespace DevExpress.XtraEditors
         {
             mProperties.OwnerEdit = this;
             mProperties.PropertiesChanged += (s, e) => OnPropertiesChanged();
+            // An empty date bound to a nullable field gives the field null back, as TextEdit does
+            // (DBNull would be refused by the typed property and block validation and closing).
+            DataBindings.CollectionChanged += (s, e) =>
+            {
+                Binding aBinding = e.Element as Binding;
+                if (aBinding != null && e.Action == CollectionChangeAction.Add)
+                {
+                    aBinding.DataSourceNullValue = null;
+                }
+            };
             ShowValue();
         }
 

@@ -1134,7 +1134,8 @@ namespace DevExpress.XtraGrid.Views.Grid
                 }
                 aGrid.AllowUserToAddRows = false;
                 int aRowCount = mShown.Count + (HasNewItemRow ? 1 : 0);
-                if (aGrid.RowCount != aRowCount)
+                // A grid with every column hidden has no cells to hold rows.
+                if (aGrid.ColumnCount > 0 && aGrid.RowCount != aRowCount)
                 {
                     if (aRowCount == 0)
                     {

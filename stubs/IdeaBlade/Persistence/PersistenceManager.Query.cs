@@ -133,9 +133,11 @@ namespace IdeaBlade.Persistence
 
         /// <summary>
         /// CacheOnly (or while not connected) evaluates the query on the cache. Normal and
-        /// DataSourceOnly run it on the database and merge what comes back; the answer is the
-        /// database rows (unsaved added rows are not counted, locally deleted rows are left out).
-        /// Normal keeps local changes, DataSourceOnly overwrites them.
+        /// DataSourceOnly run it on the database and merge what comes back. Normal keeps local
+        /// changes and then answers from the cache, so unsaved added rows that match count, and
+        /// rows changed or deleted locally are judged by their local values (a query with a row
+        /// limit or a subquery keeps the database's rows). DataSourceOnly overwrites local changes and answers
+        /// with the database rows.
         /// </summary>
         internal List<Entity> RunQuery(IEntityQuery pQuery, QueryStrategy pStrategy)
         {
@@ -170,6 +172,13 @@ namespace IdeaBlade.Persistence
                     return QueryCacheRows(pQuery);
                 }
                 result = Merge(fetched, pStrategy == QueryStrategy.DataSourceOnly ? MergeStrategy.OverwriteChanges : MergeStrategy.PreserveChanges);
+                int limit;
+                int offset;
+                EntityQuery query = Unwrap(pQuery, out limit, out offset);
+                if (pStrategy == QueryStrategy.Normal && limit <= 0 && offset <= 0 && !HasSubquery(query.BuildCondition()))
+                {
+                    result = QueryCacheRows(pQuery);
+                }
             }
             EventHandler<EntityFetchedEventArgs> fetchedHandler = Fetched;
             if (fetchedHandler != null)
@@ -177,6 +186,12 @@ namespace IdeaBlade.Persistence
                 fetchedHandler(this, new EntityFetchedEventArgs(pQuery));
             }
             return result;
+        }
+
+        private static bool HasSubquery(QueryCondition pCondition)
+        {
+            BooleanCondition b = pCondition as BooleanCondition;
+            return pCondition is SubqueryCondition || (b != null && b.Parts.Any(HasSubquery));
         }
 
         private List<Entity> QueryCacheRows(IEntityQuery pQuery)

@@ -264,24 +264,43 @@ namespace IdeaBlade.Persistence
                 QueryEngine.Quote(c.ColumnName) + " = " + pParam(pRow[c.ColumnName, DataRowVersion.Original])));
         }
 
-        /// <summary>Inserts/updates by type rank (parents first), then deletes in the reverse rank.</summary>
+        /// <summary>
+        /// Inserts/updates parents before children (the foreign keys are checked row by row), then
+        /// deletes children before parents. Among types free to go, those named in the persistence
+        /// order go first in its order; within one type, a row referring to another row of its own
+        /// type follows that row.
+        /// </summary>
         private static List<Entity> Order(List<Entity> pRows, SaveOptions pOptions)
         {
-            List<Type> types = pRows.Select(r => r.GetType()).Distinct().ToList();
-            Dictionary<Type, int> rank = RankTypes(types, pOptions.PersistenceOrder ?? new List<Type>());
-            List<Entity> upserts = pRows.Where(r => r.RowState != DataRowState.Deleted)
-                .OrderBy(r => rank[r.GetType()]).ToList();
-            List<Entity> deletes = pRows.Where(r => r.RowState == DataRowState.Deleted)
-                .OrderByDescending(r => rank[r.GetType()]).ToList();
+            List<Type> types = RankTypes(pRows.Select(r => r.GetType()).Distinct().ToList(),
+                pOptions.PersistenceOrder ?? new List<Type>());
+            List<Entity> upserts = new List<Entity>();
+            List<Entity> deletes = new List<Entity>();
+            foreach (Type t in types)
+            {
+                upserts.AddRange(SelfOrder(pRows.Where(r => r.GetType() == t && r.RowState != DataRowState.Deleted).ToList()));
+            }
+            foreach (Type t in Enumerable.Reverse(types))
+            {
+                List<Entity> rows = SelfOrder(pRows.Where(r => r.GetType() == t && r.RowState == DataRowState.Deleted).ToList());
+                rows.Reverse();
+                deletes.AddRange(rows);
+            }
             upserts.AddRange(deletes);
             return upserts;
         }
 
-        /// <summary>Types named in the persistence order come first in its order; the rest follow parents before children.</summary>
-        private static Dictionary<Type, int> RankTypes(List<Type> pTypes, List<Type> pOrder)
+        /// <summary>
+        /// The types parents first (a topological order of the relations between them); ties and
+        /// cycles are broken by the place in the persistence order, then by depth.
+        /// </summary>
+        private static List<Type> RankTypes(List<Type> pTypes, List<Type> pOrder)
         {
             List<Type> order = pOrder.Select(EntityTypeInfo.ResolveEntityType).ToList();
-            List<EntityRelation> relations = EntityRelation.All;
+            List<EntityRelation> relations = EntityRelation.All
+                .Where(r => r.ParentEntityType != r.ChildEntityType
+                    && pTypes.Contains(r.ParentEntityType) && pTypes.Contains(r.ChildEntityType))
+                .ToList();
             Dictionary<Type, int> depth = new Dictionary<Type, int>();
             Func<Type, HashSet<Type>, int> depthOf = null;
             depthOf = (t, visiting) =>
@@ -296,7 +315,7 @@ namespace IdeaBlade.Persistence
                     return 0;
                 }
                 d = 0;
-                foreach (EntityRelation r in relations)
+                foreach (EntityRelation r in EntityRelation.All)
                 {
                     if (r.ChildEntityType == t && r.ParentEntityType != t)
                     {
@@ -307,13 +326,53 @@ namespace IdeaBlade.Persistence
                 depth[t] = d;
                 return d;
             };
-            Dictionary<Type, int> rank = new Dictionary<Type, int>();
-            foreach (Type t in pTypes)
+            Func<Type, int> rank = t =>
             {
                 int index = order.IndexOf(t);
-                rank[t] = index >= 0 ? index : order.Count + depthOf(t, new HashSet<Type>());
+                return index >= 0 ? index : order.Count + depthOf(t, new HashSet<Type>());
+            };
+            List<Type> left = pTypes.OrderBy(rank).ThenBy(t => t.FullName, StringComparer.Ordinal).ToList();
+            List<Type> result = new List<Type>();
+            while (left.Count > 0)
+            {
+                Type next = left.FirstOrDefault(t => !relations.Any(r => r.ChildEntityType == t && left.Contains(r.ParentEntityType)))
+                    ?? left[0];
+                result.Add(next);
+                left.Remove(next);
             }
-            return rank;
+            return result;
+        }
+
+        /// <summary>Rows of one type, each after the rows of that type it refers to through a self relation.</summary>
+        private static List<Entity> SelfOrder(List<Entity> pRows)
+        {
+            if (pRows.Count < 2)
+            {
+                return pRows;
+            }
+            Type type = pRows[0].GetType();
+            List<EntityRelation> self = EntityRelation.All
+                .Where(r => r.ParentEntityType == type && r.ChildEntityType == type).ToList();
+            if (self.Count == 0)
+            {
+                return pRows;
+            }
+            Func<Entity, Entity, bool> refersTo = (child, parent) => child != parent && self.Any(r =>
+                Enumerable.Range(0, r.ParentColumns.Length).All(i =>
+                {
+                    object c = child.GetStoredValue(r.ChildColumns[i].ColumnName);
+                    return c != null && !(c is DBNull)
+                        && Equals(c, parent.GetStoredValue(r.ParentColumns[i].ColumnName));
+                }));
+            List<Entity> left = new List<Entity>(pRows);
+            List<Entity> result = new List<Entity>();
+            while (left.Count > 0)
+            {
+                Entity next = left.FirstOrDefault(r => !left.Any(p => refersTo(r, p))) ?? left[0];
+                result.Add(next);
+                left.Remove(next);
+            }
+            return result;
         }
 
         /// <summary>PostgreSQL errors in the wording of the original data server.</summary>
@@ -416,7 +475,7 @@ namespace IdeaBlade.Persistence
             lock (mLock)
             {
                 pEntity.SetStoredValue(column.ColumnName, newValue);
-                FixUp(table.Info.EntityType, column.ColumnName, oldValue, newValue);
+                FixUp(pEntity, column.ColumnName, oldValue, newValue, new HashSet<Entity>());
             }
         }
 
@@ -438,33 +497,48 @@ namespace IdeaBlade.Persistence
             }
         }
 
-        private void FixUp(Type pParentType, string pColumnName, object pOldValue, object pNewValue)
+        /// <summary>
+        /// Rows (cached or detached) that pointed at the parent's old value through a relation on
+        /// that column, alone or with others (LocationId with ReceiptNum, say), follow the new value;
+        /// rows that point at those rows through the changed column follow in turn.
+        /// </summary>
+        private void FixUp(Entity pParent, string pColumnName, object pOldValue, object pNewValue, HashSet<Entity> pSeen)
         {
-            if (pOldValue == null || pOldValue is DBNull)
+            if (pOldValue == null || pOldValue is DBNull || !pSeen.Add(pParent))
             {
                 return;
             }
+            Type parentType = pParent.GetType();
             foreach (EntityRelation relation in EntityRelation.All)
             {
-                if (relation.ParentColumns.Length != 1
-                    || relation.ParentEntityType != pParentType
-                    || !string.Equals(relation.ParentColumns[0].ColumnName, pColumnName, StringComparison.OrdinalIgnoreCase))
+                int index = Array.FindIndex(relation.ParentColumns,
+                    c => string.Equals(c.ColumnName, pColumnName, StringComparison.OrdinalIgnoreCase));
+                if (index < 0 || relation.ParentEntityType != parentType)
                 {
                     continue;
                 }
-                string childColumn = relation.ChildColumns[0].ColumnName;
+                object[] oldKey = relation.ParentColumns
+                    .Select((c, i) => i == index ? pOldValue : pParent.GetStoredValue(c.ColumnName)).ToArray();
+                if (oldKey.Any(v => v == null || v is DBNull))
+                {
+                    continue;
+                }
+                string[] childColumns = relation.ChildColumns.Select(c => c.ColumnName).ToArray();
                 Type childType = relation.ChildEntityType;
                 EntityTable childTable = FindTable(childType);
                 List<Entity> children = new List<Entity>();
                 if (childTable != null)
                 {
-                    children.AddRange(childTable.FindRows(new[] { childColumn }, new[] { pOldValue }));
+                    children.AddRange(childTable.FindRows(childColumns, oldKey));
                 }
-                children.AddRange(mDetached.Where(d => d.GetType() == childType
-                    && Equals(Entity.ToStorage(d.GetStoredValue(childColumn), pOldValue.GetType()), pOldValue)));
-                foreach (Entity child in children)
+                children.AddRange(mDetached.Where(d => d.GetType() == childType && d.RowState == DataRowState.Detached
+                    && Enumerable.Range(0, oldKey.Length).All(i =>
+                        Equals(Entity.ToStorage(d.GetStoredValue(childColumns[i]), oldKey[i].GetType()), oldKey[i]))));
+                foreach (Entity child in children.Where(c => c != pParent).Distinct().ToList())
                 {
-                    child.SetStoredValue(childColumn, pNewValue);
+                    object childOld = child.GetStoredValue(childColumns[index]);
+                    child.SetStoredValue(childColumns[index], pNewValue);
+                    FixUp(child, childColumns[index], childOld, child.GetStoredValue(childColumns[index]), pSeen);
                 }
             }
         }

@@ -24,7 +24,11 @@ namespace IdeaBlade.Persistence
     /// </summary>
     public partial class PersistenceManager
     {
-        private static long sTempId;
+        /// <summary>
+        /// Temporary ids handed out here start far below the ones the model's Create factories
+        /// count down from 0 themselves, so the two never meet in one table.
+        /// </summary>
+        private static long sTempId = -1000000;
 
         private readonly DataSet mDataSet = new DataSet("PersistenceManager");
         private readonly Dictionary<Type, EntityTable> mTables = new Dictionary<Type, EntityTable>();
@@ -485,7 +489,19 @@ namespace IdeaBlade.Persistence
             EntityTable table = GetTable(pRelation.ParentEntityType);
             object[] values = pRelation.ChildColumns.Select(c => pChild.GetStoredValue(c.ColumnName)).ToArray();
             string[] names = pRelation.ParentColumns.Select(c => c.ColumnName).ToArray();
-            return table.FindRows(names, values).FirstOrDefault();
+            Entity parent = table.FindRows(names, values).FirstOrDefault();
+            if (parent == null && mConnected && values.All(v => v != null && !(v is DBNull)))
+            {
+                // A parent that is not in the cache yet is fetched from the database, as a
+                // navigation does with the manager's default strategy.
+                EntityQuery query = new EntityQuery(pRelation.ParentEntityType);
+                for (int i = 0; i < names.Length; i++)
+                {
+                    query.AddClause(names[i], EntityQueryOp.EQ, values[i]);
+                }
+                parent = RunQuery(query, QueryStrategy.Normal).FirstOrDefault();
+            }
+            return parent;
         }
 
         internal List<Entity> FindChildren(Entity pParent, EntityRelation pRelation)

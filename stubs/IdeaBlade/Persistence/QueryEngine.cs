@@ -122,7 +122,8 @@ namespace IdeaBlade.Persistence
         {
             if (pLeft is string && pRight is string)
             {
-                return string.CompareOrdinal((string)pLeft, (string)pRight);
+                // As on SQL Server, trailing blanks do not count (fixed-width status codes).
+                return string.CompareOrdinal(((string)pLeft).TrimEnd(' '), ((string)pRight).TrimEnd(' '));
             }
             if (pLeft is byte[] || pRight is byte[])
             {
@@ -340,6 +341,12 @@ namespace IdeaBlade.Persistence
             EntityColumn column = pInfo.GetColumn(pClause.ColumnName);
             Type type = Nullable.GetUnderlyingType(column.DataType) ?? column.DataType;
             string col = pAlias + "." + Quote(column.ColumnName);
+            if (type == typeof(string) && (pClause.Operator == EntityQueryOp.EQ || pClause.Operator == EntityQueryOp.NE
+                || pClause.Operator == EntityQueryOp.In))
+            {
+                // Equality ignores trailing blanks as on SQL Server (codes padded to a fixed width).
+                return TrimmedClauseSql(pCtx, pClause, col);
+            }
             switch (pClause.Operator)
             {
                 case EntityQueryOp.IsNull:
@@ -395,6 +402,21 @@ namespace IdeaBlade.Persistence
                     return "CAST(" + col + " AS text) ILIKE " + pCtx.AddParameter(LikePattern(pClause));
             }
             throw new NotSupportedException("Query operator " + pClause.Operator + " is not supported.");
+        }
+
+        private static string TrimmedClauseSql(SqlContext pCtx, EntityQueryClause pClause, string pCol)
+        {
+            string col = "RTRIM(" + pCol + ")";
+            if (pClause.Operator == EntityQueryOp.In)
+            {
+                string[] values = pClause.InValues().Where(v => !IsNull(v)).Select(v => Convert.ToString(v).TrimEnd(' ')).ToArray();
+                return values.Length == 0 ? "FALSE" : col + " = ANY(" + pCtx.AddParameter(values) + ")";
+            }
+            if (IsNull(pClause.Value))
+            {
+                return pCol + (pClause.Operator == EntityQueryOp.EQ ? " IS NULL" : " IS NOT NULL");
+            }
+            return col + (pClause.Operator == EntityQueryOp.EQ ? " = " : " <> ") + pCtx.AddParameter(Convert.ToString(pClause.Value).TrimEnd(' '));
         }
 
         private static string Param(SqlContext pCtx, object pValue, Type pType)

@@ -12,6 +12,7 @@ namespace IdeaBlade.UI.WinForms
     public abstract class BindingManager : Component, ISupportInitialize
     {
         private BindingSource mBindingSource;
+        private string mDataMember;
 
         protected BindingManager()
         {
@@ -30,7 +31,15 @@ namespace IdeaBlade.UI.WinForms
             get { return mBindingSource; }
             set
             {
+                if (mBindingSource != null)
+                {
+                    mBindingSource.DataMemberChanged -= BindingSourceDataMemberChanged;
+                }
                 mBindingSource = value;
+                if (mBindingSource != null)
+                {
+                    mBindingSource.DataMemberChanged += BindingSourceDataMemberChanged;
+                }
                 if (!Initializing)
                 {
                     Bind();
@@ -50,7 +59,30 @@ namespace IdeaBlade.UI.WinForms
         public void EndInit()
         {
             Initializing = false;
+            RestoreDataMember();
             Bind();
+        }
+
+        /// <summary>
+        /// The data member the designer gave the BindingSource. A BindingSource chained to another one
+        /// that is still being initialised drops its data member on Mono (the parent shows no item
+        /// properties yet); it is given back here, once the designer code has set the parent up.
+        /// </summary>
+        private void BindingSourceDataMemberChanged(object sender, EventArgs e)
+        {
+            if (!string.IsNullOrEmpty(mBindingSource.DataMember))
+            {
+                mDataMember = mBindingSource.DataMember;
+            }
+        }
+
+        private void RestoreDataMember()
+        {
+            if (mBindingSource != null && mDataMember != null && mBindingSource.DataMember == ""
+                && mBindingSource.DataSource is BindingSource)
+            {
+                mBindingSource.DataMember = mDataMember;
+            }
         }
 
         /// <summary>Applies the descriptors to the controls.</summary>

@@ -1,0 +1,165 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using DevExpress.XtraEditors;
+using DevExpress.XtraPivotGrid;
+using DevExpress.XtraTab;
+using IdeaBlade.Persistence;
+using Model;
+using WindowsApplication2.Settings;
+using Xunit;
+using static WindowsApplication2.Tests.MainWindowTests;
+
+namespace WindowsApplication2.Tests
+{
+    /// <summary>The dashboard and the BI pivot pages show figures computed from receipts.</summary>
+    public class DashboardTests
+    {
+        /// <summary>
+        /// A store of its own with one receipt of today per amount (one line each); returns the
+        /// store's name.
+        /// </summary>
+        private static string AddStoreWithReceipts(params decimal[] pAmounts)
+        {
+            return AddStoreWithReceipts(CompanySettings.Default.InvGroupId, pAmounts);
+        }
+
+        private static string AddStoreWithReceipts(long? pInvGroupId, params decimal[] pAmounts)
+        {
+            PersistenceManager aPersMgr = TestDatabase.Connect();
+            string aStore = "S" + DateTime.Now.Ticks % 100000000;
+
+            CompanyLocation aLocation = aPersMgr.CreateEntity<CompanyLocation>();
+            aLocation.LocationId = aStore.PadRight(10);
+            aLocation.StoreName = "Store " + aStore;
+            aLocation.CompanyCode = TestDatabase.CompanyCode;
+            aLocation.InvGroupId = pInvGroupId;
+            aLocation.Inactive = false;
+            aLocation.AddToManager();
+
+            for (int i = 0; i < pAmounts.Length; i++)
+            {
+                ReceiptHeader aHeader = aPersMgr.CreateEntity<ReceiptHeader>();
+                aHeader.CompanyCode = TestDatabase.CompanyCode;
+                aHeader.LocationId = aLocation.LocationId;
+                aHeader.StoreName = aLocation.StoreName;
+                aHeader.WkstName = "W" + aStore;
+                aHeader.ReceiptNum = i + 1;
+                aHeader.ReceiptType = 0;
+                aHeader.ReceiptDateTime = DateTime.Now;
+                aHeader.ModifyDate = DateTime.Now;
+                aHeader.SubTotal = pAmounts[i];
+                aHeader.Tax = 0;
+                aHeader.AddToManager();
+
+                ReceiptDetail aDetail = aPersMgr.CreateEntity<ReceiptDetail>();
+                aDetail.CompanyCode = TestDatabase.CompanyCode;
+                aDetail.LocationId = aLocation.LocationId;
+                aDetail.StoreName = aLocation.StoreName;
+                aDetail.WkstName = "W" + aStore;
+                aDetail.ReceiptNum = i + 1;
+                aDetail.SaleDate = DateTime.Now;
+                aDetail.Barcode = "B" + aStore;
+                aDetail.Description = "Item " + aStore;
+                aDetail.Quantity = 1;
+                aDetail.Price = pAmounts[i];
+                aDetail.ExtPrice = pAmounts[i];
+                aDetail.PriceAdj = pAmounts[i];
+                aDetail.ExtPriceAdj = pAmounts[i];
+                aDetail.Tax = 0;
+                aDetail.IsARPayment = false;
+                aDetail.AddToManager();
+            }
+            Assert.Null(aPersMgr.SaveChanges().EntitiesWithErrors);
+            return aLocation.StoreName;
+        }
+
+        /// <summary>Pumps the message queue until the condition holds (fails after 30 s).</summary>
+        internal static void WaitFor(Func<bool> pCondition)
+        {
+            DateTime aEnd = DateTime.Now.AddSeconds(30);
+            while (!pCondition())
+            {
+                Assert.True(DateTime.Now < aEnd, "timed out");
+                System.Windows.Forms.Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+        }
+
+        [Fact]
+        public void TheDashboardSumsTodaysSalesOfAStoreByCategory()
+        {
+            // A store without a stock group, its receipt lines without an item.
+            string aStore = AddStoreWithReceipts(null, 12.50m, 7.25m);
+            // Set by the main window's start (its Load), which the tests pass by.
+            CompanySettings.Default.Connected = true;
+            xMainForm aForm = OpenMainWindow();
+            // The dashboard reads the receipts the main window's async queries bring in.
+            PersistenceManager aMainPersMgr = Field<PersistenceManager>(aForm, "mPersMgr");
+            WaitFor(() => aMainPersMgr.GetEntities<ReceiptDetail>(QueryStrategy.CacheOnly).Count(d => d.StoreName == aStore) == 2);
+
+            string[] aHeaders = null;
+            List<string[]> aRows = null;
+            List<string> aShown = Click(aForm, "DashboardBarButton", f =>
+            {
+                // The category figures are computed on a thread; the form's timer shows them.
+                WaitFor(() => !Field<System.Windows.Forms.Timer>(f, "timer1").Enabled);
+                PivotGridControl aPivot = Field<PivotGridControl>(f, "pivotGridControl1");
+                aHeaders = aPivot.GetPrintHeaders();
+                aRows = aPivot.GetPrintRows().ToList();
+                return false;
+            });
+            Call(aForm, "AsyncQueriesStopAll");
+            CompanySettings.Default.Connected = false;
+
+            Assert.Contains(aShown, s => s.Contains("User Dashboard"));
+            // The store's column of sales, in the grand-total row.
+            int aColumn = Array.FindIndex(aHeaders, h => h.StartsWith(aStore) && h.EndsWith("Sales"));
+            Assert.True(aColumn >= 0);
+            Assert.Equal(19.75m.ToString("c2"), aRows.Last()[aColumn]);
+        }
+
+        [Fact]
+        public void TheSalesPivotSumsTheReceiptsOfAStore()
+        {
+            string aStore = AddStoreWithReceipts(12.50m, 7.25m);
+            xMainForm aForm = OpenMainWindow();
+
+            Click(aForm, "barBetaReports");
+            xReportPivot_UC aBi = (xReportPivot_UC)Field<XtraTabPage>(aForm, "mBetaReports").Controls[0];
+            Field<ListBoxControl>(aBi, "mReports_LBC").SelectedItem = "Sales";
+            Assert.Empty(Dialogs.Run(() => Call(aBi, "mLoadButton_Click", null, EventArgs.Empty)));
+
+            object aPivotUC = Field<object>(Field<object>(aBi, "mSalesTP"), "mPivotUC");
+            PivotGridControl aPivot = Field<PivotGridControl>(aPivotUC, "pivotGridControl1");
+            // The page opens on an empty layout; the user drags the store and the sales amount in.
+            Field<PivotGridField>(aPivotUC, "fieldStoreName").Visible = true;
+            Field<PivotGridField>(aPivotUC, "fieldExtPrice").Visible = true;
+
+            int aColumn = Array.IndexOf(aPivot.GetPrintHeaders(), Field<PivotGridField>(aPivotUC, "fieldExtPrice").Caption);
+            string[] aRow = aPivot.GetPrintRows().Single(r => r[0] == aStore);
+            Assert.Equal(19.75m.ToString("c2"), aRow[aColumn]);
+        }
+
+        [Theory]
+        [InlineData("Inventory")]
+        [InlineData("Employees")]
+        [InlineData("Purchasing")]
+        [InlineData("Transfers")]
+        [InlineData("Customers")]
+        [InlineData("Scorecards")]
+        [InlineData("Scorecard - Department")]
+        [InlineData("Scorecard - Category")]
+        [InlineData("Scorecard - Vendor")]
+        public void EachBiPageOpensFromTheListWithoutError(string pPage)
+        {
+            AddStoreWithReceipts(3.00m);
+            xMainForm aForm = OpenMainWindow();
+            Click(aForm, "barBetaReports");
+            xReportPivot_UC aBi = (xReportPivot_UC)Field<XtraTabPage>(aForm, "mBetaReports").Controls[0];
+            Field<ListBoxControl>(aBi, "mReports_LBC").SelectedItem = pPage;
+            Assert.Empty(Dialogs.Run(() => Call(aBi, "mLoadButton_Click", null, EventArgs.Empty)));
+            Assert.Equal(pPage, Field<XtraTabControl>(aBi, "mTabs").SelectedTabPage.Text);
+        }
+    }
+}

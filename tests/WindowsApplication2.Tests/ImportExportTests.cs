@@ -1,0 +1,574 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Threading;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
+using Model;
+using GridView = DevExpress.XtraGrid.Views.Grid.GridView;
+using WindowsApplication2.Prompts;
+using Xunit;
+
+namespace WindowsApplication2.Tests
+{
+    /// <summary>
+    /// Imports, exports, the QuickBooks link, the journal import, support e-mail and the about box,
+    /// each opened from its entry on the setup page, the technician toolkit or the help page.
+    /// </summary>
+    public class ImportExportTests
+    {
+        #region Helpers
+
+        private static readonly string sStamp = (DateTime.Now.Ticks % 100000000).ToString();
+
+        /// <summary>Raises the Click event of the named button of a form or control, as a press does.</summary>
+        private static void Press(object pOwner, string pButton)
+        {
+            Control aButton = (Control)Field(pOwner, pButton);
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(aButton, new object[] { EventArgs.Empty });
+        }
+
+        /// <summary>Types pText into the named field of a form, as a user does.</summary>
+        private static void TypeInto(object pOwner, string pField, string pText)
+        {
+            ((Control)Field(pOwner, pField)).Text = pText;
+        }
+
+        private static string Said(List<string> pShown)
+        {
+            return string.Join(" | ", pShown);
+        }
+
+        private static object Field(object pOwner, string pName)
+        {
+            for (Type aType = pOwner.GetType(); aType != null; aType = aType.BaseType)
+            {
+                FieldInfo aField = aType.GetField(pName, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
+                if (aField != null)
+                {
+                    return aField.GetValue(pOwner);
+                }
+            }
+            throw new MissingFieldException(pOwner.GetType().Name, pName);
+        }
+
+        private static readonly List<Exception> sFailures = new List<Exception>();
+
+        /// <summary>Runs pWork in the form's modal loop; a failure is kept for the test and closes the form.</summary>
+        private static bool Later(Form pForm, Action pWork)
+        {
+            pForm.BeginInvoke((Action)(() =>
+            {
+                try
+                {
+                    pWork();
+                }
+                catch (Exception ex)
+                {
+                    sFailures.Add(ex is TargetInvocationException ? ex.InnerException : ex);
+                    pForm.Close();
+                }
+            }));
+            return true;
+        }
+
+        /// <summary>Dialogs.Run, then fails with any error the answers met.</summary>
+        private static List<string> Answer(Action pAction, Func<Form, bool> pAnswer, DialogResult pResult = DialogResult.OK)
+        {
+            sFailures.Clear();
+            List<string> aShown = Dialogs.Run(pAction, pResult, pAnswer);
+            if (sFailures.Count > 0)
+            {
+                throw new Exception("Shown: " + Said(aShown), sFailures[0]);
+            }
+            return aShown;
+        }
+
+        /// <summary>Answers the daily security code prompt with today's code, as a technician reads it out.</summary>
+        private static bool SecurityCode(Form pForm)
+        {
+            int aTotal = DateTime.Today.Day * DateTime.Today.Month;
+            char[] aCode = aTotal.ToString().ToCharArray();
+            Array.Reverse(aCode);
+            TypeInto(pForm, "textSecurityCode", new string(aCode));
+            return Later(pForm, () => Press(pForm, "buttonContinue"));
+        }
+
+        /// <summary>Answers an open-file or save-file window by typing the path and pressing its accept button.</summary>
+        private static bool ChooseFile(Form pForm, string pPath)
+        {
+            return Later(pForm, () =>
+            {
+                Control aName = Controls(pForm).First(c => c is ComboBox aBox && aBox.DropDownStyle == ComboBoxStyle.DropDown);
+                aName.Text = pPath;
+                Button aAccept = (Button)Controls(pForm).First(c => c is Button && (c.Text.Contains("Open") || c.Text.Contains("Save")));
+                aAccept.PerformClick();
+            });
+        }
+
+        private static IEnumerable<Control> Controls(Control pParent)
+        {
+            return pParent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Controls(c)));
+        }
+
+        private static bool IsFileDialog(Form pForm)
+        {
+            return pForm.GetType().FullName == "System.Windows.Forms.CommonDialog+DialogForm";
+        }
+
+        private static string WriteFile(string pName, string pText)
+        {
+            string aFolder = Path.Combine(Path.GetTempPath(), "t-import-" + sStamp);
+            Directory.CreateDirectory(aFolder);
+            string aPath = Path.Combine(aFolder, pName);
+            File.WriteAllText(aPath, pText);
+            return aPath;
+        }
+
+        /// <summary>Presses a technician toolkit button, answers the security code and file window, hands on the rest.</summary>
+        private static List<string> RunToolkit(PersistenceManager pPersMgr, string pButton, string pFile, Func<Form, bool> pWizard, DialogResult pResult = DialogResult.OK)
+        {
+            return Answer(() => xTechnicianToolkit.ShowForm(pPersMgr), f =>
+            {
+                if (f is xTechnicianToolkit)
+                {
+                    return Later(f, () => { Press(f, pButton); f.Close(); });
+                }
+                if (f is xDailySecurityCodePrompt)
+                {
+                    return SecurityCode(f);
+                }
+                if (IsFileDialog(f))
+                {
+                    return ChooseFile(f, pFile);
+                }
+                return pWizard(f);
+            }, pResult);
+        }
+
+        #endregion
+
+        #region Imports
+
+        /// <summary>Runs a toolkit import of a file whose first line names the columns, through every wizard page.</summary>
+        private static List<string> RunImport(string pButton, string pFile, PersistenceManager pPersMgr = null)
+        {
+            return RunToolkit(pPersMgr ?? TestDatabase.Login(), pButton, pFile, f => f.GetType().Name.EndsWith("ImportWizard") && Later(f, () =>
+            {
+                ((CheckBox)Field(f, "mHeaderRow")).Checked = true;
+                Press(f, "buttonNext");
+                Press(f, "buttonSelectAll_Preview");
+                Press(f, "buttonNext_Preview");
+                Press(f, "buttonNext_Confirm");
+                f.Close();
+            }));
+        }
+
+        private static T FindOne<T>(EntityColumn pColumn, object pValue) where T : Entity
+        {
+            RdbQuery aQuery = new RdbQuery(typeof(T));
+            aQuery.AddClause(pColumn, EntityQueryOp.EQ, pValue);
+            return TestDatabase.Connect().GetEntities<T>(aQuery).FirstOrDefault();
+        }
+
+        [Fact]
+        public void InventoryImportCreatesTheFileItems()
+        {
+            string aDesc = "ImpItem" + sStamp;
+            List<string> aShown = RunImport("buttonInventoryImport", WriteFile("inv.csv",
+                "Barcode,Description,Price\r\n" +
+                "9" + sStamp + "1," + aDesc + ",4.50\r\n"));
+
+            Inventory aItem = FindOne<Inventory>(Inventory.DescriptionEntityColumn, aDesc);
+            Assert.True(aItem != null, Said(aShown));
+            Assert.Equal(4.50m, aItem.Price);
+        }
+
+        [Fact]
+        public void InventoryImportLeavesABarcodeOnFileWithItsItem()
+        {
+            PersistenceManager aPersMgr = TestDatabase.Login();
+            string aBarcode = "8" + sStamp + "2";
+            Inventory aOld = Inventory.Create(aPersMgr, "OldItem" + sStamp, "O" + sStamp, TestDatabase.CompanyCode, 0, false, 0);
+            Barcodes.Create(aPersMgr, aBarcode, TestDatabase.CompanyCode, aOld.ItemNum);
+            Assert.True(aPersMgr.SaveChanges().Ok);
+
+            List<string> aShown = RunImport("buttonInventoryImport", WriteFile("invdup.csv",
+                "Item Number,Barcode,Description\r\n" +
+                "N" + sStamp + "," + aBarcode + ",NewItem" + sStamp + "\r\n"), aPersMgr);
+
+            Assert.True(FindOne<Inventory>(Inventory.DescriptionEntityColumn, "NewItem" + sStamp) != null, Said(aShown));
+            RdbQuery aQuery = new RdbQuery(typeof(Barcodes));
+            aQuery.AddClause(Barcodes.BarcodeEntityColumn, EntityQueryOp.EQ, aBarcode);
+            Barcodes aCode = TestDatabase.Connect().GetEntities<Barcodes>(aQuery).Single();
+            Assert.Equal(FindOne<Inventory>(Inventory.SkuEntityColumn, "O" + sStamp).ItemNum, aCode.ItemNum);
+        }
+
+        [Fact]
+        public void CustomerImportCreatesTheFileCustomers()
+        {
+            string aLast = "ImpCust" + sStamp;
+            List<string> aShown = RunImport("buttonCustomerImport", WriteFile("cust.csv",
+                "CustomerId,First Name,Last Name,City\r\n" +
+                "C" + sStamp + ",Ann," + aLast + ",Springfield\r\n"));
+
+            Customer aCustomer = FindOne<Customer>(Customer.LastNameEntityColumn, aLast);
+            Assert.True(aCustomer != null, Said(aShown));
+            Assert.Equal("Ann", aCustomer.FirstName);
+        }
+
+        [Fact]
+        public void VendorImportCreatesTheFileVendors()
+        {
+            string aName = "ImpVend" + sStamp;
+            List<string> aShown = RunImport("buttonVendorImport", WriteFile("vend.csv",
+                "Description,Abv Name,City\r\n" +
+                aName + ",IV" + sStamp.Substring(sStamp.Length - 4) + ",Springfield\r\n"));
+
+            Assert.True(FindOne<Vendor>(Vendor.VendorNameEntityColumn, aName) != null, Said(aShown));
+        }
+
+        [Fact]
+        public void InventoryUpdateSetsThePriceOfTheFileSku()
+        {
+            PersistenceManager aPersMgr = TestDatabase.Login();
+            string aSku = "U" + sStamp;
+            Inventory aItem = Inventory.Create(aPersMgr, "UpdItem" + sStamp, aSku, TestDatabase.CompanyCode, 0, false, 0);
+            aItem.Price = 1m;
+            Assert.True(aPersMgr.SaveChanges().Ok);
+
+            RunToolkit(aPersMgr, "buttonInventoryUpdate", WriteFile("invupd.csv", aSku + ",7.25\r\n"), f =>
+                f is xInvUpdateWizard && Later(f, () => { Press(f, "mUpdateButton"); f.Close(); }));
+
+            Assert.Equal(7.25m, FindOne<Inventory>(Inventory.SkuEntityColumn, aSku).Price);
+        }
+
+        [Fact]
+        public void CustomerOnAccountUpdateSetsTheFileBalance()
+        {
+            PersistenceManager aPersMgr = TestDatabase.Login();
+            string aId = "B" + sStamp;
+            Customer aCustomer = Customer.Create(aPersMgr, TestDatabase.CompanyCode, 0);
+            aCustomer.CustomerId = aId;
+            aCustomer.LastName = "Balance";
+            Assert.True(aPersMgr.SaveChanges().Ok);
+
+            string aFile = WriteFile("custupd.csv", "CustomerId,OnAccount Balance\r\n" + aId + ",12.50\r\n");
+            List<string> aShown = RunToolkit(aPersMgr, "buttonCustomerOnAcctUpdate", aFile, f =>
+                f is Wizards.xCustomerUpdateWizard && Later(f, () => { Press(f, "mPreviewButton"); Press(f, "mUpdateButton"); }),
+                DialogResult.Yes);
+
+            Assert.True(12.50m == FindOne<Customer>(Customer.CustomerIdEntityColumn, aId).OnAccountBalance, Said(aShown));
+        }
+
+        [Fact]
+        public void JournalImportListsTheReceiptsOfTheJournalFile()
+        {
+            PersistenceManager aPersMgr = TestDatabase.Login();
+            string aJournal = WriteFile("journal.xml",
+                "<Receipt StoreName=\"No Store " + sStamp + "\" WkstName=\"1\" ReceiptNum=\"4321\"><ReceiptType>Sale</ReceiptType>" +
+                "<ReceiptTime>" + DateTime.Now.ToString("s") + "</ReceiptTime><CashierUsername>nobody</CashierUsername><Details></Details>" +
+                "<SubTotal>5</SubTotal><SubTotalAdj>0</SubTotalAdj><Tax>0</Tax><Total>5</Total></Receipt>");
+            List<Helper_Classes.JournalReceipt> aListed = null;
+            RunToolkit(aPersMgr, "buttonJournalImport", null, f =>
+            {
+                if (f is Prompts.xJournalImport)
+                {
+                    return Later(f, () =>
+                    {
+                        TypeInto(f, "mFileNameTE", aJournal);
+                        Press(f, "mImportButton");
+                    });
+                }
+                return f is Prompts.xJournalImportDetails && Later(f, () =>
+                {
+                    aListed = ((BindingSource)Field(f, "journalReceiptListBS")).List.Cast<Helper_Classes.JournalReceipt>().ToList();
+                    Press(f, "buttonClose");
+                });
+            });
+
+            Assert.Single(aListed);
+            Assert.Equal(4321, aListed[0].ReceiptNum);
+            Assert.Equal(5m, aListed[0].Total);
+        }
+
+        #endregion
+
+        #region Help page
+
+        [Fact]
+        public void AboutBoxShowsTheProgramNameFromTheHelpPage()
+        {
+            PersistenceManager aPersMgr = TestDatabase.Login();
+            User_Controls.xHelp_UC aHelp = new User_Controls.xHelp_UC(aPersMgr);
+            string aProduct = null;
+            Answer(() => Press(aHelp, "buttonAbout"), f =>
+            {
+                aProduct = f is AboutBox ? ((Control)Field(f, "labelProduct")).Text : aProduct;
+                return false;
+            });
+            Assert.Equal(CompanySettings.Default.ProgramName, aProduct);
+        }
+
+        /// <summary>A one-message SMTP listener on 127.0.0.1; the task gives the message text it was sent.</summary>
+        private static Task<string> ListenForOneMail(out int pPort)
+        {
+            TcpListener aListener = new TcpListener(IPAddress.Loopback, 0);
+            aListener.Start();
+            pPort = ((IPEndPoint)aListener.LocalEndpoint).Port;
+            return Task.Run(() =>
+            {
+                try
+                {
+                    using (TcpClient aClient = aListener.AcceptTcpClient())
+                    {
+                        aClient.ReceiveTimeout = 10000;
+                        StreamReader aIn = new StreamReader(aClient.GetStream());
+                        StreamWriter aOut = new StreamWriter(aClient.GetStream()) { AutoFlush = true, NewLine = "\r\n" };
+                        aOut.WriteLine("220 ready");
+                        string aLine, aMail = null;
+                        while ((aLine = aIn.ReadLine()) != null && !aLine.StartsWith("QUIT", StringComparison.OrdinalIgnoreCase))
+                        {
+                            if (aLine.StartsWith("DATA", StringComparison.OrdinalIgnoreCase))
+                            {
+                                aOut.WriteLine("354 go on");
+                                for (aMail = ""; (aLine = aIn.ReadLine()) != null && aLine != ".";)
+                                {
+                                    aMail += aLine + "\n";
+                                }
+                            }
+                            aOut.WriteLine("250 ok");
+                        }
+                        aOut.WriteLine("221 bye");
+                        return aMail;
+                    }
+                }
+                finally
+                {
+                    aListener.Stop();
+                }
+            });
+        }
+
+        private static List<string> SendSupportMail(string pSubject)
+        {
+            PersistenceManager aPersMgr = TestDatabase.Login();
+            User_Controls.xHelp_UC aHelp = new User_Controls.xHelp_UC(aPersMgr);
+            return Answer(() => Press(aHelp, "buttonEmailSupport"), f => f is xEmailSupport && Later(f, () =>
+            {
+                TypeInto(f, "mSubject_TE", pSubject);
+                TypeInto(f, "mBody_ME", "The till does not open.");
+                TypeInto(f, "mEmailAddress_TE", "store@example.com");
+                Press(f, "mSendEmailButton");
+            }));
+        }
+
+        [Fact]
+        public void SupportEmailIsSentToTheMailServer()
+        {
+            Task<string> aServer = ListenForOneMail(out int aPort);
+            CompanySettings.Default.SmtpHost = "127.0.0.1";
+            CompanySettings.Default.SmtpPort = aPort;
+            string aSubject = "Help " + sStamp;
+
+            List<string> aShown = SendSupportMail(aSubject);
+
+            Assert.True(aServer.Wait(10000) && aServer.Result != null, Said(aShown));
+            Assert.Contains(aSubject, aServer.Result);
+            Assert.Contains("The till does not open.", aServer.Result);
+        }
+
+        [Fact]
+        public void SupportEmailTellsTheUserWhenNoMailServerAnswers()
+        {
+            CompanySettings.Default.SmtpHost = "127.0.0.1";
+            CompanySettings.Default.SmtpPort = 1; // nothing listens there
+
+            List<string> aShown = SendSupportMail("No server " + sStamp);
+
+            Assert.Contains(aShown, t => t.StartsWith("The e-mail could not be sent."));
+        }
+
+        #endregion
+
+        #region Stand-in services
+
+        [Fact]
+        public void QuickBooksSetupReadsTheVendorsOfTheCompanyFile()
+        {
+            PersistenceManager aPersMgr = TestDatabase.Login();
+            string aCompany = WriteFile("company.xml",
+                "<?xml version=\"1.0\"?><QBXML><QBXMLMsgsRs><VendorQueryRs>" +
+                "<VendorRet><Name>Acme Supply</Name><AccountNumber>A-100</AccountNumber></VendorRet>" +
+                "<VendorRet><Name>No Number Ltd</Name></VendorRet>" +
+                "</VendorQueryRs></QBXMLMsgsRs></QBXML>");
+            User_Controls.xSetupOptions_UC aSetup = new User_Controls.xSetupOptions_UC(aPersMgr);
+            string aStatus = null;
+            object aFirst = null;
+            Answer(() => Press(aSetup, "buttonQBLinkSetup"), f => f is xQBSetup && Later(f, () =>
+            {
+                TypeInto(f, "mFileNameTE", aCompany);
+                Press(f, "mVendorsButton");
+                aStatus = ((Control)Field(f, "labelStatus")).Text;
+                aFirst = ((GridView)Field(f, "gridView1")).GetRow(0);
+                Press(f, "mSaveButton");
+            }));
+
+            // Vendors without an account number are left out.
+            Assert.Equal("1 vendors read.", aStatus);
+            Assert.Equal("Acme Supply", ((Helper_Classes.cQBVendors)aFirst).VendorName);
+            Assert.Equal(aCompany, Settings.QBSettings.Default.FileName);
+        }
+
+        [Fact]
+        public void MailChimpPromptListsTheKeysListsAndReturnsTheChosenOne()
+        {
+            string aKey = "key" + sStamp;
+            Directory.CreateDirectory(PerceptiveMCAPI.LocalListStore.FolderPath);
+            File.WriteAllText(Path.Combine(PerceptiveMCAPI.LocalListStore.FolderPath, aKey + ".txt"), "L1\tNewsletter\nL2\tVIP customers\n");
+            string aChosen = null;
+            Answer(() => aChosen = Filter_Forms.xMailChimpPrompt.ShowForm(aKey), f => f is Filter_Forms.xMailChimpPrompt && Later(f, () =>
+            {
+                ListBox aLists = (ListBox)Field(f, "lsbMailList");
+                Assert.Equal(2, aLists.Items.Count);
+                aLists.SelectedIndex = 1;
+                Press(f, "btnUseFilter");
+            }));
+            Assert.Equal("L2", aChosen);
+        }
+
+        #endregion
+
+        #region Data server
+
+        [Fact]
+        public void DataServerPromptCreatesTheDatabaseFromTheEmbeddedSchema()
+        {
+            PersistenceManager aPersMgr = TestDatabase.Connect();
+            using (var aAdmin = new Npgsql.NpgsqlConnection("Host=127.0.0.1;Username=backoffice;Password=backoffice;Database=postgres;Pooling=false"))
+            {
+                aAdmin.Open();
+                new Npgsql.NpgsqlCommand("DROP DATABASE IF EXISTS realtimepos", aAdmin).ExecuteNonQuery();
+            }
+            // The management objects count as installed once their class is registered, as their installer does.
+            Microsoft.Win32.Registry.ClassesRoot.CreateSubKey("Microsoft.SqlServer.Management.Smo.Database").Close();
+            List<string> aShown;
+            try
+            {
+                aShown = Answer(() => xSqlConnectPrompt.ShowForm(new EntityList<SecurityRights>(), new EntityList<CompanyInfo>(),
+                    new EntityList<CompanyLocation>(), new EntityList<InvGroup>(), new EntityList<Employee>(), new EntityList<Addresses>(),
+                    new EntityList<Tenders>(), new EntityList<TenderType>(), aPersMgr), f => f is xSqlConnectPrompt && Later(f, () =>
+                    {
+                        TypeInto(f, "mServer_CE", TestDatabase.Server);
+                        TypeInto(f, "mDataBase_TE", "RealtimePOS");
+                        TypeInto(f, "mUserName_TE", TestDatabase.User);
+                        TypeInto(f, "mPassword_TE", TestDatabase.Password);
+                        Press(f, "mTestButton");
+                        Press(f, "mCreateDBButton");
+                        var aWorker = (System.ComponentModel.BackgroundWorker)Field(f, "backgroundWorker1");
+                        DateTime aUntil = DateTime.Now.AddSeconds(120);
+                        while ((aWorker.IsBusy || ((Control)Field(f, "lblProcessing")).Visible) && DateTime.Now < aUntil)
+                        {
+                            Application.DoEvents();
+                            Thread.Sleep(20);
+                        }
+                        Press(f, "mCancelButton");
+                    }));
+            }
+            finally
+            {
+                Microsoft.Win32.Registry.ClassesRoot.DeleteSubKey("Microsoft.SqlServer.Management.Smo.Database", false);
+                AppHelper.ChangeSettings.BuildKey(TestDatabase.User, TestDatabase.Password, TestDatabase.Server, TestDatabase.Database);
+            }
+
+            Assert.Contains("There is no database found on the server. Please create the database.", aShown);
+            Assert.Contains("Database is created successfully.", aShown);
+            Assert.Equal(1, AppHelper.ChangeSettings.TestConnectionAlt(TestDatabase.User, TestDatabase.Password, TestDatabase.Server, "realtimepos"));
+        }
+
+        #endregion
+
+        #region Exports
+
+        [Fact]
+        public void ExportSetIsCreatedAndItsRunWritesTheFiles()
+        {
+            PersistenceManager aPersMgr = TestDatabase.Login();
+            string aFolder = Path.GetDirectoryName(WriteFile("export.txt", ""));
+            ExportSettings.Default.ExportDirectory = aFolder;
+            string aName = "Exp" + sStamp;
+            User_Controls.xSetupOptions_UC aSetup = new User_Controls.xSetupOptions_UC(aPersMgr);
+
+            Answer(() => Press(aSetup, "buttonQBExportSetup"), f =>
+            {
+                if (f is ExportSetFiles.xExportSetList)
+                {
+                    return Later(f, () =>
+                    {
+                        Press(f, "mNewButton");
+                        GridView aGrid = (GridView)Field(f, "gridView1");
+                        aGrid.FocusedRowHandle = Enumerable.Range(0, aGrid.RowCount).First(i => ((ExportSet)aGrid.GetRow(i)).Name == aName);
+                        Press(f, "mRunButton");
+                        f.Close();
+                    });
+                }
+                if (f is ExportSetFiles.xExportSetEdit)
+                {
+                    return Later(f, () =>
+                    {
+                        TypeInto(f, "mNameTE", aName);
+                        TypeInto(f, "mFieldDelimCB", ".csv File");
+                        Press(f, "mIncludeAllButton");
+                        Press(f, "mSaveButton");
+                    });
+                }
+                return f is ExportSetFiles.xExportDateFilter && Later(f, () => Press(f, "mUseFiltersButton"));
+            });
+
+            Assert.NotNull(FindOne<ExportSet>(ExportSet.NameEntityColumn, aName));
+            string[] aFiles = Directory.GetFiles(aFolder, aName + "_POS_*.csv");
+            Assert.Single(aFiles);
+            Assert.StartsWith("AccNumber,AccName,Amount,Date", File.ReadAllText(aFiles[0]));
+        }
+
+        [Fact]
+        public void ChartOfAccountsExportKeepsTheGLNumbersOfTheSet()
+        {
+            PersistenceManager aPersMgr = TestDatabase.Login();
+            ChartOfAccounts aAccount = aPersMgr.CreateEntity<ChartOfAccounts>();
+            aAccount.Id = long.Parse(sStamp) + 7000000000L;
+            aAccount.Name = "Sales " + sStamp;
+            aAccount.AddToManager();
+            ExportSet aSet = ExportSet.Create(aPersMgr);
+            aSet.Name = "Coa" + sStamp;
+            Assert.True(aPersMgr.SaveChanges().Ok);
+
+            Answer(() => ExportSetFiles.xExportSetEdit.ShowForm(aPersMgr, aSet), f =>
+            {
+                if (f is ExportSetFiles.xExportSetEdit)
+                {
+                    return Later(f, () => { Press(f, "mCOAEditButton"); Press(f, "mCloseButton"); });
+                }
+                return f is ExportSetFiles.xExportCOAForm && Later(f, () =>
+                {
+                    IList<COAExport> aRows = (IList<COAExport>)Field(f, "mCOAExport");
+                    aRows.First(r => r.COAId == aAccount.Id).GLAccountNumber = "4000-" + sStamp;
+                    Press(f, "mSaveButton");
+                });
+            });
+
+            RdbQuery aQuery = new RdbQuery(typeof(COAExport));
+            aQuery.AddClause(COAExport.ExportSetIdEntityColumn, EntityQueryOp.EQ, aSet.Id);
+            COAExport aSaved = TestDatabase.Connect().GetEntities<COAExport>(aQuery).Single(r => r.COAId == aAccount.Id);
+            Assert.Equal("4000-" + sStamp, aSaved.GLAccountNumber);
+        }
+
+        #endregion
+    }
+}

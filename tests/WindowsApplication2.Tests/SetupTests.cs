@@ -1,0 +1,564 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
+using DevExpress.XtraGrid.Views.Grid;
+using Model;
+using WindowsApplication2.User_Controls;
+using Xunit;
+
+namespace WindowsApplication2.Tests
+{
+    /// <summary>Setup, employees, customers and sales review, opened as the main window opens them.</summary>
+    public class SetupTests
+    {
+        #region Helpers
+
+        private static readonly BindingFlags sAll = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
+
+        private const long Co = TestDatabase.CompanyCode;
+
+        internal static object Get(object pObj, string pName)
+        {
+            return pObj.GetType().GetField(pName, sAll).GetValue(pObj);
+        }
+
+        /// <summary>Runs the handler a button is wired to.</summary>
+        internal static void Press(object pObj, string pHandler)
+        {
+            pObj.GetType().GetMethod(pHandler, sAll).Invoke(pObj, new object[] { null, EventArgs.Empty });
+        }
+
+        internal static void Set(object pObj, string pControl, string pText)
+        {
+            ((Control)Get(pObj, pControl)).Text = pText;
+        }
+
+        internal static void Pick(object pObj, string pEditor, object pValue)
+        {
+            object aEditor = Get(pObj, pEditor);
+            aEditor.GetType().GetProperties().First(p => p.Name == "EditValue").SetValue(aEditor, pValue, null);
+        }
+
+        /// <summary>Answers a window of type T: runs pWork on it once it is up, then closes it if still open.</summary>
+        internal static Func<List<Exception>, Func<Form, bool>> When<T>(Action<T> pWork) where T : Form
+        {
+            return pErrors => pForm =>
+            {
+                if (!(pForm is T))
+                {
+                    return false;
+                }
+                pForm.BeginInvoke(new Action(() =>
+                {
+                    try
+                    {
+                        pWork((T)pForm);
+                    }
+                    catch (Exception ex)
+                    {
+                        pErrors.Add(ex is TargetInvocationException ? ex.InnerException : ex);
+                    }
+                    if (!pForm.IsDisposed && pForm.Visible)
+                    {
+                        pForm.Close();
+                    }
+                    // A form that refuses to close (a pending edit, a cancelled closing) must not hold the test.
+                    if (!pForm.IsDisposed && pForm.Visible)
+                    {
+                        pForm.DialogResult = DialogResult.Cancel;
+                    }
+                }));
+                return true;
+            };
+        }
+
+        /// <summary>Runs pOpen, answering its windows with pAnswers (message boxes: Yes); returns the texts shown.</summary>
+        internal static List<string> Run(Action pOpen, params Func<List<Exception>, Func<Form, bool>>[] pAnswers)
+        {
+            List<Exception> aErrors = new List<Exception>();
+            List<Func<Form, bool>> aAnswers = pAnswers.Select(a => a(aErrors)).ToList();
+            List<string> aShown = Dialogs.Run(pOpen, DialogResult.Yes, f => aAnswers.Exists(a => a(f)));
+            if (aErrors.Count > 0)
+            {
+                throw new Exception("Error in a window: " + aErrors[0], aErrors[0]);
+            }
+            return aShown;
+        }
+
+        internal static string Unique(string pPrefix)
+        {
+            return pPrefix + DateTime.Now.Ticks % 100000000;
+        }
+
+        internal static List<T> Read<T>(EntityColumn pColumn, object pValue) where T : Entity
+        {
+            RdbQuery aQuery = new RdbQuery(typeof(T));
+            aQuery.AddClause(pColumn, EntityQueryOp.EQ, pValue);
+            return new List<T>(TestDatabase.Connect().GetEntities<T>(aQuery));
+        }
+
+        internal static T Add<T>(PersistenceManager pPersMgr, EntityColumn pId, Action<T> pFill) where T : Entity
+        {
+            T aEntity = pPersMgr.CreateEntity<T>();
+            if (pId != null)
+            {
+                pPersMgr.GenerateId(aEntity, pId);
+            }
+            pFill(aEntity);
+            aEntity.AddToManager();
+            Assert.Null(pPersMgr.SaveChanges().EntitiesWithErrors);
+            return aEntity;
+        }
+
+        /// <summary>A store with its address and one station, as the main window has them in its manager.</summary>
+        internal static CompanyLocation AddStation(PersistenceManager pPersMgr, long? pTaxGroupId)
+        {
+            ZipCodes aZip = Add<ZipCodes>(pPersMgr, ZipCodesDataRow.IdEntityColumn, z => { z.City = "Springfield"; z.State = "IL"; z.Zip = "62701"; z.CompanyCode = Co; });
+            Addresses aAddress = Add<Addresses>(pPersMgr, AddressesDataRow.AddressIdEntityColumn, a => { a.Address1 = "1 Main St"; a.ZipId = aZip.Id; a.CompanyCode = Co; });
+            InvGroup aStore = Add<InvGroup>(pPersMgr, InvGroupDataRow.InvGroupIdEntityColumn, g => { g.CompanyCode = Co; g.DisplayName = Unique("Store"); g.AddressId = aAddress.AddressId; });
+            string aId = Unique("L");
+            return Add<CompanyLocation>(pPersMgr, null, l => { l.LocationId = aId; l.StoreNum = aId; l.CompanyCode = Co; l.InvGroupId = aStore.InvGroupId; l.AddressId = aAddress.AddressId; l.TaxGroupId = pTaxGroupId; l.StationType = 0; l.IsWarehouse = false; l.Inactive = false; });
+        }
+
+        internal static List<object> Shown(object pForm, string pView)
+        {
+            GridView aView = (GridView)Get(pForm, pView);
+            return Enumerable.Range(0, aView.RowCount).Select(i => aView.GetRow(i)).ToList();
+        }
+
+        /// <summary>Focuses the first row of the grid that matches.</summary>
+        internal static void Focus<T>(object pForm, string pView, Func<T, bool> pMatch)
+        {
+            int aRow = Shown(pForm, pView).Cast<T>().ToList().FindIndex(x => pMatch(x));
+            Assert.True(aRow >= 0, "The row is not in " + pView);
+            ((GridView)Get(pForm, pView)).FocusedRowHandle = aRow;
+        }
+
+        internal static void SetCell(object pForm, string pView, string pField, object pValue)
+        {
+            GridView aView = (GridView)Get(pForm, pView);
+            aView.SetRowCellValue(aView.FocusedRowHandle, pField, pValue);
+        }
+
+        #endregion
+
+        #region Setup page
+
+        [Fact]
+        public void TaxGroupWithItsRateIsSaved()
+        {
+            var aPersMgr = TestDatabase.Login();
+            xSetupOptions_UC aSetup = new xSetupOptions_UC(aPersMgr);
+            string aName = Unique("Tax");
+            Run(() => Press(aSetup, "buttonTaxGroupSetup_Click"), When<xTaxGroupForm>(f =>
+            {
+                Press(f, "mNewButton_Click");
+                SetCell(f, "mTaxGroupsGV", "TaxGroup", aName);
+                Press(f, "mAddRateButton_Click");
+                SetCell(f, "mTaxGroupItemsGV", "Rate", 7.25m);
+                Press(f, "mSaveButton_Click");
+            }));
+            TaxGroups aGroup = Assert.Single(Read<TaxGroups>(TaxGroupsDataRow.TaxGroupEntityColumn, aName));
+            TaxGroupItems aItem = Assert.Single(Read<TaxGroupItems>(TaxGroupItemsDataRow.TaxGroupIdEntityColumn, aGroup.TaxGroupId));
+            Assert.Equal(7.25m, aItem.Rate);
+        }
+
+        [Fact]
+        public void SecurityGroupIsSavedWithARowForEachRight()
+        {
+            var aPersMgr = TestDatabase.Login();
+            xSetupOptions_UC aSetup = new xSetupOptions_UC(aPersMgr);
+            string aName = Unique("Group");
+            Run(() => Press(aSetup, "buttonSecurityGroupSetup_Click"), When<xSecurityGroupForm>(f =>
+            {
+                Press(f, "mNewButton_Click");
+                SetCell(f, "mRoleGV", "Name", aName);
+                Press(f, "mSaveButton_Click");
+            }));
+            Role aRole = Assert.Single(Read<Role>(RoleDataRow.NameEntityColumn, aName));
+            int aRights = TestDatabase.Connect().GetEntities<SecurityRights>(new RdbQuery(typeof(SecurityRights))).Count;
+            Assert.Equal(aRights, Read<RoleRights>(RoleRightsDataRow.RoleIdEntityColumn, aRole.Id).Count);
+        }
+
+        [Fact]
+        public void EmailSetupKeepsTheMailServer()
+        {
+            TestDatabase.Login();
+            xSetupOptions_UC aSetup = new xSetupOptions_UC(TestDatabase.Connect());
+            Run(() => Press(aSetup, "buttonEmailSetup_Click"), When<xEmailSetup>(f =>
+            {
+                Set(f, "textSmtpHost", " mail.example.test ");
+                ((DevExpress.XtraEditors.SpinEdit)Get(f, "spinSmtpPort")).Value = 587;
+                Press(f, "mSaveButton_Click");
+            }));
+            Assert.Equal("mail.example.test", CompanySettings.Default.SmtpHost);
+            Assert.Equal(587, CompanySettings.Default.SmtpPort);
+        }
+
+        [Fact]
+        public void ReferralTypeIsSavedFromItsPage()
+        {
+            var aPersMgr = TestDatabase.Login();
+            xSetupOptions_UC aSetup = new xSetupOptions_UC(aPersMgr);
+            Press(aSetup, "buttonReferalTypes_Click");
+            Assert.True(Settings.UserControlSettings.Default.ShowReferalTypeList);
+            string aName = Unique("Ref");
+            cReferalTypeTabPage aPage = new cReferalTypeTabPage(aPersMgr);
+            aPage.LoadForm();
+            Run(() =>
+            {
+                Press(aPage, "mNewButton_Click");
+                SetCell(aPage, "mReferalTypeGV", "ReferalName", aName);
+                Press(aPage, "mSaveButton_Click");
+            });
+            Assert.Single(Read<ReferalType>(ReferalTypeDataRow.ReferalNameEntityColumn, aName));
+        }
+
+        #endregion
+
+        #region Customers and employees
+
+        [Fact]
+        public void DiscountLevelIsSaved()
+        {
+            var aPersMgr = TestDatabase.Login();
+            string aName = Unique("Disc");
+            Run(() => xDiscountLevels.ShowForm(aPersMgr), When<xDiscountLevels>(f =>
+            {
+                Press(f, "mNewButton_Click");
+                SetCell(f, "mDiscountLevelGV", "Description", aName);
+                SetCell(f, "mDiscountLevelGV", "DiscountPerc", 15m);
+                Press(f, "mSaveButton_Click");
+            }));
+            Assert.Equal(15m, Assert.Single(Read<DiscountLevel>(DiscountLevelDataRow.DescriptionEntityColumn, aName)).DiscountPerc);
+        }
+
+        [Fact]
+        public void EmployeeIsAddedAndAssignedToAStore()
+        {
+            var aPersMgr = TestDatabase.Login();
+            long? aStoreId = AddStation(aPersMgr, null).InvGroupId;
+
+            string aUser = Unique("emp");
+            cEmployeeListTabPage aPage = new cEmployeeListTabPage(aPersMgr);
+            xEmployeeForm aForm = (xEmployeeForm)Get(aPage, "mForm");
+            Run(() =>
+            {
+                Press(aForm, "mNewButton_Click");
+                SetCell(aForm, "mEmployeeGV", "UserName", aUser);
+                Press(aForm, "mSaveButton_Click");
+            });
+            Employee aEmployee = Assert.Single(Read<Employee>(EmployeeDataRow.UserNameEntityColumn, aUser));
+
+            Focus<Employee>(aForm, "mEmployeeGV", x => x.UserName == aUser);
+            Run(() => Press(aForm, "mStoresButton_Click"), When<xEmployeeAssignStoreForm>(f =>
+            {
+                Focus<InvGroup>(f, "mInvGroupGV", g => g.InvGroupId == aStoreId);
+                Press(f, "buttonAssign_Click");
+                Press(f, "buttonClose_Click");
+            }));
+            Run(() => Press(aForm, "mSaveButton_Click"));
+            EmployeeAssignStore aAssign = Assert.Single(Read<EmployeeAssignStore>(EmployeeAssignStoreDataRow.EmployeeIdEntityColumn, aEmployee.EmployeeId));
+            Assert.Equal(aStoreId, aAssign.InvGroupId);
+        }
+
+        [Fact]
+        public void CommissionTemplateIsAppliedToAnEmployee()
+        {
+            var aPersMgr = TestDatabase.Login();
+            string aUser = TestDatabase.AddEmployee(aPersMgr, "x");
+            Employee aEmployee = Read<Employee>(EmployeeDataRow.UserNameEntityColumn, aUser)[0];
+            xPayTemplateForm aForm = new xPayTemplateForm(aPersMgr, Co, 800, 600, 0, 0);
+            List<string> aShown = Run(() =>
+            {
+                aForm.Show();
+                Press(aForm, "mNewButton_Click");
+                Press(aForm, "mAddLevelButton_Click");
+                SetCell(aForm, "mPayTemplateDetailGV", "EndAmount", 1000m);
+                SetCell(aForm, "mPayTemplateDetailGV", "Percentage", 5m);
+                Pick(aForm, "lookupEmployee", aEmployee.EmployeeId);
+                Press(aForm, "mApplyButton_Click");
+                aForm.Close();
+            });
+            Assert.Contains("Commission levels set for " + aUser + ".", aShown);
+            CommissionLevels aLevel = Assert.Single(Read<CommissionLevels>(CommissionLevelsDataRow.EmployeeIdEntityColumn, aEmployee.EmployeeId));
+            Assert.Equal(5m, aLevel.Percentage);
+            Assert.Equal(1000m, aLevel.EndAmount);
+            Assert.True(Read<Employee>(EmployeeDataRow.UserNameEntityColumn, aUser)[0].UsesCommissionLevels);
+        }
+
+        /// <summary>Adds a time-clock entry through the time-clock screen; returns the texts shown.</summary>
+        private static List<string> AddTime(PersistenceManager pPersMgr, long pEmployeeId, string pStation, DateTime pIn, DateTime pOut)
+        {
+            return Run(() => xTimeClockEditForm.ModifyTimes(pPersMgr),
+                When<xTimeClockEditForm>(f =>
+                {
+                    Pick(f, "lookupEmployee", pEmployeeId);
+                    Press(f, "mAddButton_Click");
+                }),
+                When<xTimeClockAddEntry>(f =>
+                {
+                    Pick(f, "mStoresLookUpEdit", pStation);
+                    foreach (var aTime in new[] { Tuple.Create("In", pIn), Tuple.Create("Out", pOut) })
+                    {
+                        ((DevExpress.XtraEditors.DateEdit)Get(f, "mCheck" + aTime.Item1 + "DateDTP")).DateTime = aTime.Item2.Date;
+                        Set(f, "mCheck" + aTime.Item1 + "HourTB", aTime.Item2.Hour.ToString());
+                        Set(f, "mCheck" + aTime.Item1 + "MinuteTB", aTime.Item2.Minute.ToString());
+                        Set(f, "mCheck" + aTime.Item1 + "SecondTB", "0");
+                    }
+                    Press(f, "mSaveButton_Click");
+                }));
+        }
+
+        [Fact]
+        public void TimeClockEntryIsAddedAndAnOverlappingOneRefused()
+        {
+            var aPersMgr = TestDatabase.Login();
+            string aStation = AddStation(aPersMgr, null).LocationId;
+            Employee aEmployee = Read<Employee>(EmployeeDataRow.UserNameEntityColumn, TestDatabase.AddEmployee(aPersMgr, "x"))[0];
+            DateTime aDay = DateTime.Today.AddDays(-2);
+
+            AddTime(aPersMgr, aEmployee.EmployeeId, aStation, aDay.AddHours(9), aDay.AddHours(17.5));
+            TimeClock aEntry = Assert.Single(Read<TimeClock>(TimeClockDataRow.EmployeeIdEntityColumn, aEmployee.EmployeeId));
+            Assert.Equal(aDay.AddHours(9), aEntry.CheckIn);
+            Assert.Equal(aDay.AddHours(17.5), aEntry.CheckOut);
+            Assert.Equal(aStation, aEntry.LocationId);
+
+            List<string> aShown = AddTime(aPersMgr, aEmployee.EmployeeId, aStation, aDay.AddHours(10), aDay.AddHours(11));
+            Assert.Contains(aShown, s => s.StartsWith("Check In would overlap"));
+            Assert.Single(Read<TimeClock>(TimeClockDataRow.EmployeeIdEntityColumn, aEmployee.EmployeeId));
+        }
+
+        [Fact]
+        public void CustomerIsAddedWithAnExtraAddressAndItsIdNotTakenTwice()
+        {
+            var aPersMgr = TestDatabase.Login();
+            string aId = Unique("C");
+            Run(() => xCustomerList.ShowForm(aPersMgr),
+                When<xCustomerList>(f => Press(f, "mNewButton_Click")),
+                When<xCustomerEdit>(f =>
+                {
+                    Set(f, "mCustomerId_TE", aId);
+                    Set(f, "mFirstName_TE", "Ann");
+                    Set(f, "mLastName_TE", "Lee");
+                    Press(f, "mSaveButton_Click");
+                    Press(f, "mCustAddrEditButton_Click");
+                }),
+                When<xCustomerAddressEdit>(f =>
+                {
+                    Press(f, "mAddButton_Click");
+                    SetCell(f, "mCustomerAddressGV", "Address1", "1 Side St");
+                    Press(f, "mSaveButton_Click");
+                }));
+            Customer aCustomer = Assert.Single(Read<Customer>(CustomerDataRow.CustomerIdEntityColumn, aId));
+            Assert.Equal("Lee, Ann", aCustomer.Last_FirstName);
+            Assert.Equal("1 Side St", Assert.Single(Read<CustomerAddress>(CustomerAddressDataRow.CustomerCodeEntityColumn, aCustomer.CustomerCode)).Address1);
+
+            // A second customer with the same id is refused.
+            List<string> aShown = Run(() => xCustomerList.ShowForm(aPersMgr),
+                When<xCustomerList>(f => Press(f, "mNewButton_Click")),
+                When<xCustomerEdit>(f =>
+                {
+                    Set(f, "mCustomerId_TE", aId);
+                    Press(f, "mSaveButton_Click");
+                }));
+            Assert.Contains(aShown, s => s.StartsWith("Customer Id already in use"));
+            Assert.Single(Read<Customer>(CustomerDataRow.CustomerIdEntityColumn, aId));
+        }
+
+        [Fact]
+        public void CompanySetupSavesTheMotto()
+        {
+            var aPersMgr = TestDatabase.Login();
+            xSetupOptions_UC aSetup = new xSetupOptions_UC(aPersMgr);
+            string aMotto = Unique("Motto");
+            Run(() => Press(aSetup, "buttonCompanySetup_Click"), When<xCompanySetup>(f =>
+            {
+                Set(f, "mMotto_ME", aMotto);
+                Press(f, "mSaveButton_Click");
+            }));
+            Assert.Equal(aMotto, Read<CompanyInfo>(CompanyInfoDataRow.CompanyCodeEntityColumn, Co)[0].Motto);
+        }
+
+        [Fact]
+        public void StoreIsRenamedInTheStoreList()
+        {
+            var aPersMgr = TestDatabase.Login();
+            long? aStoreId = AddStation(aPersMgr, null).InvGroupId;
+            xSetupOptions_UC aSetup = new xSetupOptions_UC(aPersMgr);
+            string aName = Unique("Renamed");
+            Run(() => Press(aSetup, "buttonStoreSetup_Click"), When<xInvGroupList>(f =>
+            {
+                Focus<InvGroup>(f, "mGridView", g => g.InvGroupId == aStoreId);
+                SetCell(f, "mGridView", "DisplayName", aName);
+                Press(f, "mSaveButton_Click");
+            }));
+            Assert.Equal(aName, Read<InvGroup>(InvGroupDataRow.InvGroupIdEntityColumn, aStoreId)[0].DisplayName);
+        }
+
+        [Fact]
+        public void WorkstationIsAddedWithItsTaxGroup()
+        {
+            var aPersMgr = TestDatabase.Login();
+            TaxGroups aTax = Add<TaxGroups>(aPersMgr, TaxGroupsDataRow.TaxGroupIdEntityColumn, t => { t.TaxGroup = Unique("T"); t.CompanyCode = Co; });
+            AddStation(aPersMgr, aTax.TaxGroupId);
+            string aStoreNum = Unique("W");
+            Run(() => xCompanyAddressEditForm.CompAddressEdit(aPersMgr, 0, false, false, true), When<xCompanyAddressEditForm>(f =>
+            {
+                CompanyLocation aNew = (CompanyLocation)((BindingSource)Get(f, "mCompanyAddressBS")).Current;
+                aNew.LocationId = aStoreNum;
+                aNew.StoreNum = aStoreNum;
+                aNew.TaxGroupId = aTax.TaxGroupId;
+                Press(f, "mSaveButton_Click");
+            }));
+            Assert.Equal(aTax.TaxGroupId, Assert.Single(Read<CompanyLocation>(CompanyLocationDataRow.StoreNumEntityColumn, aStoreNum)).TaxGroupId);
+        }
+
+        [Fact]
+        public void WorkstationSettingsAreKept()
+        {
+            Run(() => xWkstSetup.ShowForm(), When<xWkstSetup>(f =>
+            {
+                Set(f, "comboLabelPrinter", "Label Printer 2");
+                ((CheckBox)Get(f, "checkPrintOnReceive")).Checked = true;
+                Press(f, "mSaveButton_Click");
+            }));
+            Assert.Equal("Label Printer 2", Settings.LabelSettings.Default.LabelPrinter);
+            Assert.True(Settings.WkstSettings.Default.PrintOnReceive);
+        }
+
+        [Fact]
+        public void StoreSelectionGivesTheStoreOfTheChosenStation()
+        {
+            var aPersMgr = TestDatabase.Login();
+            CompanyLocation aStation = AddStation(aPersMgr, null);
+            string aLocation = aStation.LocationId;
+            string aResult = null;
+            Run(() => aResult = xStoreSelectForm.SelectStore(aPersMgr), When<xStoreSelectForm>(f =>
+            {
+                Pick(f, "mCompanyAddressComboBox", aLocation);
+                Press(f, "mSelectButton_Click");
+            }));
+            Assert.Equal("Continue", aResult);
+            Assert.Equal(aLocation, CompanySettings.Default.mNewPOLocation);
+            Assert.Equal(aStation.AddressId, CompanySettings.Default.mNewPOAddressID);
+        }
+
+        #endregion
+
+        #region Sales review
+
+        [Fact]
+        public void OpenSalesOrderIsListedAndPrinted()
+        {
+            var aPersMgr = TestDatabase.Login();
+            SOHeader aOrder = Add<SOHeader>(aPersMgr, SOHeaderDataRow.IdEntityColumn, h => { h.CompanyCode = Co; h.OrderDate = DateTime.Now.AddDays(-1); h.OrderComplete = false; });
+            List<string> aShown = Run(() => xSalesOrderReviewForm.ShowForm(aPersMgr), When<xSalesOrderReviewForm>(f =>
+            {
+                Focus<SOHeader>(f, "mSOHeaderGV", h => h.Id == aOrder.Id);
+                Press(f, "mPrintButton_Click");
+            }));
+            Assert.True(aShown.Count > 1, string.Join("|", aShown));
+        }
+
+        [Fact]
+        public void EstimateIsListedWithItsCustomer()
+        {
+            var aPersMgr = TestDatabase.Login();
+            Customer aCustomer = Add<Customer>(aPersMgr, CustomerDataRow.CustomerCodeEntityColumn, c => { c.CompanyCode = Co; c.CustomerId = Unique("C"); c.LastName = "Est"; });
+            EstimateHeader aEstimate = Add<EstimateHeader>(aPersMgr, EstimateHeaderDataRow.IdEntityColumn, h => { h.CompanyCode = Co; h.CustomerCode = aCustomer.CustomerCode; });
+            List<string> aShown = Run(() => xEstimateList.ShowForm(aPersMgr),
+                When<xEstimateList>(f =>
+                {
+                    Focus<EstimateHeader>(f, "mEstimateHeaderGV", h => h.Id == aEstimate.Id);
+                    Press(f, "mCustomerButton_Click");
+                }),
+                When<xCustomerEdit>(f => Assert.Equal(aCustomer.CustomerId, ((Control)Get(f, "mCustomerId_TE")).Text)));
+            Assert.Equal(2, aShown.Count);
+        }
+
+        [Fact]
+        public void ServiceOrderIsCompletedFromTheList()
+        {
+            var aPersMgr = TestDatabase.Login();
+            ServiceHeader aOrder = Add<ServiceHeader>(aPersMgr, ServiceHeaderDataRow.IdEntityColumn, h => { h.CompanyCode = Co; h.StartDate = DateTime.Now; h.IsComplete = false; });
+            Run(() => xServiceOrderList.ShowForm(aPersMgr),
+                When<xServiceOrderList>(f =>
+                {
+                    Focus<ServiceHeader>(f, "mServiceHeaderGV", h => h.Id == aOrder.Id);
+                    Press(f, "mEditButton_Click");
+                    Assert.DoesNotContain(Shown(f, "mServiceHeaderGV").Cast<ServiceHeader>(), h => h.Id == aOrder.Id);
+                }),
+                When<xServiceOrderEdit>(f =>
+                {
+                    ((CheckBox)Get(f, "checkIsComplete")).Checked = true;
+                    Press(f, "mSaveButton_Click");
+                }));
+            ServiceHeader aSaved = Read<ServiceHeader>(ServiceHeaderDataRow.IdEntityColumn, aOrder.Id)[0];
+            Assert.True(aSaved.IsComplete);
+            Assert.NotNull(aSaved.CompleteDate);
+        }
+
+        [Fact]
+        public void SalesReviewTotalsTodaysReceipts()
+        {
+            var aPersMgr = TestDatabase.Login();
+            decimal aBefore = 0;
+            Run(() => xSalesReviewForm.ShowForm(aPersMgr), When<xSalesReviewForm>(f => aBefore = Total(f)));
+            Add<ReceiptHeader>(aPersMgr, ReceiptHeaderDataRow.IdEntityColumn, h => { h.CompanyCode = Co; h.ReceiptDateTime = DateTime.Now; h.SubTotal = 10m; h.Tax = 0.8m; h.Total = 10.8m; });
+            decimal aAfter = 0;
+            Run(() => xSalesReviewForm.ShowForm(aPersMgr), When<xSalesReviewForm>(f => aAfter = Total(f)));
+            Assert.Equal(aBefore + 10.8m, aAfter);
+        }
+
+        /// <summary>A register closes with every count and total filled in: fill those of a test Z-out.</summary>
+        private static void FillTotals(Zout pZout)
+        {
+            foreach (PropertyInfo aProp in typeof(ZoutDataRow).GetProperties(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly))
+            {
+                if (aProp.CanWrite && aProp.GetIndexParameters().Length == 0 && aProp.GetValue(pZout, null) == null && (aProp.PropertyType == typeof(decimal?) || aProp.PropertyType == typeof(int?) || aProp.PropertyType == typeof(long?)))
+                {
+                    aProp.SetValue(pZout, Convert.ChangeType(1, Nullable.GetUnderlyingType(aProp.PropertyType)), null);
+                }
+            }
+        }
+
+        private static decimal Total(Form pForm)
+        {
+            string aText = ((Control)Get(pForm, "labelTotals")).Text;
+            return decimal.Parse(aText.Substring(aText.IndexOf("Total: ") + 7).Trim());
+        }
+
+        [Fact]
+        public void ZoutIsListedAndItsReportShown()
+        {
+            var aPersMgr = TestDatabase.Login();
+            CompanyLocation aStation = AddStation(aPersMgr, null);
+            Zout aZout = Add<Zout>(aPersMgr, ZoutDataRow.IdEntityColumn, z => { z.CompanyCode = Co; z.LocationId = aStation.LocationId; z.StartTime = DateTime.Now.AddHours(-8); z.TimeStamp = DateTime.Now.AddMinutes(-1); FillTotals(z); });
+            List<string> aShown = Run(() => xZoutList.ShowForm(aPersMgr), When<xZoutList>(f =>
+            {
+                Focus<Zout>(f, "mZoutGV", z => z.Id == aZout.Id);
+                Press(f, "mPrintButton_Click");
+            }));
+            Assert.DoesNotContain(aShown, s => s.StartsWith("The Z-out could not be printed"));
+            Assert.True(aShown.Count > 1, string.Join("|", aShown));
+        }
+
+        [Fact]
+        public void SaleWizardOpensFromManageSales()
+        {
+            var aPersMgr = TestDatabase.Login();
+            CompanySettings.Default.InvGroupId = AddStation(aPersMgr, null).InvGroupId.Value;
+            xSetupOptions_UC aSetup = new xSetupOptions_UC(aPersMgr);
+            List<string> aShown = Run(() => Press(aSetup, "buttonManageSales_Click"),
+                When<xSaleCouponList>(f => Press(f, "mNewButton_Click")));
+            Assert.True(aShown.Count > 1, string.Join("|", aShown));
+        }
+
+        #endregion
+    }
+}

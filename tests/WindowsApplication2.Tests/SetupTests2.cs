@@ -1,0 +1,302 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using IdeaBlade.Persistence;
+using Model;
+using WindowsApplication2.User_Controls;
+using Xunit;
+using static WindowsApplication2.Tests.SetupTests;
+
+namespace WindowsApplication2.Tests
+{
+    /// <summary>Sales and coupons, speed pages, service items, passwords, EPS history and the rest of setup.</summary>
+    public class SetupTests2
+    {
+        private const long Co = TestDatabase.CompanyCode;
+
+        #region Helpers
+
+        /// <summary>Presses the wizard's Next (Finish on the last page) button.</summary>
+        private static void Next(Form pWizard)
+        {
+            DevExpress.XtraWizard.WizardControl aWizard = (DevExpress.XtraWizard.WizardControl)Get(pWizard, "wizardControl1");
+            object aPage = aWizard.SelectedPage;
+            ((Button)aWizard.GetType().GetField("mNextButton", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(aWizard)).PerformClick();
+            Assert.True(aPage != aWizard.SelectedPage || pWizard.IsDisposed || !pWizard.Visible, "The wizard stayed on " + aWizard.SelectedPage.Name);
+        }
+
+        /// <summary>Types a text a key at a time, so handlers that watch each change see it as a user's typing.</summary>
+        private static void Type(object pForm, string pControl, string pText)
+        {
+            for (int i = 1; i <= pText.Length; i++)
+            {
+                Set(pForm, pControl, pText.Substring(0, i));
+            }
+        }
+
+        private static Employee NewEmployee(PersistenceManager pPersMgr)
+        {
+            string aUser = TestDatabase.AddEmployee(pPersMgr, "old");
+            return pPersMgr.GetEntities<Employee>(QueryStrategy.CacheOnly).Find(x => x.UserName == aUser);
+        }
+
+        #endregion
+
+        [Fact]
+        public void SaleAndCouponAreMadeThroughTheWizardForTheChosenStore()
+        {
+            var aPersMgr = TestDatabase.Login();
+            aPersMgr.GetEntities<CompanyInfo>();
+            long aStoreId = AddStation(aPersMgr, null).InvGroupId.Value;
+            CompanySettings.Default.InvGroupId = aStoreId;
+            Departments aDept = Add<Departments>(aPersMgr, DepartmentsDataRow.DepartmentCodeEntityColumn, d => { d.CompanyCode = Co; d.DepartmentName = d.Description = Unique("Dept"); d.Inactive = false; });
+            xSetupOptions_UC aSetup = new xSetupOptions_UC(aPersMgr);
+            string aSale = Unique("S"), aCoupon = Unique("C");
+
+            // A sale: 10 percent off a whole receipt of 50 or more.
+            Run(() => Press(aSetup, "buttonManageSales_Click"),
+                When<xSaleCouponList>(f => Press(f, "mNewButton_Click")),
+                When<Wizards.xSaleCouponWizardV2>(f =>
+                {
+                    Next(f);
+                    Next(f);
+                    ((CheckBox)Get(f, "checkTypeWholeRec")).Checked = true;
+                    Next(f);
+                    ((DevExpress.XtraEditors.SpinEdit)Get(f, "spinMinAmt")).Value = 50m;
+                    Set(f, "comboWholeDiscAmtType", "Percent");
+                    ((DevExpress.XtraEditors.SpinEdit)Get(f, "spinWholeDiscAmt")).Value = 10m;
+                    Next(f);
+                    Focus<InvGroup>(f, "mInvGroupGV", g => g.InvGroupId == aStoreId);
+                    Next(f);
+                    Type(f, "textPromoName", aSale);
+                    Next(f);
+                    Next(f);
+                }));
+            SaleCouponHeader aHeader = Assert.Single(Read<SaleCouponHeader>(SaleCouponHeaderDataRow.DisplayNameEntityColumn, aSale));
+            Assert.Equal(new object[] { true, true, aStoreId, 10m, true, 50m }, new object[] { aHeader.IsAutoApply, aHeader.IsWholeReceipt, aHeader.InvGroupId, aHeader.Amount, aHeader.IsPerc, aHeader.MinAmt });
+            Assert.Equal(DateTime.Today.AddDays(1).AddSeconds(-1), aHeader.EndDate);
+
+            // A coupon: 2 off items of a department.
+            Run(() => Press(aSetup, "buttonManageCoupons_Click"),
+                When<xSaleCouponList>(f => Press(f, "mNewButton_Click")),
+                When<Wizards.xSaleCouponWizardV2>(f =>
+                {
+                    Next(f);
+                    Next(f);
+                    Next(f);
+                    Press(f, "buttonQtyFilterAdd_Click");
+                    SetCell(f, "qtySaleFilterGV", "FilterField", "Department");
+                    SetCell(f, "qtySaleFilterGV", "FilterDescription", aDept.Description);
+                    Next(f);
+                    Set(f, "comboQtyDiscAmtType", "Amount");
+                    ((DevExpress.XtraEditors.SpinEdit)Get(f, "spinQtyDiscAmt")).Value = 2m;
+                    Next(f);
+                    Focus<InvGroup>(f, "mInvGroupGV", g => g.InvGroupId == aStoreId);
+                    Next(f);
+                    Type(f, "textPromoName", aCoupon);
+                    Next(f);
+                    Next(f);
+                }));
+            aHeader = Assert.Single(Read<SaleCouponHeader>(SaleCouponHeaderDataRow.DisplayNameEntityColumn, aCoupon));
+            Assert.Equal(new object[] { false, false, 2m, false }, new object[] { aHeader.IsAutoApply, aHeader.IsWholeReceipt, aHeader.Amount, aHeader.IsPerc });
+            SaleCouponFilter aFilter = Assert.Single(Read<SaleCouponFilter>(SaleCouponFilterDataRow.CouponIdEntityColumn, aHeader.Id));
+            Assert.Equal("Department", aFilter.FilterField);
+            Assert.Equal(aDept.Description, aFilter.FilterDescription);
+        }
+
+        [Fact]
+        public void SpeedMenuPageAndButtonAreMadeThroughTheEditors()
+        {
+            var aPersMgr = TestDatabase.Login();
+            Inventory aItem = Add<Inventory>(aPersMgr, InventoryDataRow.ItemNumEntityColumn, i => { i.CompanyCode = Co; i.Sku = Unique("SP"); i.Description = "Speed item"; i.Price = 3m; });
+            string aPage = Unique("Page");
+            xSetupOptions_UC aSetup = new xSetupOptions_UC(aPersMgr);
+            Run(() => Press(aSetup, "buttonSpeedMenu_Click"),
+                When<xSpeedMenuList>(f => Press(f, "mNewButton_Click")),
+                When<xSpeedMenuEdit>(f =>
+                {
+                    Press(f, "mPageButton2_Click");
+                    Press(f, "mSaveButton_Click");
+                }),
+                When<xSpeedPageEdit>(f =>
+                {
+                    Set(f, "mPageNameTextEdit", aPage);
+                    Press(f, "ItemC2R3_Click");
+                    Assert.Contains("Speed item", ((Control)Get(f, "ItemC2R3")).Text);
+                    Press(f, "mSaveButton_Click");
+                }),
+                When<xSpeedPageItemEdit>(f =>
+                {
+                    Set(f, "textItem", aItem.Sku);
+                    Press(f, "mOkButton_Click");
+                }));
+            SpeedPage aSaved = Assert.Single(Read<SpeedPage>(SpeedPageDataRow.PageNameEntityColumn, aPage));
+            Assert.Equal(1, aSaved.Position);
+            SpeedPageItem aButton = Assert.Single(Read<SpeedPageItem>(SpeedPageItemDataRow.PageIdEntityColumn, aSaved.PageId));
+            Assert.Equal(new object[] { aItem.ItemNum, 2, 3 }, new object[] { aButton.ItemNum, aButton.Col, aButton.Row });
+        }
+
+        [Fact]
+        public void ServiceItemIsAddedAndItsNumberNotTakenTwice()
+        {
+            var aPersMgr = TestDatabase.Login();
+            string aNum = Unique("SV");
+            Func<List<Exception>, Func<Form, bool>> aFill = When<xServiceItemEdit>(f =>
+            {
+                Set(f, "mServiceNum_TE", aNum);
+                Set(f, "mDescription_TE", "Tune-up");
+                Set(f, "mPrice_TE", "45.50");
+                Press(f, "mSaveButton_Click");
+            });
+            xSetupOptions_UC aSetup = new xSetupOptions_UC(aPersMgr);
+            Run(() => Press(aSetup, "buttonServiceItems_Click"), When<xServiceItemList>(f =>
+            {
+                Press(f, "mNewButton_Click");
+                Assert.Contains(Shown(f, "mServiceItemGV").Cast<ServiceItem>(), s => s.ServiceNum == aNum);
+            }), aFill);
+            ServiceItem aItem = Assert.Single(Read<ServiceItem>(ServiceItemDataRow.ServiceNumEntityColumn, aNum));
+            Assert.Equal(45.50m, aItem.PriceEstimate);
+
+            List<string> aShown = Run(() => Press(aSetup, "buttonServiceItems_Click"), When<xServiceItemList>(f => Press(f, "mNewButton_Click")), aFill);
+            Assert.Contains("Service Num must be unique.", aShown);
+            Assert.Single(Read<ServiceItem>(ServiceItemDataRow.ServiceNumEntityColumn, aNum));
+        }
+
+        [Fact]
+        public void EmployeePasswordIsChangedOnlyWhenBothEntriesMatch()
+        {
+            var aPersMgr = TestDatabase.Login();
+            Employee aEmployee = NewEmployee(aPersMgr);
+            cEmployeeListTabPage aPage = new cEmployeeListTabPage(aPersMgr);
+            aPage.LoadForm();
+            xEmployeeForm aForm = (xEmployeeForm)Get(aPage, "mForm");
+            Focus<Employee>(aForm, "mEmployeeGV", x => x.EmployeeId == aEmployee.EmployeeId);
+            List<string> aShown = Run(() => Press(aForm, "mPasswordButton_Click"), When<Prompts.xChangePasswordPrompt>(f =>
+            {
+                Set(f, "textPassword", "new1");
+                Set(f, "textConfirm", "new2");
+                Press(f, "buttonOk_Click");
+                Assert.True(f.Visible);
+                Set(f, "textConfirm", "new1");
+                Press(f, "buttonOk_Click");
+            }));
+            Assert.Contains("The passwords do not match.", aShown);
+            Assert.Equal(LoginClientCore.EncryptPassword("new1"), Read<Employee>(EmployeeDataRow.EmployeeIdEntityColumn, aEmployee.EmployeeId)[0].Password);
+        }
+
+        [Fact]
+        public void UserWhoMustChangeThePasswordIsAskedForANewOneAtLogin()
+        {
+            xMainForm aMain = MainWindowTests.OpenMainWindow();
+            var aPersMgr = TestDatabase.Connect();
+            Employee aEmployee = NewEmployee(aPersMgr);
+            aEmployee.MustChangePassword = true;
+            Assert.Null(aPersMgr.SaveChanges().EntitiesWithErrors);
+
+            MainWindowTests.Click(aMain, "LogoutBarButton");
+            xSwitchUserUC aSwitch = (xSwitchUserUC)MainWindowTests.Field<DevExpress.XtraTab.XtraTabPage>(aMain, "mSwitchUserPage").Controls[0];
+            Set(aSwitch, "mUsernameBox", aEmployee.UserName);
+            Set(aSwitch, "mPasswordBox", "old");
+            Run(() => Press(aSwitch, "mLogin_Click"));
+            List<string> aShown = Run(() => MainWindowTests.Call(aMain, "timer1_Tick", null, EventArgs.Empty), When<Prompts.xChangePasswordPrompt>(f =>
+            {
+                Set(f, "textPassword", "fresh");
+                Set(f, "textConfirm", "fresh");
+                Press(f, "buttonOk_Click");
+            }));
+            Assert.Contains("Change Password", aShown);
+            Employee aSaved = Read<Employee>(EmployeeDataRow.EmployeeIdEntityColumn, aEmployee.EmployeeId)[0];
+            Assert.Equal(LoginClientCore.EncryptPassword("fresh"), aSaved.Password);
+            Assert.False(aSaved.MustChangePassword);
+        }
+
+        [Fact]
+        public void EpsHistoryListsTheChargesOfTheChosenPeriod()
+        {
+            xMainForm aMain = MainWindowTests.OpenMainWindow();
+            var aPersMgr = TestDatabase.Connect();
+            string aInvoice = Unique("I"), aOld = Unique("O");
+            Add<ReceiptCharge>(aPersMgr, ReceiptChargeDataRow.IdEntityColumn, c => { c.CompanyCode = Co; c.TimeStamp = DateTime.Now.AddHours(-1); c.InvoiceNumber = aInvoice; });
+            Add<ReceiptCharge>(aPersMgr, ReceiptChargeDataRow.IdEntityColumn, c => { c.CompanyCode = Co; c.TimeStamp = DateTime.Now.AddDays(-100); c.InvoiceNumber = aOld; });
+            Run(() => MainWindowTests.Call(aMain, "ShowEpsHistory_UC"));
+            cEpsHistoryTabPage aPage = MainWindowTests.Field<cEpsHistoryTabPage>(aMain, "mEpsHistTP");
+            Func<List<string>> aListed = () => Shown(aPage, "mReceiptChargeGV").Cast<ReceiptCharge>().Select(c => c.InvoiceNumber).ToList();
+            Assert.Contains(aInvoice, aListed());
+            Assert.DoesNotContain(aOld, aListed());
+
+            // Date Range, answered Past 120 Days.
+            Run(() => Press(aPage, "mFilterButton_Click"), When<Filter_Forms.xFilterForm4a>(f =>
+            {
+                ((CheckBox)Get(f, "Past120DaysCB")).Checked = true;
+                Press(f, "mAcceptButton_Click");
+            }));
+            Assert.Equal("Past 120 Days", ((Control)Get(aPage, "labelDateRange")).Text);
+            Assert.Contains(aOld, aListed());
+        }
+
+        [Fact]
+        public void CompanySetupSavesTheEstimateTextsAndCustomerFieldLabels()
+        {
+            var aPersMgr = TestDatabase.Login();
+            CompanyInfo aCompany = aPersMgr.GetEntities<CompanyInfo>()[0];
+            aCompany.EnableEstimates = true;
+            aCompany.EstimateDisclaimer = "Old disclaimer";
+            Assert.Null(aPersMgr.SaveChanges().EntitiesWithErrors);
+            string aLabel = Unique("Udf");
+            xSetupOptions_UC aSetup = new xSetupOptions_UC(aPersMgr);
+            Run(() => Press(aSetup, "buttonCompanySetup_Click"), When<xCompanySetup>(f =>
+            {
+                Assert.Equal("Old disclaimer", ((Control)Get(f, "mEstimateDisclaimer_ME")).Text);
+                Set(f, "mEstimateDisclaimer_ME", "Valid 30 days");
+                Set(f, "textCustUdf2", aLabel);
+                Press(f, "mSaveButton_Click");
+            }));
+            CompanyInfo aSaved = Read<CompanyInfo>(CompanyInfoDataRow.CompanyCodeEntityColumn, Co)[0];
+            Assert.Equal(new[] { "Valid 30 days", aLabel, "Serial Number" }, new[] { aSaved.EstimateDisclaimer, aSaved.CustUDF2Label, aSaved.ServiceObjectLabel5 });
+        }
+
+        [Fact]
+        public void DebugLogOfTheToolkitIsRefusedWithoutTheDailyCode()
+        {
+            var aPersMgr = TestDatabase.Login();
+            xSetupOptions_UC aSetup = new xSetupOptions_UC(aPersMgr);
+            List<string> aShown = Run(() => Press(aSetup, "buttonTechnicianToolkit_Click"),
+                When<xTechnicianToolkit>(f => Press(f, "buttonLogView_Click")),
+                When<Prompts.xDailySecurityCodePrompt>(f =>
+                {
+                    Set(f, "textSecurityCode", "0");
+                    Press(f, "buttonContinue_Click");
+                }));
+            Assert.Contains("Invalid Security Code", aShown);
+            Assert.DoesNotContain(aShown, s => s.Contains("Debug"));
+        }
+
+        [Fact]
+        public void BackupWithoutASqlServerShowsTheFailure()
+        {
+            xSetupOptions_UC aSetup = new xSetupOptions_UC(TestDatabase.Login());
+            List<string> aShown = Run(() => Press(aSetup, "buttonDBBackupRestore_Click"), When<xBackupRestoreDatabase>(f =>
+            {
+                Press(f, "btnBackUp_Click");
+                Set(f, "mServer_CE", "127.0.0.1,1");
+                Set(f, "mUserName_TE", "sa");
+                Set(f, "mPassword_TE", "x");
+                Press(f, "btnBackUp_Click");
+            }), pErrors => pForm => pForm.GetType().FullName == "System.Windows.Forms.CommonDialog+DialogForm" && SaveAs(pForm, System.IO.Path.Combine(System.IO.Path.GetTempPath(), "backup.bak")));
+            Assert.Contains("Please provide the Username.", aShown);
+            Assert.Contains("Database backup failed.", aShown);
+        }
+
+        /// <summary>Answers a save-file window: types the path and presses Save.</summary>
+        private static bool SaveAs(Form pForm, string pPath)
+        {
+            Func<Control, IEnumerable<Control>> aAll = null;
+            aAll = c => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(aAll(x)));
+            aAll(pForm).First(c => c is ComboBox aBox && aBox.DropDownStyle == ComboBoxStyle.DropDown).Text = pPath;
+            ((Button)aAll(pForm).First(c => c is Button && c.Text.Contains("Save"))).PerformClick();
+            return true;
+        }
+    }
+}

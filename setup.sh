@@ -29,6 +29,12 @@ if ! pg_lsclusters -h 2>/dev/null | grep -q '^15 *main'; then
 fi
 pg_lsclusters -h | grep -q '^15 *main .*online' || pg_ctlcluster 15 main start
 until pg_isready -q -h 127.0.0.1 -p 5432; do sleep 0.5; done
+# The main window's async queries run side by side; leave room for them beyond the default 100.
+if [ "$(runuser -u postgres -- psql -tAc 'SHOW max_connections')" -lt 300 ]; then
+    runuser -u postgres -- psql -qc "ALTER SYSTEM SET max_connections = 300"
+    pg_ctlcluster 15 main restart
+    until pg_isready -q -h 127.0.0.1 -p 5432; do sleep 0.5; done
+fi
 
 psql_admin() { PGOPTIONS="-c client_min_messages=warning" runuser -u postgres -- psql -v ON_ERROR_STOP=1 -q "$@"; }
 if [ "$(psql_admin -tAc "SELECT 1 FROM pg_roles WHERE rolname = '$PGUSER_NAME'")" != "1" ]; then

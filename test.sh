@@ -13,13 +13,32 @@ out=tests/WindowsApplication2.Tests/bin/Release/net48
 # The program keeps its data-server key and user settings under the user's folders: give the
 # tests a fresh one, so they neither read nor change the developer's own.
 export XDG_CONFIG_HOME="$(mktemp -d)" XDG_DATA_HOME="$(mktemp -d)"
+# Each test class runs in a process of its own, as the program runs one session at a time: the
+# main window, the logged-in user and the settings a class leaves behind don't reach the next one.
+# Arguments (for example -class Name or -method Name) run just those tests in one process.
+rm -f "$out"/TestResults*.xml
 set +e
-xvfb-run -a mono "$runner" "$out/WindowsApplication2.Tests.dll" -noappdomain -parallel none "$@" -xml "$out/TestResults.xml"
-rc=$?
+rc=0
+if [ $# -gt 0 ]; then
+    xvfb-run -a mono "$runner" "$out/WindowsApplication2.Tests.dll" -noappdomain -parallel none "$@" -xml "$out/TestResults.xml" || rc=1
+else
+    classes=$(grep -l '\[Fact' tests/WindowsApplication2.Tests/*.cs | xargs grep -ohP '^\s*public class \K\w+' | sort -u)
+    for class in $classes; do
+        timeout 900 xvfb-run -a mono "$runner" "$out/WindowsApplication2.Tests.dll" -noappdomain -parallel none \
+            -class "WindowsApplication2.Tests.$class" -xml "$out/TestResults.$class.xml" || rc=1
+    done
+fi
 set -e
-python3 - "$out/TestResults.xml" <<'PY'
-import sys, xml.etree.ElementTree as ET
-a = ET.parse(sys.argv[1]).getroot().find('assembly')
-print(f"{int(a.get('passed'))} passed, {int(a.get('failed')) + int(a.get('errors', 0))} failed, {int(a.get('skipped'))} skipped")
+python3 - "$out" $classes <<'PY'
+import glob, os, sys, xml.etree.ElementTree as ET
+passed = failed = skipped = 0
+for f in glob.glob(sys.argv[1] + '/TestResults*.xml'):
+    a = ET.parse(f).getroot().find('assembly')
+    passed += int(a.get('passed')); failed += int(a.get('failed')) + int(a.get('errors', 0)); skipped += int(a.get('skipped'))
+for c in sys.argv[2:]:
+    if not os.path.exists(f"{sys.argv[1]}/TestResults.{c}.xml"):
+        print(f"{c}: the test process stopped before it reported (crash or time-out)")
+        failed += 1
+print(f"{passed} passed, {failed} failed, {skipped} skipped")
 PY
 exit $rc

@@ -362,13 +362,13 @@ namespace WindowsApplication2.Helper_Classes
 
         private void LoadReceiptDetail()
         {
-            mReceiptDetail.ReplaceRange(cPersistenceHelper.GetReceiptDetail_StoreDate(mPersMgr, LoadInvGroupIds(), dateStart1, dateEnd1));
+            mReceiptDetail.ReplaceRange(cPersistenceHelper.GetReceiptDetail_StoreDate(mPersMgr, LoadInvGroupIds(), dateEnd1, dateStart1));
             // dateEnd2 arrives as midnight on 31 December, so it is pushed to 23:59:59 to take in
             // that whole last day of last year. dateEnd1 is not pushed and stays at midnight on 1
             // January.
             dateEnd2 = dateEnd2.AddHours(23).AddMinutes(59).AddSeconds(59);
             EntityList<ReceiptDetail> lstDetail = new EntityList<ReceiptDetail>();
-            lstDetail.ReplaceRange(cPersistenceHelper.GetReceiptDetail_StoreDate(mPersMgr, LoadInvGroupIds(), dateStart2, dateEnd2));
+            lstDetail.ReplaceRange(cPersistenceHelper.GetReceiptDetail_StoreDate(mPersMgr, LoadInvGroupIds(), dateEnd2, dateStart2));
             // The two ranges are appended, not merged, so a receipt line that falls in both ranges
             // appears twice and is counted twice in ProcessData.
             mReceiptDetail.AddRange(lstDetail);

@@ -85,7 +85,7 @@ namespace WindowsApplication2
 
         public decimal MarginPerc
         {
-            get { return ExtPrice == 0 ? 0 : Decimal.Round(Margin / ExtPrice * 100, 2); }
+            get { return ExtPrice == 0 ? 0 : Decimal.Round(Margin / ExtPrice, 4); }
         }
 
         public decimal AvgSalePrice

@@ -338,6 +338,7 @@ namespace Model
             aQty.LocationId = pLocationId;
             aQty.InvGroupId = pInvGroupId;
             aQty.ItemNum = pItemNum;
+            aQty.Barcode = aQty.Inventory == null ? null : aQty.Inventory.Sku;
             aQty.LocationOHQty = pLocationOHQty;
             aQty.CompanyCode = pCompanyCode;
             aQty.Min = pMin;
@@ -398,6 +399,7 @@ namespace Model
             aItem.CompanyCode = pCompanyCode;
             aItem.Min = pMin;
             aItem.IsPackage = pIsPackage;
+            aItem.AvgCost = 0;
             aItem.Inactive = false;
             aItem.ModifyDate = System.DateTime.Now;
             aItem.AddToManager();

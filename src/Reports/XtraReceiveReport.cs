@@ -20,8 +20,6 @@ namespace WindowsApplication2.Reports
             new cReportColumn("Item #", "ItemNum", 60),
             new cReportColumn("Description", "Description", 220),
             new cReportColumn("Qty", "Quantity", 60, cReportLayout.cNumber, true),
-            new cReportColumn("Cost", "Cost", 80, cReportLayout.cMoney, false),
-            new cReportColumn("Ext Cost", "ExtCost", 100, cReportLayout.cMoney, true),
             new cReportColumn("User", "UserName", 80),
         };
 

@@ -23,7 +23,7 @@ namespace WindowsApplication2.Reports
             new cReportColumn("Orig. Sales", "OrigExtPrice", 90, cReportLayout.cMoney, true),
             new cReportColumn("Cost", "ExtCost", 90, cReportLayout.cMoney, true),
             new cReportColumn("Margin", "Margin", 80, cReportLayout.cMoney, true),
-            new cReportColumn("Margin %", "MarginPerc", 60, cReportLayout.cDecimal, false),
+            new cReportColumn("Margin %", "MarginPerc", 60, cReportLayout.cPercent, false),
         };
 
         public xrGroupSumSalesByLandscape()

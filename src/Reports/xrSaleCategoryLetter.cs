@@ -22,7 +22,7 @@ namespace WindowsApplication2.Reports
             new cReportColumn("Sales", "ExtPrice", 90, cReportLayout.cMoney, true),
             new cReportColumn("Cost", "ExtCost", 90, cReportLayout.cMoney, true),
             new cReportColumn("Margin", "Margin", 90, cReportLayout.cMoney, true),
-            new cReportColumn("Margin %", "MarginPerc", 70, cReportLayout.cDecimal, false),
+            new cReportColumn("Margin %", "MarginPerc", 70, cReportLayout.cPercent, false),
         };
 
         public xrSaleCategoryLetter()

@@ -25,7 +25,7 @@ namespace WindowsApplication2.Reports
             new cReportColumn("Sales", "ExtPrice", 75, cReportLayout.cMoney, true),
             new cReportColumn("Cost", "ExtCost", 75, cReportLayout.cMoney, true),
             new cReportColumn("Margin", "Margin", 70, cReportLayout.cMoney, true),
-            new cReportColumn("Margin %", "MarginPerc", 55, cReportLayout.cDecimal, false),
+            new cReportColumn("Margin %", "MarginPerc", 55, cReportLayout.cPercent, false),
         };
 
         public xrSaleOnHand()

@@ -1,20 +1,17 @@
 using System;
-using System.Threading;
 using System.Windows.Forms;
 
 namespace SplashScreen
 {
     /// <summary>
-    /// Runs one small form on a thread of its own, so that it stays painted while the main thread
-    /// is busy. Show is ignored while the form is open; Close is harmless when it is not.
+    /// Shows one small form without blocking its caller. Show is ignored while the form is open;
+    /// Close is harmless when it is not. The form runs on the thread that shows it (the program's
+    /// UI thread): Mono's X11 driver does not serve forms from a second UI thread.
     /// </summary>
     internal sealed class cFormThread
     {
         private readonly Func<Form> mCreate;
-        private readonly object mLock = new object();
-        private Thread mThread;
         private Form mForm;
-        private bool mCloseRequested;
 
         public cFormThread(Func<Form> pCreate)
         {
@@ -25,46 +22,24 @@ namespace SplashScreen
         {
             get
             {
-                lock (mLock)
-                {
-                    return mThread != null && !mCloseRequested;
-                }
+                Form aForm = mForm;
+                return aForm != null && !aForm.IsDisposed;
             }
         }
 
         public void Show()
         {
-            lock (mLock)
-            {
-                if (mThread != null && !mCloseRequested) return;
-                mCloseRequested = false;
-                mForm = null;
-                mThread = new Thread(Run);
-                mThread.SetApartmentState(ApartmentState.STA);
-                mThread.IsBackground = true;
-                mThread.Start();
-            }
+            if (IsOpen) return;
+            mForm = mCreate();
+            mForm.Show();
+            mForm.Refresh();
         }
 
         public void Close()
         {
-            Form aForm;
-            lock (mLock)
-            {
-                mCloseRequested = true;
-                aForm = mForm;
-                mForm = null;
-            }
-            if (aForm != null)
-            {
-                try
-                {
-                    aForm.BeginInvoke(new Action(aForm.Close));
-                }
-                catch
-                {
-                }
-            }
+            Form aForm = mForm;
+            mForm = null;
+            Post(aForm, f => f.Close());
         }
 
         /// <summary>
@@ -72,51 +47,26 @@ namespace SplashScreen
         /// </summary>
         public void Post(Action<Form> pAction)
         {
-            Form aForm;
-            lock (mLock)
-            {
-                aForm = mForm;
-            }
-            if (aForm == null) return;
-            try
-            {
-                aForm.BeginInvoke(new Action(() => pAction(aForm)));
-            }
-            catch
-            {
-            }
+            Post(mForm, pAction);
         }
 
-        private void Run()
+        private static void Post(Form pForm, Action<Form> pAction)
         {
-            Form aForm = mCreate();
-            Thread aThread = Thread.CurrentThread;
-            aForm.Load += (sender, e) =>
-            {
-                lock (mLock)
-                {
-                    // Closed (or shown anew) before this form came up: it closes at once.
-                    if (mCloseRequested || mThread != aThread)
-                    {
-                        aForm.BeginInvoke(new Action(aForm.Close));
-                    }
-                    else
-                    {
-                        mForm = aForm;
-                    }
-                }
-            };
+            if (pForm == null || pForm.IsDisposed) return;
             try
             {
-                Application.Run(aForm);
+                if (pForm.InvokeRequired)
+                {
+                    pForm.BeginInvoke(new Action(() => pAction(pForm)));
+                }
+                else
+                {
+                    pAction(pForm);
+                    if (!pForm.IsDisposed) pForm.Refresh();
+                }
             }
-            catch
+            catch (ObjectDisposedException)
             {
-            }
-            lock (mLock)
-            {
-                if (mForm == aForm) mForm = null;
-                if (mThread == aThread) mThread = null;
             }
         }
     }

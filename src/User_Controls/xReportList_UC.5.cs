@@ -148,7 +148,8 @@ namespace WindowsApplication2.User_Controls
 
         private void mStockSales_BE_Click(object sender, EventArgs e)
         {
-            xStockSalesPivot.ShowForm(mPersMgr);
+            // The pivot reads the date range and store groups that xFilterForm9 sets.
+            if (xFilterForm9.ShowForm(mPersMgr)) xStockSalesPivot.ShowForm(mPersMgr);
         }
 
         private void mTransferDetail_BE_Click(object sender, EventArgs e)
@@ -549,6 +550,9 @@ namespace WindowsApplication2.User_Controls
         private void StartBestSellerMetric(bool pGroupByStore)
         {
             if (!xFilterForm12d.ShowForm(mPersMgr, true)) return;
+            // The metric groups by "none" (item) or "style"; the filter's GroupBy names the tab
+            // that filtered the items.
+            WindowsApplication2.Settings.FilterSettings.Default.GroupBy = WindowsApplication2.Settings.FilterSettings.Default.GroupBy == "Style" ? "style" : "none";
             bestSellerMetricGroupStore = pGroupByStore;
             btnBestSellerMetric.Enabled = false;
             btnBestSellerMetricByStore.Enabled = false;

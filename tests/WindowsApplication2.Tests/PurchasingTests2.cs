@@ -1,0 +1,98 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using IdeaBlade.Persistence;
+using Model;
+using WindowsApplication2;
+using Xunit;
+
+namespace WindowsApplication2.Tests
+{
+    /// <summary>
+    /// Purchasing jobs beyond orders and transfers: in-transit quantities.
+    /// </summary>
+    public class PurchasingTests2 : PurchasingTestBase
+    {
+        #region Auto PO
+
+        [Fact]
+        public void AutoPOWizardOrdersAStoreUpToItsMinimumOnceTheReviewIsClosed()
+        {
+            PersistenceManager aPersMgr = Start();
+            Shop aShop = new Shop(aPersMgr);
+            InvStoreQuantity aQtyB = aShop.Item.GetStoreQtyRecord(aPersMgr, null, aShop.StoreB.InvGroupId.Value);
+            aQtyB.Min = 4;
+            aQtyB.Max = 6;
+            aShop.StoreB.InvGroup.AddressId = aShop.StoreB.AddressId;
+            Assert.Null(aPersMgr.SaveChanges().EntitiesWithErrors);
+            CompanySettings.Default.Connected = true;
+            Run(() => xAutoPOWizard.ShowForm(aPersMgr, 800, 600, 0, 0), f =>
+            {
+                if (f is xAutoPoReview)
+                {
+                    return Later(f, () => Click(f, "buttonClose"));
+                }
+                return f is xAutoPOWizard && Later(f, () =>
+                {
+                    Control aWizard = Get<Control>(f, "wizardControl1");
+                    Button aNext = Get<Button>(aWizard, "mNextButton");
+                    aNext.PerformClick();
+                    ListBox aStores = Get<ListBox>(f, "mInvGroupLB");
+                    IList aGroups = Get<IList>(f, "mInvGroup");
+                    for (int i = 0; i < aGroups.Count; i++)
+                    {
+                        if (((InvGroup)aGroups[i]).InvGroupId == aShop.StoreB.InvGroupId)
+                        {
+                            aStores.SetSelected(i, true);
+                        }
+                    }
+                    for (int i = 0; i < 4; i++)
+                    {
+                        aNext.PerformClick();
+                    }
+                });
+            });
+
+            POHeader aHeader = aShop.Fresh<POHeader>("LocationId", aShop.StoreB.LocationId).Single();
+            Assert.Equal(aShop.Vendor.VendorCode, aHeader.VendorCode);
+            Assert.Equal(4m, aShop.Fresh<PODetail>("POId", aHeader.Id).Single().Quantity);
+            Assert.Equal(4L, aShop.Qty(aShop.StoreB).OnOrderQty);
+        }
+
+        #endregion
+
+        #region In transit
+
+        [Fact]
+        public void InTransitWindowShowsAShippedTransferOutOfItsSourceAndIntoItsDestination()
+        {
+            PersistenceManager aPersMgr = Start();
+            Shop aShop = new Shop(aPersMgr);
+            CompanySettings.Default.InvGroupId = aShop.StoreA.InvGroupId.Value;
+            Run(() => xTransferEdit.CreateTransfer(aPersMgr), f => f is xTransferEdit && Later(f, () =>
+            {
+                Get<DevExpress.XtraEditors.LookUpEdit>(f, "mSourceLookUp").EditValue = aShop.StoreA.InvGroupId;
+                Get<DevExpress.XtraEditors.LookUpEdit>(f, "mDestLookUp").EditValue = aShop.StoreB.InvGroupId;
+                Get<Control>(f, "mSkuTE").Text = aShop.Item.Sku;
+                Get<Control>(f, "mQtyTE").Text = "4";
+                Click(f, "mAddButton");
+                Click(f, "mShipButton");
+            }), DialogResult.Yes);
+
+            List<TransferQty> aRows = null;
+            Run(() => cTransferQty.CreateQtyWindow(aPersMgr), f => f is xInTransForm && Later(f, () =>
+            {
+                aRows = Get<ArrayList>(f, "mData").Cast<TransferQty>().Where(r => r.ItemDescrip.Contains(aShop.Item.Sku)).ToList();
+                Click(f, "mCloseButton");
+            }));
+
+            Assert.Equal(2, aRows.Count);
+            Assert.Equal(4m, aRows.Single(r => r.StoreGrid == "A" + aShop.Tag).QtyOut);
+            Assert.Equal(4m, aRows.Single(r => r.StoreGrid == "B" + aShop.Tag).QtyIn);
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,318 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraPrinting.Preview;
+using IdeaBlade.Persistence;
+using Model;
+using WindowsApplication2.User_Controls;
+using Xunit;
+
+namespace WindowsApplication2.Tests
+{
+    /// <summary>
+    /// The report list's first half: each button's filter form is answered with today's date and
+    /// every store, and the figures are read from the preview window the report opens.
+    /// </summary>
+    public class ReportTests
+    {
+        #region data and helpers
+
+        /// <summary>
+        /// One store of its own with one item (cost 4, price 10, 2 on hand, minimum 5) and one
+        /// cash sale of 3 of it today; the names carry a tag no other run uses.
+        /// </summary>
+        private class Store
+        {
+            public PersistenceManager PersMgr;
+            public string Tag;
+            public string StoreName;
+            public string LocationId;
+            public Inventory Item;
+        }
+
+        private static Store sStore;
+
+        private static Store MakeStore()
+        {
+            if (sStore != null)
+            {
+                return sStore;
+            }
+            PersistenceManager aPersMgr = TestDatabase.Login();
+            Store aStore = new Store { PersMgr = aPersMgr, Tag = "R" + DateTime.Now.Ticks % 100000000 };
+            aStore.StoreName = "Store " + aStore.Tag;
+            // Store ids are ten characters, blank padded, as the program's reports compare them.
+            aStore.LocationId = aStore.Tag.PadRight(10);
+
+            InvGroup aGroup = InvGroup.CreateDemo(aPersMgr, TestDatabase.CompanyCode, null, null);
+            aGroup.DisplayName = aStore.StoreName;
+            CompanyLocation aLocation = CompanyLocation.Create(aPersMgr, TestDatabase.CompanyCode, aStore.StoreName, 0, false);
+            aLocation.LocationId = aStore.LocationId;
+            aLocation.StoreNum = aStore.Tag;
+            aPersMgr.SaveChanges();
+            aLocation.InvGroupId = aGroup.InvGroupId;
+
+            Departments aDept = Departments.Create(aPersMgr, "Dept " + aStore.Tag, TestDatabase.CompanyCode);
+            aPersMgr.SaveChanges();
+            Inventory aItem = Inventory.Create(aPersMgr, "Widget " + aStore.Tag, "SKU" + aStore.Tag, TestDatabase.CompanyCode, 5, false, 0);
+            aItem.DepartmentCode = aDept.DepartmentCode;
+            aItem.DeptName = aDept.Description;
+            aItem.CategoryName = "Cat " + aStore.Tag;
+            aItem.StyleDescription = "Style " + aStore.Tag;
+            aItem.Price = 10m;
+            aItem.Cost = 4m;
+            aItem.AvgCost = 4m;
+            aPersMgr.SaveChanges();
+            aStore.Item = aItem;
+
+            InvStoreQuantity aQty = InvStoreQuantity.Create(aPersMgr, aStore.LocationId, aGroup.InvGroupId, aItem.ItemNum, 2, TestDatabase.CompanyCode, 5, 10, true);
+            aQty.StoreName = aStore.StoreName;
+            aQty.Description = aItem.Description;
+            aQty.Cost = 4m;
+            aQty.StorePrice = 10m;
+            aQty.Price = 10m;
+
+            ReceiptHeader aHeader = ReceiptHeader.Create(aPersMgr, aStore.LocationId, 1001);
+            aHeader.CompanyCode = TestDatabase.CompanyCode;
+            aHeader.ReceiptNumFull = aStore.Tag + "-1001";
+            aHeader.StoreName = aStore.StoreName;
+            aHeader.SubTotal = 30m;
+            aHeader.Tax = 0m;
+            aHeader.Total = 30m;
+            aHeader.TotalSalesWTax = 30m;
+            aHeader.TotalItemCount = 3m;
+            ReceiptDetail aDetail = ReceiptDetail.Create(aPersMgr, aHeader, aItem, aGroup.InvGroupId, 3);
+            aDetail.StoreName = aStore.StoreName;
+            aDetail.CategoryName = aItem.CategoryName;
+            aDetail.DepartmentName = aItem.DeptName;
+            aDetail.TimeSold = aHeader.ReceiptDateTime;
+            aDetail.PriceAdj = 10m;
+            aDetail.ExtPriceAdj = 30m;
+            ReceiptTender aTender = ReceiptTender.Create(aPersMgr, aStore.LocationId, 1001, 1, "Cash", 30m, 0m, 0);
+            aTender.CompanyCode = TestDatabase.CompanyCode;
+            Assert.Null(aPersMgr.SaveChanges().EntitiesWithErrors);
+
+            // The main window lists every store id of the company at start (mGetLocationIds).
+            ArrayList aIds = new ArrayList();
+            IdeaBlade.Persistence.Rdb.RdbQuery aQuery = new IdeaBlade.Persistence.Rdb.RdbQuery(typeof(CompanyLocation));
+            aQuery.AddClause("CompanyCode", EntityQueryOp.EQ, TestDatabase.CompanyCode);
+            foreach (CompanyLocation aEach in aPersMgr.GetEntities<CompanyLocation>(aQuery))
+            {
+                if (!aIds.Contains(aEach.LocationId)) aIds.Add(aEach.LocationId);
+            }
+            CompanySettings.Default.mCompanyStoreNums = aIds;
+            sStore = aStore;
+            return aStore;
+        }
+
+        private static Control Find(Control pParent, string pName)
+        {
+            if (pParent.Name == pName) return pParent;
+            foreach (Control aChild in pParent.Controls)
+            {
+                Control aFound = Find(aChild, pName);
+                if (aFound != null) return aFound;
+            }
+            return null;
+        }
+
+        private static void SetValue(Control pParent, string pName, object pValue)
+        {
+            Control aControl = Find(pParent, pName);
+            if (aControl != null) aControl.GetType().GetProperty("EditValue").SetValue(aControl, pValue);
+        }
+
+        /// <summary>
+        /// Answers a filter form as a user would: today as the range, every store, a top count
+        /// that keeps every item, then Use Filters.
+        /// </summary>
+        private static bool AnswerFilter(Form pForm, DateTime pStart, DateTime pEnd)
+        {
+            if (!pForm.GetType().Name.StartsWith("xFilterForm")) return false;
+            SetValue(pForm, "mDateFilter1start", pStart);
+            SetValue(pForm, "mDateFilter1end", pEnd);
+            SetValue(pForm, "mTopCount", 100000m);
+            ((Button)Find(pForm, "mUseFiltersButton")).PerformClick();
+            return true;
+        }
+
+        /// <summary>
+        /// Clicks a button of the report list and answers its windows; returns the preview's text
+        /// (null when none opened) and the messages shown.
+        /// </summary>
+        private static string RunButton(string pButton, out List<string> pShown)
+        {
+            Store aStore = MakeStore();
+            xReportList_UC aList = new xReportList_UC(aStore.PersMgr);
+            Form aHost = new Form();
+            aList.Dock = DockStyle.Fill;
+            aHost.Controls.Add(aList);
+            aHost.Show();
+            string aPreview = null;
+            try
+            {
+                Control aButton = (Control)typeof(xReportList_UC).GetField(pButton, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(aList);
+                List<BackgroundWorker> aWorkers = typeof(xReportList_UC).GetFields(BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Where(f => f.FieldType == typeof(BackgroundWorker)).Select(f => (BackgroundWorker)f.GetValue(aList)).Where(w => w != null).ToList();
+                pShown = Dialogs.Run(() =>
+                {
+                    typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(aButton, new object[] { EventArgs.Empty });
+                    // The sales reports run on workers and open their preview when they complete.
+                    DateTime aUntil = DateTime.Now.AddSeconds(60);
+                    while (DateTime.Now < aUntil && (aWorkers.Any(w => w.IsBusy) || !aButton.Enabled))
+                    {
+                        Application.DoEvents();
+                        System.Threading.Thread.Sleep(20);
+                    }
+                }, DialogResult.Cancel, aForm =>
+                {
+                    PrintPreviewFormEx aPreviewForm = aForm as PrintPreviewFormEx;
+                    if (aPreviewForm != null)
+                    {
+                        aPreview = aPreviewForm.PreviewText;
+                        return false;
+                    }
+                    return AnswerFilter(aForm, DateTime.Today, DateTime.Today.AddDays(1).AddMilliseconds(-1));
+                });
+            }
+            finally
+            {
+                aHost.Close();
+                aHost.Dispose();
+            }
+            return aPreview;
+        }
+
+        private static string Preview(string pButton)
+        {
+            List<string> aShown;
+            string aPreview = RunButton(pButton, out aShown);
+            Assert.True(aPreview != null, pButton + " showed no preview: " + string.Join(" | ", aShown));
+            return aPreview;
+        }
+
+        /// <summary>The preview line that names the text, with its runs of blanks made single.</summary>
+        private static string Line(string pPreview, string pText)
+        {
+            string aLine = pPreview.Split('\n').FirstOrDefault(l => l.Contains(pText));
+            Assert.True(aLine != null, "no line with " + pText + " in:\n" + pPreview);
+            return System.Text.RegularExpressions.Regex.Replace(aLine.Trim(), @"\s+", " ").Replace("¤", "").Replace("$", "");
+        }
+
+        #endregion
+
+        #region inventory reports
+
+        [Fact]
+        public void StockLevelReportShowsTheStoresOnHandQuantity()
+        {
+            Store aStore = MakeStore();
+            Assert.Equal(aStore.Item.ItemNum + " Widget " + aStore.Tag + " 2", Line(Preview("mInvStockLevel_BE"), "Widget " + aStore.Tag));
+        }
+
+        [Fact]
+        public void ReorderReportListsAnItemAtItsMinimumAndOutOfStockDoesNot()
+        {
+            Store aStore = MakeStore();
+            Assert.Contains(" 2 4.00 10.00", Line(Preview("mLowStock_BE"), "Widget " + aStore.Tag));
+            List<string> aShown;
+            string aOut = RunButton("mOutStock_BE", out aShown);
+            Assert.True(aOut == null || !aOut.Contains("Widget " + aStore.Tag));
+        }
+
+        [Fact]
+        public void StockByStyleReportShowsOnHandAtCost()
+        {
+            Store aStore = MakeStore();
+            string aPreview = Preview("mStockStyle_BE");
+            Assert.Equal(aStore.StoreName + " SKU" + aStore.Tag + " 2 8.00", Line(aPreview, "SKU" + aStore.Tag));
+        }
+
+        [Fact]
+        public void InventoryProfitMarginReportShowsTheItemsMargin()
+        {
+            Store aStore = MakeStore();
+            // Margin $ is the price less the average cost times what is on hand.
+            Assert.Equal("SKU" + aStore.Tag + " Widget " + aStore.Tag + " 2 4.00 0.00 10.00 12.00 60.00", Line(Preview("mInvProfitMrg_BE"), "Widget " + aStore.Tag));
+        }
+
+        #endregion
+
+        #region sales reports
+
+        [Fact]
+        public void SalesByCategoryCountsEachSaleOnce()
+        {
+            Store aStore = MakeStore();
+            Assert.Equal("Cat " + aStore.Tag + " 3 30.00 12.00 18.00 60.00%", Line(Preview("reportSalesByCatg"), "Cat " + aStore.Tag));
+        }
+
+        [Fact]
+        public void BottomSellersReportShowsQuantitySalesAndCost()
+        {
+            Store aStore = MakeStore();
+            Assert.EndsWith("Widget " + aStore.Tag + " 3 30.00 12.00", Line(Preview("mBottomSellers_BE"), "Widget " + aStore.Tag));
+        }
+
+        [Fact]
+        public void SalesProfitMarginReportShowsTheSale()
+        {
+            Store aStore = MakeStore();
+            // The helper adds up the lines' cost and adjusted price, then averages them over the quantity.
+            Assert.Equal("SKU" + aStore.Tag + " Widget " + aStore.Tag + " 3 4.00 10.00 1.33 3.33 6.00 60.00", Line(Preview("mSalesMargin_BE"), "Widget " + aStore.Tag));
+        }
+
+        [Fact]
+        public void SalesByItemReportShowsTheItemInItsDepartment()
+        {
+            Store aStore = MakeStore();
+            string aPreview = Preview("mSalesByItem_BE");
+            Assert.Contains("Dept " + aStore.Tag, aPreview);
+            Assert.EndsWith("SKU" + aStore.Tag + " Widget " + aStore.Tag + " 3 10.00 30.00 4.00", Line(aPreview, "Widget " + aStore.Tag));
+        }
+
+        [Fact]
+        public void CreditTotalsReportCountsTheStoresCashTender()
+        {
+            Store aStore = MakeStore();
+            string aPreview = Preview("mEPSTotals_BE");
+            string aSection = aPreview.Substring(aPreview.IndexOf(aStore.StoreName));
+            Assert.Equal("Cash 1 30.00", Line(aSection, "Cash"));
+        }
+
+        [Fact]
+        public void WeeklySalesReportShowsTodaysCashAndTotal()
+        {
+            Store aStore = MakeStore();
+            string aPreview = Preview("mWeekSalesReport_BE");
+            string aSection = aPreview.Substring(aPreview.IndexOf(aStore.StoreName));
+            Assert.StartsWith(DateTime.Today.ToString("MM/dd/yyyy") + " 30.00 0.00", Line(aSection, DateTime.Today.ToString("MM/dd/yyyy")));
+        }
+
+        [Fact]
+        public void AReversedDateRangeGetsTheFiltersMessageAndNoReport()
+        {
+            Store aStore = MakeStore();
+            bool aRun = true;
+            List<string> aShown = Dialogs.Run(() => aRun = xFilterForm6.ShowForm(aStore.PersMgr), DialogResult.OK, aForm =>
+            {
+                if (!(aForm is xFilterForm6)) return false;
+                aForm.BeginInvoke((Action)delegate
+                {
+                    AnswerFilter(aForm, DateTime.Today, DateTime.Today.AddDays(-2));
+                    // The form stays open after the message; the user then closes it.
+                    aForm.DialogResult = DialogResult.Cancel;
+                });
+                return true;
+            });
+            Assert.Contains("End Date cannot be before start date", aShown);
+            Assert.False(aRun);
+        }
+
+        #endregion
+    }
+}

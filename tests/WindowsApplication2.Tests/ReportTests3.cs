@@ -1,0 +1,206 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using IdeaBlade.Persistence;
+using Model;
+using WindowsApplication2.User_Controls;
+using Xunit;
+
+namespace WindowsApplication2.Tests
+{
+    /// <summary>
+    /// The report list's remaining buttons: each runs from its button through its filter forms and
+    /// helper on a store of its own (ReportTests2.Store) and the kind of rows the helper reads.
+    /// </summary>
+    public class ReportTests3
+    {
+        #region helpers
+
+        /// <summary>Moves the store's sale (made today) back by pDays.</summary>
+        private static void Backdate(PersistenceManager pPersMgr, ReportTests2.Store pStore, int pDays)
+        {
+            foreach (ReceiptDetail tLine in pPersMgr.GetEntities<ReceiptDetail>(QueryStrategy.CacheOnly).Where(d => d.LocationId == pStore.Location.LocationId))
+            {
+                tLine.SaleDate = tLine.SaleDate.Value.AddDays(-pDays);
+                tLine.TimeSold = tLine.SaleDate;
+                ((ReceiptHeader)tLine.ReceiptHeader).ReceiptDateTime = tLine.SaleDate;
+            }
+            Assert.Null(pPersMgr.SaveChanges().EntitiesWithErrors);
+        }
+
+        /// <summary>Answers the date-range prompt (xFilterForm4a) with its past-30-days choice.</summary>
+        private static bool Past30Days(Form pForm)
+        {
+            if (pForm.GetType().Name != "xFilterForm4a") return false;
+            ((DevExpress.XtraEditors.CheckEdit)Field(pForm, "Past30DaysCB")).Checked = true;
+            ((Button)Field(pForm, "mAcceptButton")).PerformClick();
+            return true;
+        }
+
+        private static object Field(object pOwner, string pName)
+        {
+            return pOwner.GetType().GetField(pName, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(pOwner);
+        }
+
+        private static bool ClickCancel(Form pForm)
+        {
+            ((Button)Field(pForm, "mCancelButton")).PerformClick();
+            return true;
+        }
+
+        private static string Text(List<string> pShown)
+        {
+            return string.Join("\n", pShown);
+        }
+
+        #endregion
+
+        #region sales
+
+        [Fact]
+        public void RetailSales52WeeksShowsAPastSaleInItsWeek()
+        {
+            xReportList_UC tList;
+            ReportTests2.Store tStore = ReportTests2.Start(out tList);
+            // The report reaches up to midnight today, so the sale is moved to yesterday.
+            Backdate(tStore.Group.PersistenceManager, tStore, 1);
+            DateTime tDay = DateTime.Today.AddDays(-1);
+            int tWeek = System.Globalization.CultureInfo.CurrentCulture.Calendar.GetWeekOfYear(tDay, System.Globalization.CalendarWeekRule.FirstFourDayWeek, DayOfWeek.Sunday);
+            string tText = Text(ReportTests2.Press(tList, "buttonRetailSales52Weeks"));
+            string tSection = tText.Substring(tText.IndexOf("DEPT " + tStore.Tag));
+            string tLine = ReportTests2.Line(new List<string> { tSection.Substring(tSection.IndexOf("\n" + tWeek + " ")) }, tWeek + " ");
+            // Sales, last year's sales and profit (sales less cost) of the week.
+            Assert.Equal(tDay.Year == DateTime.Today.Year ? tWeek + " ¤15.00 ¤0.00 ¤9.00" : tWeek + " ¤0.00 ¤15.00 ¤0.00", tLine);
+        }
+
+        [Fact]
+        public void TopSellersAndSalesOnHandAskTheRangeThenListTheItem()
+        {
+            xReportList_UC tList;
+            ReportTests2.Store tStore = ReportTests2.Start(out tList);
+            Assert.Contains("Item " + tStore.Tag + " 3 5.00 15.00 5.00 15.00 0.00 0.00 9.00", ReportTests2.Line(ReportTests2.Press(tList, "mTopSellers_BE", Past30Days), "Item " + tStore.Tag));
+            Assert.EndsWith("Item " + tStore.Tag + " 10 3 10 ¤15.00 ¤6.00 ¤9.00 60.00%", ReportTests2.Line(ReportTests2.Press(tList, "buttonSalesOnHand", Past30Days), "Item " + tStore.Tag));
+            // Cancelling the range prompt runs no report.
+            Assert.DoesNotContain(ReportTests2.Press(tList, "mTopSellers_BE", f => f.GetType().Name == "xFilterForm4a" && ClickCancel(f)), t => t.Contains("Item " + tStore.Tag));
+        }
+
+        [Fact]
+        public void BestSellerMetricByStoreListsTheItemUnderItsStore()
+        {
+            xReportList_UC tList;
+            ReportTests2.Store tStore = ReportTests2.Start(out tList);
+            string tText = Text(ReportTests2.Press(tList, "btnBestSellerMetricByStore"));
+            string tSection = tText.Substring(tText.IndexOf("\nStore " + tStore.Tag));
+            Assert.EndsWith("S" + tStore.Tag + " Item " + tStore.Tag + " 3 13 10 2.00 5.00 6.00 15.00 60.00% 0.00 23.08", ReportTests2.Line(new List<string> { tSection }, "Item " + tStore.Tag));
+        }
+
+        [Fact]
+        public void StockSalesPivotHoldsTheStoresStockSaleOrderAndReceipt()
+        {
+            xReportList_UC tList;
+            ReportTests2.Store tStore = ReportTests2.Start(out tList);
+            List<string> tRows = new List<string>();
+            ReportTests2.Press(tList, "mStockSales_BE", f =>
+            {
+                if (!(f is xStockSalesPivot)) return false;
+                // The rows the pivot grid is bound to.
+                BindingSource tSource = (BindingSource)((DevExpress.XtraPivotGrid.PivotGridControl)Field(f, "pivotGridControl1")).DataSource;
+                foreach (Helper_Classes.cStockSalesData tRow in (System.Collections.IEnumerable)tSource.DataSource)
+                {
+                    if (tRow.StoreName == "Store " + tStore.Tag) tRows.Add(tRow.Source + " " + tRow.QtyOnHand + " " + tRow.QtySold + " " + tRow.QtyOrdered + " " + tRow.QtyBackOrdered + " " + tRow.QtyReceived);
+                }
+                return false;
+            });
+            Assert.Equal(new[] { " 10    ", "Purchasing   4 3 ", "Receipt  3   ", "Receiving     1" }, tRows.OrderBy(r => r).ToArray());
+        }
+
+        #endregion
+
+        #region inventory
+
+        [Fact]
+        public void YearToDateInventoryShowsThisYearsAndThisMonthsSales()
+        {
+            xReportList_UC tList;
+            ReportTests2.Store tStore = ReportTests2.Start(out tList);
+            Assert.StartsWith("Dept " + tStore.Tag + " 10 50.00 15.00 0.00 15.00 0 15.00 0.00 15.00", ReportTests2.Line(ReportTests2.Press(tList, "buttonYTDInv"), "Dept " + tStore.Tag));
+        }
+
+        #endregion
+
+        #region receipts by type
+
+        /// <summary>Turns the store's sale into a receipt of type pType (3 void, 4 losses, 6 lost sale).</summary>
+        private static void SetReceiptType(ReportTests2.Store pStore, long pType)
+        {
+            PersistenceManager tPersMgr = pStore.Group.PersistenceManager;
+            foreach (ReceiptDetail tLine in tPersMgr.GetEntities<ReceiptDetail>(QueryStrategy.CacheOnly).Where(d => d.LocationId == pStore.Location.LocationId))
+            {
+                tLine.ReceiptType = pType;
+                ((ReceiptHeader)tLine.ReceiptHeader).ReceiptType = pType;
+            }
+            Assert.Null(tPersMgr.SaveChanges().EntitiesWithErrors);
+        }
+
+        [Fact]
+        public void VoidLossesAndLostSaleReportsEachListOnlyTheirReceiptType()
+        {
+            xReportList_UC tList;
+            ReportTests2.Store tStore = ReportTests2.Start(out tList);
+            SetReceiptType(tStore, 3);
+            string tVoid = Text(ReportTests2.Press(tList, "mVoidDetailReport"));
+            string tLost = Text(ReportTests2.Press(tList, "reportLostSaleDetail"));
+            SetReceiptType(tStore, 4);
+            string tLosses = Text(ReportTests2.Press(tList, "reportLossesDetail"));
+            Assert.EndsWith("S" + tStore.Tag + " Item " + tStore.Tag + " 3 ¤5.00 ¤15.00", ReportTests2.Line(new List<string> { tVoid }, "Item " + tStore.Tag));
+            Assert.DoesNotContain("Item " + tStore.Tag, tLost);
+            Assert.EndsWith("S" + tStore.Tag + " Item " + tStore.Tag + " 3 ¤5.00 ¤15.00", ReportTests2.Line(new List<string> { tLosses }, "Item " + tStore.Tag));
+        }
+
+        #endregion
+
+        #region employees
+
+        [Fact]
+        public void TimeClockReportShowsTheShiftsHours()
+        {
+            xReportList_UC tList;
+            ReportTests2.Store tStore = ReportTests2.Start(out tList);
+            PersistenceManager tPersMgr = tStore.Group.PersistenceManager;
+            // The filter lists the active employees of the company.
+            ((Employee)CommonUser.CurrentUser).Inactive = false;
+            TimeClock tClock = TimeClock.Create(tPersMgr, CommonUser.CurrentUser.EmployeeId, tStore.Location.LocationId, 10m);
+            tClock.CheckIn = DateTime.Today.AddMinutes(1);
+            tClock.CheckOut = tClock.CheckIn.Value.AddHours(2.5);
+            Assert.Null(tPersMgr.SaveChanges().EntitiesWithErrors);
+            string tText = Text(ReportTests2.Press(tList, "mTimeClock_BE"));
+            // 2.5 hours at the pay rate of 10.
+            Assert.EndsWith(tClock.CheckOut.Value.ToString("HH:mm:ss") + " 2.5 25.00", ReportTests2.Line(new List<string> { tText }, tClock.CheckOut.Value.ToString("HH:mm:ss")));
+        }
+
+        [Fact]
+        public void EmployeeSalesAndCommissionReportsShowTheSaleTheEmployeeServed()
+        {
+            xReportList_UC tList;
+            ReportTests2.Store tStore = ReportTests2.Start(out tList);
+            PersistenceManager tPersMgr = tStore.Group.PersistenceManager;
+            ((Employee)CommonUser.CurrentUser).Inactive = false;
+            ReceiptStaff tStaff = tPersMgr.CreateEntity<ReceiptStaff>();
+            tStaff.Id = ReportTests2.Store.Temp();
+            tStaff.CompanyCode = TestDatabase.CompanyCode;
+            tStaff.LocationId = tStore.Location.LocationId;
+            tStaff.ReceiptNum = 1;
+            tStaff.EmployeeId = CommonUser.CurrentUser.EmployeeId;
+            tStaff.CommissionEarned = 1.5m;
+            tStaff.AddToManager();
+            Assert.Null(tPersMgr.SaveChanges().EntitiesWithErrors);
+            Assert.EndsWith(tStore.Tag + "-1 Store " + tStore.Tag + " 3 ¤15.00 ¤0.00 ¤15.00", ReportTests2.Line(ReportTests2.Press(tList, "mEmpSales_BE"), tStore.Tag + "-1"));
+            // The commission the staff row earned, in the summary and in the detail.
+            Assert.Equal(CommonUser.CurrentUser.UserName + " Store " + tStore.Tag + " ¤15.00 0.00 ¤0.00 ¤1.50", ReportTests2.Line(ReportTests2.Press(tList, "mCommission_BE"), "Store " + tStore.Tag));
+            Assert.EndsWith(" ¤15.00 10.00 ¤0.00 ¤1.50", ReportTests2.Line(ReportTests2.Press(tList, "mCommDetail_BE"), "Store " + tStore.Tag));
+        }
+
+        #endregion
+    }
+}

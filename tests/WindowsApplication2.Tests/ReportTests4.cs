@@ -1,0 +1,196 @@
+using System;
+using System.Collections.Generic;
+using IdeaBlade.Persistence;
+using Model;
+using WindowsApplication2.User_Controls;
+using Xunit;
+
+namespace WindowsApplication2.Tests
+{
+    /// <summary>
+    /// Report-list buttons whose helpers read rows the other report tests don't make: each runs from
+    /// its button on a store of its own (ReportTests2.Store) plus the rows that helper reads.
+    /// </summary>
+    public class ReportTests4
+    {
+        #region helpers
+
+        /// <summary>A transfer of 2 units of the store's item (cost 2.00) from the store to itself, today.</summary>
+        private static void Transfer(PersistenceManager pPersMgr, ReportTests2.Store pStore)
+        {
+            TransferHeader tHeader = pPersMgr.CreateEntity<TransferHeader>();
+            tHeader.TransferId = ReportTests2.Store.Temp();
+            tHeader.CompanyCode = TestDatabase.CompanyCode;
+            tHeader.TransferNum = "T" + pStore.Tag;
+            tHeader.TransferDateTime = DateTime.Now;
+            tHeader.InvGroupIdSource = pStore.Group.InvGroupId;
+            tHeader.InvGroupIdDest = pStore.Group.InvGroupId;
+            tHeader.StoreNameSource = pStore.Location.StoreName;
+            tHeader.StoreNameDestination = pStore.Location.StoreName;
+            tHeader.IsCanceled = false;
+            tHeader.AddToManager();
+            TransferDetail tLine = pPersMgr.CreateEntity<TransferDetail>();
+            tLine.Id = ReportTests2.Store.Temp();
+            tLine.TransferId = tHeader.TransferId;
+            tLine.CompanyCode = TestDatabase.CompanyCode;
+            tLine.Sku = pStore.Item.Sku;
+            tLine.Description = pStore.Item.Description;
+            tLine.Quantity = 2;
+            tLine.Cost = 2m;
+            tLine.AddToManager();
+            Assert.Null(pPersMgr.SaveChanges().EntitiesWithErrors);
+        }
+
+        /// <summary>Adds a tender of pType (5.00) to the store's sale; a gift card tender carries its card.</summary>
+        private static void Tender(PersistenceManager pPersMgr, ReportTests2.Store pStore, string pType)
+        {
+            ReceiptTender tTender = pPersMgr.CreateEntity<ReceiptTender>();
+            tTender.Id = ReportTests2.Store.Temp();
+            tTender.CompanyCode = TestDatabase.CompanyCode;
+            tTender.LocationId = pStore.Location.LocationId;
+            tTender.ReceiptNum = 1;
+            tTender.TenderType = pType;
+            tTender.Amount = 5m;
+            tTender.DateTime = DateTime.Now;
+            tTender.EmployeeId = CommonUser.CurrentUser.EmployeeId;
+            tTender.Reason = "Reason " + pStore.Tag;
+            tTender.AddToManager();
+            if (pType == "Gift Card")
+            {
+                ReceiptGiftCard tCard = pPersMgr.CreateEntity<ReceiptGiftCard>();
+                tCard.Id = ReportTests2.Store.Temp();
+                tCard.ReceiptTenderId = tTender.Id;
+                tCard.MaskedCardNum = "XXXX" + pStore.Tag.Substring(5);
+                tCard.AuthorizationCode = "A" + pStore.Tag;
+                tCard.Balance = 20m;
+                tCard.AddToManager();
+            }
+            Assert.Null(pPersMgr.SaveChanges().EntitiesWithErrors);
+        }
+
+        private static string Text(List<string> pShown)
+        {
+            return string.Join("\n", pShown);
+        }
+
+        /// <summary>The preview line pSkip lines below the first line that names pKey, blanks squeezed.</summary>
+        private static string Below(List<string> pShown, string pKey, int pSkip)
+        {
+            string[] tLines = Text(pShown).Split('\n');
+            int tAt = Array.FindIndex(tLines, t => t.Contains(pKey));
+            Assert.True(tAt >= 0 && tAt + pSkip < tLines.Length, "no line with " + pKey + " in:\n" + Text(pShown));
+            return System.Text.RegularExpressions.Regex.Replace(tLines[tAt + pSkip].Trim(), @"\s+", " ");
+        }
+
+        #endregion
+
+        #region inventory
+
+        [Fact]
+        public void TransferDetailAndSummaryShowTheStoresTransfer()
+        {
+            xReportList_UC tList;
+            ReportTests2.Store tStore = ReportTests2.Start(out tList);
+            Transfer(tStore.Group.PersistenceManager, tStore);
+            Assert.Equal("S" + tStore.Tag + " Item " + tStore.Tag + " 2 ¤2.00 ¤4.00", ReportTests2.Line(ReportTests2.Press(tList, "mTransferDetail_BE"), "Item " + tStore.Tag));
+            Assert.EndsWith("Store " + tStore.Tag + " Store " + tStore.Tag + " 2 ¤4.00", ReportTests2.Line(ReportTests2.Press(tList, "mTransferSummary_BE"), "T" + tStore.Tag + " "));
+        }
+
+        #endregion
+
+        #region sales
+
+        [Fact]
+        public void GiftCardHistoryShowsTheGiftCardRedeemedAtTheStore()
+        {
+            xReportList_UC tList;
+            ReportTests2.Store tStore = ReportTests2.Start(out tList);
+            Tender(tStore.Group.PersistenceManager, tStore, "Gift Card");
+            string tLine = ReportTests2.Line(ReportTests2.Press(tList, "reportGCHist"), "A" + tStore.Tag);
+            // A redemption shows negative, with the card's last five characters and its balance.
+            Assert.StartsWith("Store " + tStore.Tag + " Gift Redeem ", tLine);
+            Assert.EndsWith(" -5 20 Receipt Header: " + tStore.Tag + "-1", tLine);
+        }
+
+        [Fact]
+        public void StoreCreditListsTheStoreCreditTenderOfTheSale()
+        {
+            xReportList_UC tList;
+            ReportTests2.Store tStore = ReportTests2.Start(out tList);
+            PersistenceManager tPersMgr = tStore.Group.PersistenceManager;
+            foreach (ReceiptHeader tHeader in tPersMgr.GetEntities<ReceiptHeader>(QueryStrategy.CacheOnly))
+            {
+                if (tHeader.LocationId == tStore.Location.LocationId) tHeader.WkstName = "W" + tStore.Tag;
+            }
+            Tender(tPersMgr, tStore, "Store Credit");
+            Assert.EndsWith("W" + tStore.Tag + " 1 -5", ReportTests2.Line(ReportTests2.Press(tList, "mStoreCredit"), "W" + tStore.Tag));
+        }
+
+        [Fact]
+        public void SaleCouponReportListsTheLineSoldWithACoupon()
+        {
+            xReportList_UC tList;
+            ReportTests2.Store tStore = ReportTests2.Start(out tList);
+            PersistenceManager tPersMgr = tStore.Group.PersistenceManager;
+            foreach (ReceiptDetail tLine in tPersMgr.GetEntities<ReceiptDetail>(QueryStrategy.CacheOnly))
+            {
+                if (tLine.LocationId == tStore.Location.LocationId) tLine.SaleCouponHeaderId = 1;
+            }
+            Assert.Null(tPersMgr.SaveChanges().EntitiesWithErrors);
+            // The receipt, then its coupon line: discount 0, extended price 15.
+            Assert.Equal("0 15", Below(ReportTests2.Press(tList, "buttonSaleCouponReport"), tStore.Tag + "-1", 1));
+        }
+
+        [Fact]
+        public void ReturnsReportListsTheReturnedLine()
+        {
+            xReportList_UC tList;
+            ReportTests2.Store tStore = ReportTests2.Start(out tList);
+            PersistenceManager tPersMgr = tStore.Group.PersistenceManager;
+            foreach (ReceiptHeader tHeader in tPersMgr.GetEntities<ReceiptHeader>(QueryStrategy.CacheOnly))
+            {
+                if (tHeader.LocationId == tStore.Location.LocationId) tHeader.ReceiptType = 1;
+            }
+            Assert.Null(tPersMgr.SaveChanges().EntitiesWithErrors);
+            Assert.EndsWith(" 1 S" + tStore.Tag + " Item " + tStore.Tag + " 3 ¤15.00", ReportTests2.Line(ReportTests2.Press(tList, "mReviewReturn_BE"), "Item " + tStore.Tag));
+        }
+
+        [Fact]
+        public void TillAdjustAndNoSaleReportsShowThePaidOutAndTheDrawerOpening()
+        {
+            xReportList_UC tList;
+            ReportTests2.Store tStore = ReportTests2.Start(out tList);
+            PersistenceManager tPersMgr = tStore.Group.PersistenceManager;
+            Tender(tPersMgr, tStore, "Paid Out");
+            CashDrawerAudit tAudit = tPersMgr.CreateEntity<CashDrawerAudit>();
+            tAudit.Id = ReportTests2.Store.Temp();
+            tAudit.CompanyCode = TestDatabase.CompanyCode;
+            tAudit.LocationId = tStore.Location.LocationId;
+            tAudit.TimeStamp = DateTime.Now;
+            tAudit.EmployeeId = CommonUser.CurrentUser.EmployeeId;
+            tAudit.AddToManager();
+            Assert.Null(tPersMgr.SaveChanges().EntitiesWithErrors);
+            string tUser = CommonUser.CurrentUser.UserName;
+            Assert.EndsWith(tStore.Tag + " " + tUser + " Paid Out Reason " + tStore.Tag + " ¤5.00", ReportTests2.Line(ReportTests2.Press(tList, "mTillAdjust_BE"), "Reason " + tStore.Tag));
+            List<string> tShown = ReportTests2.Press(tList, "mNoSale_BE");
+            Assert.EndsWith(tStore.Location.LocationId.Trim() + " " + tUser, Below(tShown, tStore.Tag, 1));
+            Assert.Equal("Total 1 openings", Below(tShown, tStore.Tag, 2));
+        }
+
+        #endregion
+
+        #region purchasing
+
+        [Fact]
+        public void PoAndReceivingSummariesTotalTheStoresOrderAndReceipt()
+        {
+            xReportList_UC tList;
+            ReportTests2.Store tStore = ReportTests2.Start(out tList);
+            // Under the store: the order number, then the order's ordered and due units and cost.
+            Assert.Equal("Total 4 3 ¤8.00", Below(ReportTests2.Press(tList, "mPoSummary_BE"), tStore.Tag, 2));
+            Assert.Equal("Total 1", Below(ReportTests2.Press(tList, "mReceiveSum_BE"), tStore.Tag, 2));
+        }
+
+        #endregion
+    }
+}

@@ -13,8 +13,9 @@ out=tests/WindowsApplication2.Tests/bin/Release/net48
 # The program keeps its data-server key and user settings under the user's folders: give the
 # tests a fresh one, so they neither read nor change the developer's own.
 export XDG_CONFIG_HOME="$(mktemp -d)" XDG_DATA_HOME="$(mktemp -d)"
-# Each test class runs in a process of its own, as the program runs one session at a time: the
-# main window, the logged-in user and the settings a class leaves behind don't reach the next one.
+# Each test class runs in a process of its own on a freshly loaded database, as the program runs one
+# session at a time: the main window, the logged-in user, the settings and the rows a class leaves
+# behind don't reach the next one.
 # Arguments (for example -class Name or -method Name) run just those tests in one process.
 rm -f "$out"/TestResults*.xml
 set +e
@@ -24,6 +25,7 @@ if [ $# -gt 0 ]; then
 else
     classes=$(grep -l '\[Fact' tests/WindowsApplication2.Tests/*.cs | xargs grep -ohP '^\s*public class \K\w+' | sort -u)
     for class in $classes; do
+        create_database "$TEST_DB" fresh
         timeout 900 xvfb-run -a mono "$runner" "$out/WindowsApplication2.Tests.dll" -noappdomain -parallel none \
             -class "WindowsApplication2.Tests.$class" -xml "$out/TestResults.$class.xml" || rc=1
     done

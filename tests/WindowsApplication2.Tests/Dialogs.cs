@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 
@@ -54,6 +55,38 @@ namespace WindowsApplication2.Tests
                 aTimer.Dispose();
             }
             return aShown;
+        }
+
+        /// <summary>
+        /// Answers an open-file or save-file window by typing pPath and pressing its accept button;
+        /// false for any other window. Mono's file window may still be filling itself in when first
+        /// seen, so the path is typed and accepted again until the window closes.
+        /// </summary>
+        public static bool ChooseFile(Form pForm, string pPath)
+        {
+            if (pForm.GetType().FullName != "System.Windows.Forms.CommonDialog+DialogForm")
+            {
+                return false;
+            }
+            Timer aTimer = new Timer { Interval = 200 };
+            aTimer.Tick += delegate
+            {
+                if (pForm.IsDisposed || !pForm.Visible)
+                {
+                    aTimer.Stop();
+                    aTimer.Dispose();
+                    return;
+                }
+                Controls(pForm).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = pPath;
+                Controls(pForm).OfType<Button>().First(c => c.Text.Contains("Open") || c.Text.Contains("Save")).PerformClick();
+            };
+            aTimer.Start();
+            return true;
+        }
+
+        private static IEnumerable<Control> Controls(Control pParent)
+        {
+            return pParent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Controls(c)));
         }
 
         private static IEnumerable<Form> OpenForms()

@@ -267,6 +267,14 @@ namespace WindowsApplication2.Tests
         }
 
         [Fact]
+        public void ItemPerformanceReportShowsTheItemsSales()
+        {
+            Store aStore = MakeStore();
+            // The week's total at the end of the item's line.
+            Assert.EndsWith(" 3.00", Line(Preview("mItemSalesPerform_BE"), "Widget " + aStore.Tag));
+        }
+
+        [Fact]
         public void SalesByItemReportShowsTheItemInItsDepartment()
         {
             Store aStore = MakeStore();

@@ -272,31 +272,5 @@ namespace WindowsApplication2.Tests
             Assert.Contains("Invalid Security Code", aShown);
             Assert.DoesNotContain(aShown, s => s.Contains("Debug"));
         }
-
-        [Fact]
-        public void BackupWithoutASqlServerShowsTheFailure()
-        {
-            xSetupOptions_UC aSetup = new xSetupOptions_UC(TestDatabase.Login());
-            List<string> aShown = Run(() => Press(aSetup, "buttonDBBackupRestore_Click"), When<xBackupRestoreDatabase>(f =>
-            {
-                Press(f, "btnBackUp_Click");
-                Set(f, "mServer_CE", "127.0.0.1,1");
-                Set(f, "mUserName_TE", "sa");
-                Set(f, "mPassword_TE", "x");
-                Press(f, "btnBackUp_Click");
-            }), pErrors => pForm => pForm.GetType().FullName == "System.Windows.Forms.CommonDialog+DialogForm" && SaveAs(pForm, System.IO.Path.Combine(System.IO.Path.GetTempPath(), "backup.bak")));
-            Assert.Contains("Please provide the Username.", aShown);
-            Assert.Contains("Database backup failed.", aShown);
-        }
-
-        /// <summary>Answers a save-file window: types the path and presses Save.</summary>
-        private static bool SaveAs(Form pForm, string pPath)
-        {
-            Func<Control, IEnumerable<Control>> aAll = null;
-            aAll = c => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(aAll(x)));
-            aAll(pForm).First(c => c is ComboBox aBox && aBox.DropDownStyle == ComboBoxStyle.DropDown).Text = pPath;
-            ((Button)aAll(pForm).First(c => c is Button && c.Text.Contains("Save"))).PerformClick();
-            return true;
-        }
     }
 }

@@ -13,6 +13,8 @@ out=tests/WindowsApplication2.Tests/bin/Release/net48
 # The program keeps its data-server key and user settings under the user's folders: give the
 # tests a fresh one, so they neither read nor change the developer's own.
 export XDG_CONFIG_HOME="$(mktemp -d)" XDG_DATA_HOME="$(mktemp -d)"
+# Mono's open/save file window starts on the desktop folder and stops on a message when it is missing.
+mkdir -p "$HOME/Desktop"
 # Each test class runs in a process of its own on a freshly loaded database, as the program runs one
 # session at a time: the main window, the logged-in user, the settings and the rows a class leaves
 # behind don't reach the next one.

@@ -165,6 +165,127 @@ namespace WindowsApplication2.Tests
             return TestDatabase.Connect().GetEntities<T>(aQuery).FirstOrDefault();
         }
 
+        [Fact]
+        public void InventoryImportCreatesTheFileItems()
+        {
+            string aDesc = "ImpItem" + sStamp;
+            List<string> aShown = RunImport("buttonInventoryImport", WriteFile("inv.csv",
+                "Barcode,Description,Price\r\n" +
+                "9" + sStamp + "1," + aDesc + ",4.50\r\n"));
+
+            Inventory aItem = FindOne<Inventory>(Inventory.DescriptionEntityColumn, aDesc);
+            Assert.True(aItem != null, Said(aShown));
+            Assert.Equal(4.50m, aItem.Price);
+        }
+
+        [Fact]
+        public void InventoryImportLeavesABarcodeOnFileWithItsItem()
+        {
+            PersistenceManager aPersMgr = TestDatabase.Login();
+            string aBarcode = "8" + sStamp + "2";
+            Inventory aOld = Inventory.Create(aPersMgr, "OldItem" + sStamp, "O" + sStamp, TestDatabase.CompanyCode, 0, false, 0);
+            Barcodes.Create(aPersMgr, aBarcode, TestDatabase.CompanyCode, aOld.ItemNum);
+            Assert.True(aPersMgr.SaveChanges().Ok);
+
+            List<string> aShown = RunImport("buttonInventoryImport", WriteFile("invdup.csv",
+                "Item Number,Barcode,Description\r\n" +
+                "N" + sStamp + "," + aBarcode + ",NewItem" + sStamp + "\r\n"), aPersMgr);
+
+            Assert.True(FindOne<Inventory>(Inventory.DescriptionEntityColumn, "NewItem" + sStamp) != null, Said(aShown));
+            RdbQuery aQuery = new RdbQuery(typeof(Barcodes));
+            aQuery.AddClause(Barcodes.BarcodeEntityColumn, EntityQueryOp.EQ, aBarcode);
+            Barcodes aCode = TestDatabase.Connect().GetEntities<Barcodes>(aQuery).Single();
+            Assert.Equal(FindOne<Inventory>(Inventory.SkuEntityColumn, "O" + sStamp).ItemNum, aCode.ItemNum);
+        }
+
+        [Fact]
+        public void CustomerImportCreatesTheFileCustomers()
+        {
+            string aLast = "ImpCust" + sStamp;
+            List<string> aShown = RunImport("buttonCustomerImport", WriteFile("cust.csv",
+                "CustomerId,First Name,Last Name,City\r\n" +
+                "C" + sStamp + ",Ann," + aLast + ",Springfield\r\n"));
+
+            Customer aCustomer = FindOne<Customer>(Customer.LastNameEntityColumn, aLast);
+            Assert.True(aCustomer != null, Said(aShown));
+            Assert.Equal("Ann", aCustomer.FirstName);
+        }
+
+        [Fact]
+        public void VendorImportCreatesTheFileVendors()
+        {
+            string aName = "ImpVend" + sStamp;
+            List<string> aShown = RunImport("buttonVendorImport", WriteFile("vend.csv",
+                "Description,Abv Name,City\r\n" +
+                aName + ",IV" + sStamp.Substring(sStamp.Length - 4) + ",Springfield\r\n"));
+
+            Assert.True(FindOne<Vendor>(Vendor.VendorNameEntityColumn, aName) != null, Said(aShown));
+        }
+
+        [Fact]
+        public void InventoryUpdateSetsThePriceOfTheFileSku()
+        {
+            PersistenceManager aPersMgr = TestDatabase.Login();
+            string aSku = "U" + sStamp;
+            Inventory aItem = Inventory.Create(aPersMgr, "UpdItem" + sStamp, aSku, TestDatabase.CompanyCode, 0, false, 0);
+            aItem.Price = 1m;
+            Assert.True(aPersMgr.SaveChanges().Ok);
+
+            RunToolkit(aPersMgr, "buttonInventoryUpdate", WriteFile("invupd.csv", aSku + ",7.25\r\n"), f =>
+                f is xInvUpdateWizard && Later(f, () => { Press(f, "mUpdateButton"); f.Close(); }));
+
+            Assert.Equal(7.25m, FindOne<Inventory>(Inventory.SkuEntityColumn, aSku).Price);
+        }
+
+        [Fact]
+        public void CustomerOnAccountUpdateSetsTheFileBalance()
+        {
+            PersistenceManager aPersMgr = TestDatabase.Login();
+            string aId = "B" + sStamp;
+            Customer aCustomer = Customer.Create(aPersMgr, TestDatabase.CompanyCode, 0);
+            aCustomer.CustomerId = aId;
+            aCustomer.LastName = "Balance";
+            Assert.True(aPersMgr.SaveChanges().Ok);
+
+            string aFile = WriteFile("custupd.csv", "CustomerId,OnAccount Balance\r\n" + aId + ",12.50\r\n");
+            List<string> aShown = RunToolkit(aPersMgr, "buttonCustomerOnAcctUpdate", aFile, f =>
+                f is Wizards.xCustomerUpdateWizard && Later(f, () => { Press(f, "mPreviewButton"); Press(f, "mUpdateButton"); }),
+                DialogResult.Yes);
+
+            Assert.True(12.50m == FindOne<Customer>(Customer.CustomerIdEntityColumn, aId).OnAccountBalance, Said(aShown));
+        }
+
+        [Fact]
+        public void JournalImportListsTheReceiptsOfTheJournalFile()
+        {
+            PersistenceManager aPersMgr = TestDatabase.Login();
+            string aJournal = WriteFile("journal.xml",
+                "<Receipt StoreName=\"No Store " + sStamp + "\" WkstName=\"1\" ReceiptNum=\"4321\"><ReceiptType>Sale</ReceiptType>" +
+                "<ReceiptTime>" + DateTime.Now.ToString("s") + "</ReceiptTime><CashierUsername>nobody</CashierUsername><Details></Details>" +
+                "<SubTotal>5</SubTotal><SubTotalAdj>0</SubTotalAdj><Tax>0</Tax><Total>5</Total></Receipt>");
+            List<Helper_Classes.JournalReceipt> aListed = null;
+            RunToolkit(aPersMgr, "buttonJournalImport", null, f =>
+            {
+                if (f is Prompts.xJournalImport)
+                {
+                    return Later(f, () =>
+                    {
+                        TypeInto(f, "mFileNameTE", aJournal);
+                        Press(f, "mImportButton");
+                    });
+                }
+                return f is Prompts.xJournalImportDetails && Later(f, () =>
+                {
+                    aListed = ((BindingSource)Field(f, "journalReceiptListBS")).List.Cast<Helper_Classes.JournalReceipt>().ToList();
+                    Press(f, "buttonClose");
+                });
+            });
+
+            Assert.Single(aListed);
+            Assert.Equal(4321, aListed[0].ReceiptNum);
+            Assert.Equal(5m, aListed[0].Total);
+        }
+
         #endregion
 
         #region Help page

@@ -272,5 +272,21 @@ namespace WindowsApplication2.Tests
             Assert.Contains("Invalid Security Code", aShown);
             Assert.DoesNotContain(aShown, s => s.Contains("Debug"));
         }
+
+        [Fact]
+        public void BackupWithoutASqlServerShowsTheFailure()
+        {
+            xSetupOptions_UC aSetup = new xSetupOptions_UC(TestDatabase.Login());
+            List<string> aShown = Run(() => Press(aSetup, "buttonDBBackupRestore_Click"), When<xBackupRestoreDatabase>(f =>
+            {
+                Press(f, "btnBackUp_Click");
+                Set(f, "mServer_CE", "127.0.0.1,1");
+                Set(f, "mUserName_TE", "sa");
+                Set(f, "mPassword_TE", "x");
+                Press(f, "btnBackUp_Click");
+            }), pErrors => pForm => Dialogs.ChooseFile(pForm, System.IO.Path.Combine(System.IO.Path.GetTempPath(), "backup.bak")));
+            Assert.Contains("Please provide the Username.", aShown);
+            Assert.Contains("Database backup failed.", aShown);
+        }
     }
 }

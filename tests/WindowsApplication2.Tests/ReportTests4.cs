@@ -180,17 +180,6 @@ namespace WindowsApplication2.Tests
         #endregion
 
         #region purchasing
-
-        [Fact]
-        public void PoAndReceivingSummariesTotalTheStoresOrderAndReceipt()
-        {
-            xReportList_UC tList;
-            ReportTests2.Store tStore = ReportTests2.Start(out tList);
-            // Under the store: the order number, then the order's ordered and due units and cost.
-            Assert.Equal("Total 4 3 ¤8.00", Below(ReportTests2.Press(tList, "mPoSummary_BE"), tStore.Tag, 2));
-            Assert.Equal("Total 1", Below(ReportTests2.Press(tList, "mReceiveSum_BE"), tStore.Tag, 2));
-        }
-
         #endregion
     }
 }

@@ -32,6 +32,10 @@ namespace WindowsApplication2
             AddButton("Create Transfer", () => RunModal(() => xTransferEdit.CreateTransfer(mPersMgr)));
             AddButton("Review Transfers", () => RunModal(() => xTransferReview.ShowForm(mPersMgr)));
             AddButton("In-Transit Quantities", () => RunModal(() => cTransferQty.CreateQtyWindow(mPersMgr)));
+            AddButton("Defective Transfers", () => RunModal(() => xTransferDefectList.ShowForm(mPersMgr)))
+                .Visible = CompanySettings.Default.canReceiveTransferDefective;
+            AddButton("Vendor Returns", () => RunModal(() => xRMAList.ShowForm(mPersMgr)))
+                .Visible = CompanySettings.Default.canReceiveTransferDefective;
             AddButton("Review Physical Inventory", () => RunModal(() => xPIStoreList.ShowForm(mPersMgr)));
             AddButton("JIT Viewer", () => RunModal(() => xJITViewer.ShowForm(mPersMgr)));
         }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 
@@ -23,6 +24,7 @@ namespace WindowsApplication2
 
         private PersistenceManager mPersMgr;
         private EntityList<InvStoreQuantity> mJITValues;
+        private List<InvStoreQuantity> mWorkingRows = new List<InvStoreQuantity>();
 
         #endregion
 
@@ -41,6 +43,7 @@ namespace WindowsApplication2
         {
             xJITViewer aForm = new xJITViewer(pPersMgr);
             aForm.ShowDialog();
+            aForm.DropWorkingValues();
             aForm.Dispose();
         }
 
@@ -61,7 +64,8 @@ namespace WindowsApplication2
             {
                 if (aQty.Inactive == true)
                     continue;
-                bool aUnchanged = aQty.RowState == DataRowState.Unchanged;
+                if (aQty.RowState == DataRowState.Unchanged)
+                    mWorkingRows.Add(aQty);
                 long aOnHand = cConvert.ToInt64(aQty.LocationOHQty);
                 long aMin = cConvert.ToInt64(aQty.Min);
                 long aMax = Math.Max(cConvert.ToInt64(aQty.Max), aMin);
@@ -70,13 +74,42 @@ namespace WindowsApplication2
                 aQty.SurplusMin = Math.Max(0, aOnHand - aMin);
                 aQty.SurplusMax = Math.Max(0, aOnHand - aMax);
                 aQty.Qty_TO = 0;
-                // The figures are working values only; they are not saved.
-                if (aUnchanged)
-                    aQty.AcceptChanges();
                 if (aQty.InvGroupId == CompanySettings.Default.InvGroupId && aQty.JITValue > 0)
                     mJITValues.Add(aQty);
             }
             mInvStoreQtyGV.RefreshData();
+        }
+
+        /// <summary>
+        /// The figures are working values only: they stay pending while the viewer is open (so a
+        /// fetch does not overwrite them before the proposal reads them) and are dropped here,
+        /// before anything is saved.
+        /// </summary>
+        private void DropWorkingValues()
+        {
+            foreach (InvStoreQuantity aQty in mWorkingRows)
+            {
+                if (aQty.RowState == DataRowState.Modified)
+                    aQty.RejectChanges();
+            }
+            mWorkingRows.Clear();
+        }
+
+        /// <summary>
+        /// Saves the transfers the proposal created.
+        /// </summary>
+        private void SaveTransfers()
+        {
+            DropWorkingValues();
+            // In the demo version nothing is written, as in the program's other saves.
+            if (CompanySettings.Default.isDemoVersion)
+            {
+                mPersMgr.BeginCheckpoint();
+                return;
+            }
+            SaveResult aResult = mPersMgr.SaveChanges();
+            if (aResult.EntitiesWithErrors != null && aResult.EntitiesWithErrors.Count > 0)
+                cPersistenceHelper.SaveErrorCorrect(mPersMgr, aResult.EntitiesWithErrors);
         }
 
         #endregion
@@ -108,7 +141,10 @@ namespace WindowsApplication2
             }
             JITSettings.Default.StoreSelection = checkWarehouseOnly.Checked ? "Warehouses" : "All Stores";
             if (xJIT_TO.ShowForm(mPersMgr, mJITValues, pLevel))
+            {
+                SaveTransfers();
                 LoadData();
+            }
         }
 
         private void mRefreshButton_Click(object sender, EventArgs e)

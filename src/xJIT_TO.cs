@@ -434,6 +434,7 @@ namespace WindowsApplication2
                 this.mProcessProgress.Properties.Maximum = 100;
                 this.mProcessLoadForm = true;
                 this.mInvStoreQty = cJIT_TO.mInvStoreQty;
+                this.mInvQtyChart = this.aJit_TO.mInvQtyChart;
                 this.mInvStoreQtyBS.DataSource = this.mInvStoreQty;
                 this.mInvStoreQty_Pivot.DataSource = this.mInvStoreQtyBS;
                 // The counters and the done flag are reset so the next run does not start already
@@ -487,6 +488,7 @@ namespace WindowsApplication2
             this.mProcessedPanel.Visible = true;
             this.mAcceptButton.Enabled = false;
             this.aJit_TO = new cJIT_TO(this.mPersMgr, this.mJITValues);
+            this.aJit_TO.mFillLevel = this.mFillLevel;
             ThreadStart start = new ThreadStart(this.aJit_TO.LoadData);
             this.tJIT = new Thread(start);
             this.tJIT.Start();

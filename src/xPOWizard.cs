@@ -121,7 +121,7 @@ namespace WindowsApplication2
 
         /// <summary>
         /// One line per vendor item whose on hand at the store is below its minimum, for the
-        /// quantity that brings it to its maximum.
+        /// quantity that brings it to its maximum, put on order at the store as the auto PO does.
         /// </summary>
         private void AddItemsBelowMin(POHeader pHeader, CompanyLocation pLocation, string pVendorCode)
         {
@@ -145,6 +145,7 @@ namespace WindowsApplication2
                 aLine.InvGroupId = pLocation.InvGroupId;
                 aLine.RetailPrice = cConvert.ToDecimal(aItem.Price);
                 aLine.QtyFullfiled = 0;
+                aQty.OnOrderQty = cConvert.ToInt64(aQty.OnOrderQty) + (long)aOrder;
                 aTotal += cConvert.ToDecimal(aLine.ExtCost);
             }
             pHeader.ItemCost = aTotal;

@@ -64,7 +64,7 @@ namespace WindowsApplication2
       List<cTransDefectItem> vItems = xInvListDefect.ShowForm(mPersMgr);
       if (vItems.Count > 0)
       {
-        EntityList<Vendor> vVendors = Settings.EntityLists.Default.Vendor;
+        EntityList<Vendor> vVendors = cPersistenceHelper.GetVendor_All(mPersMgr);
         if (vVendors.Count > 0)
         {
           foreach (Vendor vVendor in vVendors)

@@ -165,7 +165,8 @@ namespace WindowsApplication2
 
         private void RemoveRequest(long pItemNum)
         {
-            foreach (RequestStockDetail aDetail in mRequestDetail)
+            // A copy: a deleted entity leaves the list.
+            foreach (RequestStockDetail aDetail in new List<RequestStockDetail>(mRequestDetail))
             {
                 if (aDetail.RowState != DataRowState.Deleted && cConvert.ToInt64(aDetail.ItemNum) == pItemNum)
                     aDetail.Delete();

@@ -26,8 +26,8 @@ namespace WindowsApplication2.Helper_Classes
         private EntityList<InvStoreQuantity> mInvChartTemp;
         private EntityList<InvGroup> mInvGroup;
         private ArrayList mInvGroupIds;
-        private ArrayList mInvQtyChart;
-        private cJITFillLevel mFillLevel = cJITFillLevel.Min;
+        public ArrayList mInvQtyChart;
+        public cJITFillLevel mFillLevel = cJITFillLevel.Min;
 
         public cJIT_TO(PersistenceManager pPersMgr, EntityList<InvStoreQuantity> aInvStoreQty)
         {
@@ -80,7 +80,7 @@ namespace WindowsApplication2.Helper_Classes
                 InvStoreQuantity aInvQty = mJITValues[i];
                 DateTime startTime2 = System.DateTime.Now;
                 EntityList<InvStoreQuantity> aInvStoreQty = new EntityList<InvStoreQuantity>();
-                aInvStoreQty.ReplaceRange(cPersistenceHelper.GetInvStoreQuantity_ItemStore(mPersMgr, aInvQty.ItemNum, aInvQty.InvGroupId));
+                aInvStoreQty.ReplaceRange(cPersistenceHelper.GetInvStoreQuantity_Item(mPersMgr, aInvQty.ItemNum));
                 aInvStoreQty.ApplySort("LocationOHQty", ListSortDirection.Descending, false);
                 if (aInvStoreQty.Count > 0)
                 {

@@ -13,6 +13,7 @@ namespace Model
         #region Columns
 
         public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(CashDrawerCountDataRow), "Id", typeof(long), true);
+        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(CashDrawerCountDataRow), "CompanyCode", typeof(long?), false);
         public static readonly EntityColumn FiftyDollarCountEntityColumn = new EntityColumn(typeof(CashDrawerCountDataRow), "FiftyDollarCount", typeof(int?), false);
         public static readonly EntityColumn FiveCentCountEntityColumn = new EntityColumn(typeof(CashDrawerCountDataRow), "FiveCentCount", typeof(int?), false);
         public static readonly EntityColumn FiveDollarCountEntityColumn = new EntityColumn(typeof(CashDrawerCountDataRow), "FiveDollarCount", typeof(int?), false);
@@ -33,6 +34,12 @@ namespace Model
         {
             get { return GetColumnValue<long>(IdEntityColumn); }
             set { SetColumnValue(IdEntityColumn, value); }
+        }
+
+        public virtual long? CompanyCode
+        {
+            get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
+            set { SetColumnValue(CompanyCodeEntityColumn, value); }
         }
 
         public virtual int? FiftyDollarCount

@@ -494,9 +494,23 @@ namespace Model
             RMADetail aDetail = cTempIds.NewEntity<RMADetail>(pPersMgr);
             aDetail.Id = cTempIds.Next();
             aDetail.RMAHeaderId = pRMAHeaderId;
+            aDetail.CompanyCode = WindowsApplication2.Helper_Classes.cCompany.CompanyCode;
             aDetail.ItemNum = pItemNum;
             aDetail.Quantity = pQuantity;
             aDetail.AddToManager();
+            // The return lists the item as it stands (the RMA grid and printout show these columns).
+            Inventory aItem = aDetail.Inventory;
+            if (aItem != null)
+            {
+                aDetail.ItemNumber = aItem.ItemNumber;
+                aDetail.Description = aItem.Description;
+                aDetail.Description2 = aItem.Description2;
+                aDetail.Description3 = aItem.Description3;
+                aDetail.Description4 = aItem.Description4;
+                aDetail.Size = aItem.Size;
+                aDetail.Attribute = aItem.Attribute;
+                aDetail.VendorItemNum = aItem.VendorItemNum;
+            }
             return aDetail;
         }
     }
@@ -511,6 +525,7 @@ namespace Model
             aHeader.RMANum = pRMANum;
             aHeader.InvGroupId = pInvGroupId;
             aHeader.TimeStamp = pTimeStamp;
+            aHeader.CompanyCode = WindowsApplication2.Helper_Classes.cCompany.CompanyCode;
             aHeader.ModifyDate = System.DateTime.Now;
             aHeader.AddToManager();
             return aHeader;

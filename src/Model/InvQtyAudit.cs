@@ -32,6 +32,7 @@ namespace Model
         public static readonly EntityColumn SourceEntityColumn = new EntityColumn(typeof(InvQtyAuditDataRow), "Source", typeof(string), false);
         public static readonly EntityColumn TimeStampEntityColumn = new EntityColumn(typeof(InvQtyAuditDataRow), "TimeStamp", typeof(System.DateTime?), false);
         public static readonly EntityColumn UniqueKeyEntityColumn = new EntityColumn(typeof(InvQtyAuditDataRow), "UniqueKey", typeof(string), false);
+        public static readonly EntityColumn VendorEntityColumn = new EntityColumn(typeof(InvQtyAuditDataRow), "Vendor", typeof(string), false);
         public static readonly EntityColumn VendorCodeEntityColumn = new EntityColumn(typeof(InvQtyAuditDataRow), "VendorCode", typeof(string), false);
 
         public virtual long Id
@@ -154,6 +155,13 @@ namespace Model
             set { SetColumnValue(UniqueKeyEntityColumn, value); }
         }
 
+        /// <summary>The item's vendor by company name, as Department and Category hold theirs by name.</summary>
+        public virtual string Vendor
+        {
+            get { return GetColumnValue<string>(VendorEntityColumn); }
+            set { SetColumnValue(VendorEntityColumn, value); }
+        }
+
         public virtual string VendorCode
         {
             get { return GetColumnValue<string>(VendorCodeEntityColumn); }
@@ -174,12 +182,6 @@ namespace Model
         {
             get { return GetParent<InvStoreQuantity>(EntityRelations.InvStoreQuantity_InvQtyAudit); }
             set { SetParent(EntityRelations.InvStoreQuantity_InvQtyAudit, value); }
-        }
-
-        public virtual Vendor Vendor
-        {
-            get { return GetParent<Vendor>(EntityRelations.Vendor_InvQtyAudit); }
-            set { SetParent(EntityRelations.Vendor_InvQtyAudit, value); }
         }
 
         #endregion

@@ -13,6 +13,7 @@ namespace Model
         #region Columns
 
         public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(RMADetailDataRow), "Id", typeof(long), true);
+        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(RMADetailDataRow), "CompanyCode", typeof(long?), false);
         public static readonly EntityColumn AttributeEntityColumn = new EntityColumn(typeof(RMADetailDataRow), "Attribute", typeof(string), false);
         public static readonly EntityColumn DescriptionEntityColumn = new EntityColumn(typeof(RMADetailDataRow), "Description", typeof(string), false);
         public static readonly EntityColumn Description2EntityColumn = new EntityColumn(typeof(RMADetailDataRow), "Description2", typeof(string), false);
@@ -30,6 +31,12 @@ namespace Model
         {
             get { return GetColumnValue<long>(IdEntityColumn); }
             set { SetColumnValue(IdEntityColumn, value); }
+        }
+
+        public virtual long? CompanyCode
+        {
+            get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
+            set { SetColumnValue(CompanyCodeEntityColumn, value); }
         }
 
         public virtual string Attribute

@@ -13,6 +13,7 @@ namespace Model
         #region Columns
 
         public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(RMAHeaderDataRow), "Id", typeof(long), true);
+        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(RMAHeaderDataRow), "CompanyCode", typeof(long?), false);
         public static readonly EntityColumn CommentEntityColumn = new EntityColumn(typeof(RMAHeaderDataRow), "Comment", typeof(string), false);
         public static readonly EntityColumn LocationIdEntityColumn = new EntityColumn(typeof(RMAHeaderDataRow), "LocationId", typeof(string), false);
         public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(RMAHeaderDataRow), "ModifyDate", typeof(System.DateTime?), false);
@@ -30,6 +31,12 @@ namespace Model
         {
             get { return GetColumnValue<long>(IdEntityColumn); }
             set { SetColumnValue(IdEntityColumn, value); }
+        }
+
+        public virtual long? CompanyCode
+        {
+            get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
+            set { SetColumnValue(CompanyCodeEntityColumn, value); }
         }
 
         public virtual string Comment
@@ -128,5 +135,36 @@ namespace Model
         protected RMAHeader(DataRowBuilder pRowBuilder) : base(pRowBuilder)
         {
         }
+
+        #region Shown names
+
+        // Nothing stores these when an RMA is made; the list, the form and the printout show them,
+        // so an empty column is taken from the store and the vendor.
+
+        public override string RMANumFull
+        {
+            get { return base.RMANumFull ?? (CompanyLocation == null ? null : (CompanyLocation.StoreNum ?? "").Trim() + "-R" + RMANum); }
+            set { base.RMANumFull = value; }
+        }
+
+        public override string StoreName
+        {
+            get { return base.StoreName ?? (CompanyLocation == null ? null : CompanyLocation.StoreName); }
+            set { base.StoreName = value; }
+        }
+
+        public override string VendorName
+        {
+            get { return base.VendorName ?? (Vendor == null ? null : Vendor.VendorName); }
+            set { base.VendorName = value; }
+        }
+
+        public override string VendorAbvName
+        {
+            get { return base.VendorAbvName ?? (Vendor == null ? null : Vendor.VendorAbvName); }
+            set { base.VendorAbvName = value; }
+        }
+
+        #endregion
     }
 }

@@ -13,6 +13,7 @@ namespace Model
         #region Columns
 
         public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(TransferDefectDetailDataRow), "Id", typeof(long), true);
+        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(TransferDefectDetailDataRow), "CompanyCode", typeof(long?), false);
         public static readonly EntityColumn AttributeEntityColumn = new EntityColumn(typeof(TransferDefectDetailDataRow), "Attribute", typeof(string), false);
         public static readonly EntityColumn DescriptionEntityColumn = new EntityColumn(typeof(TransferDefectDetailDataRow), "Description", typeof(string), false);
         public static readonly EntityColumn Description2EntityColumn = new EntityColumn(typeof(TransferDefectDetailDataRow), "Description2", typeof(string), false);
@@ -29,6 +30,12 @@ namespace Model
         {
             get { return GetColumnValue<long>(IdEntityColumn); }
             set { SetColumnValue(IdEntityColumn, value); }
+        }
+
+        public virtual long? CompanyCode
+        {
+            get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
+            set { SetColumnValue(CompanyCodeEntityColumn, value); }
         }
 
         public virtual string Attribute

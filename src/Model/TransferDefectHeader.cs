@@ -13,6 +13,7 @@ namespace Model
         #region Columns
 
         public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(TransferDefectHeaderDataRow), "Id", typeof(long), true);
+        public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(TransferDefectHeaderDataRow), "CompanyCode", typeof(long?), false);
         public static readonly EntityColumn DefectTransNumEntityColumn = new EntityColumn(typeof(TransferDefectHeaderDataRow), "DefectTransNum", typeof(string), false);
         public static readonly EntityColumn InvGroupIdDestinationEntityColumn = new EntityColumn(typeof(TransferDefectHeaderDataRow), "InvGroupIdDestination", typeof(long?), false);
         public static readonly EntityColumn IsReceivedEntityColumn = new EntityColumn(typeof(TransferDefectHeaderDataRow), "IsReceived", typeof(bool?), false);
@@ -27,6 +28,12 @@ namespace Model
         {
             get { return GetColumnValue<long>(IdEntityColumn); }
             set { SetColumnValue(IdEntityColumn, value); }
+        }
+
+        public virtual long? CompanyCode
+        {
+            get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
+            set { SetColumnValue(CompanyCodeEntityColumn, value); }
         }
 
         public virtual string DefectTransNum

@@ -86,6 +86,7 @@ CREATE TABLE "CashDrawerAudit" (
 
 CREATE TABLE "CashDrawerCount" (
     "Id" bigint NOT NULL,
+    "CompanyCode" bigint,
     "FiftyDollarCount" integer,
     "FiveCentCount" integer,
     "FiveDollarCount" integer,
@@ -610,6 +611,7 @@ CREATE TABLE "InvQtyAudit" (
     "Source" text,
     "TimeStamp" timestamp,
     "UniqueKey" text,
+    "Vendor" text,
     "VendorCode" varchar(50),
     CONSTRAINT "PK_InvQtyAudit" PRIMARY KEY ("Id")
 );
@@ -909,6 +911,7 @@ CREATE TABLE "PayType" (
 
 CREATE TABLE "RMADetail" (
     "Id" bigint NOT NULL,
+    "CompanyCode" bigint,
     "Attribute" text,
     "Description" text,
     "Description2" text,
@@ -926,6 +929,7 @@ CREATE TABLE "RMADetail" (
 
 CREATE TABLE "RMAHeader" (
     "Id" bigint NOT NULL,
+    "CompanyCode" bigint,
     "Comment" text,
     "LocationId" varchar(50),
     "ModifyDate" timestamp,
@@ -1542,6 +1546,7 @@ CREATE TABLE "TimeClock" (
 
 CREATE TABLE "TransferDefectDetail" (
     "Id" bigint NOT NULL,
+    "CompanyCode" bigint,
     "Attribute" text,
     "Description" text,
     "Description2" text,
@@ -1558,6 +1563,7 @@ CREATE TABLE "TransferDefectDetail" (
 
 CREATE TABLE "TransferDefectHeader" (
     "Id" bigint NOT NULL,
+    "CompanyCode" bigint,
     "DefectTransNum" text,
     "InvGroupIdDestination" bigint,
     "IsReceived" boolean,

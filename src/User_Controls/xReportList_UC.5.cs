@@ -169,7 +169,9 @@ namespace WindowsApplication2.User_Controls
 
         private void buttonPriceChangeHistory_Click(object sender, EventArgs e)
         {
-            xInvChangeHistoryMulti.ShowForm(mPersMgr, 1);
+            // The history form lists the changes in the date range and departments, categories or
+            // vendors that xFilterForm12 sets.
+            if (xFilterForm12.ShowForm(mPersMgr)) xInvChangeHistoryMulti.ShowForm(mPersMgr, 1);
         }
 
         private void buttonInvPastStock_Click(object sender, EventArgs e)

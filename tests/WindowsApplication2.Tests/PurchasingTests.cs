@@ -53,7 +53,7 @@ namespace WindowsApplication2.Tests
                 Assert.Null(pPersMgr.SaveChanges().EntitiesWithErrors);
             }
 
-            private CompanyLocation MakeStore(PersistenceManager pPersMgr, string pName)
+            internal CompanyLocation MakeStore(PersistenceManager pPersMgr, string pName)
             {
                 InvGroup aGroup = pPersMgr.CreateEntity<InvGroup>();
                 aGroup.InvGroupId = -1 - pName[0];

@@ -35,7 +35,8 @@ namespace WindowsApplication2.Tests
 
             public Store(PersistenceManager pPersMgr)
             {
-                Tag = "R" + DateTime.Now.Ticks % 100000000;
+                // Eight digits always, so the store id "L" + Tag fills the ten characters the reports compare.
+                Tag = "R" + (DateTime.Now.Ticks % 100000000).ToString("D8");
                 Group = pPersMgr.CreateEntity<InvGroup>();
                 Group.InvGroupId = Temp();
                 Group.DisplayName = "Store " + Tag;

@@ -74,7 +74,7 @@ namespace WindowsApplication2.Tests
         }
 
         /// <summary>The preview line pSkip lines below the first line that names pKey, blanks squeezed.</summary>
-        private static string Below(List<string> pShown, string pKey, int pSkip)
+        internal static string Below(List<string> pShown, string pKey, int pSkip)
         {
             string[] tLines = Text(pShown).Split('\n');
             int tAt = Array.FindIndex(tLines, t => t.Contains(pKey));

@@ -254,6 +254,22 @@ namespace DevExpress.XtraGrid
             OnDataSourceChanged();
         }
 
+        private bool mShownOnce;
+
+        /// <summary>
+        /// The first time the grid is shown it reads its data source again: a form may fill a plain
+        /// list (one that tells of no changes) after binding it, while it loads.
+        /// </summary>
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            base.OnVisibleChanged(e);
+            if (Visible && !mShownOnce)
+            {
+                mShownOnce = true;
+                OnDataSourceChanged();
+            }
+        }
+
         #endregion
 
         #region IPrintableTable

@@ -1,0 +1,106 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+
+using IdeaBlade.Persistence;
+
+using Model;
+
+using WindowsApplication2;
+using WindowsApplication2.Settings;
+
+using Xunit;
+
+namespace WindowsApplication2.Tests
+{
+    /// <summary>
+    /// JIT: the viewer lists the current store's items below their minimum and the proposal moves
+    /// other stores' surplus to it as transfers.
+    /// </summary>
+    public class JitTests : PurchasingTestBase
+    {
+        #region Helpers
+
+        /// <summary>Store B (the current store) needs the item: min 4, max 7, none on hand; store A has 10 with min 2, max 3.</summary>
+        private static Shop NeedInB(PersistenceManager pPersMgr)
+        {
+            Shop aShop = new Shop(pPersMgr);
+            foreach (InvStoreQuantity aQty in pPersMgr.GetEntities<InvStoreQuantity>().Where(q => q.ItemNum == aShop.Item.ItemNum))
+            {
+                bool aInB = aQty.InvGroupId == aShop.StoreB.InvGroupId;
+                aQty.Min = aInB ? 4 : 2;
+                aQty.Max = aInB ? 7 : 3;
+            }
+            Assert.Null(pPersMgr.SaveChanges().EntitiesWithErrors);
+            CompanySettings.Default.InvGroupId = aShop.StoreB.InvGroupId.Value;
+            return aShop;
+        }
+
+        /// <summary>
+        /// Opens the viewer as its menu entry does, sets the warehouse box, presses pFillButton and
+        /// accepts the proposal once it has loaded.
+        /// </summary>
+        private void FillAndAccept(PersistenceManager pPersMgr, string pFillButton, bool pWarehousesOnly)
+        {
+            Run(() => xJITViewer.ShowForm(pPersMgr), f =>
+            {
+                if (f is xJITViewer)
+                {
+                    return Later(f, () =>
+                    {
+                        Get<DevExpress.XtraEditors.CheckEdit>(f, "checkWarehouseOnly").Checked = pWarehousesOnly;
+                        Click(f, pFillButton);
+                        Click(f, "mCloseButton");
+                    });
+                }
+                if (!(f is xJIT_TO))
+                {
+                    return false;
+                }
+                Timer aWait = new Timer { Interval = 100 };
+                aWait.Tick += (s, e) =>
+                {
+                    if (Get<Control>(f, "mAcceptButton").Enabled)
+                    {
+                        aWait.Stop();
+                        Click(f, "mAcceptButton");
+                    }
+                };
+                aWait.Start();
+                return true;
+            }, DialogResult.Yes);
+        }
+
+        #endregion
+
+        [Fact]
+        public void FillToMinMovesTheOtherStoresSurplusAsATransfer()
+        {
+            PersistenceManager aPersMgr = Start();
+            Shop aShop = NeedInB(aPersMgr);
+            FillAndAccept(aPersMgr, "mFillMinButton", false);
+
+            TransferHeader aHeader = aShop.Fresh<TransferHeader>("InvGroupIdDest", aShop.StoreB.InvGroupId.Value).Single();
+            Assert.Equal(aShop.StoreA.InvGroupId, aHeader.InvGroupIdSource);
+            TransferDetail aLine = aShop.Fresh<TransferDetail>("TransferId", aHeader.TransferId).Single();
+            Assert.Equal(aShop.Item.ItemNum, aLine.ItemNum);
+            Assert.Equal(4L, aLine.Quantity);
+        }
+
+        [Fact]
+        public void FillToMaxFromWarehousesOnlyLeavesOtherStoresAlone()
+        {
+            PersistenceManager aPersMgr = Start();
+            Shop aShop = NeedInB(aPersMgr);
+            CompanyLocation aWarehouse = aShop.MakeStore(aPersMgr, "C");
+            aWarehouse.InvGroup.IsWarehouse = true;
+            InvStoreQuantity.Create(aPersMgr, aWarehouse.LocationId, aWarehouse.InvGroupId.Value, aShop.Item.ItemNum, 6, TestDatabase.CompanyCode, 0, 1, true).OnOrderQty = 0;
+            Assert.Null(aPersMgr.SaveChanges().EntitiesWithErrors);
+            FillAndAccept(aPersMgr, "mFillMaxButton", true);
+
+            TransferHeader aHeader = aShop.Fresh<TransferHeader>("InvGroupIdDest", aShop.StoreB.InvGroupId.Value).Single();
+            Assert.Equal(aWarehouse.InvGroupId, aHeader.InvGroupIdSource);
+            Assert.Equal(5L, aShop.Fresh<TransferDetail>("TransferId", aHeader.TransferId).Single().Quantity);
+        }
+    }
+}

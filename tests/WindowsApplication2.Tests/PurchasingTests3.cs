@@ -1,0 +1,172 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using IdeaBlade.Persistence;
+using Model;
+using WindowsApplication2;
+using Xunit;
+
+namespace WindowsApplication2.Tests
+{
+    /// <summary>
+    /// Back orders of a partly received order and the purchase order wizard, opened the way the
+    /// main window opens them.
+    /// </summary>
+    public class PurchasingTests3 : PurchasingTestBase
+    {
+        #region Back orders
+
+        /// <summary>An order of 5 of which 2 came in: 3 due and on order.</summary>
+        private static POHeader PartlyReceivedPO(PersistenceManager pPersMgr, Shop pShop)
+        {
+            POHeader aHeader = pShop.MakePO(pPersMgr, 5);
+            PODetail aLine = aHeader.PODetails.Single();
+            aLine.QtyFullfiled = 2;
+            aLine.QtyDue = 3;
+            aHeader.QtyDue = 3;
+            pShop.Item.GetStoreQtyRecord(pPersMgr, null, pShop.StoreA.InvGroupId.Value).OnOrderQty = 3;
+            Assert.Null(pPersMgr.SaveChanges().EntitiesWithErrors);
+            return aHeader;
+        }
+
+        /// <summary>
+        /// Opens pHeader from the order list, presses Back Orders, answers the back order window
+        /// with pButton, then saves the order; returns the texts shown.
+        /// </summary>
+        private List<string> BackOrders(PersistenceManager pPersMgr, POHeader pHeader, string pButton)
+        {
+            xPurchaseOrderForm aList = new xPurchaseOrderForm(pPersMgr, 0, 0, 0, 0, false);
+            aList.Show();
+            FocusRow(aList, "mPOHeaderGV", pHeader);
+            List<string> aShown = Run(() => Click(aList, "mEditButton"), f =>
+            {
+                if (f is xBackOrderForm)
+                {
+                    return Later(f, () => Click(f, pButton));
+                }
+                return f is xPurchaseOrderEditForm && Later(f, () =>
+                {
+                    Click(f, "mBackOrderButton");
+                    Click(f, "mSaveButton");
+                });
+            }, DialogResult.Yes);
+            aList.Close();
+            return aShown;
+        }
+
+        [Fact]
+        public void BackOrderOfAPartlyReceivedOrderMovesTheDueQuantityToANewOrder()
+        {
+            PersistenceManager aPersMgr = Start();
+            Shop aShop = new Shop(aPersMgr);
+            POHeader aHeader = PartlyReceivedPO(aPersMgr, aShop);
+            BackOrders(aPersMgr, aHeader, "mNewPOButton");
+
+            PODetail aOld = aShop.Fresh<PODetail>("POId", aHeader.Id).Single();
+            Assert.Equal(0m, aOld.QtyDue);
+            Assert.Equal(2m, aOld.Quantity);
+            POHeader aNew = aShop.Fresh<POHeader>("LocationId", aShop.StoreA.LocationId).Single(h => h.Id != aHeader.Id);
+            Assert.Equal(aShop.Vendor.VendorCode, aNew.VendorCode);
+            Assert.Equal(cPoHelper.Status_Open, aNew.Status);
+            PODetail aLine = aShop.Fresh<PODetail>("POId", aNew.Id).Single();
+            Assert.Equal(aShop.Item.ItemNum, aLine.ItemNum);
+            Assert.Equal(3m, aLine.Quantity);
+            Assert.Equal(3m, aLine.QtyDue);
+            Assert.Equal(3L, aShop.Qty(aShop.StoreA).OnOrderQty);
+        }
+
+        [Fact]
+        public void CancellingABackOrderTakesTheDueQuantityOffOrder()
+        {
+            PersistenceManager aPersMgr = Start();
+            Shop aShop = new Shop(aPersMgr);
+            POHeader aHeader = PartlyReceivedPO(aPersMgr, aShop);
+            List<string> aShown = BackOrders(aPersMgr, aHeader, "mCancelBackOrderButton");
+
+            Assert.Contains("Cancel the back-ordered quantities?", aShown);
+            Assert.Equal(0m, aShop.Fresh<PODetail>("POId", aHeader.Id).Single().QtyDue);
+            Assert.Single(aShop.Fresh<POHeader>("LocationId", aShop.StoreA.LocationId));
+            Assert.Equal(0L, aShop.Qty(aShop.StoreA).OnOrderQty);
+        }
+
+        [Fact]
+        public void BackOrdersOfAFullyReceivedOrderSayThereAreNone()
+        {
+            PersistenceManager aPersMgr = Start();
+            Shop aShop = new Shop(aPersMgr);
+            POHeader aHeader = PartlyReceivedPO(aPersMgr, aShop);
+            aHeader.PODetails.Single().QtyDue = 0;
+            Assert.Null(aPersMgr.SaveChanges().EntitiesWithErrors);
+
+            Assert.Contains("No Items on Backorder", BackOrders(aPersMgr, aHeader, "mNewPOButton"));
+            Assert.Single(aShop.Fresh<POHeader>("LocationId", aShop.StoreA.LocationId));
+        }
+
+        #endregion
+
+        #region Purchase order wizard
+
+        /// <summary>
+        /// Store B has the item below its minimum of 4 (maximum 6); opens the wizard from the
+        /// purchasing page for the shop's vendor and store B and answers the order with pButton.
+        /// </summary>
+        private void POWizard(PersistenceManager pPersMgr, Shop pShop, string pButton)
+        {
+            InvStoreQuantity aQtyB = pShop.Item.GetStoreQtyRecord(pPersMgr, null, pShop.StoreB.InvGroupId.Value);
+            aQtyB.Min = 4;
+            aQtyB.Max = 6;
+            Assert.Null(pPersMgr.SaveChanges().EntitiesWithErrors);
+            cPurchaseOptionsTabPage aPage = new cPurchaseOptionsTabPage(pPersMgr);
+            Form aMain = new Form();
+            TabControl aTabs = new TabControl { Dock = DockStyle.Fill };
+            aTabs.TabPages.Add(aPage);
+            aMain.Controls.Add(aTabs);
+            aMain.Show();
+            Run(() => Click(aPage, "buttonPOWizard"), f =>
+            {
+                if (f is xPurchaseOrderEditForm)
+                {
+                    return Later(f, () => Click(f, pButton));
+                }
+                return f is xPOWizard && Later(f, () =>
+                {
+                    Get<DevExpress.XtraEditors.LookUpEdit>(f, "mVendorLookUp").EditValue = pShop.Vendor.VendorCode;
+                    Get<DevExpress.XtraEditors.LookUpEdit>(f, "mStoreLookUp").EditValue = pShop.StoreB.LocationId;
+                    Click(f, "mCreateButton");
+                });
+            });
+            aMain.Close();
+        }
+
+        [Fact]
+        public void POWizardOrdersTheVendorsItemsBelowMinimumUpToMaximum()
+        {
+            PersistenceManager aPersMgr = Start();
+            Shop aShop = new Shop(aPersMgr);
+            POWizard(aPersMgr, aShop, "mSaveButton");
+
+            POHeader aHeader = aShop.Fresh<POHeader>("LocationId", aShop.StoreB.LocationId).Single();
+            Assert.Equal(aShop.Vendor.VendorCode, aHeader.VendorCode);
+            PODetail aLine = aShop.Fresh<PODetail>("POId", aHeader.Id).Single();
+            Assert.Equal(6m, aLine.Quantity);
+            Assert.Equal(6m, aLine.QtyDue);
+            Assert.Equal(12m, aHeader.Total);
+            Assert.Equal(6L, aShop.Qty(aShop.StoreB).OnOrderQty);
+        }
+
+        [Fact]
+        public void POWizardOrderCancelledInTheEditFormLeavesNothingOrderedForALaterSave()
+        {
+            PersistenceManager aPersMgr = Start();
+            Shop aShop = new Shop(aPersMgr);
+            POWizard(aPersMgr, aShop, "mCancelButton");
+            Assert.Null(aPersMgr.SaveChanges().EntitiesWithErrors);
+
+            Assert.Empty(aShop.Fresh<POHeader>("LocationId", aShop.StoreB.LocationId));
+            Assert.Equal(0L, aShop.Qty(aShop.StoreB).OnOrderQty);
+        }
+
+        #endregion
+    }
+}

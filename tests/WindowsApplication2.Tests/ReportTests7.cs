@@ -1,0 +1,167 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using IdeaBlade.Persistence;
+using Model;
+using WindowsApplication2.Helper_Classes;
+using WindowsApplication2.User_Controls;
+using Xunit;
+
+namespace WindowsApplication2.Tests
+{
+    /// <summary>
+    /// Retail-metric and sales report-list buttons whose results are grids or vendor totals: each runs
+    /// from its button through its filter form on a store of its own (ReportTests2.Store) plus the
+    /// rows its helper reads, and the figures are read where the user sees them.
+    /// </summary>
+    public class ReportTests7
+    {
+        #region helpers
+
+        private static object Field(object pOwner, string pName)
+        {
+            return pOwner.GetType().GetField(pName, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(pOwner);
+        }
+
+        /// <summary>Presses pButton and returns the rows of type T the result window's grid (pView) shows.</summary>
+        private static List<T> GridRows<T>(xReportList_UC pList, string pButton, Type pForm, string pView, Func<Form, bool> pFilter = null)
+        {
+            List<T> tRows = new List<T>();
+            List<string> tShown = ReportTests2.Press(pList, pButton, f =>
+            {
+                if (f.GetType() != pForm) return pFilter != null && pFilter(f);
+                DevExpress.XtraGrid.Views.Grid.GridView tView = (DevExpress.XtraGrid.Views.Grid.GridView)Field(f, pView);
+                for (int i = 0; i < tView.RowCount; i++)
+                {
+                    tRows.Add((T)tView.GetRow(i));
+                }
+                return false;
+            });
+            Assert.True(tRows.Count > 0, "no rows shown:\n" + string.Join("\n", tShown));
+            return tRows;
+        }
+
+        /// <summary>Moves the store's sale (made today) back by pDays.</summary>
+        private static void Backdate(PersistenceManager pPersMgr, ReportTests2.Store pStore, int pDays)
+        {
+            foreach (ReceiptDetail tLine in pPersMgr.GetEntities<ReceiptDetail>(QueryStrategy.CacheOnly).Where(d => d.LocationId == pStore.Location.LocationId))
+            {
+                tLine.SaleDate = tLine.SaleDate.Value.AddDays(-pDays);
+                tLine.TimeSold = tLine.SaleDate;
+                ((ReceiptHeader)tLine.ReceiptHeader).ReceiptDateTime = tLine.SaleDate;
+            }
+            Assert.Null(pPersMgr.SaveChanges().EntitiesWithErrors);
+        }
+
+        #endregion
+
+        #region retail metrics
+
+        [Fact]
+        public void OneWeekSalesSumsTheWeeksSaleAndTheLatestStockCount()
+        {
+            xReportList_UC tList;
+            ReportTests2.Store tStore = ReportTests2.Start(out tList);
+            PersistenceManager tPersMgr = tStore.Group.PersistenceManager;
+            // The week reported is the one starting 28 days before the end date the filter offers
+            // (today), so the sale and the stock count are put 25 days back.
+            Backdate(tPersMgr, tStore, 25);
+            InvStoreQuantity tQty = tPersMgr.GetEntities<InvStoreQuantity>(QueryStrategy.CacheOnly).First(q => q.InvGroupId == tStore.Group.InvGroupId);
+            foreach (int tNew in new[] { 9, 7 })
+            {
+                InvQtyAudit tAudit = tPersMgr.CreateEntity<InvQtyAudit>();
+                tAudit.Id = ReportTests2.Store.Temp();
+                tAudit.CompanyCode = TestDatabase.CompanyCode;
+                tAudit.InvQtyId = tQty.Id;
+                tAudit.InvGroupId = tStore.Group.InvGroupId;
+                tAudit.LocationId = tStore.Location.LocationId;
+                tAudit.ItemNum = tStore.Item.ItemNum;
+                tAudit.QtyNew = tNew;
+                // The later count (7) is the one the week keeps.
+                tAudit.ModifyDate = DateTime.Now.AddDays(-25).AddMinutes(tNew == 7 ? 1 : 0);
+                tAudit.TimeStamp = tAudit.ModifyDate;
+                tAudit.AddToManager();
+            }
+            Assert.Null(tPersMgr.SaveChanges().EntitiesWithErrors);
+            cOneWeekSalesData tRow = GridRows<cOneWeekSalesData>(tList, "btnOneWeekSales", typeof(xOneWeekSalesReport), "mGridView").Single(r => r.StoreId == tStore.Group.InvGroupId);
+            // 3 sold for 15.00; counted 7 at price 5.00 and cost 2.00 on top of the sale's cost of 6.00.
+            Assert.Equal("Dept " + tStore.Tag + " 3 15.00 7 35.00 20.00", string.Format("{0} {1:0} {2:0.00} {3:0} {4:0.00} {5:0.00}", tRow.Department, tRow.Quantity, tRow.Amount, tRow.InvQty, tRow.InvAmount, tRow.InvCost));
+        }
+
+        [Fact]
+        public void SalesSummaryByStoreShowsTheItemsSalesStockAndReceipts()
+        {
+            xReportList_UC tList;
+            ReportTests2.Store tStore = ReportTests2.Start(out tList);
+            cSalesSummaryByStoreData tRow = GridRows<cSalesSummaryByStoreData>(tList, "btnSalesSummaryByStore", typeof(Reports.xSalesSummaryByStore), "mGridView").Single(r => r.StoreID == tStore.Group.InvGroupId);
+            // 3 sold for 15.00 at cost 6.00; 10 on hand, 3 on order, 1 received; BOH is on hand plus sold.
+            Assert.Equal("S" + tStore.Tag + " Store " + tStore.Tag + " 3 6.00 15.00 10 3 1 13", string.Format("{0} {1} {2} {3:0.00} {4:0.00} {5} {6} {7} {8}", tRow.StyleNumber, tRow.StoreName, tRow.Quantity, tRow.Cost, tRow.Retail, tRow.QtyOH, tRow.OnOder, tRow.QtyReceived, tRow.BOH));
+        }
+
+        [Fact]
+        public void RetailVendorReportValuesTheVendorsStockAtCostAndRetail()
+        {
+            xReportList_UC tList;
+            ReportTests2.Store tStore = ReportTests2.Start(out tList);
+            tStore.Vendor.Company = "Company " + tStore.Tag;
+            Assert.Null(tStore.Group.PersistenceManager.SaveChanges().EntitiesWithErrors);
+            // The vendor report lists the vendors of the filter's vendor tab.
+            List<string> tShown = ReportTests2.Press(tList, "buttonRetailVendor", f =>
+            {
+                if (f.GetType().Name != "xFilterForm12c") return false;
+                ((DevExpress.XtraTab.XtraTabControl)Field(f, "mGroup_TC")).SelectedTabPage = (DevExpress.XtraTab.XtraTabPage)Field(f, "tabVendor");
+                return false;
+            });
+            string tLine = ReportTests2.Line(tShown, "Company " + tStore.Tag);
+            // 10 on hand at cost 2.00 and price 5.00, each with its share of all vendors' stock
+            // (other tests' vendors count too); margin 60%.
+            Assert.Matches("^Company " + tStore.Tag + @" 10 [\d.]+% ¤20\.00 [\d.]+% ¤50\.00 [\d.]+% 60\.00%$", tLine);
+        }
+
+        #endregion
+
+        #region sales
+
+        [Fact]
+        public void SalesComparisonSetsThisYearsTotalsAgainstLastYearsReceipts()
+        {
+            xReportList_UC tList;
+            ReportTests2.Store tStore = ReportTests2.Start(out tList);
+            PersistenceManager tPersMgr = tStore.Group.PersistenceManager;
+            WkstWeeklyTotal tWeek = tPersMgr.CreateEntity<WkstWeeklyTotal>();
+            tWeek.Id = ReportTests2.Store.Temp();
+            tWeek.CompanyCode = TestDatabase.CompanyCode;
+            tWeek.InvGroupId = tStore.Group.InvGroupId;
+            tWeek.LocationId = tStore.Location.LocationId;
+            tWeek.WeekStart = cPersistenceHelper.StartOfWeek;
+            tWeek.Total = 40m;
+            tWeek.ReceiptCount = 2;
+            tWeek.QtyCount = 8;
+            tWeek.Profit = 24m;
+            tWeek.AddToManager();
+            WkstMothlyTotal tMonth = tPersMgr.CreateEntity<WkstMothlyTotal>();
+            tMonth.Id = ReportTests2.Store.Temp();
+            tMonth.CompanyCode = TestDatabase.CompanyCode;
+            tMonth.InvGroupId = tStore.Group.InvGroupId;
+            tMonth.LocationId = tStore.Location.LocationId;
+            tMonth.MonthStart = cPersistenceHelper.StartOfMonth;
+            tMonth.Total = 100m;
+            tMonth.ReceiptCount = 5;
+            tMonth.QtyCount = 20;
+            tMonth.Profit = 60m;
+            tMonth.AddToManager();
+            Assert.Null(tPersMgr.SaveChanges().EntitiesWithErrors);
+            // Last year's figures come from the receipts of a year ago: the store's sale, moved back
+            // a year (total 15.00, 3 items, cost 6.00).
+            Backdate(tPersMgr, tStore, (DateTime.Today - DateTime.Today.AddYears(-1)).Days);
+            cSalesComparisonData tRow = GridRows<cSalesComparisonData>(tList, "reportSalesComparison", typeof(Reports.xrSalesComparisonGrid), "gridView1").Single(r => r.InvGroupId == tStore.Group.InvGroupId);
+            Assert.Equal("40.00 2 8 24.00 | 15.00 1 3 9.00", string.Format("{0:0.00} {1} {2:0} {3:0.00} | {4:0.00} {5} {6:0} {7:0.00}", tRow.WtdTotal, tRow.WtdReceiptCount, tRow.WtdQtyCount, tRow.WtdProfit, tRow.WtdTotalLY, tRow.WtdReceiptCountLY, tRow.WtdQtyCountLY, tRow.WtdProfitLY));
+            // The month counts for this month and the year; last year's receipt for its month and year.
+            Assert.Equal("100.00 100.00 15.00 15.00", string.Format("{0:0.00} {1:0.00} {2:0.00} {3:0.00}", tRow.MtdTotal, tRow.YtdTotal, tRow.MtdTotalLY, tRow.YtdTotalLY));
+        }
+
+        #endregion
+    }
+}

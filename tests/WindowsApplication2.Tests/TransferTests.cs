@@ -1,0 +1,229 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
+using Model;
+using WindowsApplication2;
+using WindowsApplication2.Helper_Classes;
+using Xunit;
+
+namespace WindowsApplication2.Tests
+{
+    /// <summary>
+    /// Stock requests, defective transfers and returns to the vendor (RMA), opened the way the
+    /// main window opens them.
+    /// </summary>
+    public class TransferTests : PurchasingTestBase
+    {
+        #region Helpers
+
+        /// <summary>The Inventory module page in a window, as the main window docks it.</summary>
+        private static Form ShowPage(TabPage pPage)
+        {
+            Form aMain = new Form();
+            TabControl aTabs = new TabControl { Dock = DockStyle.Fill };
+            aTabs.TabPages.Add(pPage);
+            aMain.Controls.Add(aTabs);
+            aMain.Show();
+            return aMain;
+        }
+
+        private static void Press(Control pPage, string pButton)
+        {
+            ((Button)pPage.Controls.Find(pButton, true).Single()).PerformClick();
+        }
+
+        /// <summary>Works as store pStore, with defective stock handling on (the store's group setting).</summary>
+        private static void WorkAt(CompanyLocation pStore)
+        {
+            CompanySettings.Default.CurrentStoreNum = pStore.LocationId;
+            CompanySettings.Default.CurrentStoreAddressId = pStore.AddressId.Value;
+            CompanySettings.Default.InvGroupId = pStore.InvGroupId.Value;
+            CompanySettings.Default.canReceiveTransferDefective = true;
+        }
+
+        #endregion
+
+        [Fact]
+        public void RequestedStockIsOrderedFromTheItemsVendorAndTheRequestCleared()
+        {
+            PersistenceManager aPersMgr = Start();
+            Shop aShop = new Shop(aPersMgr);
+            WorkAt(aShop.StoreA);
+            RequestStockHeader aRequest = aPersMgr.CreateEntity<RequestStockHeader>();
+            aRequest.Id = -1;
+            aRequest.CompanyCode = TestDatabase.CompanyCode;
+            aRequest.ModifyDate = DateTime.Now;
+            aRequest.AddToManager();
+            RequestStockDetail aLine = aPersMgr.CreateEntity<RequestStockDetail>();
+            aLine.Id = -2;
+            aLine.RequestHeaderId = aRequest.Id;
+            aLine.ItemNum = aShop.Item.ItemNum;
+            aLine.ItemNumber = aShop.Item.Sku;
+            aLine.Description = aShop.Item.Description;
+            aLine.Quantity = 3;
+            aLine.AddToManager();
+            Assert.Null(aPersMgr.SaveChanges().EntitiesWithErrors);
+
+            cRequestStockListTabPage aPage = new cRequestStockListTabPage(aPersMgr);
+            Form aMain = ShowPage(aPage);
+            aPage.LoadForm();
+            List<string> aShown = Run(() => Press(aPage, "mCreatePOButton"), f => false);
+            aMain.Close();
+
+            Assert.Contains("1 purchase order(s) created.", aShown);
+            POHeader aHeader = aShop.Fresh<POHeader>("LocationId", aShop.StoreA.LocationId).Single();
+            Assert.Equal(aShop.Vendor.VendorCode, aHeader.VendorCode);
+            Assert.Equal(3m, aShop.Fresh<PODetail>("POId", aHeader.Id).Single().Quantity);
+            Assert.Empty(aShop.Fresh<RequestStockDetail>("ItemNum", aShop.Item.ItemNum));
+        }
+
+        [Fact]
+        public void DefectiveTransferReceivedAddsToTheStoresDefectiveStock()
+        {
+            PersistenceManager aPersMgr = Start();
+            Shop aShop = new Shop(aPersMgr);
+            WorkAt(aShop.StoreB);
+            TransferDefectHeader aTransfer = aPersMgr.CreateEntity<TransferDefectHeader>();
+            aTransfer.Id = -1;
+            aTransfer.CompanyCode = TestDatabase.CompanyCode;
+            aTransfer.DefectTransNum = "D" + aShop.Tag;
+            aTransfer.StoreName_Src = aShop.StoreA.StoreName;
+            aTransfer.InvGroupIdDestination = aShop.StoreB.InvGroupId;
+            aTransfer.IsReceived = false;
+            aTransfer.ModifyDate = DateTime.Now;
+            aTransfer.AddToManager();
+            TransferDefectDetail aLine = aPersMgr.CreateEntity<TransferDefectDetail>();
+            aLine.Id = -2;
+            aLine.CompanyCode = TestDatabase.CompanyCode;
+            aLine.TDHeaderId = aTransfer.Id;
+            aLine.ItemNum = aShop.Item.ItemNum;
+            aLine.Quantity = 2;
+            aLine.AddToManager();
+            Assert.Null(aPersMgr.SaveChanges().EntitiesWithErrors);
+            // The main window keeps the defective transfers in its cache (LoadTransferDefect).
+            PersistenceManager aMainPersMgr = Start();
+            RdbQuery aQuery = new RdbQuery(typeof(TransferDefectHeader));
+            aQuery.AddClause(cPersistenceHelper.CompanyCodeClause);
+            aQuery.AddSpan(EntityRelations.TransferDefectHeader_TransferDefectDetail);
+            TransferDefectHeader aShown = aMainPersMgr.GetEntities<TransferDefectHeader>(aQuery).Single(t => t.DefectTransNum == aTransfer.DefectTransNum);
+            aMainPersMgr.GetEntities<InvStoreQuantity>();
+
+            Form aMain = ShowPage(new cInventoryOptionTabPage(aMainPersMgr, 0, 0, 0, 0));
+            Run(() => Press(aMain, "buttonDefectiveTransfers"), f =>
+            {
+                if (f is xTransferDefectList)
+                {
+                    return Later(f, () =>
+                    {
+                        FocusRow(f, "mDefectHeaderGV", aShown);
+                        Click(f, "mReceiveButton");
+                        Click(f, "mCloseButton");
+                    });
+                }
+                return f is xTransferDefectReceive && Later(f, () => Click(f, "mReceiveButton"));
+            });
+            aMain.Close();
+
+            Assert.Equal(2L, aShop.Qty(aShop.StoreB).DefectiveQty);
+            Assert.True(aShop.Fresh<TransferDefectHeader>("DefectTransNum", aTransfer.DefectTransNum).Single().IsReceived == true);
+        }
+
+        [Fact]
+        public void DefectiveStockReturnedToTheVendorIsSavedAndPrinted()
+        {
+            PersistenceManager aPersMgr = Start();
+            Shop aShop = new Shop(aPersMgr);
+            WorkAt(aShop.StoreA);
+            InvStoreQuantity aQty = aShop.Item.GetStoreQtyRecord(aPersMgr, null, aShop.StoreA.InvGroupId.Value);
+            aQty.DefectiveQty = 3;
+            aQty.InTransitDefective = 3;
+            Assert.Null(aPersMgr.SaveChanges().EntitiesWithErrors);
+
+            string aPrinted = null;
+            Form aMain = ShowPage(new cInventoryOptionTabPage(aPersMgr, 0, 0, 0, 0));
+            Run(() => Press(aMain, "buttonVendorReturns"), f =>
+            {
+                if (f is xRMAList)
+                {
+                    return Later(f, () =>
+                    {
+                        Click(f, "mNewButton");
+                        Click(f, "mCloseButton");
+                    });
+                }
+                if (f is xInvListDefect)
+                {
+                    return Later(f, () =>
+                    {
+                        FocusRow(f, "mGridView", aQty);
+                        Click(f, "mSelectButton");
+                    });
+                }
+                if (f is xRMACreate)
+                {
+                    return Later(f, () =>
+                    {
+                        Get<Control>(f, "mVendorRMANum_TE").Text = "VR" + aShop.Tag;
+                        Click(f, "mSaveButton");
+                    });
+                }
+                if (f is DevExpress.XtraPrinting.Preview.PrintPreviewFormEx)
+                {
+                    aPrinted = ((DevExpress.XtraPrinting.Preview.PrintPreviewFormEx)f).PreviewText;
+                }
+                return false;
+            });
+            aMain.Close();
+
+            RMAHeader aHeader = aShop.Fresh<RMAHeader>("VendorRMANum", "VR" + aShop.Tag).Single();
+            Assert.Equal(aShop.Vendor.VendorCode, aHeader.VendorCode);
+            RMADetail aLine = aShop.Fresh<RMADetail>("RMAHeaderId", aHeader.Id).Single();
+            Assert.Equal(3L, aLine.Quantity);
+            Assert.Equal(aShop.Item.ItemNum, aLine.ItemNum);
+            Assert.Equal(0L, aShop.Qty(aShop.StoreA).DefectiveQty);
+            Assert.Contains(aShop.Item.Description, aPrinted);
+            Assert.Contains(aShop.StoreA.StoreNum + "-R1000", aPrinted);
+        }
+
+        [Fact]
+        public void ReviewedReturnSavedAgainLeavesTheStockAndAsksBeforePrinting()
+        {
+            PersistenceManager aPersMgr = Start();
+            Shop aShop = new Shop(aPersMgr);
+            WorkAt(aShop.StoreA);
+            aShop.Item.GetStoreQtyRecord(aPersMgr, null, aShop.StoreA.InvGroupId.Value).DefectiveQty = 3;
+            RMAHeader aHeader = RMAHeader.Create(aPersMgr, aShop.StoreA.LocationId, 1000, aShop.StoreA.InvGroupId.Value, DateTime.Now);
+            aHeader.VendorCode = aShop.Vendor.VendorCode;
+            RMADetail.Create(aPersMgr, aHeader.Id, aShop.Item.ItemNum, 3);
+            Assert.Null(aPersMgr.SaveChanges().EntitiesWithErrors);
+
+            Form aMain = ShowPage(new cInventoryOptionTabPage(aPersMgr, 0, 0, 0, 0));
+            List<string> aShown = Run(() => Press(aMain, "buttonVendorReturns"), f =>
+            {
+                if (f is xRMAList)
+                {
+                    return Later(f, () =>
+                    {
+                        FocusRow(f, "mRMAHeaderGV", aHeader);
+                        Click(f, "mEditButton");
+                        Click(f, "mCloseButton");
+                    });
+                }
+                return f is xRMACreate && Later(f, () =>
+                {
+                    Assert.Equal(aShop.Item.Description, ((IEnumerable<RMADetail>)Get<object>(f, "mRMADetail")).Single().Description);
+                    Get<Control>(f, "mVendorRMANum_TE").Text = "VR" + aShop.Tag;
+                    Click(f, "mSaveButton");
+                });
+            }, DialogResult.No);
+            aMain.Close();
+
+            Assert.Contains("Print RMA?", aShown);
+            Assert.Equal("VR" + aShop.Tag, aShop.Fresh<RMAHeader>("Id", aHeader.Id).Single().VendorRMANum);
+            Assert.Equal(3L, aShop.Qty(aShop.StoreA).DefectiveQty);
+        }
+    }
+}

@@ -37,37 +37,8 @@ namespace WindowsApplication2
             // mInvGroupBS
             // 
             this.mInvGroupBS.DataSource = typeof(Model.InvGroup);
-            // 
-            // labelControl1
-            // 
-            this.labelControl1.Location = new System.Drawing.Point(12, 12);
-            this.labelControl1.Text = "Start Date:";
-            this.labelControl1.Name = "labelControl1";
-            // 
-            // mDateFilter1start
-            // 
-            this.mDateFilter1start.Location = new System.Drawing.Point(12, 32);
-            this.mDateFilter1start.Size = new System.Drawing.Size(110, 20);
-            this.mDateFilter1start.Name = "mDateFilter1start";
-            // 
-            // labelControl2
-            // 
-            this.labelControl2.Location = new System.Drawing.Point(142, 12);
-            this.labelControl2.Text = "End Date:";
-            this.labelControl2.Name = "labelControl2";
-            // 
-            // mDateFilter1end
-            // 
-            this.mDateFilter1end.Location = new System.Drawing.Point(142, 32);
-            this.mDateFilter1end.Size = new System.Drawing.Size(110, 20);
-            this.mDateFilter1end.EditValueChanged += new System.EventHandler(this.mDateFilter1end_EditValueChanged);
-            this.mDateFilter1end.Name = "mDateFilter1end";
-            // 
-            // labelControl3
-            // 
-            this.labelControl3.Location = new System.Drawing.Point(12, 62);
-            this.labelControl3.Text = "Number of items:";
-            this.labelControl3.Name = "labelControl3";
+            Helper_Classes.cFilterFormLayout.SetDateRange(this.labelControl1, this.mDateFilter1start, this.labelControl2, this.mDateFilter1end, this.mDateFilter1end_EditValueChanged);
+            Helper_Classes.cFilterFormLayout.SetLabel(this.labelControl3, "labelControl3", "Number of items:", 12, 62);
             // 
             // mTopCount
             // 
@@ -76,12 +47,7 @@ namespace WindowsApplication2
             this.mTopCount.Location = new System.Drawing.Point(12, 82);
             this.mTopCount.Size = new System.Drawing.Size(110, 20);
             this.mTopCount.Name = "mTopCount";
-            // 
-            // labelControl4
-            // 
-            this.labelControl4.Location = new System.Drawing.Point(12, 112);
-            this.labelControl4.Text = "Select Stores:";
-            this.labelControl4.Name = "labelControl4";
+            Helper_Classes.cFilterFormLayout.SetLabel(this.labelControl4, "labelControl4", "Select Stores:", 12, 112);
             // 
             // mInvGroupLB
             // 
@@ -91,38 +57,10 @@ namespace WindowsApplication2
             this.mInvGroupLB.SelectionMode = System.Windows.Forms.SelectionMode.MultiSimple;
             this.mInvGroupLB.Size = new System.Drawing.Size(240, 200);
             this.mInvGroupLB.Name = "mInvGroupLB";
-            // 
-            // mInvSelectAll
-            // 
-            this.mInvSelectAll.Location = new System.Drawing.Point(260, 132);
-            this.mInvSelectAll.Size = new System.Drawing.Size(75, 23);
-            this.mInvSelectAll.Text = "Select All";
-            this.mInvSelectAll.Click += new System.EventHandler(this.mInvSelectAll_Click);
-            this.mInvSelectAll.Name = "mInvSelectAll";
-            // 
-            // mInvUnSelectAll
-            // 
-            this.mInvUnSelectAll.Location = new System.Drawing.Point(260, 161);
-            this.mInvUnSelectAll.Size = new System.Drawing.Size(75, 23);
-            this.mInvUnSelectAll.Text = "Select None";
-            this.mInvUnSelectAll.Click += new System.EventHandler(this.mInvUnSelectAll_Click);
-            this.mInvUnSelectAll.Name = "mInvUnSelectAll";
-            // 
-            // mUseFiltersButton
-            // 
-            this.mUseFiltersButton.Location = new System.Drawing.Point(360, 12);
-            this.mUseFiltersButton.Size = new System.Drawing.Size(75, 23);
-            this.mUseFiltersButton.Text = "Use Filters";
-            this.mUseFiltersButton.Click += new System.EventHandler(this.mUseFiltersButton_Click);
-            this.mUseFiltersButton.Name = "mUseFiltersButton";
-            // 
-            // mCancelButton
-            // 
-            this.mCancelButton.Location = new System.Drawing.Point(360, 41);
-            this.mCancelButton.Size = new System.Drawing.Size(75, 23);
-            this.mCancelButton.Text = "Cancel";
-            this.mCancelButton.Click += new System.EventHandler(this.mCancelButton_Click);
-            this.mCancelButton.Name = "mCancelButton";
+            Helper_Classes.cFilterFormLayout.SetButton(this.mInvSelectAll, "mInvSelectAll", "Select All", 260, 132, this.mInvSelectAll_Click);
+            Helper_Classes.cFilterFormLayout.SetButton(this.mInvUnSelectAll, "mInvUnSelectAll", "Select None", 260, 161, this.mInvUnSelectAll_Click);
+            Helper_Classes.cFilterFormLayout.SetButton(this.mUseFiltersButton, "mUseFiltersButton", "Use Filters", 360, 12, this.mUseFiltersButton_Click);
+            Helper_Classes.cFilterFormLayout.SetButton(this.mCancelButton, "mCancelButton", "Cancel", 360, 41, this.mCancelButton_Click);
             // 
             // xFilterForm10
             // 

@@ -42,7 +42,7 @@ namespace WindowsApplication2
         {
             mDateFilter1start.EditValue = DateTime.Today;
             mDateFilter1end.EditValue = DateTime.Today;
-            FormatEndDate1();
+            cFilterFormLayout.FormatEndDate(mDateFilter1end);
             mTopCount.Value = CompanySettings.Default.mFilterTopCountItems > 0 ? CompanySettings.Default.mFilterTopCountItems : 50;
 
             mInvGroup = new EntityList<InvGroup>();
@@ -55,27 +55,6 @@ namespace WindowsApplication2
 
         #region action methods
 
-        private void FormatEndDate1()
-        {
-            DateTime tDate = (DateTime)mDateFilter1end.EditValue;
-            mDateFilter1end.EditValue = new DateTime(tDate.Year, tDate.Month, tDate.Day, 23, 59, 59, 999);
-        }
-
-        private bool SetDate1Filter()
-        {
-            if ((DateTime)mDateFilter1end.EditValue >= (DateTime)mDateFilter1start.EditValue)
-            {
-                CompanySettings.Default.mDateFilter1start = (DateTime)mDateFilter1start.EditValue;
-                CompanySettings.Default.mDateFilter1end = (DateTime)mDateFilter1end.EditValue;
-                return true;
-            }
-            else
-            {
-                MessageBox.Show("End Date cannot be before start date");
-                return false;
-            }
-        }
-
         /// <summary>
         /// No selection means every store. The location ids of the chosen stores go to
         /// mCompanyStoreNums and mLocationFilter, their group ids to mInvGroupFilter.
@@ -84,18 +63,7 @@ namespace WindowsApplication2
         {
             ArrayList tGroups = new ArrayList();
             ArrayList tLocations = new ArrayList();
-            ArrayList tSelected = new ArrayList();
-            if (mInvGroupLB.SelectedIndices.Count > 0)
-            {
-                for (int i = 0; i < mInvGroupLB.SelectedIndices.Count; i++)
-                {
-                    tSelected.Add(mInvGroupBS[mInvGroupLB.SelectedIndices[i]]);
-                }
-            }
-            else
-            {
-                tSelected.AddRange(mInvGroup);
-            }
+            ArrayList tSelected = cFilterFormLayout.SelectedOrAll(mInvGroupLB, mInvGroupBS, mInvGroup);
             foreach (InvGroup tGroup in tSelected)
             {
                 tGroups.Add(tGroup.InvGroupId);
@@ -112,7 +80,7 @@ namespace WindowsApplication2
 
         private void UseFilters()
         {
-            if (SetDate1Filter() & SetStoreFilter())
+            if (cFilterFormLayout.SetDate1Filter(mDateFilter1start, mDateFilter1end) & SetStoreFilter())
             {
                 CompanySettings.Default.mFilterTopCountItems = (int)mTopCount.Value;
                 mResult = true;
@@ -127,7 +95,7 @@ namespace WindowsApplication2
 
         private void mDateFilter1end_EditValueChanged(object sender, EventArgs e)
         {
-            if (mDateFilter1end.EditValue is DateTime) FormatEndDate1();
+            if (mDateFilter1end.EditValue is DateTime) cFilterFormLayout.FormatEndDate(mDateFilter1end);
         }
 
         private void mUseFiltersButton_Click(object sender, EventArgs e)

@@ -35,37 +35,8 @@ namespace WindowsApplication2
             // mVendorBS
             // 
             this.mVendorBS.DataSource = typeof(Model.Vendor);
-            // 
-            // labelControl1
-            // 
-            this.labelControl1.Location = new System.Drawing.Point(12, 12);
-            this.labelControl1.Text = "Start Date:";
-            this.labelControl1.Name = "labelControl1";
-            // 
-            // mDateFilter1start
-            // 
-            this.mDateFilter1start.Location = new System.Drawing.Point(12, 32);
-            this.mDateFilter1start.Size = new System.Drawing.Size(110, 20);
-            this.mDateFilter1start.Name = "mDateFilter1start";
-            // 
-            // labelControl2
-            // 
-            this.labelControl2.Location = new System.Drawing.Point(142, 12);
-            this.labelControl2.Text = "End Date:";
-            this.labelControl2.Name = "labelControl2";
-            // 
-            // mDateFilter1end
-            // 
-            this.mDateFilter1end.Location = new System.Drawing.Point(142, 32);
-            this.mDateFilter1end.Size = new System.Drawing.Size(110, 20);
-            this.mDateFilter1end.EditValueChanged += new System.EventHandler(this.mDateFilter1end_EditValueChanged);
-            this.mDateFilter1end.Name = "mDateFilter1end";
-            // 
-            // labelControl3
-            // 
-            this.labelControl3.Location = new System.Drawing.Point(12, 62);
-            this.labelControl3.Text = "Select Vendors:";
-            this.labelControl3.Name = "labelControl3";
+            Helper_Classes.cFilterFormLayout.SetDateRange(this.labelControl1, this.mDateFilter1start, this.labelControl2, this.mDateFilter1end, this.mDateFilter1end_EditValueChanged);
+            Helper_Classes.cFilterFormLayout.SetLabel(this.labelControl3, "labelControl3", "Select Vendors:", 12, 62);
             // 
             // mVendorLB
             // 
@@ -75,38 +46,10 @@ namespace WindowsApplication2
             this.mVendorLB.SelectionMode = System.Windows.Forms.SelectionMode.MultiSimple;
             this.mVendorLB.Size = new System.Drawing.Size(240, 220);
             this.mVendorLB.Name = "mVendorLB";
-            // 
-            // mSelectAllButton
-            // 
-            this.mSelectAllButton.Location = new System.Drawing.Point(260, 82);
-            this.mSelectAllButton.Size = new System.Drawing.Size(75, 23);
-            this.mSelectAllButton.Text = "Select All";
-            this.mSelectAllButton.Click += new System.EventHandler(this.mSelectAllButton_Click);
-            this.mSelectAllButton.Name = "mSelectAllButton";
-            // 
-            // mSelectNoneButton
-            // 
-            this.mSelectNoneButton.Location = new System.Drawing.Point(260, 111);
-            this.mSelectNoneButton.Size = new System.Drawing.Size(75, 23);
-            this.mSelectNoneButton.Text = "Select None";
-            this.mSelectNoneButton.Click += new System.EventHandler(this.mSelectNoneButton_Click);
-            this.mSelectNoneButton.Name = "mSelectNoneButton";
-            // 
-            // mUseFiltersButton
-            // 
-            this.mUseFiltersButton.Location = new System.Drawing.Point(360, 12);
-            this.mUseFiltersButton.Size = new System.Drawing.Size(75, 23);
-            this.mUseFiltersButton.Text = "Use Filters";
-            this.mUseFiltersButton.Click += new System.EventHandler(this.mUseFiltersButton_Click);
-            this.mUseFiltersButton.Name = "mUseFiltersButton";
-            // 
-            // mCancelButton
-            // 
-            this.mCancelButton.Location = new System.Drawing.Point(360, 41);
-            this.mCancelButton.Size = new System.Drawing.Size(75, 23);
-            this.mCancelButton.Text = "Cancel";
-            this.mCancelButton.Click += new System.EventHandler(this.mCancelButton_Click);
-            this.mCancelButton.Name = "mCancelButton";
+            Helper_Classes.cFilterFormLayout.SetButton(this.mSelectAllButton, "mSelectAllButton", "Select All", 260, 82, this.mSelectAllButton_Click);
+            Helper_Classes.cFilterFormLayout.SetButton(this.mSelectNoneButton, "mSelectNoneButton", "Select None", 260, 111, this.mSelectNoneButton_Click);
+            Helper_Classes.cFilterFormLayout.SetButton(this.mUseFiltersButton, "mUseFiltersButton", "Use Filters", 360, 12, this.mUseFiltersButton_Click);
+            Helper_Classes.cFilterFormLayout.SetButton(this.mCancelButton, "mCancelButton", "Cancel", 360, 41, this.mCancelButton_Click);
             // 
             // xFilterForm5
             // 

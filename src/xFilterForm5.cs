@@ -42,7 +42,7 @@ namespace WindowsApplication2
         {
             mDateFilter1start.EditValue = DateTime.Today;
             mDateFilter1end.EditValue = DateTime.Today;
-            FormatEndDate1();
+            cFilterFormLayout.FormatEndDate(mDateFilter1end);
 
             mVendor = new EntityList<Vendor>();
             mVendorBS.DataSource = mVendor;
@@ -54,42 +54,14 @@ namespace WindowsApplication2
 
         #region action methods
 
-        private void FormatEndDate1()
-        {
-            DateTime tDate = (DateTime)mDateFilter1end.EditValue;
-            mDateFilter1end.EditValue = new DateTime(tDate.Year, tDate.Month, tDate.Day, 23, 59, 59, 999);
-        }
-
-        private bool SetDate1Filter()
-        {
-            if ((DateTime)mDateFilter1end.EditValue >= (DateTime)mDateFilter1start.EditValue)
-            {
-                CompanySettings.Default.mDateFilter1start = (DateTime)mDateFilter1start.EditValue;
-                CompanySettings.Default.mDateFilter1end = (DateTime)mDateFilter1end.EditValue;
-                return true;
-            }
-            else
-            {
-                MessageBox.Show("End Date cannot be before start date");
-                return false;
-            }
-        }
-
         private void UseFilters()
         {
-            if (SetDate1Filter())
+            if (cFilterFormLayout.SetDate1Filter(mDateFilter1start, mDateFilter1end))
             {
                 EntityList<Vendor> tVendors = new EntityList<Vendor>();
-                if (mVendorLB.SelectedIndices.Count > 0)
+                foreach (Vendor tVendor in cFilterFormLayout.SelectedOrAll(mVendorLB, mVendorBS, mVendor))
                 {
-                    for (int i = 0; i < mVendorLB.SelectedIndices.Count; i++)
-                    {
-                        tVendors.Add((Vendor)mVendorBS[mVendorLB.SelectedIndices[i]]);
-                    }
-                }
-                else
-                {
-                    tVendors.AddRange(mVendor);
+                    tVendors.Add(tVendor);
                 }
                 mResult = tVendors;
                 CompanySettings.Default.Save();
@@ -103,7 +75,7 @@ namespace WindowsApplication2
 
         private void mDateFilter1end_EditValueChanged(object sender, EventArgs e)
         {
-            if (mDateFilter1end.EditValue is DateTime) FormatEndDate1();
+            if (mDateFilter1end.EditValue is DateTime) cFilterFormLayout.FormatEndDate(mDateFilter1end);
         }
 
         private void mUseFiltersButton_Click(object sender, EventArgs e)

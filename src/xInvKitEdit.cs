@@ -81,7 +81,7 @@ namespace WindowsApplication2
         {
             Validate();
             mBS.EndEdit();
-            if (SaveAllChanges())
+            if (cPersMgrSave.SaveAllChanges(mPersMgr))
             {
                 DialogResult = DialogResult.OK;
             }
@@ -91,31 +91,6 @@ namespace WindowsApplication2
         {
             mPersMgr.RejectChanges();
             DialogResult = DialogResult.Cancel;
-        }
-
-        /// <summary>Saves the manager's pending changes; reports a failed save and returns false.</summary>
-        private bool SaveAllChanges()
-        {
-            if (!mPersMgr.HasChanges())
-            {
-                return true;
-            }
-            try
-            {
-                SaveResult vResult = mPersMgr.SaveChanges();
-                if (!vResult.Ok)
-                {
-                    string vMessage = vResult.Exception != null ? vResult.Exception.Message : "The changes could not be saved.";
-                    XtraMessageBox.Show(vMessage, CompanySettings.Default.ProgramName, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    return false;
-                }
-                return true;
-            }
-            catch (PersistenceManagerSaveException ex)
-            {
-                XtraMessageBox.Show(ex.Message, CompanySettings.Default.ProgramName, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                return false;
-            }
         }
 
         #endregion

@@ -95,7 +95,7 @@ namespace WindowsApplication2
 
         private void mSaveButton_Click(object sender, EventArgs e)
         {
-            if (mSerials.Count > 0 && SaveAllChanges())
+            if (mSerials.Count > 0 && cPersMgrSave.SaveAllChanges(mPersMgr))
             {
                 mAdded = true;
             }
@@ -113,31 +113,6 @@ namespace WindowsApplication2
 
         private void mGridView_DoubleClick(object sender, EventArgs e)
         {
-        }
-
-        /// <summary>Saves the manager's pending changes; reports a failed save and returns false.</summary>
-        private bool SaveAllChanges()
-        {
-            if (!mPersMgr.HasChanges())
-            {
-                return true;
-            }
-            try
-            {
-                SaveResult vResult = mPersMgr.SaveChanges();
-                if (!vResult.Ok)
-                {
-                    string vMessage = vResult.Exception != null ? vResult.Exception.Message : "The changes could not be saved.";
-                    XtraMessageBox.Show(vMessage, CompanySettings.Default.ProgramName, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    return false;
-                }
-                return true;
-            }
-            catch (PersistenceManagerSaveException ex)
-            {
-                XtraMessageBox.Show(ex.Message, CompanySettings.Default.ProgramName, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                return false;
-            }
         }
 
         #endregion

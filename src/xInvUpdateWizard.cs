@@ -103,7 +103,7 @@ namespace WindowsApplication2
                 }
                 vUpdated++;
             }
-            if (SaveAllChanges())
+            if (cPersMgrSave.SaveAllChanges(mPersMgr))
             {
                 XtraMessageBox.Show(vUpdated.ToString() + " items updated, " + vMissing.ToString() + " skus not found.", Text);
             }
@@ -116,31 +116,6 @@ namespace WindowsApplication2
         private void mCloseButton_Click(object sender, EventArgs e)
         {
             Close();
-        }
-
-        /// <summary>Saves the manager's pending changes; reports a failed save and returns false.</summary>
-        private bool SaveAllChanges()
-        {
-            if (!mPersMgr.HasChanges())
-            {
-                return true;
-            }
-            try
-            {
-                SaveResult vResult = mPersMgr.SaveChanges();
-                if (!vResult.Ok)
-                {
-                    string vMessage = vResult.Exception != null ? vResult.Exception.Message : "The changes could not be saved.";
-                    XtraMessageBox.Show(vMessage, CompanySettings.Default.ProgramName, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    return false;
-                }
-                return true;
-            }
-            catch (PersistenceManagerSaveException ex)
-            {
-                XtraMessageBox.Show(ex.Message, CompanySettings.Default.ProgramName, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                return false;
-            }
         }
 
         #endregion

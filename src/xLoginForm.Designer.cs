@@ -19,92 +19,27 @@ namespace WindowsApplication2
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.panelControl1 = new DevExpress.XtraEditors.PanelControl();
-            this.timeOutLabel = new DevExpress.XtraEditors.LabelControl();
-            this.label1 = new DevExpress.XtraEditors.LabelControl();
-            this.mUsernameLabel = new DevExpress.XtraEditors.LabelControl();
-            this.mUsernameBox = new DevExpress.XtraEditors.TextEdit();
-            this.mPasswordLabel = new DevExpress.XtraEditors.LabelControl();
-            this.mPasswordBox = new DevExpress.XtraEditors.TextEdit();
-            this.mLogin = new DevExpress.XtraEditors.SimpleButton();
-            this.mCancel = new DevExpress.XtraEditors.SimpleButton();
-            this.panelControl1.SuspendLayout();
+            cLoginLayout.Build(out this.panelControl1, out this.timeOutLabel, out this.label1, out this.mUsernameLabel,
+                out this.mUsernameBox, out this.mPasswordLabel, out this.mPasswordBox, out this.mLogin, out this.mCancel);
             this.SuspendLayout();
             // 
             // panelControl1
             // 
-            this.panelControl1.Controls.Add(this.timeOutLabel);
-            this.panelControl1.Controls.Add(this.label1);
-            this.panelControl1.Controls.Add(this.mUsernameLabel);
-            this.panelControl1.Controls.Add(this.mUsernameBox);
-            this.panelControl1.Controls.Add(this.mPasswordLabel);
-            this.panelControl1.Controls.Add(this.mPasswordBox);
-            this.panelControl1.Controls.Add(this.mLogin);
-            this.panelControl1.Controls.Add(this.mCancel);
             this.panelControl1.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.panelControl1.Name = "panelControl1";
-            // 
-            // timeOutLabel
-            // 
-            this.timeOutLabel.Location = new System.Drawing.Point(113, 12);
-            this.timeOutLabel.Name = "timeOutLabel";
-            this.timeOutLabel.Size = new System.Drawing.Size(160, 13);
-            this.timeOutLabel.Text = "Logged out due to inactivity";
-            this.timeOutLabel.Visible = false;
             // 
             // label1
             // 
             this.label1.Location = new System.Drawing.Point(80, 36);
-            this.label1.Name = "label1";
             this.label1.Size = new System.Drawing.Size(220, 16);
             this.label1.Text = "Enter Username and Password";
             // 
-            // mUsernameLabel
-            // 
-            this.mUsernameLabel.Location = new System.Drawing.Point(72, 72);
-            this.mUsernameLabel.Name = "mUsernameLabel";
-            this.mUsernameLabel.Size = new System.Drawing.Size(80, 15);
-            this.mUsernameLabel.Text = "Username";
-            // 
-            // mUsernameBox
-            // 
-            this.mUsernameBox.Location = new System.Drawing.Point(167, 70);
-            this.mUsernameBox.Name = "mUsernameBox";
-            this.mUsernameBox.Size = new System.Drawing.Size(140, 21);
-            this.mUsernameBox.TabIndex = 0;
-            // 
-            // mPasswordLabel
-            // 
-            this.mPasswordLabel.Location = new System.Drawing.Point(72, 102);
-            this.mPasswordLabel.Name = "mPasswordLabel";
-            this.mPasswordLabel.Size = new System.Drawing.Size(80, 15);
-            this.mPasswordLabel.Text = "Password";
-            // 
-            // mPasswordBox
-            // 
-            this.mPasswordBox.Location = new System.Drawing.Point(167, 100);
-            this.mPasswordBox.Name = "mPasswordBox";
-            this.mPasswordBox.Properties.PasswordChar = '*';
-            this.mPasswordBox.Size = new System.Drawing.Size(140, 21);
-            this.mPasswordBox.TabIndex = 1;
-            // 
             // mLogin
             // 
-            this.mLogin.Location = new System.Drawing.Point(40, 150);
-            this.mLogin.Name = "mLogin";
-            this.mLogin.Size = new System.Drawing.Size(120, 60);
-            this.mLogin.TabIndex = 2;
-            this.mLogin.Text = "Login";
             this.mLogin.Click += new System.EventHandler(this.mLogin_Click);
             // 
             // mCancel
             // 
             this.mCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.mCancel.Location = new System.Drawing.Point(206, 150);
-            this.mCancel.Name = "mCancel";
-            this.mCancel.Size = new System.Drawing.Size(120, 60);
-            this.mCancel.TabIndex = 3;
-            this.mCancel.Text = "Cancel";
             this.mCancel.Click += new System.EventHandler(this.mCancel_Click);
             // 
             // xLoginForm

@@ -12,7 +12,7 @@ namespace WindowsApplication2
     /// TempSettings.LoginUserClosed; the main window's timer then reads CompanySettings.UserLoggedIn
     /// (ReturnFromLoginUserTabPage) and goes on or closes the program.
     /// </summary>
-    public partial class xLoginFormUC : DevExpress.XtraEditors.XtraUserControl
+    public partial class xLoginFormUC : xLoginPanelUC
     {
         #region Private Fields
         private PersistenceManager mPersMgr;
@@ -41,7 +41,7 @@ namespace WindowsApplication2
         #endregion
 
         #region Private Methods
-        private void mLogin_Click(object sender, EventArgs e)
+        protected override void mLogin_Click(object sender, EventArgs e)
         {
             if (CompanySettings.Default.FirstLogin == true)
             {
@@ -61,15 +61,10 @@ namespace WindowsApplication2
             }
         }
 
-        private void mCancel_Click(object sender, EventArgs e)
+        protected override void mCancel_Click(object sender, EventArgs e)
         {
             CompanySettings.Default.UserLoggedIn = false;
             TempSettings.Default.LoginUserClosed = true;
-        }
-
-        private void mPasswordBox_KeyDown(object sender, KeyEventArgs e)
-        {
-            if (e.KeyCode == Keys.Enter) mLogin_Click(sender, e);
         }
         #endregion
     }

@@ -17,6 +17,26 @@ namespace WindowsApplication2
     /// </summary>
     public partial class xMainForm : XtraForm
     {
+        #region report preview
+
+        /// <summary>
+        /// True when pRows has rows; otherwise tells the user there is nothing to report.
+        /// </summary>
+        private static bool HasReportRows(ICollection pRows)
+        {
+            if (pRows.Count > 0) return true;
+            MessageBox.Show("No data available to report. You may need to connect to the database, or load the local cache from a file.");
+            return false;
+        }
+
+        private static void ShowReportPreview(DevExpress.XtraReports.UI.XtraReport pReport, string pFileName)
+        {
+            pReport.ExportOptions.PrintPreview.DefaultFileName = pFileName;
+            pReport.ShowPreviewDialog();
+        }
+
+        #endregion
+
         #region inventory stock reports
 
         /// <summary>
@@ -25,70 +45,45 @@ namespace WindowsApplication2
         /// </summary>
         private EntityList<InvStoreQuantity> RetrieveStockRows(int pMode)
         {
-            RdbQuery tQry = new RdbQuery(typeof(InvStoreQuantity));
-            tQry.AddClause("CompanyCode", EntityQueryOp.EQ, cCompany.CompanyCode);
-            tQry.AddClause("LocationId", EntityQueryOp.In, CompanySettings.Default.mLocationFilter);
-            EntityList<InvStoreQuantity> tAll = new EntityList<InvStoreQuantity>();
-            tAll.ReplaceRange(mPersMgr.GetEntities<InvStoreQuantity>(tQry));
-
-            ArrayList tDepts = new ArrayList();
-            foreach (object tCode in CompanySettings.Default.mDeptFilter)
+            return cStockRows.Retrieve(mPersMgr, tQty =>
             {
-                tDepts.Add(Convert.ToString(tCode));
-            }
-
-            EntityList<InvStoreQuantity> tRows = new EntityList<InvStoreQuantity>();
-            foreach (InvStoreQuantity tQty in tAll)
-            {
-                if (tQty.Inventory == null) continue;
-                if (tDepts.Count > 0 && !tDepts.Contains(Convert.ToString(tQty.Inventory.DepartmentCode))) continue;
-
                 long tOnHand = tQty.LocationOHQty.GetValueOrDefault();
-                if (pMode == 2 && tOnHand > 0) continue;
-                if (pMode == 3 && !(tQty.Min.GetValueOrDefault() != 0 && tOnHand <= tQty.Min.GetValueOrDefault())) continue;
-                tRows.Add(tQty);
-            }
+                if (pMode == 2 && tOnHand > 0) return false;
+                if (pMode == 3 && !(tQty.Min.GetValueOrDefault() != 0 && tOnHand <= tQty.Min.GetValueOrDefault())) return false;
+                return true;
+            });
+        }
+
+        /// <summary>
+        /// RetrieveStockRows under the wait cursor, sorted by item number.
+        /// </summary>
+        private EntityList<InvStoreQuantity> RetrieveSortedStockRows(int pMode)
+        {
+            this.Cursor = Cursors.WaitCursor;
+            EntityList<InvStoreQuantity> tRows = RetrieveStockRows(pMode);
+            this.Cursor = Cursors.Default;
+            tRows.ApplySort("ItemNum", ListSortDirection.Ascending, false);
             return tRows;
         }
 
         private void StartInvStockReport(string ReportTitle, int pMode)
         {
-            this.Cursor = Cursors.WaitCursor;
-            EntityList<InvStoreQuantity> tRows = RetrieveStockRows(pMode);
-            this.Cursor = Cursors.Default;
+            EntityList<InvStoreQuantity> tRows = RetrieveSortedStockRows(pMode);
+            if (!HasReportRows(tRows)) return;
 
-            if (tRows.Count > 0)
-            {
-                XtraInvReport1 rep = new XtraInvReport1();
-                tRows.ApplySort("ItemNum", ListSortDirection.Ascending, false);
-                rep.SetDataSourceAndBindings(tRows, ReportTitle);
-                rep.ExportOptions.PrintPreview.DefaultFileName = "Inventory Report";
-                rep.ShowPreviewDialog();
-            }
-            else
-            {
-                MessageBox.Show("No data available to report. You may need to connect to the database, or load the local cache from a file.");
-            }
+            XtraInvReport1 rep = new XtraInvReport1();
+            rep.SetDataSourceAndBindings(tRows, ReportTitle);
+            ShowReportPreview(rep, "Inventory Report");
         }
 
         private void StartStockTackingReport(string ReportTitle, int pMode)
         {
-            this.Cursor = Cursors.WaitCursor;
-            EntityList<InvStoreQuantity> tRows = RetrieveStockRows(pMode);
-            this.Cursor = Cursors.Default;
+            EntityList<InvStoreQuantity> tRows = RetrieveSortedStockRows(pMode);
+            if (!HasReportRows(tRows)) return;
 
-            if (tRows.Count > 0)
-            {
-                XtraInvReport2 rep = new XtraInvReport2();
-                tRows.ApplySort("ItemNum", ListSortDirection.Ascending, false);
-                rep.SetDataSourceAndBindings(tRows, ReportTitle);
-                rep.ExportOptions.PrintPreview.DefaultFileName = "Stock Report";
-                rep.ShowPreviewDialog();
-            }
-            else
-            {
-                MessageBox.Show("No data available to report. You may need to connect to the database, or load the local cache from a file.");
-            }
+            XtraInvReport2 rep = new XtraInvReport2();
+            rep.SetDataSourceAndBindings(tRows, ReportTitle);
+            ShowReportPreview(rep, "Stock Report");
         }
 
         #endregion
@@ -161,17 +156,11 @@ namespace WindowsApplication2
         private void GenerateItemSalesReport(string ReportTitle, DateTime pStartTime, DateTime pEndTime)
         {
             this.Cursor = Cursors.Default;
-            if (mFilteredList.Count > 0)
-            {
-                XtraItemSaleReport rep = new XtraItemSaleReport();
-                rep.SetDataSourceAndBindings(mFilteredList, ReportTitle, CompanySettings.Default.mDateFilter1start, CompanySettings.Default.mDateFilter1end);
-                rep.ExportOptions.PrintPreview.DefaultFileName = "Item Sales Report";
-                rep.ShowPreviewDialog();
-            }
-            else
-            {
-                MessageBox.Show("No data available to report. You may need to connect to the database, or load the local cache from a file.");
-            }
+            if (!HasReportRows(mFilteredList)) return;
+
+            XtraItemSaleReport rep = new XtraItemSaleReport();
+            rep.SetDataSourceAndBindings(mFilteredList, ReportTitle, CompanySettings.Default.mDateFilter1start, CompanySettings.Default.mDateFilter1end);
+            ShowReportPreview(rep, "Item Sales Report");
         }
 
         #endregion
@@ -225,8 +214,7 @@ namespace WindowsApplication2
             {
                 XtraCommissionReport rep = new XtraCommissionReport();
                 rep.SetDataSourceAndBindings(tList, ReportTitle, mStartTime, mEndTime);
-                rep.ExportOptions.PrintPreview.DefaultFileName = "Commission Report";
-                rep.ShowPreviewDialog();
+                ShowReportPreview(rep, "Commission Report");
             }
             else
             {
@@ -240,8 +228,7 @@ namespace WindowsApplication2
             {
                 XtraCommissionDetailReport rep = new XtraCommissionDetailReport();
                 rep.SetDataSourceAndBindings(mCommData, ReportTitle, mStartTime, mEndTime);
-                rep.ExportOptions.PrintPreview.DefaultFileName = "Commission Detail Report";
-                rep.ShowPreviewDialog();
+                ShowReportPreview(rep, "Commission Detail Report");
             }
             else
             {
@@ -276,17 +263,11 @@ namespace WindowsApplication2
 
         private void GenerateTimeClockReport(string ReportTitle, bool Detail)
         {
-            if (TimeClockReportData.Count > 0)
-            {
-                XtraTimeClockReport rep = new XtraTimeClockReport();
-                rep.SetDataSourceAndBindings(TimeClockReportData, ReportTitle, mStartTime, mEndTime, Detail);
-                rep.ExportOptions.PrintPreview.DefaultFileName = "Time Clock Report";
-                rep.ShowPreviewDialog();
-            }
-            else
-            {
-                MessageBox.Show("No data available to report. You may need to connect to the database, or load the local cache from a file.");
-            }
+            if (!HasReportRows(TimeClockReportData)) return;
+
+            XtraTimeClockReport rep = new XtraTimeClockReport();
+            rep.SetDataSourceAndBindings(TimeClockReportData, ReportTitle, mStartTime, mEndTime, Detail);
+            ShowReportPreview(rep, "Time Clock Report");
         }
 
         #endregion
@@ -318,47 +299,29 @@ namespace WindowsApplication2
 
         private void GenerateItemPerformance(string ReportTitle, bool ShowQty)
         {
-            if (ReportData.Count > 0)
-            {
-                XtraItemPerformance rep = new XtraItemPerformance();
-                rep.SetDataSourceAndBindings(ReportData, ReportTitle, mStartTime, mEndTime, ShowQty);
-                rep.ExportOptions.PrintPreview.DefaultFileName = "Item Performance Report";
-                rep.ShowPreviewDialog();
-            }
-            else
-            {
-                MessageBox.Show("No data available to report. You may need to connect to the database, or load the local cache from a file.");
-            }
+            if (!HasReportRows(ReportData)) return;
+
+            XtraItemPerformance rep = new XtraItemPerformance();
+            rep.SetDataSourceAndBindings(ReportData, ReportTitle, mStartTime, mEndTime, ShowQty);
+            ShowReportPreview(rep, "Item Performance Report");
         }
 
         private void GenerateSalesProfitMargin(string ReportTitle, bool ShowQty)
         {
-            if (ReportData.Count > 0)
-            {
-                XtraSalesProfitMargin rep = new XtraSalesProfitMargin();
-                rep.SetDataSourceAndBindings(ReportData, ReportTitle, mStartTime, mEndTime);
-                rep.ExportOptions.PrintPreview.DefaultFileName = "Sales Profit Margin Report";
-                rep.ShowPreviewDialog();
-            }
-            else
-            {
-                MessageBox.Show("No data available to report. You may need to connect to the database, or load the local cache from a file.");
-            }
+            if (!HasReportRows(ReportData)) return;
+
+            XtraSalesProfitMargin rep = new XtraSalesProfitMargin();
+            rep.SetDataSourceAndBindings(ReportData, ReportTitle, mStartTime, mEndTime);
+            ShowReportPreview(rep, "Sales Profit Margin Report");
         }
 
         private void GenerateInvProfitMargin(string ReportTitle, bool ShowQty)
         {
-            if (ReportData.Count > 0)
-            {
-                XtraInvProfitMargin rep = new XtraInvProfitMargin();
-                rep.SetDataSourceAndBindings(ReportData, ReportTitle, mStartTime, mEndTime);
-                rep.ExportOptions.PrintPreview.DefaultFileName = "Inventory Profit Margin Report";
-                rep.ShowPreviewDialog();
-            }
-            else
-            {
-                MessageBox.Show("No data available to report. You may need to connect to the database, or load the local cache from a file.");
-            }
+            if (!HasReportRows(ReportData)) return;
+
+            XtraInvProfitMargin rep = new XtraInvProfitMargin();
+            rep.SetDataSourceAndBindings(ReportData, ReportTitle, mStartTime, mEndTime);
+            ShowReportPreview(rep, "Inventory Profit Margin Report");
         }
 
         #endregion
@@ -367,32 +330,20 @@ namespace WindowsApplication2
 
         private void GeneratePOReport(string ReportTitle, bool Detail)
         {
-            if (POReportData.Count > 0)
-            {
-                XtraPOReport rep = new XtraPOReport();
-                rep.SetDataSourceAndBindings(POReportData, ReportTitle, mStartTime, mEndTime, Detail);
-                rep.ExportOptions.PrintPreview.DefaultFileName = "Purchase Order Report";
-                rep.ShowPreviewDialog();
-            }
-            else
-            {
-                MessageBox.Show("No data available to report. You may need to connect to the database, or load the local cache from a file.");
-            }
+            if (!HasReportRows(POReportData)) return;
+
+            XtraPOReport rep = new XtraPOReport();
+            rep.SetDataSourceAndBindings(POReportData, ReportTitle, mStartTime, mEndTime, Detail);
+            ShowReportPreview(rep, "Purchase Order Report");
         }
 
         private void GenerateReceiveReport(string ReportTitle, bool Detail)
         {
-            if (ReceiveReportData.Count > 0)
-            {
-                XtraReceiveReport rep = new XtraReceiveReport();
-                rep.SetDataSourceAndBindings(ReceiveReportData, ReportTitle, mStartTime, mEndTime, Detail);
-                rep.ExportOptions.PrintPreview.DefaultFileName = "Receiving Report";
-                rep.ShowPreviewDialog();
-            }
-            else
-            {
-                MessageBox.Show("No data available to report. You may need to connect to the database, or load the local cache from a file.");
-            }
+            if (!HasReportRows(ReceiveReportData)) return;
+
+            XtraReceiveReport rep = new XtraReceiveReport();
+            rep.SetDataSourceAndBindings(ReceiveReportData, ReportTitle, mStartTime, mEndTime, Detail);
+            ShowReportPreview(rep, "Receiving Report");
         }
 
         #endregion

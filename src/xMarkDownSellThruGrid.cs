@@ -1,24 +1,20 @@
-using System;
 using System.Collections.Generic;
-using System.Windows.Forms;
-using DevExpress.XtraEditors;
 using WindowsApplication2.Helper_Classes;
+using WindowsApplication2.Reports;
 
 namespace WindowsApplication2
 {
     /// <summary>
     /// Result grid of the Markdown / Sell Thru report: shows the rows the report helper computed.
     /// </summary>
-    public partial class xMarkDownSellThruGrid : XtraForm
+    public partial class xMarkDownSellThruGrid : xReportGridForm<cRetailMarkdownData>
     {
-        private List<cRetailMarkdownData> mReportData;
-
         #region constructor / loader
 
         public xMarkDownSellThruGrid(List<cRetailMarkdownData> pReportData)
+            : base(pReportData)
         {
             InitializeComponent();
-            mReportData = pReportData;
             this.Text = CompanySettings.Default.ProgramName + " - Markdown / Sell Thru";
         }
 
@@ -27,20 +23,6 @@ namespace WindowsApplication2
             xMarkDownSellThruGrid tForm = new xMarkDownSellThruGrid(pReportData);
             tForm.ShowDialog();
             tForm.Dispose();
-        }
-
-        private void xMarkDownSellThruGrid_Load(object sender, EventArgs e)
-        {
-            mGridControl.DataSource = mReportData;
-        }
-
-        #endregion
-
-        #region ui methods
-
-        private void mCloseButton_Click(object sender, EventArgs e)
-        {
-            this.Close();
         }
 
         #endregion

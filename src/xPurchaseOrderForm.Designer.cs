@@ -52,177 +52,25 @@ namespace WindowsApplication2
             // 
             this.mPOHeaderBS.DataSource = typeof(Model.POHeader);
             // 
-            // mPOHeaderGC
+            // mPOHeaderGC, mPOHeaderGV
             // 
-            this.mPOHeaderGC.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
-            | System.Windows.Forms.AnchorStyles.Left) 
-            | System.Windows.Forms.AnchorStyles.Right)));
-            this.mPOHeaderGC.DataSource = this.mPOHeaderBS;
-            this.mPOHeaderGC.Location = new System.Drawing.Point(12, 12);
-            this.mPOHeaderGC.MainView = this.mPOHeaderGV;
-            this.mPOHeaderGC.Name = "mPOHeaderGC";
-            this.mPOHeaderGC.Size = new System.Drawing.Size(740, 536);
-            this.mPOHeaderGC.TabIndex = 0;
-            this.mPOHeaderGC.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
-            this.mPOHeaderGV});
-            // 
-            // mPOHeaderGV
-            // 
-            this.mPOHeaderGV.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
-            this.colPoNumFull,
-            this.colLocationId,
-            this.colStoreName,
-            this.colVendorCode,
-            this.colVendorName,
-            this.colOrderDateTime,
-            this.colCancelDate,
-            this.colStatus,
-            this.colQtyTotal,
-            this.colTotal});
-            this.mPOHeaderGV.GridControl = this.mPOHeaderGC;
-            this.mPOHeaderGV.Name = "mPOHeaderGV";
-            this.mPOHeaderGV.OptionsView.ShowGroupPanel = false;
+            Helper_Classes.cGridFormLayout.SetSideGrid(this.mPOHeaderGC, this.mPOHeaderGV, this.mPOHeaderBS, "mPOHeaderGC", "mPOHeaderGV");
             this.mPOHeaderGV.DoubleClick += new System.EventHandler(this.mPOHeaderGV_DoubleClick);
-            // 
-            // colPoNumFull
-            // 
-            this.colPoNumFull.Caption = "PO Number";
-            this.colPoNumFull.FieldName = "PoNumFull";
-            this.colPoNumFull.Name = "colPoNumFull";
-            this.colPoNumFull.OptionsColumn.AllowEdit = false;
-            this.colPoNumFull.Visible = true;
-            this.colPoNumFull.VisibleIndex = 0;
-            // 
-            // colLocationId
-            // 
-            this.colLocationId.Caption = "Location";
-            this.colLocationId.FieldName = "LocationId";
-            this.colLocationId.Name = "colLocationId";
-            this.colLocationId.OptionsColumn.AllowEdit = false;
-            this.colLocationId.Visible = true;
-            this.colLocationId.VisibleIndex = 1;
-            // 
-            // colStoreName
-            // 
-            this.colStoreName.Caption = "Store";
-            this.colStoreName.FieldName = "StoreName";
-            this.colStoreName.Name = "colStoreName";
-            this.colStoreName.OptionsColumn.AllowEdit = false;
-            this.colStoreName.Visible = true;
-            this.colStoreName.VisibleIndex = 2;
-            // 
-            // colVendorCode
-            // 
-            this.colVendorCode.Caption = "Vendor";
-            this.colVendorCode.FieldName = "VendorCode";
-            this.colVendorCode.Name = "colVendorCode";
-            this.colVendorCode.OptionsColumn.AllowEdit = false;
-            this.colVendorCode.Visible = true;
-            this.colVendorCode.VisibleIndex = 3;
-            // 
-            // colVendorName
-            // 
-            this.colVendorName.Caption = "Vendor Name";
-            this.colVendorName.FieldName = "VendorName";
-            this.colVendorName.Name = "colVendorName";
-            this.colVendorName.OptionsColumn.AllowEdit = false;
-            this.colVendorName.Visible = true;
-            this.colVendorName.VisibleIndex = 4;
-            // 
-            // colOrderDateTime
-            // 
-            this.colOrderDateTime.Caption = "Order Date";
-            this.colOrderDateTime.FieldName = "OrderDateTime";
-            this.colOrderDateTime.Name = "colOrderDateTime";
-            this.colOrderDateTime.OptionsColumn.AllowEdit = false;
-            this.colOrderDateTime.Visible = true;
-            this.colOrderDateTime.VisibleIndex = 5;
-            // 
-            // colCancelDate
-            // 
-            this.colCancelDate.Caption = "Cancel Date";
-            this.colCancelDate.FieldName = "CancelDate";
-            this.colCancelDate.Name = "colCancelDate";
-            this.colCancelDate.OptionsColumn.AllowEdit = false;
-            this.colCancelDate.Visible = true;
-            this.colCancelDate.VisibleIndex = 6;
-            // 
-            // colStatus
-            // 
-            this.colStatus.Caption = "Status";
-            this.colStatus.FieldName = "Status";
-            this.colStatus.Name = "colStatus";
-            this.colStatus.OptionsColumn.AllowEdit = false;
-            this.colStatus.Visible = true;
-            this.colStatus.VisibleIndex = 7;
-            // 
-            // colQtyTotal
-            // 
-            this.colQtyTotal.Caption = "Qty";
-            this.colQtyTotal.FieldName = "QtyTotal";
-            this.colQtyTotal.Name = "colQtyTotal";
-            this.colQtyTotal.OptionsColumn.AllowEdit = false;
-            this.colQtyTotal.Visible = true;
-            this.colQtyTotal.VisibleIndex = 8;
-            // 
-            // colTotal
-            // 
-            this.colTotal.Caption = "Total";
-            this.colTotal.FieldName = "Total";
-            this.colTotal.Name = "colTotal";
-            this.colTotal.OptionsColumn.AllowEdit = false;
-            this.colTotal.Visible = true;
-            this.colTotal.VisibleIndex = 9;
-            // 
-            // mNewButton
-            // 
-            this.mNewButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.mNewButton.Location = new System.Drawing.Point(760, 12);
-            this.mNewButton.Name = "mNewButton";
-            this.mNewButton.Size = new System.Drawing.Size(88, 30);
-            this.mNewButton.TabIndex = 1;
-            this.mNewButton.Text = "New";
-            this.mNewButton.Click += new System.EventHandler(this.mNewButton_Click);
-            // 
-            // mEditButton
-            // 
-            this.mEditButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.mEditButton.Location = new System.Drawing.Point(760, 48);
-            this.mEditButton.Name = "mEditButton";
-            this.mEditButton.Size = new System.Drawing.Size(88, 30);
-            this.mEditButton.TabIndex = 2;
-            this.mEditButton.Text = "Edit";
-            this.mEditButton.Click += new System.EventHandler(this.mEditButton_Click);
-            // 
-            // mPrintButton
-            // 
-            this.mPrintButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.mPrintButton.Location = new System.Drawing.Point(760, 84);
-            this.mPrintButton.Name = "mPrintButton";
-            this.mPrintButton.Size = new System.Drawing.Size(88, 30);
-            this.mPrintButton.TabIndex = 3;
-            this.mPrintButton.Text = "Print";
-            this.mPrintButton.Click += new System.EventHandler(this.mPrintButton_Click);
-            // 
-            // mReceiveButton
-            // 
-            this.mReceiveButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.mReceiveButton.Location = new System.Drawing.Point(760, 120);
-            this.mReceiveButton.Name = "mReceiveButton";
-            this.mReceiveButton.Size = new System.Drawing.Size(88, 30);
-            this.mReceiveButton.TabIndex = 4;
-            this.mReceiveButton.Text = "Receive";
-            this.mReceiveButton.Click += new System.EventHandler(this.mReceiveButton_Click);
-            // 
-            // mCloseButton
-            // 
-            this.mCloseButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.mCloseButton.Location = new System.Drawing.Point(760, 156);
-            this.mCloseButton.Name = "mCloseButton";
-            this.mCloseButton.Size = new System.Drawing.Size(88, 30);
-            this.mCloseButton.TabIndex = 5;
-            this.mCloseButton.Text = "Close";
-            this.mCloseButton.Click += new System.EventHandler(this.mCloseButton_Click);
+            Helper_Classes.cGridFormLayout.AddReadOnlyColumn(this.mPOHeaderGV, this.colPoNumFull, "PoNumFull", "PO Number");
+            Helper_Classes.cGridFormLayout.AddReadOnlyColumn(this.mPOHeaderGV, this.colLocationId, "LocationId", "Location");
+            Helper_Classes.cGridFormLayout.AddReadOnlyColumn(this.mPOHeaderGV, this.colStoreName, "StoreName", "Store");
+            Helper_Classes.cGridFormLayout.AddReadOnlyColumn(this.mPOHeaderGV, this.colVendorCode, "VendorCode", "Vendor");
+            Helper_Classes.cGridFormLayout.AddReadOnlyColumn(this.mPOHeaderGV, this.colVendorName, "VendorName", "Vendor Name");
+            Helper_Classes.cGridFormLayout.AddReadOnlyColumn(this.mPOHeaderGV, this.colOrderDateTime, "OrderDateTime", "Order Date");
+            Helper_Classes.cGridFormLayout.AddReadOnlyColumn(this.mPOHeaderGV, this.colCancelDate, "CancelDate", "Cancel Date");
+            Helper_Classes.cGridFormLayout.AddReadOnlyColumn(this.mPOHeaderGV, this.colStatus, "Status", "Status");
+            Helper_Classes.cGridFormLayout.AddReadOnlyColumn(this.mPOHeaderGV, this.colQtyTotal, "QtyTotal", "Qty");
+            Helper_Classes.cGridFormLayout.AddReadOnlyColumn(this.mPOHeaderGV, this.colTotal, "Total", "Total");
+            Helper_Classes.cGridFormLayout.SetSideButton(this.mNewButton, "mNewButton", "New", 12, 1, this.mNewButton_Click);
+            Helper_Classes.cGridFormLayout.SetSideButton(this.mEditButton, "mEditButton", "Edit", 48, 2, this.mEditButton_Click);
+            Helper_Classes.cGridFormLayout.SetSideButton(this.mPrintButton, "mPrintButton", "Print", 84, 3, this.mPrintButton_Click);
+            Helper_Classes.cGridFormLayout.SetSideButton(this.mReceiveButton, "mReceiveButton", "Receive", 120, 4, this.mReceiveButton_Click);
+            Helper_Classes.cGridFormLayout.SetSideButton(this.mCloseButton, "mCloseButton", "Close", 156, 5, this.mCloseButton_Click);
             // 
             // checkShowAll
             // 

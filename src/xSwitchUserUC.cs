@@ -16,7 +16,7 @@ namespace WindowsApplication2
     /// Cancel it sets TempSettings.SwitchUserResult and SwitchUserClosed; the main window's timer
     /// then runs ReturnFromSwitchUser (rights re-read, or the program closes on Cancel).
     /// </summary>
-    public partial class xSwitchUserUC : DevExpress.XtraEditors.XtraUserControl
+    public partial class xSwitchUserUC : xLoginPanelUC
     {
         #region Private Fields
         private PersistenceManager mPersMgr;
@@ -61,7 +61,7 @@ namespace WindowsApplication2
         #endregion
 
         #region Private Methods
-        private void mLogin_Click(object sender, EventArgs e)
+        protected override void mLogin_Click(object sender, EventArgs e)
         {
             if (CompanySettings.Default.FirstLogin == true)
             {
@@ -81,16 +81,11 @@ namespace WindowsApplication2
             }
         }
 
-        private void mCancel_Click(object sender, EventArgs e)
+        protected override void mCancel_Click(object sender, EventArgs e)
         {
             CompanySettings.Default.UserLoggedIn = false;
             TempSettings.Default.SwitchUserResult = DialogResult.Cancel;
             TempSettings.Default.SwitchUserClosed = true;
-        }
-
-        private void mPasswordBox_KeyDown(object sender, KeyEventArgs e)
-        {
-            if (e.KeyCode == Keys.Enter) mLogin_Click(sender, e);
         }
 
         /// <summary>

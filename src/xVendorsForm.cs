@@ -68,18 +68,14 @@ namespace WindowsApplication2
         {
             Validate();
             mBS.EndEdit();
-            SaveAllChanges();
+            cPersMgrSave.SaveAllChanges(mPersMgr);
         }
 
         private void mCloseButton_Click(object sender, EventArgs e)
         {
-            if (mPersMgr.HasChanges() && XtraMessageBox.Show("Save the changes?", Text, MessageBoxButtons.YesNo) == DialogResult.Yes)
+            if (cPersMgrSave.AskToSave(mPersMgr, Text))
             {
                 mSaveButton_Click(sender, e);
-            }
-            else
-            {
-                mPersMgr.RejectChanges();
             }
             if (TopLevel)
             {
@@ -95,31 +91,6 @@ namespace WindowsApplication2
 
         private void mGridView_DoubleClick(object sender, EventArgs e)
         {
-        }
-
-        /// <summary>Saves the manager's pending changes; reports a failed save and returns false.</summary>
-        private bool SaveAllChanges()
-        {
-            if (!mPersMgr.HasChanges())
-            {
-                return true;
-            }
-            try
-            {
-                SaveResult vResult = mPersMgr.SaveChanges();
-                if (!vResult.Ok)
-                {
-                    string vMessage = vResult.Exception != null ? vResult.Exception.Message : "The changes could not be saved.";
-                    XtraMessageBox.Show(vMessage, CompanySettings.Default.ProgramName, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    return false;
-                }
-                return true;
-            }
-            catch (PersistenceManagerSaveException ex)
-            {
-                XtraMessageBox.Show(ex.Message, CompanySettings.Default.ProgramName, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                return false;
-            }
         }
 
         #endregion

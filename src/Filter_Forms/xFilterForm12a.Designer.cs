@@ -46,37 +46,8 @@ namespace WindowsApplication2.Filter_Forms
             // mGroupBS
             // 
             this.mGroupBS.DataSource = typeof(object);
-            // 
-            // labelControl1
-            // 
-            this.labelControl1.Location = new System.Drawing.Point(12, 12);
-            this.labelControl1.Text = "Start Date:";
-            this.labelControl1.Name = "labelControl1";
-            // 
-            // mDateFilter1start
-            // 
-            this.mDateFilter1start.Location = new System.Drawing.Point(12, 32);
-            this.mDateFilter1start.Size = new System.Drawing.Size(110, 20);
-            this.mDateFilter1start.Name = "mDateFilter1start";
-            // 
-            // labelControl2
-            // 
-            this.labelControl2.Location = new System.Drawing.Point(142, 12);
-            this.labelControl2.Text = "End Date:";
-            this.labelControl2.Name = "labelControl2";
-            // 
-            // mDateFilter1end
-            // 
-            this.mDateFilter1end.Location = new System.Drawing.Point(142, 32);
-            this.mDateFilter1end.Size = new System.Drawing.Size(110, 20);
-            this.mDateFilter1end.EditValueChanged += new System.EventHandler(this.mDateFilter1end_EditValueChanged);
-            this.mDateFilter1end.Name = "mDateFilter1end";
-            // 
-            // labelControl3
-            // 
-            this.labelControl3.Location = new System.Drawing.Point(12, 62);
-            this.labelControl3.Text = "Select Stores:";
-            this.labelControl3.Name = "labelControl3";
+            Helper_Classes.cFilterFormLayout.SetDateRange(this.labelControl1, this.mDateFilter1start, this.labelControl2, this.mDateFilter1end, this.mDateFilter1end_EditValueChanged);
+            Helper_Classes.cFilterFormLayout.SetLabel(this.labelControl3, "labelControl3", "Select Stores:", 12, 62);
             // 
             // mInvGroupLB
             // 
@@ -86,28 +57,9 @@ namespace WindowsApplication2.Filter_Forms
             this.mInvGroupLB.SelectionMode = System.Windows.Forms.SelectionMode.MultiSimple;
             this.mInvGroupLB.Size = new System.Drawing.Size(200, 200);
             this.mInvGroupLB.Name = "mInvGroupLB";
-            // 
-            // mInvSelectAll
-            // 
-            this.mInvSelectAll.Location = new System.Drawing.Point(12, 290);
-            this.mInvSelectAll.Size = new System.Drawing.Size(75, 23);
-            this.mInvSelectAll.Text = "Select All";
-            this.mInvSelectAll.Click += new System.EventHandler(this.mInvSelectAll_Click);
-            this.mInvSelectAll.Name = "mInvSelectAll";
-            // 
-            // mInvUnSelectAll
-            // 
-            this.mInvUnSelectAll.Location = new System.Drawing.Point(93, 290);
-            this.mInvUnSelectAll.Size = new System.Drawing.Size(75, 23);
-            this.mInvUnSelectAll.Text = "Select None";
-            this.mInvUnSelectAll.Click += new System.EventHandler(this.mInvUnSelectAll_Click);
-            this.mInvUnSelectAll.Name = "mInvUnSelectAll";
-            // 
-            // labelControl4
-            // 
-            this.labelControl4.Location = new System.Drawing.Point(230, 62);
-            this.labelControl4.Text = "Group By:";
-            this.labelControl4.Name = "labelControl4";
+            Helper_Classes.cFilterFormLayout.SetButton(this.mInvSelectAll, "mInvSelectAll", "Select All", 12, 290, this.mInvSelectAll_Click);
+            Helper_Classes.cFilterFormLayout.SetButton(this.mInvUnSelectAll, "mInvUnSelectAll", "Select None", 93, 290, this.mInvUnSelectAll_Click);
+            Helper_Classes.cFilterFormLayout.SetLabel(this.labelControl4, "labelControl4", "Group By:", 230, 62);
             // 
             // mGroup_CBE
             // 
@@ -125,38 +77,10 @@ namespace WindowsApplication2.Filter_Forms
             this.mGroupLB.SelectionMode = System.Windows.Forms.SelectionMode.MultiSimple;
             this.mGroupLB.Size = new System.Drawing.Size(200, 200);
             this.mGroupLB.Name = "mGroupLB";
-            // 
-            // mGroupSelectAll
-            // 
-            this.mGroupSelectAll.Location = new System.Drawing.Point(230, 290);
-            this.mGroupSelectAll.Size = new System.Drawing.Size(75, 23);
-            this.mGroupSelectAll.Text = "Select All";
-            this.mGroupSelectAll.Click += new System.EventHandler(this.mGroupSelectAll_Click);
-            this.mGroupSelectAll.Name = "mGroupSelectAll";
-            // 
-            // mGroupUnSelectAll
-            // 
-            this.mGroupUnSelectAll.Location = new System.Drawing.Point(311, 290);
-            this.mGroupUnSelectAll.Size = new System.Drawing.Size(75, 23);
-            this.mGroupUnSelectAll.Text = "Select None";
-            this.mGroupUnSelectAll.Click += new System.EventHandler(this.mGroupUnSelectAll_Click);
-            this.mGroupUnSelectAll.Name = "mGroupUnSelectAll";
-            // 
-            // mUseFiltersButton
-            // 
-            this.mUseFiltersButton.Location = new System.Drawing.Point(450, 12);
-            this.mUseFiltersButton.Size = new System.Drawing.Size(75, 23);
-            this.mUseFiltersButton.Text = "Use Filters";
-            this.mUseFiltersButton.Click += new System.EventHandler(this.mUseFiltersButton_Click);
-            this.mUseFiltersButton.Name = "mUseFiltersButton";
-            // 
-            // mCancelButton
-            // 
-            this.mCancelButton.Location = new System.Drawing.Point(450, 41);
-            this.mCancelButton.Size = new System.Drawing.Size(75, 23);
-            this.mCancelButton.Text = "Cancel";
-            this.mCancelButton.Click += new System.EventHandler(this.mCancelButton_Click);
-            this.mCancelButton.Name = "mCancelButton";
+            Helper_Classes.cFilterFormLayout.SetButton(this.mGroupSelectAll, "mGroupSelectAll", "Select All", 230, 290, this.mGroupSelectAll_Click);
+            Helper_Classes.cFilterFormLayout.SetButton(this.mGroupUnSelectAll, "mGroupUnSelectAll", "Select None", 311, 290, this.mGroupUnSelectAll_Click);
+            Helper_Classes.cFilterFormLayout.SetButton(this.mUseFiltersButton, "mUseFiltersButton", "Use Filters", 450, 12, this.mUseFiltersButton_Click);
+            Helper_Classes.cFilterFormLayout.SetButton(this.mCancelButton, "mCancelButton", "Cancel", 450, 41, this.mCancelButton_Click);
             // 
             // xFilterForm12a
             // 

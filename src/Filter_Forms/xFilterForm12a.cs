@@ -50,7 +50,7 @@ namespace WindowsApplication2.Filter_Forms
         {
             mDateFilter1start.EditValue = DateTime.Today;
             mDateFilter1end.EditValue = DateTime.Today;
-            FormatEndDate1();
+            cFilterFormLayout.FormatEndDate(mDateFilter1end);
 
             mInvGroup = new EntityList<InvGroup>();
             mInvGroupBS.DataSource = mInvGroup;
@@ -76,46 +76,14 @@ namespace WindowsApplication2.Filter_Forms
 
         #region action methods
 
-        private void FormatEndDate1()
-        {
-            DateTime tDate = (DateTime)mDateFilter1end.EditValue;
-            mDateFilter1end.EditValue = new DateTime(tDate.Year, tDate.Month, tDate.Day, 23, 59, 59, 999);
-        }
-
-        private bool SetDate1Filter()
-        {
-            if ((DateTime)mDateFilter1end.EditValue >= (DateTime)mDateFilter1start.EditValue)
-            {
-                CompanySettings.Default.mDateFilter1start = (DateTime)mDateFilter1start.EditValue;
-                CompanySettings.Default.mDateFilter1end = (DateTime)mDateFilter1end.EditValue;
-                return true;
-            }
-            else
-            {
-                MessageBox.Show("End Date cannot be before start date");
-                return false;
-            }
-        }
-
         /// <summary>
         /// No selection means every store.
         /// </summary>
         private void SetStoreFilter()
         {
-            ArrayList tGroups = new ArrayList();
+            ArrayList tGroups = cFilterFormLayout.SelectedOrAll(mInvGroupLB, mInvGroupBS, mInvGroup);
             ArrayList tGroupIds = new ArrayList();
             ArrayList tLocations = new ArrayList();
-            if (mInvGroupLB.SelectedIndices.Count > 0)
-            {
-                for (int i = 0; i < mInvGroupLB.SelectedIndices.Count; i++)
-                {
-                    tGroups.Add(mInvGroupBS[mInvGroupLB.SelectedIndices[i]]);
-                }
-            }
-            else
-            {
-                tGroups.AddRange(mInvGroup);
-            }
             foreach (InvGroup tGroup in tGroups)
             {
                 tGroupIds.Add(tGroup.InvGroupId);
@@ -136,21 +104,7 @@ namespace WindowsApplication2.Filter_Forms
         /// </summary>
         private void SetGroupFilter()
         {
-            ArrayList tChosen = new ArrayList();
-            if (mGroupLB.SelectedIndices.Count > 0)
-            {
-                for (int i = 0; i < mGroupLB.SelectedIndices.Count; i++)
-                {
-                    tChosen.Add(mGroupBS[mGroupLB.SelectedIndices[i]]);
-                }
-            }
-            else
-            {
-                foreach (object tItem in mGroupBS)
-                {
-                    tChosen.Add(tItem);
-                }
-            }
+            ArrayList tChosen = cFilterFormLayout.SelectedOrAll(mGroupLB, mGroupBS, mGroupBS);
 
             FilterSettings.Default.DepartmentList = new ArrayList();
             FilterSettings.Default.CategoryList = new ArrayList();
@@ -181,7 +135,7 @@ namespace WindowsApplication2.Filter_Forms
 
         private void mDateFilter1end_EditValueChanged(object sender, EventArgs e)
         {
-            if (mDateFilter1end.EditValue is DateTime) FormatEndDate1();
+            if (mDateFilter1end.EditValue is DateTime) cFilterFormLayout.FormatEndDate(mDateFilter1end);
         }
 
         private void mGroup_CBE_SelectedIndexChanged(object sender, EventArgs e)
@@ -209,7 +163,7 @@ namespace WindowsApplication2.Filter_Forms
 
         private void mUseFiltersButton_Click(object sender, EventArgs e)
         {
-            if (SetDate1Filter())
+            if (cFilterFormLayout.SetDate1Filter(mDateFilter1start, mDateFilter1end))
             {
                 SetStoreFilter();
                 SetGroupFilter();

@@ -1,7 +1,4 @@
-using System;
 using System.Collections.Generic;
-using System.Windows.Forms;
-using DevExpress.XtraEditors;
 using WindowsApplication2.Helper_Classes;
 
 namespace WindowsApplication2.Reports
@@ -9,16 +6,14 @@ namespace WindowsApplication2.Reports
     /// <summary>
     /// Result grid of the Advanced Sales/Inventory History report: shows the rows the report helper computed.
     /// </summary>
-    public partial class xRetailMetricGrid : XtraForm
+    public partial class xRetailMetricGrid : xReportGridForm<cRetailMetricData>
     {
-        private List<cRetailMetricData> mReportData;
-
         #region constructor / loader
 
         public xRetailMetricGrid(List<cRetailMetricData> pReportData)
+            : base(pReportData)
         {
             InitializeComponent();
-            mReportData = pReportData;
             this.Text = CompanySettings.Default.ProgramName + " - Advanced Sales/Inventory History";
         }
 
@@ -27,20 +22,6 @@ namespace WindowsApplication2.Reports
             xRetailMetricGrid tForm = new xRetailMetricGrid(pReportData);
             tForm.ShowDialog();
             tForm.Dispose();
-        }
-
-        private void xRetailMetricGrid_Load(object sender, EventArgs e)
-        {
-            mGridControl.DataSource = mReportData;
-        }
-
-        #endregion
-
-        #region ui methods
-
-        private void mCloseButton_Click(object sender, EventArgs e)
-        {
-            this.Close();
         }
 
         #endregion

@@ -1,81 +1,13 @@
-using System;
-using System.Collections;
-using System.Collections.Generic;
-using DevExpress.XtraReports.UI;
-using IdeaBlade.Persistence;
-using Model;
-using WindowsApplication2.Helper_Classes;
-
 namespace WindowsApplication2.Reports
 {
     /// <summary>
     /// Receivables report: the account lines of the customer by date with charge and credit totals.
     /// </summary>
-    public partial class xrARReport : cListReport
+    public partial class xrARReport : cARAccountReport
     {
-        #region Layout
-
-        private static readonly cReportColumn[] mColumns = new cReportColumn[]
-        {
-            new cReportColumn("Date", "Date", 80, cReportLayout.cDate, false),
-            new cReportColumn("Store", "StoreName", 90),
-            new cReportColumn("Receipt #", "ReceiptNumFull", 100),
-            new cReportColumn("Description", "Description", 150),
-            new cReportColumn("Charge", "Charge", 80, cReportLayout.cMoney, true),
-            new cReportColumn("Credit", "Credit", 80, cReportLayout.cMoney, true),
-            new cReportColumn("Balance", "Balance", 70, cReportLayout.cMoney, false),
-        };
-
-        private ReportHeaderBand ReportHeader;
-        private XRLabel xCustomer;
-        private XRLabel xCustomerAddress;
-        private XRLabel xCustomerCity;
-        private XRLabel xCustomerPhone;
-        private XRLabel xCustomerNum;
-        private XRLabel xCreditLimit;
-        private XRLabel xCreditBalance;
-        private XRLabel xStatementDate;
-
         public xrARReport()
+            : base("Accounts Receivable Report")
         {
-            InitializeComponent();
         }
-
-        private void InitializeComponent()
-        {
-            BuildList("Accounts Receivable Report", mColumns, null, null);
-            ReportHeader = new ReportHeaderBand();
-            xCustomer = cReportLayout.AddLabel(ReportHeader, "xCustomer", "", 0, 0, 350, true);
-            xCustomerAddress = cReportLayout.AddLabel(ReportHeader, "xCustomerAddress", "", 0, 18, 350, false);
-            xCustomerCity = cReportLayout.AddLabel(ReportHeader, "xCustomerCity", "", 0, 36, 350, false);
-            xCustomerPhone = cReportLayout.AddLabel(ReportHeader, "xCustomerPhone", "", 0, 54, 350, false);
-            xStatementDate = cReportLayout.AddLabel(ReportHeader, "xStatementDate", "", 400, 0, 250, false);
-            xCustomerNum = cReportLayout.AddLabel(ReportHeader, "xCustomerNum", "", 400, 18, 250, false);
-            xCreditLimit = cReportLayout.AddLabel(ReportHeader, "xCreditLimit", "", 400, 36, 250, false);
-            xCreditBalance = cReportLayout.AddLabel(ReportHeader, "xCreditBalance", "", 400, 54, 250, false);
-            ReportHeader.HeightF = 80;
-            Bands.Add(ReportHeader);
-        }
-
-        #endregion
-
-        #region Data
-
-        public void ConfigureBindings(cARStatementHeader pHeader, ArrayList pDetails)
-        {
-            DataSource = pDetails;
-            xCompanyName.Text = pHeader.CompanyName;
-            xDateRange.Text = pHeader.Address1 + " " + pHeader.Address2 + " " + pHeader.CityStateZip + " " + pHeader.Phone;
-            xCustomer.Text = pHeader.CustomerName;
-            xCustomerAddress.Text = pHeader.CustomerAddress1 + " " + pHeader.CustomerAddress2;
-            xCustomerCity.Text = pHeader.CustomerCityStateZip;
-            xCustomerPhone.Text = pHeader.CustomerPhone;
-            xStatementDate.Text = "Statement Date: " + pHeader.StatementDate;
-            xCustomerNum.Text = "Customer #: " + pHeader.CustomerNum;
-            xCreditLimit.Text = "Credit Limit: " + pHeader.CreditLimit;
-            xCreditBalance.Text = "Balance: " + pHeader.CreditBalance;
-        }
-
-        #endregion
     }
 }

@@ -50,28 +50,41 @@ namespace WindowsApplication2.User_Controls
         /// </summary>
         private EntityList<InvStoreQuantity> RetrieveStockRows(int pMode)
         {
-            RdbQuery tQry = new RdbQuery(typeof(InvStoreQuantity));
-            tQry.AddClause("CompanyCode", EntityQueryOp.EQ, cCompany.CompanyCode);
-            tQry.AddClause("LocationId", EntityQueryOp.In, CompanySettings.Default.mLocationFilter);
-            EntityList<InvStoreQuantity> tAll = new EntityList<InvStoreQuantity>();
-            tAll.ReplaceRange(mPersMgr.GetEntities<InvStoreQuantity>(tQry));
-
-            ArrayList tDepts = new ArrayList();
-            foreach (object tCode in CompanySettings.Default.mDeptFilter)
-            {
-                tDepts.Add(Convert.ToString(tCode));
-            }
-
-            EntityList<InvStoreQuantity> tRows = new EntityList<InvStoreQuantity>();
-            foreach (InvStoreQuantity tQty in tAll)
-            {
-                if (tQty.Inventory == null) continue;
-                if (tDepts.Count > 0 && !tDepts.Contains(Convert.ToString(tQty.Inventory.DepartmentCode))) continue;
-                if (pMode == 2 && tQty.LocationOHQty.GetValueOrDefault() > 0) continue;
-                tRows.Add(tQty);
-            }
+            EntityList<InvStoreQuantity> tRows = cStockRows.Retrieve(mPersMgr, tQty => pMode != 2 || tQty.LocationOHQty.GetValueOrDefault() <= 0);
             if (pMode == 3) tRows = FilterBelowMin(tRows);
             return tRows;
+        }
+
+        /// <summary>
+        /// When the filter just shown was accepted, takes its date range into mStartTime and
+        /// mEndTime.
+        /// </summary>
+        private bool TakeFilterDates(bool pFilterAccepted)
+        {
+            if (!pFilterAccepted) return false;
+            mStartTime = CompanySettings.Default.mDateFilter1start;
+            mEndTime = CompanySettings.Default.mDateFilter1end;
+            return true;
+        }
+
+        private void RunPOReport(Func<ArrayList> pCreate, string pTitle, bool pDetail)
+        {
+            POReportData = new ArrayList();
+            if (TakeFilterDates(xFilterForm6.ShowForm(mPersMgr)))
+            {
+                POReportData = pCreate();
+                GeneratePOReport(pTitle, pDetail);
+            }
+        }
+
+        private void RunReceiveReport(string pTitle, bool pDetail)
+        {
+            ReceiveReportData = new ArrayList();
+            if (TakeFilterDates(xFilterForm6.ShowForm(mPersMgr)))
+            {
+                ReceiveReportData = new cReceiveReport().CreateReceiveReport(mPersMgr);
+                GenerateReceiveReport(pTitle, pDetail);
+            }
         }
 
         private void SuggestedOrderLink()
@@ -129,10 +142,8 @@ namespace WindowsApplication2.User_Controls
         private void mInvProfitMrg_BE_Click(object sender, EventArgs e)
         {
             ReportData = new ArrayList();
-            if (xFilterForm8.ShowForm(mPersMgr))
+            if (TakeFilterDates(xFilterForm8.ShowForm(mPersMgr)))
             {
-                mStartTime = CompanySettings.Default.mDateFilter1start;
-                mEndTime = CompanySettings.Default.mDateFilter1end;
                 ReportData = new cInvProfitMargin().CreateInvProfitMarginReport(mPersMgr);
                 GenerateInvProfitMargin("Inventory Profit Margin Report", true);
             }
@@ -225,10 +236,8 @@ namespace WindowsApplication2.User_Controls
 
         private void mItemSalesPerform_BE_Click(object sender, EventArgs e)
         {
-            if (xFilterForm9.ShowForm(mPersMgr))
+            if (TakeFilterDates(xFilterForm9.ShowForm(mPersMgr)))
             {
-                mStartTime = CompanySettings.Default.mDateFilter1start;
-                mEndTime = CompanySettings.Default.mDateFilter1end;
                 StartSalesReport(cSalesReportRunning.ItemSalesPerformance);
             }
         }
@@ -236,10 +245,8 @@ namespace WindowsApplication2.User_Controls
         private void mSalesMargin_BE_Click(object sender, EventArgs e)
         {
             ReportData = new ArrayList();
-            if (xFilterForm6.ShowForm(mPersMgr))
+            if (TakeFilterDates(xFilterForm6.ShowForm(mPersMgr)))
             {
-                mStartTime = CompanySettings.Default.mDateFilter1start;
-                mEndTime = CompanySettings.Default.mDateFilter1end;
                 ReportData = new cSalesProfitMargin().CreateSalesProfitReport(mPersMgr, mStartTime, mEndTime);
                 GenerateSalesProfitMargin("Sales Profit Margin Report", true);
             }
@@ -361,62 +368,27 @@ namespace WindowsApplication2.User_Controls
 
         private void mBackOrder_BE_Click(object sender, EventArgs e)
         {
-            POReportData = new ArrayList();
-            if (xFilterForm6.ShowForm(mPersMgr))
-            {
-                mStartTime = CompanySettings.Default.mDateFilter1start;
-                mEndTime = CompanySettings.Default.mDateFilter1end;
-                POReportData = new cPOReport().CreateBackOrderReport(mPersMgr);
-                GeneratePOReport("Back Order Report", true);
-            }
+            RunPOReport(() => new cPOReport().CreateBackOrderReport(mPersMgr), "Back Order Report", true);
         }
 
         private void mPoDetail_BE_Click(object sender, EventArgs e)
         {
-            POReportData = new ArrayList();
-            if (xFilterForm6.ShowForm(mPersMgr))
-            {
-                mStartTime = CompanySettings.Default.mDateFilter1start;
-                mEndTime = CompanySettings.Default.mDateFilter1end;
-                POReportData = new cPOReport().CreatePOReport(mPersMgr);
-                GeneratePOReport("Purchase Order Detail Report", true);
-            }
+            RunPOReport(() => new cPOReport().CreatePOReport(mPersMgr), "Purchase Order Detail Report", true);
         }
 
         private void mPoSummary_BE_Click(object sender, EventArgs e)
         {
-            POReportData = new ArrayList();
-            if (xFilterForm6.ShowForm(mPersMgr))
-            {
-                mStartTime = CompanySettings.Default.mDateFilter1start;
-                mEndTime = CompanySettings.Default.mDateFilter1end;
-                POReportData = new cPOReport().CreatePOReport(mPersMgr);
-                GeneratePOReport("Purchase Order Summary Report", false);
-            }
+            RunPOReport(() => new cPOReport().CreatePOReport(mPersMgr), "Purchase Order Summary Report", false);
         }
 
         private void mReceiveDetail_BE_Click(object sender, EventArgs e)
         {
-            ReceiveReportData = new ArrayList();
-            if (xFilterForm6.ShowForm(mPersMgr))
-            {
-                mStartTime = CompanySettings.Default.mDateFilter1start;
-                mEndTime = CompanySettings.Default.mDateFilter1end;
-                ReceiveReportData = new cReceiveReport().CreateReceiveReport(mPersMgr);
-                GenerateReceiveReport("Receiving Detail Report", true);
-            }
+            RunReceiveReport("Receiving Detail Report", true);
         }
 
         private void mReceiveSum_BE_Click(object sender, EventArgs e)
         {
-            ReceiveReportData = new ArrayList();
-            if (xFilterForm6.ShowForm(mPersMgr))
-            {
-                mStartTime = CompanySettings.Default.mDateFilter1start;
-                mEndTime = CompanySettings.Default.mDateFilter1end;
-                ReceiveReportData = new cReceiveReport().CreateReceiveReport(mPersMgr);
-                GenerateReceiveReport("Receiving Summary Report", false);
-            }
+            RunReceiveReport("Receiving Summary Report", false);
         }
 
         /// <summary>
@@ -424,9 +396,7 @@ namespace WindowsApplication2.User_Controls
         /// </summary>
         private bool LoadReceiveDetails()
         {
-            if (!xFilterForm6.ShowForm(mPersMgr)) return false;
-            mStartTime = CompanySettings.Default.mDateFilter1start;
-            mEndTime = CompanySettings.Default.mDateFilter1end;
+            if (!TakeFilterDates(xFilterForm6.ShowForm(mPersMgr))) return false;
             RdbQuery tQry = new RdbQuery(typeof(ReceivingDetail));
             tQry.AddClause("ReceiveDateTime", EntityQueryOp.Between, mStartTime, mEndTime);
             tQry.AddClause("LocationId", EntityQueryOp.In, CompanySettings.Default.mLocationFilter);
@@ -452,10 +422,8 @@ namespace WindowsApplication2.User_Controls
         private void mTimeClock_BE_Click(object sender, EventArgs e)
         {
             TimeClockReportData = new ArrayList();
-            if (xFilterForm7.ShowForm(mPersMgr))
+            if (TakeFilterDates(xFilterForm7.ShowForm(mPersMgr)))
             {
-                mStartTime = CompanySettings.Default.mDateFilter1start;
-                mEndTime = CompanySettings.Default.mDateFilter1end;
                 TimeClockReportData = new cTimeClockReport().CreateReport(mPersMgr);
                 GenerateTimeClockReport("Time Clock Report", true);
             }

@@ -158,65 +158,20 @@ namespace WindowsApplication2.Wizards
         #region Progress Displayer Helpers
         private void SetProcessStatus(string status1, int count1, int count2)
         {
-            try
-            {
-                if (labelProgress.Text == "labelProgress")
-                {
-                    labelProgress.Text = "0% Complete";
-                    panelProcessing.Refresh();
-                }
-
-                int tempInt = cConvert.ToInt(cConvert.ToDecimal(count1) / cConvert.ToDecimal(count2) * 100);
-                if (progressConvert.Position != tempInt)
-                {
-                    progressConvert.Position = tempInt;
-                    labelProgress.Text = tempInt.ToString() + "% Complete";
-                    panelProcessing.Refresh();
-                }
-            }
-            catch { }
+            cImportWizardHelper.SetProgress(progressConvert, labelProgress, panelProcessing, count1, count2, true);
         }
 
         private void SetProcessConfirm(int count1, int count2)
         {
-            try
-            {
-                if (labelStatus_Confirm.Text == "labelProgress")
-                {
-                    labelStatus_Confirm.Text = "0% Complete";
-                }
-
-                int tempInt = cConvert.ToInt(cConvert.ToDecimal(count1) / cConvert.ToDecimal(count2) * 100);
-                if (progressConfirm.Position != tempInt)
-                {
-                    progressConfirm.Position = tempInt;
-                    labelStatus_Confirm.Text = tempInt.ToString() + "% Complete";
-                    panelProcessing_Confirm.Refresh();
-                }
-            }
-            catch { }
+            cImportWizardHelper.SetProgress(progressConfirm, labelStatus_Confirm, panelProcessing_Confirm, count1, count2, false);
         }
         #endregion
 
         #region Wizard Next system
         private void xtraTabControl1_SelectedPageChanging(object sender, DevExpress.XtraTab.TabPageChangingEventArgs e)
         {
-            if (e.PrevPage == tab01MapColumns)
-            {
-                if (NextPressedTab01 == false) e.Cancel = true; else NextPressedTab01 = false;
-            }
-            else if (e.PrevPage == tab02PreviewItems)
-            {
-                if (NextPressedTab02 == false) e.Cancel = true; else NextPressedTab02 = false;
-            }
-            else if (e.PrevPage == tab03ConfirmItems)
-            {
-                if (NextPressedTab03 == false) e.Cancel = true; else NextPressedTab03 = false;
-            }
-            else if (e.PrevPage == tab04Results)
-            {
-                if (NextPressedTab04 == false) e.Cancel = true; else NextPressedTab04 = false;
-            }
+            cImportWizardHelper.CheckPageChanging(e, tab01MapColumns, tab02PreviewItems, tab03ConfirmItems, tab04Results,
+                ref NextPressedTab01, ref NextPressedTab02, ref NextPressedTab03, ref NextPressedTab04);
         }
 
         private void mConvertDataGV_ShowingEditor(object sender, System.ComponentModel.CancelEventArgs e)
@@ -236,11 +191,8 @@ namespace WindowsApplication2.Wizards
 
         private void GoToPage(DevExpress.XtraTab.XtraTabPage pPage)
         {
-            if (xtraTabControl1.SelectedTabPage == tab01MapColumns) NextPressedTab01 = true;
-            else if (xtraTabControl1.SelectedTabPage == tab02PreviewItems) NextPressedTab02 = true;
-            else if (xtraTabControl1.SelectedTabPage == tab03ConfirmItems) NextPressedTab03 = true;
-            else if (xtraTabControl1.SelectedTabPage == tab04Results) NextPressedTab04 = true;
-            xtraTabControl1.SelectedTabPage = pPage;
+            cImportWizardHelper.GoToPage(xtraTabControl1, pPage, tab01MapColumns, tab02PreviewItems, tab03ConfirmItems, tab04Results,
+                ref NextPressedTab01, ref NextPressedTab02, ref NextPressedTab03, ref NextPressedTab04);
         }
         #endregion
 
@@ -252,43 +204,20 @@ namespace WindowsApplication2.Wizards
 
         private void buttonNext_Click(object sender, EventArgs e)
         {
-            Cursor.Current = Cursors.WaitCursor;
-            try
-            {
-                CreateConvertTable();
-            }
-            catch (Exception ex)
-            {
-                Cursor.Current = Cursors.Default;
-                XtraMessageBox.Show(ex.Message);
-                return;
-            }
-            finally
-            {
-                panelProcessing.Visible = false;
-            }
-            Cursor.Current = Cursors.Default;
-            GoToPage(tab02PreviewItems);
+            if (cImportWizardHelper.RunStep(CreateConvertTable, panelProcessing))
+                GoToPage(tab02PreviewItems);
         }
 
         private void buttonSelectAll_Preview_Click(object sender, EventArgs e)
         {
-            if (mConvertData == null) return;
-            foreach (cDataImportCustomer vData in mConvertData)
-            {
-                if (!vData.CustomerCode.HasValue) vData.ConfirmCreate = true;
-            }
-            mConvertDataGV.RefreshData();
+            cImportWizardHelper.SetRows(mConvertData,
+                delegate(cDataImportCustomer vData) { if (!vData.CustomerCode.HasValue) vData.ConfirmCreate = true; }, mConvertDataGV);
         }
 
         private void buttonSelectNone_Preview_Click(object sender, EventArgs e)
         {
-            if (mConvertData == null) return;
-            foreach (cDataImportCustomer vData in mConvertData)
-            {
-                vData.ConfirmCreate = false;
-            }
-            mConvertDataGV.RefreshData();
+            cImportWizardHelper.SetRows(mConvertData,
+                delegate(cDataImportCustomer vData) { vData.ConfirmCreate = false; }, mConvertDataGV);
         }
 
         private void buttonPrevious_Preview_Click(object sender, EventArgs e)
@@ -309,16 +238,9 @@ namespace WindowsApplication2.Wizards
 
         private void buttonNext_Confirm_Click(object sender, EventArgs e)
         {
-            if (mConfirmData == null || mConfirmData.Count == 0)
-            {
-                XtraMessageBox.Show("There are no customers to create.");
-                return;
-            }
-            Cursor.Current = Cursors.WaitCursor;
-            ProcessImportItems();
-            panelProcessing_Confirm.Visible = false;
-            Cursor.Current = Cursors.Default;
-            GoToPage(tab04Results);
+            if (cImportWizardHelper.RunOnRows(mConfirmData, "There are no customers to create.",
+                delegate { ProcessImportItems(); panelProcessing_Confirm.Visible = false; }))
+                GoToPage(tab04Results);
         }
 
         private void buttonPrevious_Results_Click(object sender, EventArgs e)

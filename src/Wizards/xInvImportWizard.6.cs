@@ -104,14 +104,7 @@ namespace WindowsApplication2.Wizards
                 "Store Price", "Quantity", "Min", "Max", "Is Taxable", "Is Flash Item", "UDF 1", "UDF 2",
                 "UDF 3", "UDF 4", "UDF 5", "Long Notes", "Internal Notes" };
 
-            mColNames = new ArrayList();
-            mColNames.Add(new cColNames("-Do Not Import-"));
-            mColNamesSimple = new ArrayList();
-            foreach (string name in names)
-            {
-                mColNames.Add(new cColNames(name));
-                mColNamesSimple.Add(name);
-            }
+            mColNames = cImportWizardHelper.LoadColNames(names, out mColNamesSimple);
             mColNamesBS.DataSource = mColNames;
         }
 
@@ -123,61 +116,32 @@ namespace WindowsApplication2.Wizards
                 mCol20Edit, mCol21Edit, mCol22Edit, mCol23Edit, mCol24Edit, mCol25Edit };
         }
 
-        /// <summary>
-        /// Shows one column selector, label and grid column per column found on the file's first line.
-        /// </summary>
         private void MakeColVisible()
         {
-            int numCols = TempSettings.Default.aColCount + 1;
-
-            DevExpress.XtraGrid.Columns.GridColumn[] cols = new DevExpress.XtraGrid.Columns.GridColumn[] {
+            cImportWizardHelper.MakeColVisible(TempSettings.Default.aColCount + 1,
+                new DevExpress.XtraGrid.Columns.GridColumn[] {
                 colCol01, colCol02, colCol03, colCol04, colCol05, colCol06, colCol07, colCol08, colCol09,
                 colCol10, colCol11, colCol12, colCol13, colCol14, colCol15, colCol16, colCol17, colCol18,
-                colCol19, colCol20, colCol21, colCol22, colCol23, colCol24, colCol25 };
-            LabelControl[] labels = new LabelControl[] {
+                colCol19, colCol20, colCol21, colCol22, colCol23, colCol24, colCol25 },
+                new LabelControl[] {
                 labelCol01, labelCol02, labelCol03, labelCol04, labelCol05, labelCol06, labelCol07,
                 labelCol08, labelCol09, labelCol10, labelCol11, labelCol12, labelCol13, labelCol14,
                 labelCol15, labelCol16, labelCol17, labelCol18, labelCol19, labelCol20, labelCol21,
-                labelCol22, labelCol23, labelCol24, labelCol25 };
-            LookUpEdit[] edits = ColEdits();
-
-            for (int i = 0; i < 25; i++)
-            {
-                bool show = numCols >= i + 1;
-                cols[i].Visible = show;
-                edits[i].Visible = show;
-                labels[i].Visible = show;
-            }
+                labelCol22, labelCol23, labelCol24, labelCol25 },
+                ColEdits());
         }
 
-        /// <summary>
-        /// A first row whose cells are field names maps those columns at once.
-        /// </summary>
         private void CheckFirstRow()
         {
-            if (mImportData.Count == 0) return;
-
-            cDataImportData r = mImportData[0];
-            string[] values = new string[] { r.Col01, r.Col02, r.Col03, r.Col04, r.Col05, r.Col06,
-                r.Col07, r.Col08, r.Col09, r.Col10, r.Col11, r.Col12, r.Col13, r.Col14, r.Col15,
-                r.Col16, r.Col17, r.Col18, r.Col19, r.Col20, r.Col21, r.Col22, r.Col23, r.Col24, r.Col25 };
-            LookUpEdit[] edits = ColEdits();
-            for (int i = 0; i < 25; i++)
-            {
-                if (values[i] != null && mColNamesSimple.Contains(values[i].Trim()))
-                    edits[i].EditValue = values[i].Trim();
-            }
+            cImportWizardHelper.CheckFirstRow(mImportData, mColNamesSimple, ColEdits());
         }
         #endregion
 
         #region Buttons
         private void GoToPage(DevExpress.XtraTab.XtraTabPage pPage)
         {
-            if (xtraTabControl2.SelectedTabPage == tab01MapColumns) NextPressedTab01 = true;
-            else if (xtraTabControl2.SelectedTabPage == tab02PreviewItems) NextPressedTab02 = true;
-            else if (xtraTabControl2.SelectedTabPage == tab03ConfirmItems) NextPressedTab03 = true;
-            else if (xtraTabControl2.SelectedTabPage == tab04Results) NextPressedTab04 = true;
-            xtraTabControl2.SelectedTabPage = pPage;
+            cImportWizardHelper.GoToPage(xtraTabControl2, pPage, tab01MapColumns, tab02PreviewItems, tab03ConfirmItems, tab04Results,
+                ref NextPressedTab01, ref NextPressedTab02, ref NextPressedTab03, ref NextPressedTab04);
         }
 
         private void buttonCancel_Click(object sender, EventArgs e)
@@ -187,44 +151,20 @@ namespace WindowsApplication2.Wizards
 
         private void buttonNext_Click(object sender, EventArgs e)
         {
-            Cursor.Current = Cursors.WaitCursor;
-            try
-            {
-                CreateConvertTable();
-                SetPreviewColumns();
-            }
-            catch (Exception ex)
-            {
-                Cursor.Current = Cursors.Default;
-                XtraMessageBox.Show(ex.Message);
-                return;
-            }
-            finally
-            {
-                panelProcessing.Visible = false;
-            }
-            Cursor.Current = Cursors.Default;
-            GoToPage(tab02PreviewItems);
+            if (cImportWizardHelper.RunStep(delegate { CreateConvertTable(); SetPreviewColumns(); }, panelProcessing))
+                GoToPage(tab02PreviewItems);
         }
 
         private void buttonSelectAll_Preview_Click(object sender, EventArgs e)
         {
-            if (mConvertData == null) return;
-            foreach (cDataImportConvert vData in mConvertData)
-            {
-                if (!vData.ItemNum.HasValue) vData.ConfirmCreate = true;
-            }
-            mConvertDataGV.RefreshData();
+            cImportWizardHelper.SetRows(mConvertData,
+                delegate(cDataImportConvert vData) { if (!vData.ItemNum.HasValue) vData.ConfirmCreate = true; }, mConvertDataGV);
         }
 
         private void buttonSelectNone_Preview_Click(object sender, EventArgs e)
         {
-            if (mConvertData == null) return;
-            foreach (cDataImportConvert vData in mConvertData)
-            {
-                vData.ConfirmCreate = false;
-            }
-            mConvertDataGV.RefreshData();
+            cImportWizardHelper.SetRows(mConvertData,
+                delegate(cDataImportConvert vData) { vData.ConfirmCreate = false; }, mConvertDataGV);
         }
 
         private void buttonPrevious_Preview_Click(object sender, EventArgs e)
@@ -246,17 +186,9 @@ namespace WindowsApplication2.Wizards
 
         private void buttonNext_Confirm_Click(object sender, EventArgs e)
         {
-            if (mConfirmData == null || mConfirmData.Count == 0)
-            {
-                XtraMessageBox.Show("There are no items to create.");
-                return;
-            }
-            Cursor.Current = Cursors.WaitCursor;
-            ProcessImportItems();
-            panelProcessing_Confirm.Visible = false;
-            SetResultsColumns();
-            Cursor.Current = Cursors.Default;
-            GoToPage(tab04Results);
+            if (cImportWizardHelper.RunOnRows(mConfirmData, "There are no items to create.",
+                delegate { ProcessImportItems(); panelProcessing_Confirm.Visible = false; SetResultsColumns(); }))
+                GoToPage(tab04Results);
         }
 
         private void buttonExportCSV_Click(object sender, EventArgs e)

@@ -62,14 +62,7 @@ namespace WindowsApplication2.Wizards
                 "Address 1", "Address 2", "City", "State", "Zip", "Phone", "Fax", "Cell", "Email",
                 "Billing Terms", "UDF1", "UDF2", "UDF3" };
 
-            mColNames = new ArrayList();
-            mColNames.Add(new cColNames("-Do Not Import-"));
-            mColNamesSimple = new ArrayList();
-            foreach (string name in names)
-            {
-                mColNames.Add(new cColNames(name));
-                mColNamesSimple.Add(name);
-            }
+            mColNames = cImportWizardHelper.LoadColNames(names, out mColNamesSimple);
             mColNamesBS.DataSource = mColNames;
         }
 
@@ -81,55 +74,24 @@ namespace WindowsApplication2.Wizards
                 mCol20Edit, mCol21Edit, mCol22Edit, mCol23Edit, mCol24Edit, mCol25Edit };
         }
 
-        private static string[] RowValues(cDataImportData pRow)
-        {
-            return new string[] { pRow.Col01, pRow.Col02, pRow.Col03, pRow.Col04, pRow.Col05,
-                pRow.Col06, pRow.Col07, pRow.Col08, pRow.Col09, pRow.Col10, pRow.Col11, pRow.Col12,
-                pRow.Col13, pRow.Col14, pRow.Col15, pRow.Col16, pRow.Col17, pRow.Col18, pRow.Col19,
-                pRow.Col20, pRow.Col21, pRow.Col22, pRow.Col23, pRow.Col24, pRow.Col25 };
-        }
-
-        /// <summary>
-        /// Shows one column selector, label and grid column per column found on the file's first line.
-        /// </summary>
         private void MakeColVisible()
         {
-            int numCols = TempSettings.Default.aColCount + 1;
-
-            DevExpress.XtraGrid.Columns.GridColumn[] cols = new DevExpress.XtraGrid.Columns.GridColumn[] {
+            cImportWizardHelper.MakeColVisible(TempSettings.Default.aColCount + 1,
+                new DevExpress.XtraGrid.Columns.GridColumn[] {
                 colCol01, colCol02, colCol03, colCol04, colCol05, colCol06, colCol07, colCol08, colCol09,
                 colCol10, colCol11, colCol12, colCol13, colCol14, colCol15, colCol16, colCol17, colCol18,
-                colCol19, colCol20, colCol21, colCol22, colCol23, colCol24, colCol25 };
-            LabelControl[] labels = new LabelControl[] {
+                colCol19, colCol20, colCol21, colCol22, colCol23, colCol24, colCol25 },
+                new LabelControl[] {
                 labelCol01, labelCol02, labelCol03, labelCol04, labelCol05, labelCol06, labelCol07,
                 labelCol08, labelCol09, labelCol10, labelCol11, labelCol12, labelCol13, labelCol14,
                 labelCol15, labelCol16, labelCol17, labelCol18, labelCol19, labelCol20, labelCol21,
-                labelCol22, labelCol23, labelCol24, labelCol25 };
-            LookUpEdit[] edits = ColEdits();
-
-            for (int i = 0; i < 25; i++)
-            {
-                bool show = numCols >= i + 1;
-                cols[i].Visible = show;
-                edits[i].Visible = show;
-                labels[i].Visible = show;
-            }
+                labelCol22, labelCol23, labelCol24, labelCol25 },
+                ColEdits());
         }
 
-        /// <summary>
-        /// A first row whose cells are field names maps those columns at once.
-        /// </summary>
         private void CheckFirstRow()
         {
-            if (mImportData.Count == 0) return;
-
-            string[] values = RowValues(mImportData[0]);
-            LookUpEdit[] edits = ColEdits();
-            for (int i = 0; i < 25; i++)
-            {
-                if (values[i] != null && mColNamesSimple.Contains(values[i].Trim()))
-                    edits[i].EditValue = values[i].Trim();
-            }
+            cImportWizardHelper.CheckFirstRow(mImportData, mColNamesSimple, ColEdits());
         }
         #endregion
 
@@ -163,7 +125,7 @@ namespace WindowsApplication2.Wizards
                 SetProcessStatus("Processing....", count, tableCount);
 
                 cDataImportVendor aNew = new cDataImportVendor();
-                string[] values = RowValues(mImportData[count]);
+                string[] values = cImportWizardHelper.RowValues(mImportData[count]);
 
                 for (int i = 0; i < 25; i++)
                 {
@@ -285,54 +247,20 @@ namespace WindowsApplication2.Wizards
         #region Progress Displayer Helpers
         private void SetProcessStatus(string status1, int count1, int count2)
         {
-            try
-            {
-                if (labelProgress.Text == "labelProgress")
-                {
-                    labelProgress.Text = "0% Complete";
-                    panelProcessing.Refresh();
-                }
-
-                int tempInt = cConvert.ToInt(cConvert.ToDecimal(count1) / cConvert.ToDecimal(count2) * 100);
-                if (progressConvert.Position != tempInt)
-                {
-                    progressConvert.Position = tempInt;
-                    labelProgress.Text = tempInt.ToString() + "% Complete";
-                    panelProcessing.Refresh();
-                }
-            }
-            catch { }
+            cImportWizardHelper.SetProgress(progressConvert, labelProgress, panelProcessing, count1, count2, true);
         }
 
         private void SetProcessConfirm(int count1, int count2)
         {
-            try
-            {
-                if (labelStatus_Confirm.Text == "labelProgress")
-                {
-                    labelStatus_Confirm.Text = "0% Complete";
-                }
-
-                int tempInt = cConvert.ToInt(cConvert.ToDecimal(count1) / cConvert.ToDecimal(count2) * 100);
-                if (progressConfirm.Position != tempInt)
-                {
-                    progressConfirm.Position = tempInt;
-                    labelStatus_Confirm.Text = tempInt.ToString() + "% Complete";
-                    panelProcessing_Confirm.Refresh();
-                }
-            }
-            catch { }
+            cImportWizardHelper.SetProgress(progressConfirm, labelStatus_Confirm, panelProcessing_Confirm, count1, count2, false);
         }
         #endregion
 
         #region Buttons
         private void GoToPage(DevExpress.XtraTab.XtraTabPage pPage)
         {
-            if (xtraTabControl1.SelectedTabPage == tab01MapColumns) NextPressedTab01 = true;
-            else if (xtraTabControl1.SelectedTabPage == tab02PreviewItems) NextPressedTab02 = true;
-            else if (xtraTabControl1.SelectedTabPage == tab03ConfirmItems) NextPressedTab03 = true;
-            else if (xtraTabControl1.SelectedTabPage == tab04Results) NextPressedTab04 = true;
-            xtraTabControl1.SelectedTabPage = pPage;
+            cImportWizardHelper.GoToPage(xtraTabControl1, pPage, tab01MapColumns, tab02PreviewItems, tab03ConfirmItems, tab04Results,
+                ref NextPressedTab01, ref NextPressedTab02, ref NextPressedTab03, ref NextPressedTab04);
         }
 
         private void buttonCancel_Click(object sender, EventArgs e)
@@ -356,22 +284,14 @@ namespace WindowsApplication2.Wizards
 
         private void buttonSelectAll_Preview_Click(object sender, EventArgs e)
         {
-            if (mConvertData == null) return;
-            foreach (cDataImportVendor vData in mConvertData)
-            {
-                if (vData.VendorCode == null) vData.ConfirmCreate = true;
-            }
-            mConvertDataGV.RefreshData();
+            cImportWizardHelper.SetRows(mConvertData,
+                delegate(cDataImportVendor vData) { if (vData.VendorCode == null) vData.ConfirmCreate = true; }, mConvertDataGV);
         }
 
         private void buttonSelectNone_Preview_Click(object sender, EventArgs e)
         {
-            if (mConvertData == null) return;
-            foreach (cDataImportVendor vData in mConvertData)
-            {
-                vData.ConfirmCreate = false;
-            }
-            mConvertDataGV.RefreshData();
+            cImportWizardHelper.SetRows(mConvertData,
+                delegate(cDataImportVendor vData) { vData.ConfirmCreate = false; }, mConvertDataGV);
         }
 
         private void buttonPrevious_Preview_Click(object sender, EventArgs e)
@@ -393,17 +313,9 @@ namespace WindowsApplication2.Wizards
 
         private void buttonNext_Confirm_Click(object sender, EventArgs e)
         {
-            if (mConfirmData == null || mConfirmData.Count == 0)
-            {
-                XtraMessageBox.Show("There are no vendors to create.");
-                return;
-            }
-            Cursor.Current = Cursors.WaitCursor;
-            ProcessImportItems();
-            panelProcessing_Confirm.Visible = false;
-            SetResultsColumns();
-            Cursor.Current = Cursors.Default;
-            GoToPage(tab04Results);
+            if (cImportWizardHelper.RunOnRows(mConfirmData, "There are no vendors to create.",
+                delegate { ProcessImportItems(); panelProcessing_Confirm.Visible = false; SetResultsColumns(); }))
+                GoToPage(tab04Results);
         }
 
         private void buttonPrevious_Results_Click(object sender, EventArgs e)

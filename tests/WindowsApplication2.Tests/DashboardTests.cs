@@ -1,13 +1,6 @@
-using System;
-using System.Collections.Generic;
-using System.Linq;
 using DevExpress.XtraEditors;
 using DevExpress.XtraPivotGrid;
 using DevExpress.XtraTab;
-using IdeaBlade.Persistence;
-using Model;
-using WindowsApplication2.Settings;
-using Xunit;
 using static WindowsApplication2.Tests.MainWindowTests;
 
 namespace WindowsApplication2.Tests
@@ -95,7 +88,7 @@ namespace WindowsApplication2.Tests
             CompanySettings.Default.Connected = true;
             xMainForm aForm = OpenMainWindow();
             // The dashboard reads the receipts the main window's async queries bring in.
-            PersistenceManager aMainPersMgr = Field<PersistenceManager>(aForm, "mPersMgr");
+            PersistenceManager aMainPersMgr = Dialogs.Field<PersistenceManager>(aForm, "mPersMgr");
             WaitFor(() => aMainPersMgr.GetEntities<ReceiptDetail>(QueryStrategy.CacheOnly).Count(d => d.StoreName == aStore) == 2);
 
             string[] aHeaders = null;
@@ -103,8 +96,8 @@ namespace WindowsApplication2.Tests
             List<string> aShown = Click(aForm, "DashboardBarButton", f =>
             {
                 // The category figures are computed on a thread; the form's timer shows them.
-                WaitFor(() => !Field<System.Windows.Forms.Timer>(f, "timer1").Enabled);
-                PivotGridControl aPivot = Field<PivotGridControl>(f, "pivotGridControl1");
+                WaitFor(() => !Dialogs.Field<System.Windows.Forms.Timer>(f, "timer1").Enabled);
+                PivotGridControl aPivot = Dialogs.Field<PivotGridControl>(f, "pivotGridControl1");
                 aHeaders = aPivot.GetPrintHeaders();
                 aRows = aPivot.GetPrintRows().ToList();
                 return false;
@@ -126,17 +119,17 @@ namespace WindowsApplication2.Tests
             xMainForm aForm = OpenMainWindow();
 
             Click(aForm, "barBetaReports");
-            xReportPivot_UC aBi = (xReportPivot_UC)Field<XtraTabPage>(aForm, "mBetaReports").Controls[0];
-            Field<ListBoxControl>(aBi, "mReports_LBC").SelectedItem = "Sales";
+            xReportPivot_UC aBi = (xReportPivot_UC)Dialogs.Field<XtraTabPage>(aForm, "mBetaReports").Controls[0];
+            Dialogs.Field<ListBoxControl>(aBi, "mReports_LBC").SelectedItem = "Sales";
             Assert.Empty(Dialogs.Run(() => Call(aBi, "mLoadButton_Click", null, EventArgs.Empty)));
 
-            object aPivotUC = Field<object>(Field<object>(aBi, "mSalesTP"), "mPivotUC");
-            PivotGridControl aPivot = Field<PivotGridControl>(aPivotUC, "pivotGridControl1");
+            object aPivotUC = Dialogs.Field<object>(Dialogs.Field<object>(aBi, "mSalesTP"), "mPivotUC");
+            PivotGridControl aPivot = Dialogs.Field<PivotGridControl>(aPivotUC, "pivotGridControl1");
             // The page opens on an empty layout; the user drags the store and the sales amount in.
-            Field<PivotGridField>(aPivotUC, "fieldStoreName").Visible = true;
-            Field<PivotGridField>(aPivotUC, "fieldExtPrice").Visible = true;
+            Dialogs.Field<PivotGridField>(aPivotUC, "fieldStoreName").Visible = true;
+            Dialogs.Field<PivotGridField>(aPivotUC, "fieldExtPrice").Visible = true;
 
-            int aColumn = Array.IndexOf(aPivot.GetPrintHeaders(), Field<PivotGridField>(aPivotUC, "fieldExtPrice").Caption);
+            int aColumn = Array.IndexOf(aPivot.GetPrintHeaders(), Dialogs.Field<PivotGridField>(aPivotUC, "fieldExtPrice").Caption);
             string[] aRow = aPivot.GetPrintRows().Single(r => r[0] == aStore);
             Assert.Equal(19.75m.ToString("c2"), aRow[aColumn]);
         }
@@ -156,10 +149,10 @@ namespace WindowsApplication2.Tests
             AddStoreWithReceipts(3.00m);
             xMainForm aForm = OpenMainWindow();
             Click(aForm, "barBetaReports");
-            xReportPivot_UC aBi = (xReportPivot_UC)Field<XtraTabPage>(aForm, "mBetaReports").Controls[0];
-            Field<ListBoxControl>(aBi, "mReports_LBC").SelectedItem = pPage;
+            xReportPivot_UC aBi = (xReportPivot_UC)Dialogs.Field<XtraTabPage>(aForm, "mBetaReports").Controls[0];
+            Dialogs.Field<ListBoxControl>(aBi, "mReports_LBC").SelectedItem = pPage;
             Assert.Empty(Dialogs.Run(() => Call(aBi, "mLoadButton_Click", null, EventArgs.Empty)));
-            Assert.Equal(pPage, Field<XtraTabControl>(aBi, "mTabs").SelectedTabPage.Text);
+            Assert.Equal(pPage, Dialogs.Field<XtraTabControl>(aBi, "mTabs").SelectedTabPage.Text);
         }
     }
 }

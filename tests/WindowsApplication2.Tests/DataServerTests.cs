@@ -1,5 +1,4 @@
 using AppHelper;
-using Xunit;
 
 namespace WindowsApplication2.Tests
 {

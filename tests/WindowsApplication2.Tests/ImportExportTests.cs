@@ -1,19 +1,11 @@
-using System;
-using System.Collections.Generic;
 using System.IO;
-using System.Linq;
 using System.Net;
 using System.Net.Sockets;
-using System.Reflection;
 using System.Threading;
 using System.Threading.Tasks;
-using System.Windows.Forms;
-using IdeaBlade.Persistence;
-using IdeaBlade.Persistence.Rdb;
-using Model;
 using GridView = DevExpress.XtraGrid.Views.Grid.GridView;
 using WindowsApplication2.Prompts;
-using Xunit;
+using static WindowsApplication2.Tests.Dialogs;
 
 namespace WindowsApplication2.Tests
 {
@@ -27,13 +19,6 @@ namespace WindowsApplication2.Tests
 
         private static readonly string sStamp = (DateTime.Now.Ticks % 100000000).ToString();
 
-        /// <summary>Raises the Click event of the named button of a form or control, as a press does.</summary>
-        private static void Press(object pOwner, string pButton)
-        {
-            Control aButton = (Control)Field(pOwner, pButton);
-            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(aButton, new object[] { EventArgs.Empty });
-        }
-
         /// <summary>Types pText into the named field of a form, as a user does.</summary>
         private static void TypeInto(object pOwner, string pField, string pText)
         {
@@ -45,51 +30,6 @@ namespace WindowsApplication2.Tests
             return string.Join(" | ", pShown);
         }
 
-        private static object Field(object pOwner, string pName)
-        {
-            for (Type aType = pOwner.GetType(); aType != null; aType = aType.BaseType)
-            {
-                FieldInfo aField = aType.GetField(pName, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
-                if (aField != null)
-                {
-                    return aField.GetValue(pOwner);
-                }
-            }
-            throw new MissingFieldException(pOwner.GetType().Name, pName);
-        }
-
-        private static readonly List<Exception> sFailures = new List<Exception>();
-
-        /// <summary>Runs pWork in the form's modal loop; a failure is kept for the test and closes the form.</summary>
-        private static bool Later(Form pForm, Action pWork)
-        {
-            pForm.BeginInvoke((Action)(() =>
-            {
-                try
-                {
-                    pWork();
-                }
-                catch (Exception ex)
-                {
-                    sFailures.Add(ex is TargetInvocationException ? ex.InnerException : ex);
-                    pForm.Close();
-                }
-            }));
-            return true;
-        }
-
-        /// <summary>Dialogs.Run, then fails with any error the answers met.</summary>
-        private static List<string> Answer(Action pAction, Func<Form, bool> pAnswer, DialogResult pResult = DialogResult.OK)
-        {
-            sFailures.Clear();
-            List<string> aShown = Dialogs.Run(pAction, pResult, pAnswer);
-            if (sFailures.Count > 0)
-            {
-                throw new Exception("Shown: " + Said(aShown), sFailures[0]);
-            }
-            return aShown;
-        }
-
         /// <summary>Answers the daily security code prompt with today's code, as a technician reads it out.</summary>
         private static bool SecurityCode(Form pForm)
         {
@@ -98,16 +38,6 @@ namespace WindowsApplication2.Tests
             Array.Reverse(aCode);
             TypeInto(pForm, "textSecurityCode", new string(aCode));
             return Later(pForm, () => Press(pForm, "buttonContinue"));
-        }
-
-        private static IEnumerable<Control> Controls(Control pParent)
-        {
-            return pParent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Controls(c)));
-        }
-
-        private static bool IsFileDialog(Form pForm)
-        {
-            return pForm.GetType().FullName == "System.Windows.Forms.CommonDialog+DialogForm";
         }
 
         private static string WriteFile(string pName, string pText)
@@ -160,9 +90,7 @@ namespace WindowsApplication2.Tests
 
         private static T FindOne<T>(EntityColumn pColumn, object pValue) where T : Entity
         {
-            RdbQuery aQuery = new RdbQuery(typeof(T));
-            aQuery.AddClause(pColumn, EntityQueryOp.EQ, pValue);
-            return TestDatabase.Connect().GetEntities<T>(aQuery).FirstOrDefault();
+            return TestDatabase.Read<T>(pColumn, pValue).FirstOrDefault();
         }
 
         [Fact]
@@ -192,9 +120,7 @@ namespace WindowsApplication2.Tests
                 "N" + sStamp + "," + aBarcode + ",NewItem" + sStamp + "\r\n"), aPersMgr);
 
             Assert.True(FindOne<Inventory>(Inventory.DescriptionEntityColumn, "NewItem" + sStamp) != null, Said(aShown));
-            RdbQuery aQuery = new RdbQuery(typeof(Barcodes));
-            aQuery.AddClause(Barcodes.BarcodeEntityColumn, EntityQueryOp.EQ, aBarcode);
-            Barcodes aCode = TestDatabase.Connect().GetEntities<Barcodes>(aQuery).Single();
+            Barcodes aCode = TestDatabase.Read<Barcodes>(Barcodes.BarcodeEntityColumn, aBarcode).Single();
             Assert.Equal(FindOne<Inventory>(Inventory.SkuEntityColumn, "O" + sStamp).ItemNum, aCode.ItemNum);
         }
 
@@ -551,9 +477,7 @@ namespace WindowsApplication2.Tests
                 });
             });
 
-            RdbQuery aQuery = new RdbQuery(typeof(COAExport));
-            aQuery.AddClause(COAExport.ExportSetIdEntityColumn, EntityQueryOp.EQ, aSet.Id);
-            COAExport aSaved = TestDatabase.Connect().GetEntities<COAExport>(aQuery).Single(r => r.COAId == aAccount.Id);
+            COAExport aSaved = TestDatabase.Read<COAExport>(COAExport.ExportSetIdEntityColumn, aSet.Id).Single(r => r.COAId == aAccount.Id);
             Assert.Equal("4000-" + sStamp, aSaved.GLAccountNumber);
         }
 

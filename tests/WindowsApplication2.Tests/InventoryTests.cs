@@ -1,13 +1,6 @@
-using System;
-using System.Collections.Generic;
-using System.Linq;
-using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid;
-using IdeaBlade.Persistence;
-using IdeaBlade.Persistence.Rdb;
-using Model;
-using WindowsApplication2;
-using Xunit;
+using static WindowsApplication2.Tests.Dialogs;
+using static WindowsApplication2.Tests.TestDatabase;
 
 namespace WindowsApplication2.Tests
 {
@@ -19,18 +12,6 @@ namespace WindowsApplication2.Tests
     {
         #region Helpers
 
-        private static T Find<T>(Control pParent, string pName) where T : Control
-        {
-            Control[] aFound = pParent.Controls.Find(pName, true);
-            Assert.True(aFound.Length > 0, pName + " not found on " + pParent.Name);
-            return (T)aFound[0];
-        }
-
-        private static void Click(Control pParent, string pName)
-        {
-            Find<Button>(pParent, pName).PerformClick();
-        }
-
         /// <summary>Brings a tab page of the form to the front, as a click on its tab does.</summary>
         private static void ShowTab(Control pForm, string pPageName)
         {
@@ -41,19 +22,6 @@ namespace WindowsApplication2.Tests
         private static GridView View(Control pParent, string pGridName)
         {
             return (GridView)Find<DevExpress.XtraGrid.GridControl>(pParent, pGridName).MainView;
-        }
-
-        private static string Unique(string pPrefix)
-        {
-            return pPrefix + DateTime.Now.Ticks % 10000000;
-        }
-
-        private static List<T> Read<T>(string pColumn, object pValue) where T : Entity
-        {
-            PersistenceManager aPersMgr = TestDatabase.Connect();
-            RdbQuery aQuery = new RdbQuery(typeof(T));
-            aQuery.AddClause(pColumn, EntityQueryOp.EQ, pValue);
-            return aPersMgr.GetEntities<T>(aQuery).ToList();
         }
 
         /// <summary>A department, a category of it and a vendor, saved, for the item jobs.</summary>
@@ -78,11 +46,11 @@ namespace WindowsApplication2.Tests
             Dialogs.Run(() => xDepartmentsForm.DepartmentForm(aPersMgr, TestDatabase.CompanyCode), DialogResult.OK, f =>
             {
                 if (!(f is xDepartmentsForm)) return false;
-                Click(f, "mNewButton");
+                ClickNamed(f, "mNewButton");
                 GridView aView = View(f, "mGridControl");
                 aView.SetRowCellValue(aView.FocusedRowHandle, "Description", aDept);
-                Click(f, "mSaveButton");
-                Click(f, "mCloseButton");
+                ClickNamed(f, "mSaveButton");
+                ClickNamed(f, "mCloseButton");
                 return true;
             });
             Departments aDepartment = Read<Departments>("Description", aDept).Single();
@@ -91,12 +59,12 @@ namespace WindowsApplication2.Tests
             Dialogs.Run(() => xCategoriesForm.CategoryForm(aPersMgr, TestDatabase.CompanyCode), DialogResult.OK, f =>
             {
                 if (!(f is xCategoriesForm)) return false;
-                Click(f, "mNewButton");
+                ClickNamed(f, "mNewButton");
                 GridView aView = View(f, "mGridControl");
                 aView.SetRowCellValue(aView.FocusedRowHandle, "Description", aCatg);
                 aView.SetRowCellValue(aView.FocusedRowHandle, "DepartmentCode", aDepartment.DepartmentCode);
-                Click(f, "mSaveButton");
-                Click(f, "mCloseButton");
+                ClickNamed(f, "mSaveButton");
+                ClickNamed(f, "mCloseButton");
                 return true;
             });
             Categories aCategory = Read<Categories>("Description", aCatg).Single();
@@ -106,13 +74,13 @@ namespace WindowsApplication2.Tests
             {
                 if (f is xSubCategoryList)
                 {
-                    Later(f, () => { Click(f, "mNewButton"); Click(f, "mCloseButton"); });
+                    Later(f, () => { ClickNamed(f, "mNewButton"); ClickNamed(f, "mCloseButton"); });
                     return true;
                 }
                 if (!(f is xSubCategoryEdit)) return false;
                 Find<Control>(f, "mDescriptionTE").Text = aSub;
                 Find<DevExpress.XtraEditors.LookUpEdit>(f, "mCategoryCodeLE").EditValue = aCategory.CategoryCode;
-                Click(f, "mSaveButton");
+                ClickNamed(f, "mSaveButton");
                 return true;
             });
             Assert.Equal(aCategory.CategoryCode, Read<SubCategory>("Description", aSub).Single().CategoryCode);
@@ -120,11 +88,11 @@ namespace WindowsApplication2.Tests
             Dialogs.Run(() => xVendorsForm.VendorList(aPersMgr), DialogResult.OK, f =>
             {
                 if (!(f is xVendorsForm)) return false;
-                Click(f, "mNewButton");
+                ClickNamed(f, "mNewButton");
                 GridView aView = View(f, "mGridControl");
                 aView.SetRowCellValue(aView.FocusedRowHandle, "Company", aVend);
-                Click(f, "mSaveButton");
-                Click(f, "mCloseButton");
+                ClickNamed(f, "mSaveButton");
+                ClickNamed(f, "mCloseButton");
                 return true;
             });
             Assert.Single(Read<Vendor>("Company", aVend));
@@ -155,16 +123,16 @@ namespace WindowsApplication2.Tests
                 {
                     Later(f, () =>
                     {
-                        Click(f, "mNewButton");
+                        ClickNamed(f, "mNewButton");
                         Find<Control>(f, "mSearchTE").Text = aDesc;
-                        Click(f, "mRefreshButton");
-                        Click(f, "mEditButton");
-                        Click(f, "mCloseButton");
+                        ClickNamed(f, "mRefreshButton");
+                        ClickNamed(f, "mEditButton");
+                        ClickNamed(f, "mCloseButton");
                     });
                 }
                 else if (f is xNewItemNum)
                 {
-                    Click(f, "mOkButton");
+                    ClickNamed(f, "mOkButton");
                 }
                 else if (f is xEditItem && aEdits++ == 0)
                 {
@@ -176,28 +144,28 @@ namespace WindowsApplication2.Tests
                         Find<DevExpress.XtraEditors.LookUpEdit>(f, "reqVendor_CE").EditValue = aVendor.VendorCode;
                         Find<DevExpress.XtraEditors.TextEdit>(f, "reqCost_TE").EditValue = 4m;
                         Find<DevExpress.XtraEditors.TextEdit>(f, "reqPrice_TE").EditValue = 10m;
-                        Click(f, "SaveChanges");
+                        ClickNamed(f, "SaveChanges");
                     });
                 }
                 else if (f is xEditItem)
                 {
                     WhenLoaded(f, () =>
                     {
-                        Click(f, "mEditButton");
+                        ClickNamed(f, "mEditButton");
                         ShowTab(f, "tabPricing");
                         Find<DevExpress.XtraEditors.TextEdit>(f, "mPriceTextEdit").EditValue = 12.5m;
                         f.ValidateChildren();
                         ShowTab(f, "tabGeneral");
-                        Click(f, "mCreateBarcode");
+                        ClickNamed(f, "mCreateBarcode");
                         ShowTab(f, "tabQuantities");
-                        Click(f, "buttonAddQtyRecord");
-                        Click(f, "SaveChanges");
+                        ClickNamed(f, "buttonAddQtyRecord");
+                        ClickNamed(f, "SaveChanges");
                     });
                 }
                 else if (f is xBarcodeAdd)
                 {
                     Find<Control>(f, "mBarcodeTB").Text = aBarcode;
-                    Later(f, () => Click(f, "mAddButton"));
+                    Later(f, () => ClickNamed(f, "mAddButton"));
                 }
                 else if (f is WindowsApplication2.Prompts.xInvGroupPrompt)
                 {
@@ -206,7 +174,7 @@ namespace WindowsApplication2.Tests
                     {
                         if (((InvGroup)aView.GetRow(i)).InvGroupId == aStore.InvGroupId) aView.FocusedRowHandle = i;
                     }
-                    Later(f, () => Click(f, "mOkButton"));
+                    Later(f, () => ClickNamed(f, "mOkButton"));
                 }
                 else
                 {
@@ -247,8 +215,7 @@ namespace WindowsApplication2.Tests
             List<object> aRows = new List<object>();
             Dialogs.Run(pAction, DialogResult.OK, f =>
             {
-                GridView aView = View(f, "mGridControl");
-                for (int i = 0; i < aView.RowCount; i++) aRows.Add(aView.GetRow(i));
+                aRows.AddRange(Dialogs.Rows(View(f, "mGridControl")));
                 return false;
             });
             return aRows;
@@ -271,17 +238,17 @@ namespace WindowsApplication2.Tests
                 {
                     Later(f, () =>
                     {
-                        Click(f, "mReviewButton");
-                        Click(f, "mTemplatesButton");
-                        Click(f, "mCloseButton");
+                        ClickNamed(f, "mReviewButton");
+                        ClickNamed(f, "mTemplatesButton");
+                        ClickNamed(f, "mCloseButton");
                     });
                 }
                 else if (f is xInvPiTemplateList)
                 {
                     Later(f, () =>
                     {
-                        Click(f, "mNewButton");
-                        Click(f, "mCloseButton");
+                        ClickNamed(f, "mNewButton");
+                        ClickNamed(f, "mCloseButton");
                     });
                 }
                 else if (f is xInvPiTemplateEdit)
@@ -289,7 +256,7 @@ namespace WindowsApplication2.Tests
                     Find<Control>(f, "mName_TE").Text = aName;
                     Find<Control>(f, "mColNumBarcode_TE").Text = "1";
                     Find<Control>(f, "mColNumQty_TE").Text = "2";
-                    Later(f, () => Click(f, "mSaveButton"));
+                    Later(f, () => ClickNamed(f, "mSaveButton"));
                 }
                 else
                 {
@@ -333,9 +300,9 @@ namespace WindowsApplication2.Tests
                 if (!(f is xEditItem)) return pOther != null && pOther(f);
                 WhenLoaded(f, () =>
                 {
-                    Click(f, "mEditButton");
+                    ClickNamed(f, "mEditButton");
                     pEdit(f);
-                    Click(f, "SaveChanges");
+                    ClickNamed(f, "SaveChanges");
                 });
                 return true;
             });
@@ -363,38 +330,38 @@ namespace WindowsApplication2.Tests
             List<string> aShown = EditItem(aPersMgr, aItem, f =>
             {
                 ShowTab(f, "tabPricing");
-                Click(f, "mPriceLevelButton");
+                ClickNamed(f, "mPriceLevelButton");
                 ShowTab(f, "tabGeneral");
                 Find<DevExpress.XtraEditors.CheckEdit>(f, "mIsKit_CE").Checked = true;
-                Click(f, "mKitPackageButton");
+                ClickNamed(f, "mKitPackageButton");
                 ShowTab(f, "tabSerialNum");
-                Click(f, "mViewButton");
-                Click(f, "mSNButton");
-                Click(f, "mKpiButton");
-                Click(f, "mStyleButton");
+                ClickNamed(f, "mViewButton");
+                ClickNamed(f, "mSNButton");
+                ClickNamed(f, "mKpiButton");
+                ClickNamed(f, "mStyleButton");
             }, f =>
             {
                 if (f is xInventoryPriceLevel)
                 {
                     Find<Control>(f, "mPriceLevel1_TE").Text = "7.5";
-                    Click(f, "mSaveButton");
+                    ClickNamed(f, "mSaveButton");
                 }
                 else if (f is xInvKitEdit)
                 {
-                    Click(f, "mAddButton");
+                    ClickNamed(f, "mAddButton");
                     GridView aView = View(f, "mGridControl");
                     aView.SetRowCellValue(aView.FocusedRowHandle, "Quantity", 2L);
-                    Click(f, "mSaveButton");
+                    ClickNamed(f, "mSaveButton");
                 }
                 else if (f is xInvSNAdd)
                 {
                     Find<Control>(f, "mSerialTE").Text = aSerial;
-                    Click(f, "mAddButton");
-                    Click(f, "mSaveButton");
+                    ClickNamed(f, "mAddButton");
+                    ClickNamed(f, "mSaveButton");
                 }
                 else if (f is xInvSNList)
                 {
-                    Later(f, () => { Click(f, "mHistoryButton"); f.Close(); });
+                    Later(f, () => { ClickNamed(f, "mHistoryButton"); f.Close(); });
                 }
                 else return false;
                 return true;
@@ -435,9 +402,9 @@ namespace WindowsApplication2.Tests
                 {
                     Find<DevExpress.XtraEditors.CheckEdit>(f, "mUserChoiceRB").Checked = true;
                     Find<Control>(f, "mSkuTextBox").Text = aItem.Sku.Trim();
-                    Click(f, "mOkButton");
+                    ClickNamed(f, "mOkButton");
                     Find<Control>(f, "mSkuTextBox").Text = aFree;
-                    Click(f, "mOkButton");
+                    ClickNamed(f, "mOkButton");
                 });
                 return true;
             });
@@ -461,8 +428,8 @@ namespace WindowsApplication2.Tests
                 Find<Control>(f, "mBarcodeTB").Text = aBarcode.ToLowerInvariant();
                 Later(f, () =>
                 {
-                    Click(f, "mAddButton");
-                    Click(f, "mCancelButton");
+                    ClickNamed(f, "mAddButton");
+                    ClickNamed(f, "mCancelButton");
                 });
                 return true;
             });
@@ -484,7 +451,7 @@ namespace WindowsApplication2.Tests
             {
                 if (f is xCompanySetup)
                 {
-                    Later(f, () => { Click(f, "mItemChangeWizardButton"); Click(f, "mSaveButton"); });
+                    Later(f, () => { ClickNamed(f, "mItemChangeWizardButton"); ClickNamed(f, "mSaveButton"); });
                     return true;
                 }
                 if (!(f is xInvChangeWizard)) return false;
@@ -494,8 +461,8 @@ namespace WindowsApplication2.Tests
                     if (((Inventory)aView.GetRow(i)).ItemNum == aItem.ItemNum) aView.SelectRow(i);
                 }
                 Find<Control>(f, "mPercentTE").Text = "10";
-                Click(f, "mApplyButton");
-                Click(f, "mDoneButton");
+                ClickNamed(f, "mApplyButton");
+                ClickNamed(f, "mDoneButton");
                 return true;
             });
             Assert.Equal(22m, Read<Inventory>("ItemNum", aItem.ItemNum).Single().Price);
@@ -520,8 +487,8 @@ namespace WindowsApplication2.Tests
                 if (((InvStoreQuantity)aView.GetRow(i)).Id == aQty.Id) aView.FocusedRowHandle = i;
             }
             Assert.Equal(aQty.Id, ((InvStoreQuantity)aView.GetFocusedRow()).Id);
-            List<object> aRows = Rows(() => Click(aForm, "mHistoryButton"));
-            Click(aForm, "mCloseButton");
+            List<object> aRows = Rows(() => ClickNamed(aForm, "mHistoryButton"));
+            ClickNamed(aForm, "mCloseButton");
             Assert.Equal(7, ((InvQtyAudit)aRows.Single()).QtyNew);
         }
 

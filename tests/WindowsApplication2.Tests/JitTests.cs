@@ -1,15 +1,4 @@
-using System;
-using System.Linq;
-using System.Windows.Forms;
-
-using IdeaBlade.Persistence;
-
-using Model;
-
-using WindowsApplication2;
-using WindowsApplication2.Settings;
-
-using Xunit;
+using static WindowsApplication2.Tests.Dialogs;
 
 namespace WindowsApplication2.Tests
 {
@@ -42,13 +31,13 @@ namespace WindowsApplication2.Tests
         /// </summary>
         private void FillAndAccept(PersistenceManager pPersMgr, string pFillButton, bool pWarehousesOnly)
         {
-            Run(() => xJITViewer.ShowForm(pPersMgr), f =>
+            Answer(() => xJITViewer.ShowForm(pPersMgr), f =>
             {
                 if (f is xJITViewer)
                 {
                     return Later(f, () =>
                     {
-                        Get<DevExpress.XtraEditors.CheckEdit>(f, "checkWarehouseOnly").Checked = pWarehousesOnly;
+                        Field<DevExpress.XtraEditors.CheckEdit>(f, "checkWarehouseOnly").Checked = pWarehousesOnly;
                         Click(f, pFillButton);
                         Click(f, "mCloseButton");
                     });
@@ -60,7 +49,7 @@ namespace WindowsApplication2.Tests
                 Timer aWait = new Timer { Interval = 100 };
                 aWait.Tick += (s, e) =>
                 {
-                    if (Get<Control>(f, "mAcceptButton").Enabled)
+                    if (Field<Control>(f, "mAcceptButton").Enabled)
                     {
                         aWait.Stop();
                         Click(f, "mAcceptButton");

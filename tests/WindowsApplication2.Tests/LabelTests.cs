@@ -1,12 +1,5 @@
-using System;
-using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
-using System.Windows.Forms;
-using IdeaBlade.Persistence;
-using Model;
-using WindowsApplication2;
-using Xunit;
 
 namespace WindowsApplication2.Tests
 {

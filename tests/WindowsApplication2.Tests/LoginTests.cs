@@ -1,8 +1,3 @@
-using System;
-using IdeaBlade.Persistence;
-using Model;
-using Xunit;
-
 namespace WindowsApplication2.Tests
 {
     public class LoginTests

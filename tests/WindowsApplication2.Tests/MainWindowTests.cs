@@ -1,14 +1,9 @@
-using System;
-using System.Collections.Generic;
 using System.Reflection;
-using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTab;
-using IdeaBlade.Persistence;
-using Model;
 using WindowsApplication2.Settings;
-using Xunit;
+using static WindowsApplication2.Tests.Dialogs;
 
 namespace WindowsApplication2.Tests
 {
@@ -44,11 +39,6 @@ namespace WindowsApplication2.Tests
                 System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(ex.InnerException).Throw();
                 throw;
             }
-        }
-
-        internal static T Field<T>(object pTarget, string pField)
-        {
-            return (T)pTarget.GetType().GetField(pField, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(pTarget);
         }
 
         internal static List<string> Click(xMainForm pForm, string pButton, Func<Form, bool> pAnswer = null)

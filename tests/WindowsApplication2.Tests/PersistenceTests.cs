@@ -1,13 +1,7 @@
-using System;
 using System.Data;
-using System.Linq;
-using System.Reflection;
-using System.Windows.Forms;
-using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
-using Model;
 using WindowsApplication2.Helper_Classes;
-using Xunit;
+using static WindowsApplication2.Tests.Dialogs;
 
 namespace WindowsApplication2.Tests
 {
@@ -31,11 +25,6 @@ namespace WindowsApplication2.Tests
                 ReceiptDetail.Create(pPersMgr, aHeader, pItem, 1, i + 1);
             }
             return aHeader;
-        }
-
-        private static T Field<T>(Form pForm, string pName)
-        {
-            return (T)pForm.GetType().GetField(pName, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(pForm);
         }
 
         [Fact]

@@ -1,13 +1,5 @@
-using System;
-using System.Collections.Generic;
-using System.Linq;
-using System.Reflection;
-using System.Windows.Forms;
-using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
-using Model;
-using WindowsApplication2;
-using Xunit;
+using static WindowsApplication2.Tests.Dialogs;
 
 namespace WindowsApplication2.Tests
 {
@@ -97,12 +89,24 @@ namespace WindowsApplication2.Tests
                 return TestDatabase.Connect().GetEntities<InvStoreQuantity>(aQuery).Single();
             }
 
+            /// <summary>
+            /// Checks that pHeader is an order from the vendor with one line of pQty, all of it due,
+            /// and pQty on order in pStore; returns the line.
+            /// </summary>
+            public PODetail CheckOrder(POHeader pHeader, CompanyLocation pStore, decimal pQty)
+            {
+                Assert.Equal(Vendor.VendorCode, pHeader.VendorCode);
+                PODetail aLine = Fresh<PODetail>("POId", pHeader.Id).Single();
+                Assert.Equal(pQty, aLine.Quantity);
+                Assert.Equal(pQty, aLine.QtyDue);
+                Assert.Equal((long)pQty, Qty(pStore).OnOrderQty);
+                return aLine;
+            }
+
             public EntityList<T> Fresh<T>(string pColumn, object pValue) where T : Entity
             {
-                RdbQuery aQuery = new RdbQuery(typeof(T));
-                aQuery.AddClause(pColumn, EntityQueryOp.EQ, pValue);
                 EntityList<T> aList = new EntityList<T>();
-                aList.ReplaceRange(TestDatabase.Connect().GetEntities<T>(aQuery));
+                aList.ReplaceRange(TestDatabase.Read<T>(pColumn, pValue));
                 return aList;
             }
         }
@@ -115,59 +119,10 @@ namespace WindowsApplication2.Tests
             return aPersMgr;
         }
 
-        protected static T Get<T>(object pOwner, string pName)
-        {
-            FieldInfo aField = pOwner.GetType().GetField(pName, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
-            return (T)aField.GetValue(pOwner);
-        }
-
-        protected static void Click(object pOwner, string pButton)
-        {
-            Get<Button>(pOwner, pButton).PerformClick();
-        }
-
-        private Exception mFault;
-
-        /// <summary>
-        /// Dialogs.Run with answers that may open windows of their own (see Later); a fault in
-        /// an answer fails the test instead of leaving its window open.
-        /// </summary>
-        protected List<string> Run(Action pAction, Func<Form, bool> pAnswer, DialogResult pResult = DialogResult.OK)
-        {
-            mFault = null;
-            List<string> aShown = Dialogs.Run(pAction, pResult, pAnswer);
-            if (mFault != null)
-            {
-                throw new Exception("Answering " + string.Join(" / ", aShown) + " failed", mFault);
-            }
-            return aShown;
-        }
-
-        /// <summary>
-        /// Runs pSteps on pForm after the current timer tick, so that the windows the steps open
-        /// are answered too; returns true (the form is being answered).
-        /// </summary>
-        protected bool Later(Form pForm, Action pSteps)
-        {
-            pForm.BeginInvoke(new Action(() =>
-            {
-                try
-                {
-                    pSteps();
-                }
-                catch (Exception ex)
-                {
-                    mFault = ex;
-                    pForm.Close();
-                }
-            }));
-            return true;
-        }
-
         /// <summary>Focuses the row of pView that shows pRow.</summary>
         protected static void FocusRow(Form pForm, string pView, object pRow)
         {
-            DevExpress.XtraGrid.Views.Grid.GridView aView = Get<DevExpress.XtraGrid.Views.Grid.GridView>(pForm, pView);
+            DevExpress.XtraGrid.Views.Grid.GridView aView = Field<DevExpress.XtraGrid.Views.Grid.GridView>(pForm, pView);
             for (int i = 0; i < aView.RowCount; i++)
             {
                 if (aView.GetRow(i) == pRow)
@@ -186,7 +141,7 @@ namespace WindowsApplication2.Tests
             {
                 return false;
             }
-            Get<DevExpress.XtraEditors.LookUpEdit>(pForm, "mCompanyAddressComboBox").EditValue = pStore.LocationId;
+            Field<DevExpress.XtraEditors.LookUpEdit>(pForm, "mCompanyAddressComboBox").EditValue = pStore.LocationId;
             Click(pForm, "mSelectButton");
             return true;
         }
@@ -207,21 +162,17 @@ namespace WindowsApplication2.Tests
             PersistenceManager aPersMgr = Start();
             Shop aShop = new Shop(aPersMgr);
             cPurchaseOptionsTabPage aPage = new cPurchaseOptionsTabPage(aPersMgr);
-            Form aMain = new Form();
-            TabControl aTabs = new TabControl { Dock = DockStyle.Fill };
-            aTabs.TabPages.Add(aPage);
-            aMain.Controls.Add(aTabs);
-            aMain.Show();
-            Run(() => Click(aPage, "buttonNewPO"), f =>
+            Form aMain = ShowPage(aPage);
+            Answer(() => Click(aPage, "buttonNewPO"), f =>
             {
                 if (PickStore(f, aShop.StoreA)) return true;
                 if (!(f is xPurchaseOrderEditForm)) return false;
                 return Later(f, () =>
                 {
-                Get<DevExpress.XtraEditors.LookUpEdit>(f, "mVendorLookUpEdit").EditValue = aShop.Vendor.VendorCode;
+                Field<DevExpress.XtraEditors.LookUpEdit>(f, "mVendorLookUpEdit").EditValue = aShop.Vendor.VendorCode;
                 for (int i = 0; i < 3; i++)
                 {
-                    Get<Control>(f, "mAddSkuTB").Text = aShop.Item.Sku;
+                    Field<Control>(f, "mAddSkuTB").Text = aShop.Item.Sku;
                     Click(f, "mAddItemButton");
                 }
                 Click(f, "mSaveButton");
@@ -230,12 +181,8 @@ namespace WindowsApplication2.Tests
             aMain.Close();
 
             POHeader aHeader = aShop.Fresh<POHeader>("LocationId", aShop.StoreA.LocationId).Single();
-            Assert.Equal(aShop.Vendor.VendorCode, aHeader.VendorCode);
-            PODetail aLine = aShop.Fresh<PODetail>("POId", aHeader.Id).Single();
-            Assert.Equal(3m, aLine.Quantity);
-            Assert.Equal(3m, aLine.QtyDue);
+            aShop.CheckOrder(aHeader, aShop.StoreA, 3m);
             Assert.Equal(6m, aHeader.Total);
-            Assert.Equal(3L, aShop.Qty(aShop.StoreA).OnOrderQty);
         }
 
         [Fact]
@@ -247,12 +194,12 @@ namespace WindowsApplication2.Tests
             xPurchaseOrderForm aList = new xPurchaseOrderForm(aPersMgr, 0, 0, 0, 0, false);
             aList.Show();
             FocusRow(aList, "mPOHeaderGV", aHeader);
-            Run(() => Click(aList, "mPrintButton"), f => false);
+            Answer(() => Click(aList, "mPrintButton"), f => false);
             DevExpress.XtraPrinting.Preview.PrintPreviewFormEx aPreview = Application.OpenForms.OfType<DevExpress.XtraPrinting.Preview.PrintPreviewFormEx>().Last();
             Assert.Contains(aShop.Item.Description, aPreview.PreviewText);
             aPreview.Close();
 
-            List<string> aShown = Run(() => Click(aList, "mEditButton"), f => f is xPurchaseOrderEditForm && Later(f, () => Click(f, "mVoidButton")), DialogResult.Yes);
+            List<string> aShown = Answer(() => Click(aList, "mEditButton"), f => f is xPurchaseOrderEditForm && Later(f, () => Click(f, "mVoidButton")), DialogResult.Yes);
             aList.Close();
 
             Assert.Contains(aShown, t => t.StartsWith("If you cancel this PO"));
@@ -270,15 +217,15 @@ namespace WindowsApplication2.Tests
             PersistenceManager aPersMgr = Start();
             Shop aShop = new Shop(aPersMgr);
             CompanySettings.Default.InvGroupId = aShop.StoreA.InvGroupId.Value;
-            List<string> aShown = Run(() => xTransferEdit.CreateTransfer(aPersMgr), f => f is xTransferEdit && Later(f, () =>
+            List<string> aShown = Answer(() => xTransferEdit.CreateTransfer(aPersMgr), f => f is xTransferEdit && Later(f, () =>
             {
-                Get<DevExpress.XtraEditors.LookUpEdit>(f, "mSourceLookUp").EditValue = aShop.StoreA.InvGroupId;
-                Get<DevExpress.XtraEditors.LookUpEdit>(f, "mDestLookUp").EditValue = aShop.StoreA.InvGroupId;
-                Get<Control>(f, "mSkuTE").Text = aShop.Item.Sku;
-                Get<Control>(f, "mQtyTE").Text = "4";
+                Field<DevExpress.XtraEditors.LookUpEdit>(f, "mSourceLookUp").EditValue = aShop.StoreA.InvGroupId;
+                Field<DevExpress.XtraEditors.LookUpEdit>(f, "mDestLookUp").EditValue = aShop.StoreA.InvGroupId;
+                Field<Control>(f, "mSkuTE").Text = aShop.Item.Sku;
+                Field<Control>(f, "mQtyTE").Text = "4";
                 Click(f, "mAddButton");
                 Click(f, "mShipButton");
-                Get<DevExpress.XtraEditors.LookUpEdit>(f, "mDestLookUp").EditValue = aShop.StoreB.InvGroupId;
+                Field<DevExpress.XtraEditors.LookUpEdit>(f, "mDestLookUp").EditValue = aShop.StoreB.InvGroupId;
                 Click(f, "mShipButton");
             }), DialogResult.Yes);
             Assert.Contains("The source and destination must be different stores.", aShown);
@@ -286,13 +233,13 @@ namespace WindowsApplication2.Tests
             Assert.Equal(0L, aShop.Qty(aShop.StoreB).LocationOHQty);
             TransferHeader aTransfer = aShop.Fresh<TransferHeader>("InvGroupIdSource", aShop.StoreA.InvGroupId.Value).Single();
 
-            Run(() => xTransferList.ShowForm(aPersMgr), f =>
+            Answer(() => xTransferList.ShowForm(aPersMgr), f =>
             {
                 if (f is xTransferList)
                 {
                     return Later(f, () =>
                     {
-                        FocusRow(f, "mTransferHeaderGV", ((IEnumerable<TransferHeader>)Get<object>(f, "mTransferHeader")).Single(t => t.TransferId == aTransfer.TransferId));
+                        FocusRow(f, "mTransferHeaderGV", ((IEnumerable<TransferHeader>)Field<object>(f, "mTransferHeader")).Single(t => t.TransferId == aTransfer.TransferId));
                         Click(f, "mEditButton");
                         Click(f, "mCloseButton");
                     });

@@ -1,12 +1,5 @@
-using System;
 using System.Collections;
-using System.Collections.Generic;
-using System.Linq;
-using System.Windows.Forms;
-using IdeaBlade.Persistence;
-using Model;
-using WindowsApplication2;
-using Xunit;
+using static WindowsApplication2.Tests.Dialogs;
 
 namespace WindowsApplication2.Tests
 {
@@ -28,7 +21,7 @@ namespace WindowsApplication2.Tests
             aShop.StoreB.InvGroup.AddressId = aShop.StoreB.AddressId;
             Assert.Null(aPersMgr.SaveChanges().EntitiesWithErrors);
             CompanySettings.Default.Connected = true;
-            Run(() => xAutoPOWizard.ShowForm(aPersMgr, 800, 600, 0, 0), f =>
+            Answer(() => xAutoPOWizard.ShowForm(aPersMgr, 800, 600, 0, 0), f =>
             {
                 if (f is xAutoPoReview)
                 {
@@ -36,11 +29,11 @@ namespace WindowsApplication2.Tests
                 }
                 return f is xAutoPOWizard && Later(f, () =>
                 {
-                    Control aWizard = Get<Control>(f, "wizardControl1");
-                    Button aNext = Get<Button>(aWizard, "mNextButton");
+                    Control aWizard = Field<Control>(f, "wizardControl1");
+                    Button aNext = Field<Button>(aWizard, "mNextButton");
                     aNext.PerformClick();
-                    ListBox aStores = Get<ListBox>(f, "mInvGroupLB");
-                    IList aGroups = Get<IList>(f, "mInvGroup");
+                    ListBox aStores = Field<ListBox>(f, "mInvGroupLB");
+                    IList aGroups = Field<IList>(f, "mInvGroup");
                     for (int i = 0; i < aGroups.Count; i++)
                     {
                         if (((InvGroup)aGroups[i]).InvGroupId == aShop.StoreB.InvGroupId)
@@ -71,20 +64,20 @@ namespace WindowsApplication2.Tests
             PersistenceManager aPersMgr = Start();
             Shop aShop = new Shop(aPersMgr);
             CompanySettings.Default.InvGroupId = aShop.StoreA.InvGroupId.Value;
-            Run(() => xTransferEdit.CreateTransfer(aPersMgr), f => f is xTransferEdit && Later(f, () =>
+            Answer(() => xTransferEdit.CreateTransfer(aPersMgr), f => f is xTransferEdit && Later(f, () =>
             {
-                Get<DevExpress.XtraEditors.LookUpEdit>(f, "mSourceLookUp").EditValue = aShop.StoreA.InvGroupId;
-                Get<DevExpress.XtraEditors.LookUpEdit>(f, "mDestLookUp").EditValue = aShop.StoreB.InvGroupId;
-                Get<Control>(f, "mSkuTE").Text = aShop.Item.Sku;
-                Get<Control>(f, "mQtyTE").Text = "4";
+                Field<DevExpress.XtraEditors.LookUpEdit>(f, "mSourceLookUp").EditValue = aShop.StoreA.InvGroupId;
+                Field<DevExpress.XtraEditors.LookUpEdit>(f, "mDestLookUp").EditValue = aShop.StoreB.InvGroupId;
+                Field<Control>(f, "mSkuTE").Text = aShop.Item.Sku;
+                Field<Control>(f, "mQtyTE").Text = "4";
                 Click(f, "mAddButton");
                 Click(f, "mShipButton");
             }), DialogResult.Yes);
 
             List<TransferQty> aRows = null;
-            Run(() => cTransferQty.CreateQtyWindow(aPersMgr), f => f is xInTransForm && Later(f, () =>
+            Answer(() => cTransferQty.CreateQtyWindow(aPersMgr), f => f is xInTransForm && Later(f, () =>
             {
-                aRows = Get<ArrayList>(f, "mData").Cast<TransferQty>().Where(r => r.ItemDescrip.Contains(aShop.Item.Sku)).ToList();
+                aRows = Field<ArrayList>(f, "mData").Cast<TransferQty>().Where(r => r.ItemDescrip.Contains(aShop.Item.Sku)).ToList();
                 Click(f, "mCloseButton");
             }));
 

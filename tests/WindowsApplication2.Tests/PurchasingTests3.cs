@@ -1,11 +1,4 @@
-using System;
-using System.Collections.Generic;
-using System.Linq;
-using System.Windows.Forms;
-using IdeaBlade.Persistence;
-using Model;
-using WindowsApplication2;
-using Xunit;
+using static WindowsApplication2.Tests.Dialogs;
 
 namespace WindowsApplication2.Tests
 {
@@ -39,7 +32,7 @@ namespace WindowsApplication2.Tests
             xPurchaseOrderForm aList = new xPurchaseOrderForm(pPersMgr, 0, 0, 0, 0, false);
             aList.Show();
             FocusRow(aList, "mPOHeaderGV", pHeader);
-            List<string> aShown = Run(() => Click(aList, "mEditButton"), f =>
+            List<string> aShown = Answer(() => Click(aList, "mEditButton"), f =>
             {
                 if (f is xBackOrderForm)
                 {
@@ -67,13 +60,8 @@ namespace WindowsApplication2.Tests
             Assert.Equal(0m, aOld.QtyDue);
             Assert.Equal(2m, aOld.Quantity);
             POHeader aNew = aShop.Fresh<POHeader>("LocationId", aShop.StoreA.LocationId).Single(h => h.Id != aHeader.Id);
-            Assert.Equal(aShop.Vendor.VendorCode, aNew.VendorCode);
             Assert.Equal(cPoHelper.Status_Open, aNew.Status);
-            PODetail aLine = aShop.Fresh<PODetail>("POId", aNew.Id).Single();
-            Assert.Equal(aShop.Item.ItemNum, aLine.ItemNum);
-            Assert.Equal(3m, aLine.Quantity);
-            Assert.Equal(3m, aLine.QtyDue);
-            Assert.Equal(3L, aShop.Qty(aShop.StoreA).OnOrderQty);
+            Assert.Equal(aShop.Item.ItemNum, aShop.CheckOrder(aNew, aShop.StoreA, 3m).ItemNum);
         }
 
         [Fact]
@@ -118,12 +106,8 @@ namespace WindowsApplication2.Tests
             aQtyB.Max = 6;
             Assert.Null(pPersMgr.SaveChanges().EntitiesWithErrors);
             cPurchaseOptionsTabPage aPage = new cPurchaseOptionsTabPage(pPersMgr);
-            Form aMain = new Form();
-            TabControl aTabs = new TabControl { Dock = DockStyle.Fill };
-            aTabs.TabPages.Add(aPage);
-            aMain.Controls.Add(aTabs);
-            aMain.Show();
-            Run(() => Click(aPage, "buttonPOWizard"), f =>
+            Form aMain = ShowPage(aPage);
+            Answer(() => Click(aPage, "buttonPOWizard"), f =>
             {
                 if (f is xPurchaseOrderEditForm)
                 {
@@ -131,8 +115,8 @@ namespace WindowsApplication2.Tests
                 }
                 return f is xPOWizard && Later(f, () =>
                 {
-                    Get<DevExpress.XtraEditors.LookUpEdit>(f, "mVendorLookUp").EditValue = pShop.Vendor.VendorCode;
-                    Get<DevExpress.XtraEditors.LookUpEdit>(f, "mStoreLookUp").EditValue = pShop.StoreB.LocationId;
+                    Field<DevExpress.XtraEditors.LookUpEdit>(f, "mVendorLookUp").EditValue = pShop.Vendor.VendorCode;
+                    Field<DevExpress.XtraEditors.LookUpEdit>(f, "mStoreLookUp").EditValue = pShop.StoreB.LocationId;
                     Click(f, "mCreateButton");
                 });
             });
@@ -147,12 +131,8 @@ namespace WindowsApplication2.Tests
             POWizard(aPersMgr, aShop, "mSaveButton");
 
             POHeader aHeader = aShop.Fresh<POHeader>("LocationId", aShop.StoreB.LocationId).Single();
-            Assert.Equal(aShop.Vendor.VendorCode, aHeader.VendorCode);
-            PODetail aLine = aShop.Fresh<PODetail>("POId", aHeader.Id).Single();
-            Assert.Equal(6m, aLine.Quantity);
-            Assert.Equal(6m, aLine.QtyDue);
+            aShop.CheckOrder(aHeader, aShop.StoreB, 6m);
             Assert.Equal(12m, aHeader.Total);
-            Assert.Equal(6L, aShop.Qty(aShop.StoreB).OnOrderQty);
         }
 
         [Fact]

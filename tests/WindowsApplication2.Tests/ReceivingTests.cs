@@ -1,11 +1,4 @@
-using System;
-using System.Collections.Generic;
-using System.Linq;
-using System.Windows.Forms;
-using IdeaBlade.Persistence;
-using Model;
-using WindowsApplication2;
-using Xunit;
+using static WindowsApplication2.Tests.Dialogs;
 
 namespace WindowsApplication2.Tests
 {
@@ -32,15 +25,11 @@ namespace WindowsApplication2.Tests
         {
             AtStoreA(pShop);
             cReceivingFormTabPage aPage = new cReceivingFormTabPage(pPersMgr);
-            Form aMain = new Form();
-            TabControl aTabs = new TabControl { Dock = DockStyle.Fill };
-            aTabs.TabPages.Add(aPage);
-            aMain.Controls.Add(aTabs);
-            aMain.Show();
+            Form aMain = ShowPage(aPage);
             aPage.LoadForm();
             xReceivingForm aList = aPage.Controls.OfType<xReceivingForm>().Single();
-            FocusRow(aList, "mPOHeaderGV", ((IEnumerable<POHeader>)Get<object>(aList, "mPOHeader")).Single(h => h.Id == pHeader.Id));
-            List<string> aShown = Run(() => Click(aList, "mReceiveButton"), f => f is xReceivingEditForm && Later(f, () => pSteps(f)), pResult);
+            FocusRow(aList, "mPOHeaderGV", ((IEnumerable<POHeader>)Field<object>(aList, "mPOHeader")).Single(h => h.Id == pHeader.Id));
+            List<string> aShown = Answer(() => Click(aList, "mReceiveButton"), f => f is xReceivingEditForm && Later(f, () => pSteps(f)), pResult);
             aMain.Close();
             return aShown;
         }
@@ -48,9 +37,9 @@ namespace WindowsApplication2.Tests
         /// <summary>Types pQty in the receive column of the order's first line.</summary>
         private static void EnterReceiveQty(Form pForm, decimal pQty)
         {
-            DevExpress.XtraGrid.Views.Grid.GridView aView = Get<DevExpress.XtraGrid.Views.Grid.GridView>(pForm, "gridView1");
+            DevExpress.XtraGrid.Views.Grid.GridView aView = Field<DevExpress.XtraGrid.Views.Grid.GridView>(pForm, "gridView1");
             aView.FocusedRowHandle = 0;
-            aView.SetRowCellValue(0, Get<DevExpress.XtraGrid.Columns.GridColumn>(pForm, "gridColumn1"), pQty);
+            aView.SetRowCellValue(0, Field<DevExpress.XtraGrid.Columns.GridColumn>(pForm, "gridColumn1"), pQty);
         }
 
         #endregion
@@ -139,19 +128,15 @@ namespace WindowsApplication2.Tests
             Shop aShop = new Shop(aPersMgr);
             AtStoreA(aShop);
             cPurchaseOptionsTabPage aPage = new cPurchaseOptionsTabPage(aPersMgr);
-            Form aMain = new Form();
-            TabControl aTabs = new TabControl { Dock = DockStyle.Fill };
-            aTabs.TabPages.Add(aPage);
-            aMain.Controls.Add(aTabs);
-            aMain.Show();
-            Run(() => Click(aPage, "buttonReceiveMisc"), f =>
+            Form aMain = ShowPage(aPage);
+            Answer(() => Click(aPage, "buttonReceiveMisc"), f =>
             {
                 if (PickStore(f, aShop.StoreA)) return true;
                 return f is xReceivingMisc && Later(f, () =>
                 {
-                    Get<DevExpress.XtraEditors.LookUpEdit>(f, "mVendorLookUpEdit").EditValue = aShop.Vendor.VendorCode;
-                    Get<Control>(f, "textBarcode").Text = aShop.Item.Sku;
-                    Get<Control>(f, "textQuantity").Text = "4";
+                    Field<DevExpress.XtraEditors.LookUpEdit>(f, "mVendorLookUpEdit").EditValue = aShop.Vendor.VendorCode;
+                    Field<Control>(f, "textBarcode").Text = aShop.Item.Sku;
+                    Field<Control>(f, "textQuantity").Text = "4";
                     Click(f, "buttonAddItem2");
                     Click(f, "mAcceptButton");
                 });

@@ -1,15 +1,8 @@
-using System;
 using System.Collections;
-using System.Collections.Generic;
 using System.ComponentModel;
-using System.Linq;
 using System.Reflection;
-using System.Windows.Forms;
 using DevExpress.XtraPrinting.Preview;
-using IdeaBlade.Persistence;
-using Model;
 using WindowsApplication2.User_Controls;
-using Xunit;
 
 namespace WindowsApplication2.Tests
 {
@@ -198,9 +191,7 @@ namespace WindowsApplication2.Tests
         /// <summary>The preview line that names the text, with its runs of blanks made single.</summary>
         private static string Line(string pPreview, string pText)
         {
-            string aLine = pPreview.Split('\n').FirstOrDefault(l => l.Contains(pText));
-            Assert.True(aLine != null, "no line with " + pText + " in:\n" + pPreview);
-            return System.Text.RegularExpressions.Regex.Replace(aLine.Trim(), @"\s+", " ").Replace("¤", "").Replace("$", "");
+            return ReportTests2.PlainLine(new List<string> { pPreview }, pText);
         }
 
         #endregion

@@ -1,13 +1,6 @@
-using System;
-using System.Collections.Generic;
-using System.Linq;
 using System.Reflection;
-using System.Windows.Forms;
 using DevExpress.XtraPrinting.Preview;
-using IdeaBlade.Persistence;
-using Model;
 using WindowsApplication2.User_Controls;
-using Xunit;
 
 namespace WindowsApplication2.Tests
 {
@@ -284,6 +277,12 @@ namespace WindowsApplication2.Tests
             string tLine = pShown.SelectMany(t => t.Split('\n')).FirstOrDefault(t => t.Contains(pKey));
             Assert.True(tLine != null, "no line with " + pKey + " in:\n" + string.Join("\n", pShown));
             return System.Text.RegularExpressions.Regex.Replace(tLine.Trim(), @"\s+", " ");
+        }
+
+        /// <summary>The report line naming pKey, without the currency sign.</summary>
+        internal static string PlainLine(List<string> pShown, string pKey)
+        {
+            return Line(pShown, pKey).Replace("\u00a4", "").Replace("$", "");
         }
 
         #endregion

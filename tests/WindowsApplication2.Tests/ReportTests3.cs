@@ -1,11 +1,6 @@
-using System;
-using System.Collections.Generic;
-using System.Linq;
-using System.Windows.Forms;
-using IdeaBlade.Persistence;
-using Model;
 using WindowsApplication2.User_Controls;
-using Xunit;
+using static WindowsApplication2.Tests.Dialogs;
+using static WindowsApplication2.Tests.TestDatabase;
 
 namespace WindowsApplication2.Tests
 {
@@ -17,41 +12,12 @@ namespace WindowsApplication2.Tests
     {
         #region helpers
 
-        /// <summary>Moves the store's sale (made today) back by pDays.</summary>
-        private static void Backdate(PersistenceManager pPersMgr, ReportTests2.Store pStore, int pDays)
-        {
-            foreach (ReceiptDetail tLine in pPersMgr.GetEntities<ReceiptDetail>(QueryStrategy.CacheOnly).Where(d => d.LocationId == pStore.Location.LocationId))
-            {
-                tLine.SaleDate = tLine.SaleDate.Value.AddDays(-pDays);
-                tLine.TimeSold = tLine.SaleDate;
-                ((ReceiptHeader)tLine.ReceiptHeader).ReceiptDateTime = tLine.SaleDate;
-            }
-            Assert.Null(pPersMgr.SaveChanges().EntitiesWithErrors);
-        }
-
         /// <summary>Answers the date-range prompt (xFilterForm4a) with its past-30-days choice.</summary>
         private static bool Past30Days(Form pForm)
         {
             if (pForm.GetType().Name != "xFilterForm4a") return false;
             ((DevExpress.XtraEditors.CheckEdit)Field(pForm, "Past30DaysCB")).Checked = true;
-            ((Button)Field(pForm, "mAcceptButton")).PerformClick();
-            return true;
-        }
-
-        private static object Field(object pOwner, string pName)
-        {
-            return pOwner.GetType().GetField(pName, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(pOwner);
-        }
-
-        private static bool ClickCancel(Form pForm)
-        {
-            ((Button)Field(pForm, "mCancelButton")).PerformClick();
-            return true;
-        }
-
-        private static string Text(List<string> pShown)
-        {
-            return string.Join("\n", pShown);
+            return Click(pForm, "mAcceptButton");
         }
 
         #endregion
@@ -82,7 +48,7 @@ namespace WindowsApplication2.Tests
             Assert.Contains("Item " + tStore.Tag + " 3 5.00 15.00 5.00 15.00 0.00 0.00 9.00", ReportTests2.Line(ReportTests2.Press(tList, "mTopSellers_BE", Past30Days), "Item " + tStore.Tag));
             Assert.EndsWith("Item " + tStore.Tag + " 10 3 10 ¤15.00 ¤6.00 ¤9.00 60.00%", ReportTests2.Line(ReportTests2.Press(tList, "buttonSalesOnHand", Past30Days), "Item " + tStore.Tag));
             // Cancelling the range prompt runs no report.
-            Assert.DoesNotContain(ReportTests2.Press(tList, "mTopSellers_BE", f => f.GetType().Name == "xFilterForm4a" && ClickCancel(f)), t => t.Contains("Item " + tStore.Tag));
+            Assert.DoesNotContain(ReportTests2.Press(tList, "mTopSellers_BE", f => f.GetType().Name == "xFilterForm4a" && Click(f, "mCancelButton")), t => t.Contains("Item " + tStore.Tag));
         }
 
         [Fact]

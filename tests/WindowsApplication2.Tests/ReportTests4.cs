@@ -1,9 +1,5 @@
-using System;
-using System.Collections.Generic;
-using IdeaBlade.Persistence;
-using Model;
 using WindowsApplication2.User_Controls;
-using Xunit;
+using static WindowsApplication2.Tests.Dialogs;
 
 namespace WindowsApplication2.Tests
 {
@@ -66,11 +62,6 @@ namespace WindowsApplication2.Tests
                 tCard.AddToManager();
             }
             Assert.Null(pPersMgr.SaveChanges().EntitiesWithErrors);
-        }
-
-        private static string Text(List<string> pShown)
-        {
-            return string.Join("\n", pShown);
         }
 
         /// <summary>The preview line pSkip lines below the first line that names pKey, blanks squeezed.</summary>

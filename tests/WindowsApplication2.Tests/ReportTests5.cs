@@ -1,10 +1,5 @@
-using System;
 using System.Collections;
-using System.Collections.Generic;
-using IdeaBlade.Persistence;
-using Model;
 using WindowsApplication2.User_Controls;
-using Xunit;
 
 namespace WindowsApplication2.Tests
 {
@@ -80,12 +75,6 @@ namespace WindowsApplication2.Tests
 
         #region Reports
 
-        /// <summary>The report line naming pKey, without the currency sign.</summary>
-        private static string Line(List<string> pShown, string pKey)
-        {
-            return ReportTests2.Line(pShown, pKey).Replace("\u00a4", "").Replace("$", "");
-        }
-
         [Fact]
         public void MarkdownSellThruSummaryTotalsTheDepartment()
         {
@@ -112,7 +101,7 @@ namespace WindowsApplication2.Tests
             tPay.CompanyCode = TestDatabase.CompanyCode;
             tPay.AddToManager();
             Assert.Null(tPersMgr.SaveChanges().EntitiesWithErrors);
-            Assert.EndsWith("I" + tStore.Tag + " K" + tStore.Tag + " 12.34", Line(ReportTests2.Press(tList, "mApPayment_BE"), "K" + tStore.Tag));
+            Assert.EndsWith("I" + tStore.Tag + " K" + tStore.Tag + " 12.34", ReportTests2.PlainLine(ReportTests2.Press(tList, "mApPayment_BE"), "K" + tStore.Tag));
         }
 
         [Fact]
@@ -121,7 +110,7 @@ namespace WindowsApplication2.Tests
             xReportList_UC tList;
             ReportTests2.Store tStore = ReportTests2.Start(out tList);
             AddCustomer(tStore.Item.PersistenceManager, tStore);
-            Assert.EndsWith("Store " + tStore.Tag + " W1-2 OnAccount Charge 21.00 0.00 21.00", Line(ReportTests2.Press(tList, "buttonArReport"), "Store " + tStore.Tag));
+            Assert.EndsWith("Store " + tStore.Tag + " W1-2 OnAccount Charge 21.00 0.00 21.00", ReportTests2.PlainLine(ReportTests2.Press(tList, "buttonArReport"), "Store " + tStore.Tag));
         }
 
         [Fact]
@@ -131,8 +120,8 @@ namespace WindowsApplication2.Tests
             ReportTests2.Store tStore = ReportTests2.Start(out tList);
             Customer tCustomer = AddCustomer(tStore.Item.PersistenceManager, tStore);
             WindowsApplication2.Settings.FilterSettings.Default.ReferalTypeList = new ArrayList { tCustomer.ReferalType };
-            Assert.EndsWith("2 20.00 1.00 21.00", Line(ReportTests2.Press(tList, "btnCustomerByRef"), "Ann Cust" + tStore.Tag));
-            Assert.Contains("21.00", Line(ReportTests2.Press(tList, "btnCustomerRefPerformance"), "Store " + tStore.Tag + "-2"));
+            Assert.EndsWith("2 20.00 1.00 21.00", ReportTests2.PlainLine(ReportTests2.Press(tList, "btnCustomerByRef"), "Ann Cust" + tStore.Tag));
+            Assert.Contains("21.00", ReportTests2.PlainLine(ReportTests2.Press(tList, "btnCustomerRefPerformance"), "Store " + tStore.Tag + "-2"));
         }
 
         [Fact]
@@ -141,8 +130,8 @@ namespace WindowsApplication2.Tests
             xReportList_UC tList;
             ReportTests2.Store tStore = ReportTests2.Start(out tList);
             AddCustomer(tStore.Item.PersistenceManager, tStore);
-            Assert.EndsWith("Cust" + tStore.Tag + " Ann 21.00 0.00", Line(ReportTests2.Press(tList, "mCustBySalesHistory_BE"), "C" + tStore.Tag + " "));
-            Assert.EndsWith("Receipt " + tStore.Tag + "-2 Store " + tStore.Tag + " 21.00 0.00", Line(ReportTests2.Press(tList, "mCustHistDetail_BE"), tStore.Tag + "-2"));
+            Assert.EndsWith("Cust" + tStore.Tag + " Ann 21.00 0.00", ReportTests2.PlainLine(ReportTests2.Press(tList, "mCustBySalesHistory_BE"), "C" + tStore.Tag + " "));
+            Assert.EndsWith("Receipt " + tStore.Tag + "-2 Store " + tStore.Tag + " 21.00 0.00", ReportTests2.PlainLine(ReportTests2.Press(tList, "mCustHistDetail_BE"), tStore.Tag + "-2"));
         }
 
         #endregion

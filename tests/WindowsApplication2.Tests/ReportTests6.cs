@@ -1,13 +1,6 @@
-using System;
-using System.Collections.Generic;
-using System.Linq;
-using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid;
-using IdeaBlade.Persistence;
-using Model;
-using WindowsApplication2.Helper_Classes;
 using WindowsApplication2.User_Controls;
-using Xunit;
+using static WindowsApplication2.Tests.Dialogs;
 
 namespace WindowsApplication2.Tests
 {
@@ -19,16 +12,6 @@ namespace WindowsApplication2.Tests
     public class ReportTests6
     {
         #region helpers
-
-        /// <summary>The private field pName of pOwner, declared by its class or a base class.</summary>
-        private static object Field(object pOwner, string pName)
-        {
-            for (Type tType = pOwner.GetType(); ; tType = tType.BaseType)
-            {
-                System.Reflection.FieldInfo tField = tType.GetField(pName, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
-                if (tField != null) return tField.GetValue(pOwner);
-            }
-        }
 
         /// <summary>
         /// Reads the rows of a report form that asks its filter while it loads (and so is seen
@@ -47,13 +30,6 @@ namespace WindowsApplication2.Tests
             };
             tTimer.Start();
             return true;
-        }
-
-        /// <summary>The rows the grid view pView of pForm shows, in the order shown.</summary>
-        private static List<object> Rows(Form pForm, string pView)
-        {
-            GridView tView = (GridView)Field(pForm, pView);
-            return Enumerable.Range(0, tView.RowCount).Select(i => tView.GetRow(i)).ToList();
         }
 
         /// <summary>The store's quantity row of pItem.</summary>

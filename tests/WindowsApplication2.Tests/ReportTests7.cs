@@ -1,13 +1,7 @@
-using System;
-using System.Collections.Generic;
-using System.Linq;
-using System.Reflection;
-using System.Windows.Forms;
-using IdeaBlade.Persistence;
-using Model;
 using WindowsApplication2.Helper_Classes;
 using WindowsApplication2.User_Controls;
-using Xunit;
+using static WindowsApplication2.Tests.Dialogs;
+using static WindowsApplication2.Tests.TestDatabase;
 
 namespace WindowsApplication2.Tests
 {
@@ -20,11 +14,6 @@ namespace WindowsApplication2.Tests
     {
         #region helpers
 
-        private static object Field(object pOwner, string pName)
-        {
-            return pOwner.GetType().GetField(pName, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(pOwner);
-        }
-
         /// <summary>Presses pButton and returns the rows of type T the result window's grid (pView) shows.</summary>
         private static List<T> GridRows<T>(xReportList_UC pList, string pButton, Type pForm, string pView, Func<Form, bool> pFilter = null)
         {
@@ -32,27 +21,37 @@ namespace WindowsApplication2.Tests
             List<string> tShown = ReportTests2.Press(pList, pButton, f =>
             {
                 if (f.GetType() != pForm) return pFilter != null && pFilter(f);
-                DevExpress.XtraGrid.Views.Grid.GridView tView = (DevExpress.XtraGrid.Views.Grid.GridView)Field(f, pView);
-                for (int i = 0; i < tView.RowCount; i++)
-                {
-                    tRows.Add((T)tView.GetRow(i));
-                }
+                tRows.AddRange(Rows(f, pView).Cast<T>());
                 return false;
             });
             Assert.True(tRows.Count > 0, "no rows shown:\n" + string.Join("\n", tShown));
             return tRows;
         }
 
-        /// <summary>Moves the store's sale (made today) back by pDays.</summary>
-        private static void Backdate(PersistenceManager pPersMgr, ReportTests2.Store pStore, int pDays)
+        /// <summary>
+        /// A week's or a month's totals row (T) of the store, from pStart (its column pStartColumn):
+        /// pTotal from pReceipts receipts of pQty items, pProfit of it profit.
+        /// </summary>
+        private static void AddTotals<T>(ReportTests2.Store pStore, string pStartColumn, DateTime pStart, decimal pTotal, decimal pReceipts, decimal pQty, decimal pProfit) where T : Entity
         {
-            foreach (ReceiptDetail tLine in pPersMgr.GetEntities<ReceiptDetail>(QueryStrategy.CacheOnly).Where(d => d.LocationId == pStore.Location.LocationId))
+            T tRow = pStore.Group.PersistenceManager.CreateEntity<T>();
+            object[,] tValues =
             {
-                tLine.SaleDate = tLine.SaleDate.Value.AddDays(-pDays);
-                tLine.TimeSold = tLine.SaleDate;
-                ((ReceiptHeader)tLine.ReceiptHeader).ReceiptDateTime = tLine.SaleDate;
+                { "Id", ReportTests2.Store.Temp() },
+                { "CompanyCode", TestDatabase.CompanyCode },
+                { "InvGroupId", pStore.Group.InvGroupId },
+                { "LocationId", pStore.Location.LocationId },
+                { pStartColumn, pStart },
+                { "Total", pTotal },
+                { "ReceiptCount", pReceipts },
+                { "QtyCount", pQty },
+                { "Profit", pProfit }
+            };
+            for (int i = 0; i < tValues.GetLength(0); i++)
+            {
+                typeof(T).GetProperty((string)tValues[i, 0]).SetValue(tRow, tValues[i, 1], null);
             }
-            Assert.Null(pPersMgr.SaveChanges().EntitiesWithErrors);
+            tRow.AddToManager();
         }
 
         #endregion
@@ -130,28 +129,8 @@ namespace WindowsApplication2.Tests
             xReportList_UC tList;
             ReportTests2.Store tStore = ReportTests2.Start(out tList);
             PersistenceManager tPersMgr = tStore.Group.PersistenceManager;
-            WkstWeeklyTotal tWeek = tPersMgr.CreateEntity<WkstWeeklyTotal>();
-            tWeek.Id = ReportTests2.Store.Temp();
-            tWeek.CompanyCode = TestDatabase.CompanyCode;
-            tWeek.InvGroupId = tStore.Group.InvGroupId;
-            tWeek.LocationId = tStore.Location.LocationId;
-            tWeek.WeekStart = cPersistenceHelper.StartOfWeek;
-            tWeek.Total = 40m;
-            tWeek.ReceiptCount = 2;
-            tWeek.QtyCount = 8;
-            tWeek.Profit = 24m;
-            tWeek.AddToManager();
-            WkstMothlyTotal tMonth = tPersMgr.CreateEntity<WkstMothlyTotal>();
-            tMonth.Id = ReportTests2.Store.Temp();
-            tMonth.CompanyCode = TestDatabase.CompanyCode;
-            tMonth.InvGroupId = tStore.Group.InvGroupId;
-            tMonth.LocationId = tStore.Location.LocationId;
-            tMonth.MonthStart = cPersistenceHelper.StartOfMonth;
-            tMonth.Total = 100m;
-            tMonth.ReceiptCount = 5;
-            tMonth.QtyCount = 20;
-            tMonth.Profit = 60m;
-            tMonth.AddToManager();
+            AddTotals<WkstWeeklyTotal>(tStore, "WeekStart", cPersistenceHelper.StartOfWeek, 40m, 2, 8, 24m);
+            AddTotals<WkstMothlyTotal>(tStore, "MonthStart", cPersistenceHelper.StartOfMonth, 100m, 5, 20, 60m);
             Assert.Null(tPersMgr.SaveChanges().EntitiesWithErrors);
             // Last year's figures come from the receipts of a year ago: the store's sale, moved back
             // a year (total 15.00, 3 items, cost 6.00).

@@ -1,13 +1,7 @@
-using System;
-using System.Collections.Generic;
-using System.Reflection;
-using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid;
-using IdeaBlade.Persistence;
-using Model;
 using WindowsApplication2.Helper_Classes;
 using WindowsApplication2.User_Controls;
-using Xunit;
+using static WindowsApplication2.Tests.Dialogs;
 
 namespace WindowsApplication2.Tests
 {
@@ -19,28 +13,10 @@ namespace WindowsApplication2.Tests
     {
         #region helpers
 
-        private static object Field(Form pForm, string pName)
-        {
-            return pForm.GetType().GetField(pName, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(pForm);
-        }
-
-        private static bool Click(Form pForm, string pButton)
-        {
-            ((Button)Field(pForm, pButton)).PerformClick();
-            return true;
-        }
-
         /// <summary>The custom report list's rows: category and report name.</summary>
         private static List<string> Reports(Form pForm)
         {
-            GridView tView = (GridView)Field(pForm, "mReportGV");
-            List<string> tRows = new List<string>();
-            for (int i = 0; i < tView.RowCount; i++)
-            {
-                xReportCustomList.cCustomReportFile tRow = (xReportCustomList.cCustomReportFile)tView.GetRow(i);
-                tRows.Add(tRow.Category + " " + tRow.ReportName);
-            }
-            return tRows;
+            return Rows(pForm, "mReportGV").Cast<xReportCustomList.cCustomReportFile>().Select(r => r.Category + " " + r.ReportName).ToList();
         }
 
         #endregion
@@ -79,11 +55,11 @@ namespace WindowsApplication2.Tests
         {
             xMainForm tMain = MainWindowTests.OpenMainWindow();
             Dialogs.Run(() => MainWindowTests.Call(tMain, "ShowReportList_UC"));
-            xReportList_UC tList = MainWindowTests.Field<xReportList_UC>(MainWindowTests.Field<cReportListTabPage>(tMain, "mReportTP"), "mReportList");
+            xReportList_UC tList = Field<xReportList_UC>(Field<cReportListTabPage>(tMain, "mReportTP"), "mReportList");
             MainWindowTests.Call(tList, "buttonEpsHistory_Click", tList, EventArgs.Empty);
             // The main window's timer picks the request up.
             Dialogs.Run(() => MainWindowTests.Call(tMain, "timer1_Tick", tMain, EventArgs.Empty));
-            Assert.Same(MainWindowTests.Field<cEpsHistoryTabPage>(tMain, "mEpsHistTP"), MainWindowTests.Field<DevExpress.XtraTab.XtraTabControl>(tMain, "xtraTabControl1").SelectedTabPage);
+            Assert.Same(Field<cEpsHistoryTabPage>(tMain, "mEpsHistTP"), Field<DevExpress.XtraTab.XtraTabControl>(tMain, "xtraTabControl1").SelectedTabPage);
         }
 
         #endregion

@@ -1,14 +1,9 @@
-using System;
-using System.Collections.Generic;
-using System.Linq;
 using System.Reflection;
-using System.Windows.Forms;
-using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 using DevExpress.XtraGrid.Views.Grid;
-using Model;
 using WindowsApplication2.User_Controls;
-using Xunit;
+using static WindowsApplication2.Tests.Dialogs;
+using static WindowsApplication2.Tests.TestDatabase;
 
 namespace WindowsApplication2.Tests
 {
@@ -21,11 +16,6 @@ namespace WindowsApplication2.Tests
 
         private const long Co = TestDatabase.CompanyCode;
 
-        internal static object Get(object pObj, string pName)
-        {
-            return pObj.GetType().GetField(pName, sAll).GetValue(pObj);
-        }
-
         /// <summary>Runs the handler a button is wired to.</summary>
         internal static void Press(object pObj, string pHandler)
         {
@@ -34,12 +24,12 @@ namespace WindowsApplication2.Tests
 
         internal static void Set(object pObj, string pControl, string pText)
         {
-            ((Control)Get(pObj, pControl)).Text = pText;
+            ((Control)Field(pObj, pControl)).Text = pText;
         }
 
         internal static void Pick(object pObj, string pEditor, object pValue)
         {
-            object aEditor = Get(pObj, pEditor);
+            object aEditor = Field(pObj, pEditor);
             aEditor.GetType().GetProperties().First(p => p.Name == "EditValue").SetValue(aEditor, pValue, null);
         }
 
@@ -89,18 +79,6 @@ namespace WindowsApplication2.Tests
             return aShown;
         }
 
-        internal static string Unique(string pPrefix)
-        {
-            return pPrefix + DateTime.Now.Ticks % 100000000;
-        }
-
-        internal static List<T> Read<T>(EntityColumn pColumn, object pValue) where T : Entity
-        {
-            RdbQuery aQuery = new RdbQuery(typeof(T));
-            aQuery.AddClause(pColumn, EntityQueryOp.EQ, pValue);
-            return new List<T>(TestDatabase.Connect().GetEntities<T>(aQuery));
-        }
-
         internal static T Add<T>(PersistenceManager pPersMgr, EntityColumn pId, Action<T> pFill) where T : Entity
         {
             T aEntity = pPersMgr.CreateEntity<T>();
@@ -124,23 +102,17 @@ namespace WindowsApplication2.Tests
             return Add<CompanyLocation>(pPersMgr, null, l => { l.LocationId = aId; l.StoreNum = aId; l.CompanyCode = Co; l.InvGroupId = aStore.InvGroupId; l.AddressId = aAddress.AddressId; l.TaxGroupId = pTaxGroupId; l.StationType = 0; l.IsWarehouse = false; l.Inactive = false; });
         }
 
-        internal static List<object> Shown(object pForm, string pView)
-        {
-            GridView aView = (GridView)Get(pForm, pView);
-            return Enumerable.Range(0, aView.RowCount).Select(i => aView.GetRow(i)).ToList();
-        }
-
         /// <summary>Focuses the first row of the grid that matches.</summary>
         internal static void Focus<T>(object pForm, string pView, Func<T, bool> pMatch)
         {
-            int aRow = Shown(pForm, pView).Cast<T>().ToList().FindIndex(x => pMatch(x));
+            int aRow = Rows(pForm, pView).Cast<T>().ToList().FindIndex(x => pMatch(x));
             Assert.True(aRow >= 0, "The row is not in " + pView);
-            ((GridView)Get(pForm, pView)).FocusedRowHandle = aRow;
+            ((GridView)Field(pForm, pView)).FocusedRowHandle = aRow;
         }
 
         internal static void SetCell(object pForm, string pView, string pField, object pValue)
         {
-            GridView aView = (GridView)Get(pForm, pView);
+            GridView aView = (GridView)Field(pForm, pView);
             aView.SetRowCellValue(aView.FocusedRowHandle, pField, pValue);
         }
 
@@ -192,7 +164,7 @@ namespace WindowsApplication2.Tests
             Run(() => Press(aSetup, "buttonEmailSetup_Click"), When<xEmailSetup>(f =>
             {
                 Set(f, "textSmtpHost", " mail.example.test ");
-                ((DevExpress.XtraEditors.SpinEdit)Get(f, "spinSmtpPort")).Value = 587;
+                ((DevExpress.XtraEditors.SpinEdit)Field(f, "spinSmtpPort")).Value = 587;
                 Press(f, "mSaveButton_Click");
             }));
             Assert.Equal("mail.example.test", CompanySettings.Default.SmtpHost);
@@ -245,7 +217,7 @@ namespace WindowsApplication2.Tests
 
             string aUser = Unique("emp");
             cEmployeeListTabPage aPage = new cEmployeeListTabPage(aPersMgr);
-            xEmployeeForm aForm = (xEmployeeForm)Get(aPage, "mForm");
+            xEmployeeForm aForm = (xEmployeeForm)Field(aPage, "mForm");
             Run(() =>
             {
                 Press(aForm, "mNewButton_Click");
@@ -305,7 +277,7 @@ namespace WindowsApplication2.Tests
                     Pick(f, "mStoresLookUpEdit", pStation);
                     foreach (var aTime in new[] { Tuple.Create("In", pIn), Tuple.Create("Out", pOut) })
                     {
-                        ((DevExpress.XtraEditors.DateEdit)Get(f, "mCheck" + aTime.Item1 + "DateDTP")).DateTime = aTime.Item2.Date;
+                        ((DevExpress.XtraEditors.DateEdit)Field(f, "mCheck" + aTime.Item1 + "DateDTP")).DateTime = aTime.Item2.Date;
                         Set(f, "mCheck" + aTime.Item1 + "HourTB", aTime.Item2.Hour.ToString());
                         Set(f, "mCheck" + aTime.Item1 + "MinuteTB", aTime.Item2.Minute.ToString());
                         Set(f, "mCheck" + aTime.Item1 + "SecondTB", "0");
@@ -409,7 +381,7 @@ namespace WindowsApplication2.Tests
             string aStoreNum = Unique("W");
             Run(() => xCompanyAddressEditForm.CompAddressEdit(aPersMgr, 0, false, false, true), When<xCompanyAddressEditForm>(f =>
             {
-                CompanyLocation aNew = (CompanyLocation)((BindingSource)Get(f, "mCompanyAddressBS")).Current;
+                CompanyLocation aNew = (CompanyLocation)((BindingSource)Field(f, "mCompanyAddressBS")).Current;
                 aNew.LocationId = aStoreNum;
                 aNew.StoreNum = aStoreNum;
                 aNew.TaxGroupId = aTax.TaxGroupId;
@@ -424,7 +396,7 @@ namespace WindowsApplication2.Tests
             Run(() => xWkstSetup.ShowForm(), When<xWkstSetup>(f =>
             {
                 Set(f, "comboLabelPrinter", "Label Printer 2");
-                ((CheckBox)Get(f, "checkPrintOnReceive")).Checked = true;
+                ((CheckBox)Field(f, "checkPrintOnReceive")).Checked = true;
                 Press(f, "mSaveButton_Click");
             }));
             Assert.Equal("Label Printer 2", Settings.LabelSettings.Default.LabelPrinter);
@@ -477,7 +449,7 @@ namespace WindowsApplication2.Tests
                     Focus<EstimateHeader>(f, "mEstimateHeaderGV", h => h.Id == aEstimate.Id);
                     Press(f, "mCustomerButton_Click");
                 }),
-                When<xCustomerEdit>(f => Assert.Equal(aCustomer.CustomerId, ((Control)Get(f, "mCustomerId_TE")).Text)));
+                When<xCustomerEdit>(f => Assert.Equal(aCustomer.CustomerId, ((Control)Field(f, "mCustomerId_TE")).Text)));
             Assert.Equal(2, aShown.Count);
         }
 
@@ -491,11 +463,11 @@ namespace WindowsApplication2.Tests
                 {
                     Focus<ServiceHeader>(f, "mServiceHeaderGV", h => h.Id == aOrder.Id);
                     Press(f, "mEditButton_Click");
-                    Assert.DoesNotContain(Shown(f, "mServiceHeaderGV").Cast<ServiceHeader>(), h => h.Id == aOrder.Id);
+                    Assert.DoesNotContain(Rows(f, "mServiceHeaderGV").Cast<ServiceHeader>(), h => h.Id == aOrder.Id);
                 }),
                 When<xServiceOrderEdit>(f =>
                 {
-                    ((CheckBox)Get(f, "checkIsComplete")).Checked = true;
+                    ((CheckBox)Field(f, "checkIsComplete")).Checked = true;
                     Press(f, "mSaveButton_Click");
                 }));
             ServiceHeader aSaved = Read<ServiceHeader>(ServiceHeaderDataRow.IdEntityColumn, aOrder.Id)[0];
@@ -529,7 +501,7 @@ namespace WindowsApplication2.Tests
 
         private static decimal Total(Form pForm)
         {
-            string aText = ((Control)Get(pForm, "labelTotals")).Text;
+            string aText = ((Control)Field(pForm, "labelTotals")).Text;
             return decimal.Parse(aText.Substring(aText.IndexOf("Total: ") + 7).Trim());
         }
 

@@ -1,13 +1,7 @@
-using System;
-using System.Collections.Generic;
-using System.Linq;
 using System.Reflection;
-using System.Windows.Forms;
-using IdeaBlade.Persistence;
-using Model;
 using WindowsApplication2.User_Controls;
-using Xunit;
 using static WindowsApplication2.Tests.SetupTests;
+using static WindowsApplication2.Tests.TestDatabase;
 
 namespace WindowsApplication2.Tests
 {
@@ -21,7 +15,7 @@ namespace WindowsApplication2.Tests
         /// <summary>Presses the wizard's Next (Finish on the last page) button.</summary>
         private static void Next(Form pWizard)
         {
-            DevExpress.XtraWizard.WizardControl aWizard = (DevExpress.XtraWizard.WizardControl)Get(pWizard, "wizardControl1");
+            DevExpress.XtraWizard.WizardControl aWizard = (DevExpress.XtraWizard.WizardControl)Dialogs.Field(pWizard, "wizardControl1");
             object aPage = aWizard.SelectedPage;
             ((Button)aWizard.GetType().GetField("mNextButton", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(aWizard)).PerformClick();
             Assert.True(aPage != aWizard.SelectedPage || pWizard.IsDisposed || !pWizard.Visible, "The wizard stayed on " + aWizard.SelectedPage.Name);
@@ -62,11 +56,11 @@ namespace WindowsApplication2.Tests
                 {
                     Next(f);
                     Next(f);
-                    ((CheckBox)Get(f, "checkTypeWholeRec")).Checked = true;
+                    ((CheckBox)Dialogs.Field(f, "checkTypeWholeRec")).Checked = true;
                     Next(f);
-                    ((DevExpress.XtraEditors.SpinEdit)Get(f, "spinMinAmt")).Value = 50m;
+                    ((DevExpress.XtraEditors.SpinEdit)Dialogs.Field(f, "spinMinAmt")).Value = 50m;
                     Set(f, "comboWholeDiscAmtType", "Percent");
-                    ((DevExpress.XtraEditors.SpinEdit)Get(f, "spinWholeDiscAmt")).Value = 10m;
+                    ((DevExpress.XtraEditors.SpinEdit)Dialogs.Field(f, "spinWholeDiscAmt")).Value = 10m;
                     Next(f);
                     Focus<InvGroup>(f, "mInvGroupGV", g => g.InvGroupId == aStoreId);
                     Next(f);
@@ -91,7 +85,7 @@ namespace WindowsApplication2.Tests
                     SetCell(f, "qtySaleFilterGV", "FilterDescription", aDept.Description);
                     Next(f);
                     Set(f, "comboQtyDiscAmtType", "Amount");
-                    ((DevExpress.XtraEditors.SpinEdit)Get(f, "spinQtyDiscAmt")).Value = 2m;
+                    ((DevExpress.XtraEditors.SpinEdit)Dialogs.Field(f, "spinQtyDiscAmt")).Value = 2m;
                     Next(f);
                     Focus<InvGroup>(f, "mInvGroupGV", g => g.InvGroupId == aStoreId);
                     Next(f);
@@ -124,7 +118,7 @@ namespace WindowsApplication2.Tests
                 {
                     Set(f, "mPageNameTextEdit", aPage);
                     Press(f, "ItemC2R3_Click");
-                    Assert.Contains("Speed item", ((Control)Get(f, "ItemC2R3")).Text);
+                    Assert.Contains("Speed item", ((Control)Dialogs.Field(f, "ItemC2R3")).Text);
                     Press(f, "mSaveButton_Click");
                 }),
                 When<xSpeedPageItemEdit>(f =>
@@ -154,7 +148,7 @@ namespace WindowsApplication2.Tests
             Run(() => Press(aSetup, "buttonServiceItems_Click"), When<xServiceItemList>(f =>
             {
                 Press(f, "mNewButton_Click");
-                Assert.Contains(Shown(f, "mServiceItemGV").Cast<ServiceItem>(), s => s.ServiceNum == aNum);
+                Assert.Contains(Dialogs.Rows(f, "mServiceItemGV").Cast<ServiceItem>(), s => s.ServiceNum == aNum);
             }), aFill);
             ServiceItem aItem = Assert.Single(Read<ServiceItem>(ServiceItemDataRow.ServiceNumEntityColumn, aNum));
             Assert.Equal(45.50m, aItem.PriceEstimate);
@@ -171,7 +165,7 @@ namespace WindowsApplication2.Tests
             Employee aEmployee = NewEmployee(aPersMgr);
             cEmployeeListTabPage aPage = new cEmployeeListTabPage(aPersMgr);
             aPage.LoadForm();
-            xEmployeeForm aForm = (xEmployeeForm)Get(aPage, "mForm");
+            xEmployeeForm aForm = (xEmployeeForm)Dialogs.Field(aPage, "mForm");
             Focus<Employee>(aForm, "mEmployeeGV", x => x.EmployeeId == aEmployee.EmployeeId);
             List<string> aShown = Run(() => Press(aForm, "mPasswordButton_Click"), When<Prompts.xChangePasswordPrompt>(f =>
             {
@@ -196,7 +190,7 @@ namespace WindowsApplication2.Tests
             Assert.Null(aPersMgr.SaveChanges().EntitiesWithErrors);
 
             MainWindowTests.Click(aMain, "LogoutBarButton");
-            xSwitchUserUC aSwitch = (xSwitchUserUC)MainWindowTests.Field<DevExpress.XtraTab.XtraTabPage>(aMain, "mSwitchUserPage").Controls[0];
+            xSwitchUserUC aSwitch = (xSwitchUserUC)Dialogs.Field<DevExpress.XtraTab.XtraTabPage>(aMain, "mSwitchUserPage").Controls[0];
             Set(aSwitch, "mUsernameBox", aEmployee.UserName);
             Set(aSwitch, "mPasswordBox", "old");
             Run(() => Press(aSwitch, "mLogin_Click"));
@@ -221,18 +215,18 @@ namespace WindowsApplication2.Tests
             Add<ReceiptCharge>(aPersMgr, ReceiptChargeDataRow.IdEntityColumn, c => { c.CompanyCode = Co; c.TimeStamp = DateTime.Now.AddHours(-1); c.InvoiceNumber = aInvoice; });
             Add<ReceiptCharge>(aPersMgr, ReceiptChargeDataRow.IdEntityColumn, c => { c.CompanyCode = Co; c.TimeStamp = DateTime.Now.AddDays(-100); c.InvoiceNumber = aOld; });
             Run(() => MainWindowTests.Call(aMain, "ShowEpsHistory_UC"));
-            cEpsHistoryTabPage aPage = MainWindowTests.Field<cEpsHistoryTabPage>(aMain, "mEpsHistTP");
-            Func<List<string>> aListed = () => Shown(aPage, "mReceiptChargeGV").Cast<ReceiptCharge>().Select(c => c.InvoiceNumber).ToList();
+            cEpsHistoryTabPage aPage = Dialogs.Field<cEpsHistoryTabPage>(aMain, "mEpsHistTP");
+            Func<List<string>> aListed = () => Dialogs.Rows(aPage, "mReceiptChargeGV").Cast<ReceiptCharge>().Select(c => c.InvoiceNumber).ToList();
             Assert.Contains(aInvoice, aListed());
             Assert.DoesNotContain(aOld, aListed());
 
             // Date Range, answered Past 120 Days.
             Run(() => Press(aPage, "mFilterButton_Click"), When<Filter_Forms.xFilterForm4a>(f =>
             {
-                ((CheckBox)Get(f, "Past120DaysCB")).Checked = true;
+                ((CheckBox)Dialogs.Field(f, "Past120DaysCB")).Checked = true;
                 Press(f, "mAcceptButton_Click");
             }));
-            Assert.Equal("Past 120 Days", ((Control)Get(aPage, "labelDateRange")).Text);
+            Assert.Equal("Past 120 Days", ((Control)Dialogs.Field(aPage, "labelDateRange")).Text);
             Assert.Contains(aOld, aListed());
         }
 
@@ -248,7 +242,7 @@ namespace WindowsApplication2.Tests
             xSetupOptions_UC aSetup = new xSetupOptions_UC(aPersMgr);
             Run(() => Press(aSetup, "buttonCompanySetup_Click"), When<xCompanySetup>(f =>
             {
-                Assert.Equal("Old disclaimer", ((Control)Get(f, "mEstimateDisclaimer_ME")).Text);
+                Assert.Equal("Old disclaimer", ((Control)Dialogs.Field(f, "mEstimateDisclaimer_ME")).Text);
                 Set(f, "mEstimateDisclaimer_ME", "Valid 30 days");
                 Set(f, "textCustUdf2", aLabel);
                 Press(f, "mSaveButton_Click");

@@ -1,7 +1,4 @@
-using System;
-using IdeaBlade.Persistence;
-using Model;
-using Xunit;
+using IdeaBlade.Persistence.Rdb;
 
 namespace WindowsApplication2.Tests
 {
@@ -50,6 +47,42 @@ namespace WindowsApplication2.Tests
             string aUser = AddEmployee(aPersMgr, "secret");
             Assert.True(cLoginHelper.DoLogin(aPersMgr, aUser, "secret", "2"));
             return aPersMgr;
+        }
+
+        /// <summary>pPrefix followed by a number taken from the clock.</summary>
+        public static string Unique(string pPrefix)
+        {
+            return pPrefix + DateTime.Now.Ticks % 100000000;
+        }
+
+        /// <summary>The rows of T whose pColumn is pValue, read fresh from the database.</summary>
+        public static List<T> Read<T>(EntityColumn pColumn, object pValue) where T : Entity
+        {
+            return Read<T>(new EntityQueryClause(pColumn, EntityQueryOp.EQ, pValue));
+        }
+
+        public static List<T> Read<T>(string pColumn, object pValue) where T : Entity
+        {
+            return Read<T>(new EntityQueryClause(pColumn, EntityQueryOp.EQ, pValue));
+        }
+
+        private static List<T> Read<T>(EntityQueryClause pClause) where T : Entity
+        {
+            RdbQuery aQuery = new RdbQuery(typeof(T));
+            aQuery.AddClause(pClause);
+            return new List<T>(Connect().GetEntities<T>(aQuery));
+        }
+
+        /// <summary>Moves the sale of a report test's store (made today) back by pDays.</summary>
+        internal static void Backdate(PersistenceManager pPersMgr, ReportTests2.Store pStore, int pDays)
+        {
+            foreach (ReceiptDetail aLine in pPersMgr.GetEntities<ReceiptDetail>(QueryStrategy.CacheOnly).Where(d => d.LocationId == pStore.Location.LocationId))
+            {
+                aLine.SaleDate = aLine.SaleDate.Value.AddDays(-pDays);
+                aLine.TimeSold = aLine.SaleDate;
+                ((ReceiptHeader)aLine.ReceiptHeader).ReceiptDateTime = aLine.SaleDate;
+            }
+            Assert.Null(pPersMgr.SaveChanges().EntitiesWithErrors);
         }
     }
 }

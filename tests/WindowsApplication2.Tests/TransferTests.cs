@@ -1,13 +1,6 @@
-using System;
-using System.Collections.Generic;
-using System.Linq;
-using System.Windows.Forms;
-using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
-using Model;
-using WindowsApplication2;
 using WindowsApplication2.Helper_Classes;
-using Xunit;
+using static WindowsApplication2.Tests.Dialogs;
 
 namespace WindowsApplication2.Tests
 {
@@ -19,22 +12,6 @@ namespace WindowsApplication2.Tests
     {
         #region Helpers
 
-        /// <summary>The Inventory module page in a window, as the main window docks it.</summary>
-        private static Form ShowPage(TabPage pPage)
-        {
-            Form aMain = new Form();
-            TabControl aTabs = new TabControl { Dock = DockStyle.Fill };
-            aTabs.TabPages.Add(pPage);
-            aMain.Controls.Add(aTabs);
-            aMain.Show();
-            return aMain;
-        }
-
-        private static void Press(Control pPage, string pButton)
-        {
-            ((Button)pPage.Controls.Find(pButton, true).Single()).PerformClick();
-        }
-
         /// <summary>Works as store pStore, with defective stock handling on (the store's group setting).</summary>
         private static void WorkAt(CompanyLocation pStore)
         {
@@ -42,6 +19,15 @@ namespace WindowsApplication2.Tests
             CompanySettings.Default.CurrentStoreAddressId = pStore.AddressId.Value;
             CompanySettings.Default.InvGroupId = pStore.InvGroupId.Value;
             CompanySettings.Default.canReceiveTransferDefective = true;
+        }
+
+        /// <summary>A new row of T filled by pFill and added to the manager, saved by the next save.</summary>
+        private static T Add<T>(PersistenceManager pPersMgr, Action<T> pFill) where T : Entity
+        {
+            T aRow = pPersMgr.CreateEntity<T>();
+            pFill(aRow);
+            aRow.AddToManager();
+            return aRow;
         }
 
         #endregion
@@ -52,25 +38,27 @@ namespace WindowsApplication2.Tests
             PersistenceManager aPersMgr = Start();
             Shop aShop = new Shop(aPersMgr);
             WorkAt(aShop.StoreA);
-            RequestStockHeader aRequest = aPersMgr.CreateEntity<RequestStockHeader>();
-            aRequest.Id = -1;
-            aRequest.CompanyCode = TestDatabase.CompanyCode;
-            aRequest.ModifyDate = DateTime.Now;
-            aRequest.AddToManager();
-            RequestStockDetail aLine = aPersMgr.CreateEntity<RequestStockDetail>();
-            aLine.Id = -2;
-            aLine.RequestHeaderId = aRequest.Id;
-            aLine.ItemNum = aShop.Item.ItemNum;
-            aLine.ItemNumber = aShop.Item.Sku;
-            aLine.Description = aShop.Item.Description;
-            aLine.Quantity = 3;
-            aLine.AddToManager();
+            RequestStockHeader aRequest = Add<RequestStockHeader>(aPersMgr, r =>
+            {
+                r.Id = -1;
+                r.CompanyCode = TestDatabase.CompanyCode;
+                r.ModifyDate = DateTime.Now;
+            });
+            Add<RequestStockDetail>(aPersMgr, l =>
+            {
+                l.Id = -2;
+                l.RequestHeaderId = aRequest.Id;
+                l.ItemNum = aShop.Item.ItemNum;
+                l.ItemNumber = aShop.Item.Sku;
+                l.Description = aShop.Item.Description;
+                l.Quantity = 3;
+            });
             Assert.Null(aPersMgr.SaveChanges().EntitiesWithErrors);
 
             cRequestStockListTabPage aPage = new cRequestStockListTabPage(aPersMgr);
             Form aMain = ShowPage(aPage);
             aPage.LoadForm();
-            List<string> aShown = Run(() => Press(aPage, "mCreatePOButton"), f => false);
+            List<string> aShown = Answer(() => ClickNamed(aPage, "mCreatePOButton"), f => false);
             aMain.Close();
 
             Assert.Contains("1 purchase order(s) created.", aShown);
@@ -86,22 +74,24 @@ namespace WindowsApplication2.Tests
             PersistenceManager aPersMgr = Start();
             Shop aShop = new Shop(aPersMgr);
             WorkAt(aShop.StoreB);
-            TransferDefectHeader aTransfer = aPersMgr.CreateEntity<TransferDefectHeader>();
-            aTransfer.Id = -1;
-            aTransfer.CompanyCode = TestDatabase.CompanyCode;
-            aTransfer.DefectTransNum = "D" + aShop.Tag;
-            aTransfer.StoreName_Src = aShop.StoreA.StoreName;
-            aTransfer.InvGroupIdDestination = aShop.StoreB.InvGroupId;
-            aTransfer.IsReceived = false;
-            aTransfer.ModifyDate = DateTime.Now;
-            aTransfer.AddToManager();
-            TransferDefectDetail aLine = aPersMgr.CreateEntity<TransferDefectDetail>();
-            aLine.Id = -2;
-            aLine.CompanyCode = TestDatabase.CompanyCode;
-            aLine.TDHeaderId = aTransfer.Id;
-            aLine.ItemNum = aShop.Item.ItemNum;
-            aLine.Quantity = 2;
-            aLine.AddToManager();
+            TransferDefectHeader aTransfer = Add<TransferDefectHeader>(aPersMgr, t =>
+            {
+                t.Id = -1;
+                t.CompanyCode = TestDatabase.CompanyCode;
+                t.DefectTransNum = "D" + aShop.Tag;
+                t.StoreName_Src = aShop.StoreA.StoreName;
+                t.InvGroupIdDestination = aShop.StoreB.InvGroupId;
+                t.IsReceived = false;
+                t.ModifyDate = DateTime.Now;
+            });
+            Add<TransferDefectDetail>(aPersMgr, l =>
+            {
+                l.Id = -2;
+                l.CompanyCode = TestDatabase.CompanyCode;
+                l.TDHeaderId = aTransfer.Id;
+                l.ItemNum = aShop.Item.ItemNum;
+                l.Quantity = 2;
+            });
             Assert.Null(aPersMgr.SaveChanges().EntitiesWithErrors);
             // The main window keeps the defective transfers in its cache (LoadTransferDefect).
             PersistenceManager aMainPersMgr = Start();
@@ -112,7 +102,7 @@ namespace WindowsApplication2.Tests
             aMainPersMgr.GetEntities<InvStoreQuantity>();
 
             Form aMain = ShowPage(new cInventoryOptionTabPage(aMainPersMgr, 0, 0, 0, 0));
-            Run(() => Press(aMain, "buttonDefectiveTransfers"), f =>
+            Answer(() => ClickNamed(aMain, "buttonDefectiveTransfers"), f =>
             {
                 if (f is xTransferDefectList)
                 {
@@ -144,7 +134,7 @@ namespace WindowsApplication2.Tests
 
             string aPrinted = null;
             Form aMain = ShowPage(new cInventoryOptionTabPage(aPersMgr, 0, 0, 0, 0));
-            Run(() => Press(aMain, "buttonVendorReturns"), f =>
+            Answer(() => ClickNamed(aMain, "buttonVendorReturns"), f =>
             {
                 if (f is xRMAList)
                 {
@@ -166,7 +156,7 @@ namespace WindowsApplication2.Tests
                 {
                     return Later(f, () =>
                     {
-                        Get<Control>(f, "mVendorRMANum_TE").Text = "VR" + aShop.Tag;
+                        Field<Control>(f, "mVendorRMANum_TE").Text = "VR" + aShop.Tag;
                         Click(f, "mSaveButton");
                     });
                 }
@@ -201,7 +191,7 @@ namespace WindowsApplication2.Tests
             Assert.Null(aPersMgr.SaveChanges().EntitiesWithErrors);
 
             Form aMain = ShowPage(new cInventoryOptionTabPage(aPersMgr, 0, 0, 0, 0));
-            List<string> aShown = Run(() => Press(aMain, "buttonVendorReturns"), f =>
+            List<string> aShown = Answer(() => ClickNamed(aMain, "buttonVendorReturns"), f =>
             {
                 if (f is xRMAList)
                 {
@@ -214,8 +204,8 @@ namespace WindowsApplication2.Tests
                 }
                 return f is xRMACreate && Later(f, () =>
                 {
-                    Assert.Equal(aShop.Item.Description, ((IEnumerable<RMADetail>)Get<object>(f, "mRMADetail")).Single().Description);
-                    Get<Control>(f, "mVendorRMANum_TE").Text = "VR" + aShop.Tag;
+                    Assert.Equal(aShop.Item.Description, ((IEnumerable<RMADetail>)Field<object>(f, "mRMADetail")).Single().Description);
+                    Field<Control>(f, "mVendorRMANum_TE").Text = "VR" + aShop.Tag;
                     Click(f, "mSaveButton");
                 });
             }, DialogResult.No);

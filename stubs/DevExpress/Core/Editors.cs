@@ -677,14 +677,110 @@ namespace DevExpress.XtraEditors
     #region Combo box and lookup
 
     /// <summary>
+    /// What the combo box and the lookup share: EditValue with its events, the popup calls and the close events,
+    /// all kept on the editor's repository item.
+    /// </summary>
+    public abstract class PopupBaseEdit : ComboBox
+    {
+        protected object mEditValue;
+        protected bool mSyncing;
+
+        protected abstract RepositoryItemPopupBase PopupProperties { get; }
+
+        public UserLookAndFeel LookAndFeel
+        {
+            get { return PopupProperties.LookAndFeel; }
+        }
+
+        public object EditValue
+        {
+            get { return mEditValue; }
+            set
+            {
+                if (SetEditValue(value))
+                {
+                    ShowValue();
+                }
+            }
+        }
+
+        public object OldEditValue { get; private set; }
+
+        public event EventHandler EditValueChanged
+        {
+            add { PopupProperties.EditValueChanged += value; }
+            remove { PopupProperties.EditValueChanged -= value; }
+        }
+
+        public event ChangingEventHandler EditValueChanging
+        {
+            add { PopupProperties.EditValueChanging += value; }
+            remove { PopupProperties.EditValueChanging -= value; }
+        }
+
+        public event CloseUpEventHandler CloseUp
+        {
+            add { PopupProperties.CloseUp += value; }
+            remove { PopupProperties.CloseUp -= value; }
+        }
+
+        public event ClosedEventHandler Closed
+        {
+            add { PopupProperties.Closed += value; }
+            remove { PopupProperties.Closed -= value; }
+        }
+
+        public void ShowPopup()
+        {
+            DroppedDown = true;
+        }
+
+        public void ClosePopup()
+        {
+            DroppedDown = false;
+        }
+
+        public void PerformClick(EditorButton pButton)
+        {
+            PopupProperties.RaiseButtonClick(this, pButton);
+        }
+
+        protected bool SetEditValue(object pValue)
+        {
+            if (Equals(pValue, mEditValue))
+            {
+                return false;
+            }
+            var aChanging = new ChangingEventArgs(mEditValue, pValue);
+            if (PopupProperties.RaiseEditValueChanging(this, aChanging))
+            {
+                ShowValue();
+                return false;
+            }
+            OldEditValue = mEditValue;
+            mEditValue = aChanging.NewValue;
+            PopupProperties.RaiseEditValueChanged(this);
+            return true;
+        }
+
+        /// <summary>Shows the current EditValue without raising value events.</summary>
+        protected abstract void ShowValue();
+
+        protected override void OnDropDownClosed(EventArgs e)
+        {
+            base.OnDropDownClosed(e);
+            PopupProperties.RaiseCloseUp(this, new CloseUpEventArgs(mEditValue));
+            PopupProperties.RaiseClosed(this, new ClosedEventArgs(PopupCloseMode.Normal));
+        }
+    }
+
+    /// <summary>
     /// A combo box listing Properties.Items; EditValue is the chosen item (an ImageComboBoxItem gives its Value)
     /// or, with a text editor, the typed text.
     /// </summary>
-    public class ComboBoxEdit : ComboBox
+    public class ComboBoxEdit : PopupBaseEdit
     {
         private readonly RepositoryItemComboBox mProperties;
-        private object mEditValue;
-        private bool mSyncing;
 
         public ComboBoxEdit()
         {
@@ -704,86 +800,15 @@ namespace DevExpress.XtraEditors
             get { return mProperties; }
         }
 
-        public UserLookAndFeel LookAndFeel
+        protected override RepositoryItemPopupBase PopupProperties
         {
-            get { return mProperties.LookAndFeel; }
-        }
-
-        public object EditValue
-        {
-            get { return mEditValue; }
-            set
-            {
-                if (SetEditValue(value))
-                {
-                    ShowValue();
-                }
-            }
-        }
-
-        public object OldEditValue { get; private set; }
-
-        public event EventHandler EditValueChanged
-        {
-            add { mProperties.EditValueChanged += value; }
-            remove { mProperties.EditValueChanged -= value; }
-        }
-
-        public event ChangingEventHandler EditValueChanging
-        {
-            add { mProperties.EditValueChanging += value; }
-            remove { mProperties.EditValueChanging -= value; }
-        }
-
-        public event CloseUpEventHandler CloseUp
-        {
-            add { mProperties.CloseUp += value; }
-            remove { mProperties.CloseUp -= value; }
-        }
-
-        public event ClosedEventHandler Closed
-        {
-            add { mProperties.Closed += value; }
-            remove { mProperties.Closed -= value; }
-        }
-
-        public void ShowPopup()
-        {
-            DroppedDown = true;
-        }
-
-        public void ClosePopup()
-        {
-            DroppedDown = false;
-        }
-
-        public void PerformClick(EditorButton pButton)
-        {
-            mProperties.RaiseButtonClick(this, pButton);
+            get { return mProperties; }
         }
 
         private static object ValueOf(object pItem)
         {
             var aImageItem = pItem as ImageComboBoxItem;
             return aImageItem != null ? aImageItem.Value : pItem;
-        }
-
-        private bool SetEditValue(object pValue)
-        {
-            if (Equals(pValue, mEditValue))
-            {
-                return false;
-            }
-            var aChanging = new ChangingEventArgs(mEditValue, pValue);
-            if (mProperties.RaiseEditValueChanging(this, aChanging))
-            {
-                ShowValue();
-                return false;
-            }
-            OldEditValue = mEditValue;
-            mEditValue = aChanging.NewValue;
-            mProperties.RaiseEditValueChanged(this);
-            return true;
         }
 
         private int FindItem(object pValue)
@@ -799,8 +824,7 @@ namespace DevExpress.XtraEditors
             return -1;
         }
 
-        /// <summary>Shows the current EditValue without raising value events.</summary>
-        private void ShowValue()
+        protected override void ShowValue()
         {
             mSyncing = true;
             try
@@ -847,13 +871,6 @@ namespace DevExpress.XtraEditors
             base.OnTextChanged(e);
         }
 
-        protected override void OnDropDownClosed(EventArgs e)
-        {
-            base.OnDropDownClosed(e);
-            mProperties.RaiseCloseUp(this, new CloseUpEventArgs(mEditValue));
-            mProperties.RaiseClosed(this, new ClosedEventArgs(PopupCloseMode.Normal));
-        }
-
         protected virtual void OnPropertiesChanged()
         {
             mSyncing = true;
@@ -880,11 +897,9 @@ namespace DevExpress.XtraEditors
     /// A drop-down list of the rows of Properties.DataSource showing DisplayMember; EditValue is the ValueMember
     /// value of the chosen row. The data source's current position is left alone.
     /// </summary>
-    public class LookUpEdit : ComboBox
+    public class LookUpEdit : PopupBaseEdit
     {
         private readonly RepositoryItemLookUpEdit mProperties = new RepositoryItemLookUpEdit();
-        private object mEditValue;
-        private bool mSyncing;
         private IBindingList mWatchedList;
         private IList mRows = new object[0];
 
@@ -902,24 +917,10 @@ namespace DevExpress.XtraEditors
             get { return mProperties; }
         }
 
-        public UserLookAndFeel LookAndFeel
+        protected override RepositoryItemPopupBase PopupProperties
         {
-            get { return mProperties.LookAndFeel; }
+            get { return mProperties; }
         }
-
-        public object EditValue
-        {
-            get { return mEditValue; }
-            set
-            {
-                if (SetEditValue(value))
-                {
-                    ShowValue();
-                }
-            }
-        }
-
-        public object OldEditValue { get; private set; }
 
         /// <summary>The index of the chosen row in the data source, or -1.</summary>
         public int ItemIndex
@@ -939,34 +940,6 @@ namespace DevExpress.XtraEditors
 
         #endregion
 
-        #region Events
-
-        public event EventHandler EditValueChanged
-        {
-            add { mProperties.EditValueChanged += value; }
-            remove { mProperties.EditValueChanged -= value; }
-        }
-
-        public event ChangingEventHandler EditValueChanging
-        {
-            add { mProperties.EditValueChanging += value; }
-            remove { mProperties.EditValueChanging -= value; }
-        }
-
-        public event CloseUpEventHandler CloseUp
-        {
-            add { mProperties.CloseUp += value; }
-            remove { mProperties.CloseUp -= value; }
-        }
-
-        public event ClosedEventHandler Closed
-        {
-            add { mProperties.Closed += value; }
-            remove { mProperties.Closed -= value; }
-        }
-
-        #endregion
-
         #region Methods
 
         /// <summary>A field of the chosen row.</summary>
@@ -982,41 +955,8 @@ namespace DevExpress.XtraEditors
             return aIndex >= 0 && aIndex < mRows.Count ? mRows[aIndex] : null;
         }
 
-        public void ShowPopup()
-        {
-            DroppedDown = true;
-        }
-
-        public void ClosePopup()
-        {
-            DroppedDown = false;
-        }
-
-        public void PerformClick(EditorButton pButton)
-        {
-            mProperties.RaiseButtonClick(this, pButton);
-        }
-
-        private bool SetEditValue(object pValue)
-        {
-            if (Equals(pValue, mEditValue))
-            {
-                return false;
-            }
-            var aChanging = new ChangingEventArgs(mEditValue, pValue);
-            if (mProperties.RaiseEditValueChanging(this, aChanging))
-            {
-                ShowValue();
-                return false;
-            }
-            OldEditValue = mEditValue;
-            mEditValue = aChanging.NewValue;
-            mProperties.RaiseEditValueChanged(this);
-            return true;
-        }
-
         /// <summary>Selects the row of the current EditValue without raising value events.</summary>
-        private void ShowValue()
+        protected override void ShowValue()
         {
             mSyncing = true;
             try
@@ -1099,13 +1039,6 @@ namespace DevExpress.XtraEditors
                 ShowValue();
             }
             base.OnSelectedIndexChanged(e);
-        }
-
-        protected override void OnDropDownClosed(EventArgs e)
-        {
-            base.OnDropDownClosed(e);
-            mProperties.RaiseCloseUp(this, new CloseUpEventArgs(mEditValue));
-            mProperties.RaiseClosed(this, new ClosedEventArgs(PopupCloseMode.Normal));
         }
 
         protected override void OnKeyDown(KeyEventArgs e)

@@ -37,89 +37,17 @@ namespace WindowsApplication2
             this.labelZip = new DevExpress.XtraEditors.LabelControl();
             this.textZip = new DevExpress.XtraEditors.TextEdit();
             this.SuspendLayout();
-            // 
-            // mSaveButton
-            // 
-            this.mSaveButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.mSaveButton.Location = new System.Drawing.Point(300, 12);
-            this.mSaveButton.Size = new System.Drawing.Size(100, 26);
-            this.mSaveButton.Name = "mSaveButton";
-            this.mSaveButton.Text = "Save";
-            this.mSaveButton.Click += new System.EventHandler(this.mSaveButton_Click);
-            // 
-            // mCancelButton
-            // 
-            this.mCancelButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.mCancelButton.Location = new System.Drawing.Point(300, 44);
-            this.mCancelButton.Size = new System.Drawing.Size(100, 26);
-            this.mCancelButton.Name = "mCancelButton";
-            this.mCancelButton.Text = "Cancel";
-            this.mCancelButton.Click += new System.EventHandler(this.mCancelButton_Click);
-            // 
-            // labelAddress1
-            // 
-            this.labelAddress1.Location = new System.Drawing.Point(12, 16);
-            this.labelAddress1.Size = new System.Drawing.Size(80, 18);
-            this.labelAddress1.Name = "labelAddress1";
-            this.labelAddress1.Text = "Address";
-            // 
-            // textAddress1
-            // 
-            this.textAddress1.Location = new System.Drawing.Point(100, 12);
-            this.textAddress1.Size = new System.Drawing.Size(180, 20);
-            this.textAddress1.Name = "textAddress1";
-            // 
-            // labelAddress2
-            // 
-            this.labelAddress2.Location = new System.Drawing.Point(12, 44);
-            this.labelAddress2.Size = new System.Drawing.Size(80, 18);
-            this.labelAddress2.Name = "labelAddress2";
-            this.labelAddress2.Text = "Address 2";
-            // 
-            // textAddress2
-            // 
-            this.textAddress2.Location = new System.Drawing.Point(100, 40);
-            this.textAddress2.Size = new System.Drawing.Size(180, 20);
-            this.textAddress2.Name = "textAddress2";
-            // 
-            // labelCity
-            // 
-            this.labelCity.Location = new System.Drawing.Point(12, 72);
-            this.labelCity.Size = new System.Drawing.Size(80, 18);
-            this.labelCity.Name = "labelCity";
-            this.labelCity.Text = "City";
-            // 
-            // textCity
-            // 
-            this.textCity.Location = new System.Drawing.Point(100, 68);
-            this.textCity.Size = new System.Drawing.Size(180, 20);
-            this.textCity.Name = "textCity";
-            // 
-            // labelState
-            // 
-            this.labelState.Location = new System.Drawing.Point(12, 100);
-            this.labelState.Size = new System.Drawing.Size(80, 18);
-            this.labelState.Name = "labelState";
-            this.labelState.Text = "State";
-            // 
-            // textState
-            // 
-            this.textState.Location = new System.Drawing.Point(100, 96);
-            this.textState.Size = new System.Drawing.Size(60, 20);
-            this.textState.Name = "textState";
-            // 
-            // labelZip
-            // 
-            this.labelZip.Location = new System.Drawing.Point(12, 128);
-            this.labelZip.Size = new System.Drawing.Size(80, 18);
-            this.labelZip.Name = "labelZip";
-            this.labelZip.Text = "Zip";
-            // 
-            // textZip
-            // 
-            this.textZip.Location = new System.Drawing.Point(100, 124);
-            this.textZip.Size = new System.Drawing.Size(100, 20);
-            this.textZip.Name = "textZip";
+            Helper_Classes.cEditFormLayout.SetSaveCancel(this.mSaveButton, this.mCancelButton, this.mSaveButton_Click, this.mCancelButton_Click);
+            Helper_Classes.cEditFormLayout.SetLabel(this.labelAddress1, "labelAddress1", "Address", 12, 16, 80);
+            Helper_Classes.cEditFormLayout.SetEditor(this.textAddress1, "textAddress1", 100, 12, 180);
+            Helper_Classes.cEditFormLayout.SetLabel(this.labelAddress2, "labelAddress2", "Address 2", 12, 44, 80);
+            Helper_Classes.cEditFormLayout.SetEditor(this.textAddress2, "textAddress2", 100, 40, 180);
+            Helper_Classes.cEditFormLayout.SetLabel(this.labelCity, "labelCity", "City", 12, 72, 80);
+            Helper_Classes.cEditFormLayout.SetEditor(this.textCity, "textCity", 100, 68, 180);
+            Helper_Classes.cEditFormLayout.SetLabel(this.labelState, "labelState", "State", 12, 100, 80);
+            Helper_Classes.cEditFormLayout.SetEditor(this.textState, "textState", 100, 96, 60);
+            Helper_Classes.cEditFormLayout.SetLabel(this.labelZip, "labelZip", "Zip", 12, 128, 80);
+            Helper_Classes.cEditFormLayout.SetEditor(this.textZip, "textZip", 100, 124, 100);
             // 
             // xAddressEditForm
             // 

@@ -12,11 +12,10 @@ using WindowsApplication2.Helper_Classes;
 
 namespace WindowsApplication2
 {
-    public partial class xCategoriesForm : DevExpress.XtraEditors.XtraForm
+    public partial class xCategoriesForm : xCodeListForm
     {
         #region Global Scope Private Variables/Objects
 
-        private PersistenceManager mPersMgr;
         private long mCompanyCode;
         private EntityList<Categories> mCategories;
         private EntityList<Departments> mDepartments;
@@ -60,7 +59,7 @@ namespace WindowsApplication2
             mNewButton.Enabled = cEmployee.Sec_AddItems;
         }
 
-        private void mNewButton_Click(object sender, EventArgs e)
+        protected override void mNewButton_Click(object sender, EventArgs e)
         {
             if (mDepartments.Count == 0)
             {
@@ -73,10 +72,8 @@ namespace WindowsApplication2
             mBS.Position = mBS.IndexOf(vCategory);
         }
 
-        private void mSaveButton_Click(object sender, EventArgs e)
+        protected override void BeforeSave()
         {
-            Validate();
-            mBS.EndEdit();
             foreach (Categories vCategory in mCategories)
             {
                 vCategory.CategoryName = vCategory.Description;
@@ -86,20 +83,6 @@ namespace WindowsApplication2
                     vCategory.DepartmentName = vDepartment.Description;
                 }
             }
-            cPersMgrSave.SaveAllChanges(mPersMgr);
-        }
-
-        private void mCloseButton_Click(object sender, EventArgs e)
-        {
-            if (cPersMgrSave.AskToSave(mPersMgr, Text))
-            {
-                mSaveButton_Click(sender, e);
-            }
-            DialogResult = DialogResult.OK;
-        }
-
-        private void mGridView_DoubleClick(object sender, EventArgs e)
-        {
         }
 
         #endregion

@@ -261,17 +261,7 @@ namespace WindowsApplication2
             this.tabCustom.Controls.Add(this.labelMemoChildren);
             this.tabCustom.Controls.Add(this.memoChildren);
             this.repositoryItemLookUpEdit1.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.repositoryItemLookUpEdit1_ButtonClick);
-            // 
-            // mSecAddress_GC
-            // 
-            this.mSecAddress_GC.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.mSecAddress_GC.DataSource = this.mSecAddressBS;
-            this.mSecAddress_GC.Location = new System.Drawing.Point(12, 196);
-            this.mSecAddress_GC.MainView = this.mSecAddress_GV;
-            this.mSecAddress_GC.Name = "mSecAddress_GC";
-            this.mSecAddress_GC.Size = new System.Drawing.Size(730, 320);
-            this.mSecAddress_GC.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
-                this.mSecAddress_GV});
+            Helper_Classes.cEditFormLayout.SetGrid(this.mSecAddress_GC, this.mSecAddress_GV, this.mSecAddressBS, "mSecAddress_GC", ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right))), 12, 196, 730, 320);
             // 
             // mSecAddress_GV
             // 
@@ -289,71 +279,13 @@ namespace WindowsApplication2
             this.mSecAddress_GV.CellValueChanging += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.mSecAddress_GV_CellValueChanging);
             this.mSecAddress_GV.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.mSecAddress_GV_CellValueChanged);
             this.mSecAddress_GV.GotFocus += new System.EventHandler(this.mSecAddress_GV_GotFocus);
-            // 
-            // colAddress1
-            // 
-            this.colAddress1.Caption = "Address";
-            this.colAddress1.FieldName = "Address1";
-            this.colAddress1.Name = "colAddress1";
-            this.colAddress1.OptionsColumn.AllowEdit = false;
-            this.colAddress1.Visible = true;
-            this.colAddress1.VisibleIndex = 0;
-            // 
-            // colAddress2
-            // 
-            this.colAddress2.Caption = "Address 2";
-            this.colAddress2.FieldName = "Address2";
-            this.colAddress2.Name = "colAddress2";
-            this.colAddress2.OptionsColumn.AllowEdit = false;
-            this.colAddress2.Visible = true;
-            this.colAddress2.VisibleIndex = 1;
-            // 
-            // colCity
-            // 
-            this.colCity.Caption = "City";
-            this.colCity.FieldName = "City";
-            this.colCity.Name = "colCity";
-            this.colCity.OptionsColumn.AllowEdit = false;
-            this.colCity.Visible = true;
-            this.colCity.VisibleIndex = 2;
-            // 
-            // colState
-            // 
-            this.colState.Caption = "State";
-            this.colState.FieldName = "State";
-            this.colState.Name = "colState";
-            this.colState.OptionsColumn.AllowEdit = false;
-            this.colState.Visible = true;
-            this.colState.VisibleIndex = 3;
-            // 
-            // colZip
-            // 
-            this.colZip.Caption = "Zip";
-            this.colZip.FieldName = "Zip";
-            this.colZip.Name = "colZip";
-            this.colZip.OptionsColumn.AllowEdit = false;
-            this.colZip.Visible = true;
-            this.colZip.VisibleIndex = 4;
-            // 
-            // colTaxGroupName
-            // 
-            this.colTaxGroupName.Caption = "Tax Group";
-            this.colTaxGroupName.FieldName = "TaxGroupId";
-            this.colTaxGroupName.Name = "colTaxGroupName";
-            this.colTaxGroupName.OptionsColumn.AllowEdit = false;
-            this.colTaxGroupName.Visible = true;
-            this.colTaxGroupName.VisibleIndex = 5;
-            // 
-            // gridControl1
-            // 
-            this.gridControl1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.gridControl1.DataSource = this.mReceiptHeaderBS;
-            this.gridControl1.Location = new System.Drawing.Point(12, 44);
-            this.gridControl1.MainView = this.gridView1;
-            this.gridControl1.Name = "gridControl1";
-            this.gridControl1.Size = new System.Drawing.Size(730, 470);
-            this.gridControl1.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
-                this.gridView1});
+            Helper_Classes.cEditFormLayout.SetReadOnlyColumn(this.colAddress1, "colAddress1", "Address1", "Address", 0);
+            Helper_Classes.cEditFormLayout.SetReadOnlyColumn(this.colAddress2, "colAddress2", "Address2", "Address 2", 1);
+            Helper_Classes.cEditFormLayout.SetReadOnlyColumn(this.colCity, "colCity", "City", "City", 2);
+            Helper_Classes.cEditFormLayout.SetReadOnlyColumn(this.colState, "colState", "State", "State", 3);
+            Helper_Classes.cEditFormLayout.SetReadOnlyColumn(this.colZip, "colZip", "Zip", "Zip", 4);
+            Helper_Classes.cEditFormLayout.SetReadOnlyColumn(this.colTaxGroupName, "colTaxGroupName", "TaxGroupId", "Tax Group", 5);
+            Helper_Classes.cEditFormLayout.SetGrid(this.gridControl1, this.gridView1, this.mReceiptHeaderBS, "gridControl1", ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right))), 12, 44, 730, 470);
             // 
             // gridView1
             // 
@@ -368,53 +300,11 @@ namespace WindowsApplication2
             this.gridView1.OptionsBehavior.Editable = false;
             this.gridControl1.Enter += new System.EventHandler(this.gridControl1_Enter);
             this.gridControl1.Leave += new System.EventHandler(this.gridControl1_Leave);
-            // 
-            // colReceiptNumFull
-            // 
-            this.colReceiptNumFull.Caption = "Receipt";
-            this.colReceiptNumFull.FieldName = "ReceiptNumFull";
-            this.colReceiptNumFull.Name = "colReceiptNumFull";
-            this.colReceiptNumFull.OptionsColumn.AllowEdit = false;
-            this.colReceiptNumFull.Visible = true;
-            this.colReceiptNumFull.VisibleIndex = 0;
-            // 
-            // colReceiptDateTime
-            // 
-            this.colReceiptDateTime.Caption = "Date";
-            this.colReceiptDateTime.FieldName = "ReceiptDateTime";
-            this.colReceiptDateTime.Name = "colReceiptDateTime";
-            this.colReceiptDateTime.OptionsColumn.AllowEdit = false;
-            this.colReceiptDateTime.Visible = true;
-            this.colReceiptDateTime.VisibleIndex = 1;
-            // 
-            // colReceiptStoreName
-            // 
-            this.colReceiptStoreName.Caption = "Store";
-            this.colReceiptStoreName.FieldName = "StoreName";
-            this.colReceiptStoreName.Name = "colReceiptStoreName";
-            this.colReceiptStoreName.OptionsColumn.AllowEdit = false;
-            this.colReceiptStoreName.Visible = true;
-            this.colReceiptStoreName.VisibleIndex = 2;
-            // 
-            // colTotalSalesWTax
-            // 
-            this.colTotalSalesWTax.Caption = "Total";
-            this.colTotalSalesWTax.FieldName = "TotalSalesWTax";
-            this.colTotalSalesWTax.Name = "colTotalSalesWTax";
-            this.colTotalSalesWTax.OptionsColumn.AllowEdit = false;
-            this.colTotalSalesWTax.Visible = true;
-            this.colTotalSalesWTax.VisibleIndex = 3;
-            // 
-            // gridControl2
-            // 
-            this.gridControl2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.gridControl2.DataSource = this.mSoHeaderBS;
-            this.gridControl2.Location = new System.Drawing.Point(12, 44);
-            this.gridControl2.MainView = this.gridView2;
-            this.gridControl2.Name = "gridControl2";
-            this.gridControl2.Size = new System.Drawing.Size(730, 470);
-            this.gridControl2.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
-                this.gridView2});
+            Helper_Classes.cEditFormLayout.SetReadOnlyColumn(this.colReceiptNumFull, "colReceiptNumFull", "ReceiptNumFull", "Receipt", 0);
+            Helper_Classes.cEditFormLayout.SetReadOnlyColumn(this.colReceiptDateTime, "colReceiptDateTime", "ReceiptDateTime", "Date", 1);
+            Helper_Classes.cEditFormLayout.SetReadOnlyColumn(this.colReceiptStoreName, "colReceiptStoreName", "StoreName", "Store", 2);
+            Helper_Classes.cEditFormLayout.SetReadOnlyColumn(this.colTotalSalesWTax, "colTotalSalesWTax", "TotalSalesWTax", "Total", 3);
+            Helper_Classes.cEditFormLayout.SetGrid(this.gridControl2, this.gridView2, this.mSoHeaderBS, "gridControl2", ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right))), 12, 44, 730, 470);
             // 
             // gridView2
             // 
@@ -431,71 +321,13 @@ namespace WindowsApplication2
             this.gridView2.OptionsBehavior.Editable = false;
             this.gridControl2.Enter += new System.EventHandler(this.gridControl2_Enter);
             this.gridControl2.Leave += new System.EventHandler(this.gridControl2_Leave);
-            // 
-            // colSoNumFull
-            // 
-            this.colSoNumFull.Caption = "Order";
-            this.colSoNumFull.FieldName = "SoNumFull";
-            this.colSoNumFull.Name = "colSoNumFull";
-            this.colSoNumFull.OptionsColumn.AllowEdit = false;
-            this.colSoNumFull.Visible = true;
-            this.colSoNumFull.VisibleIndex = 0;
-            // 
-            // colOrderDate
-            // 
-            this.colOrderDate.Caption = "Date";
-            this.colOrderDate.FieldName = "OrderDate";
-            this.colOrderDate.Name = "colOrderDate";
-            this.colOrderDate.OptionsColumn.AllowEdit = false;
-            this.colOrderDate.Visible = true;
-            this.colOrderDate.VisibleIndex = 1;
-            // 
-            // colInvGroupName
-            // 
-            this.colInvGroupName.Caption = "Store";
-            this.colInvGroupName.FieldName = "InvGroupName";
-            this.colInvGroupName.Name = "colInvGroupName";
-            this.colInvGroupName.OptionsColumn.AllowEdit = false;
-            this.colInvGroupName.Visible = true;
-            this.colInvGroupName.VisibleIndex = 2;
-            // 
-            // colSoTotal
-            // 
-            this.colSoTotal.Caption = "Total";
-            this.colSoTotal.FieldName = "Total";
-            this.colSoTotal.Name = "colSoTotal";
-            this.colSoTotal.OptionsColumn.AllowEdit = false;
-            this.colSoTotal.Visible = true;
-            this.colSoTotal.VisibleIndex = 3;
-            // 
-            // colTotalDeposits
-            // 
-            this.colTotalDeposits.Caption = "Deposits";
-            this.colTotalDeposits.FieldName = "TotalDeposits";
-            this.colTotalDeposits.Name = "colTotalDeposits";
-            this.colTotalDeposits.OptionsColumn.AllowEdit = false;
-            this.colTotalDeposits.Visible = true;
-            this.colTotalDeposits.VisibleIndex = 4;
-            // 
-            // colOrderComplete
-            // 
-            this.colOrderComplete.Caption = "Complete";
-            this.colOrderComplete.FieldName = "OrderComplete";
-            this.colOrderComplete.Name = "colOrderComplete";
-            this.colOrderComplete.OptionsColumn.AllowEdit = false;
-            this.colOrderComplete.Visible = true;
-            this.colOrderComplete.VisibleIndex = 5;
-            // 
-            // mServiceHeaderGC
-            // 
-            this.mServiceHeaderGC.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.mServiceHeaderGC.DataSource = this.mServiceHeaderBS;
-            this.mServiceHeaderGC.Location = new System.Drawing.Point(12, 44);
-            this.mServiceHeaderGC.MainView = this.mServiceHeaderGV;
-            this.mServiceHeaderGC.Name = "mServiceHeaderGC";
-            this.mServiceHeaderGC.Size = new System.Drawing.Size(730, 470);
-            this.mServiceHeaderGC.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
-                this.mServiceHeaderGV});
+            Helper_Classes.cEditFormLayout.SetReadOnlyColumn(this.colSoNumFull, "colSoNumFull", "SoNumFull", "Order", 0);
+            Helper_Classes.cEditFormLayout.SetReadOnlyColumn(this.colOrderDate, "colOrderDate", "OrderDate", "Date", 1);
+            Helper_Classes.cEditFormLayout.SetReadOnlyColumn(this.colInvGroupName, "colInvGroupName", "InvGroupName", "Store", 2);
+            Helper_Classes.cEditFormLayout.SetReadOnlyColumn(this.colSoTotal, "colSoTotal", "Total", "Total", 3);
+            Helper_Classes.cEditFormLayout.SetReadOnlyColumn(this.colTotalDeposits, "colTotalDeposits", "TotalDeposits", "Deposits", 4);
+            Helper_Classes.cEditFormLayout.SetReadOnlyColumn(this.colOrderComplete, "colOrderComplete", "OrderComplete", "Complete", 5);
+            Helper_Classes.cEditFormLayout.SetGrid(this.mServiceHeaderGC, this.mServiceHeaderGV, this.mServiceHeaderBS, "mServiceHeaderGC", ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right))), 12, 44, 730, 470);
             // 
             // mServiceHeaderGV
             // 
@@ -511,60 +343,12 @@ namespace WindowsApplication2
             this.mServiceHeaderGV.OptionsView.ShowGroupPanel = false;
             this.mServiceHeaderGV.OptionsBehavior.Editable = false;
             this.mServiceHeaderGV.DoubleClick += new System.EventHandler(this.buttonServiceViewDetails_Click);
-            // 
-            // colServiceNum
-            // 
-            this.colServiceNum.Caption = "Service Num";
-            this.colServiceNum.FieldName = "ServiceNum";
-            this.colServiceNum.Name = "colServiceNum";
-            this.colServiceNum.OptionsColumn.AllowEdit = false;
-            this.colServiceNum.Visible = true;
-            this.colServiceNum.VisibleIndex = 0;
-            // 
-            // colServiceStoreName
-            // 
-            this.colServiceStoreName.Caption = "Store";
-            this.colServiceStoreName.FieldName = "StoreName";
-            this.colServiceStoreName.Name = "colServiceStoreName";
-            this.colServiceStoreName.OptionsColumn.AllowEdit = false;
-            this.colServiceStoreName.Visible = true;
-            this.colServiceStoreName.VisibleIndex = 1;
-            // 
-            // colStartDate
-            // 
-            this.colStartDate.Caption = "Started";
-            this.colStartDate.FieldName = "StartDate";
-            this.colStartDate.Name = "colStartDate";
-            this.colStartDate.OptionsColumn.AllowEdit = false;
-            this.colStartDate.Visible = true;
-            this.colStartDate.VisibleIndex = 2;
-            // 
-            // colCompleteDate
-            // 
-            this.colCompleteDate.Caption = "Completed";
-            this.colCompleteDate.FieldName = "CompleteDate";
-            this.colCompleteDate.Name = "colCompleteDate";
-            this.colCompleteDate.OptionsColumn.AllowEdit = false;
-            this.colCompleteDate.Visible = true;
-            this.colCompleteDate.VisibleIndex = 3;
-            // 
-            // colIsComplete
-            // 
-            this.colIsComplete.Caption = "Complete";
-            this.colIsComplete.FieldName = "IsComplete";
-            this.colIsComplete.Name = "colIsComplete";
-            this.colIsComplete.OptionsColumn.AllowEdit = false;
-            this.colIsComplete.Visible = true;
-            this.colIsComplete.VisibleIndex = 4;
-            // 
-            // colTotalActual
-            // 
-            this.colTotalActual.Caption = "Total";
-            this.colTotalActual.FieldName = "TotalActual";
-            this.colTotalActual.Name = "colTotalActual";
-            this.colTotalActual.OptionsColumn.AllowEdit = false;
-            this.colTotalActual.Visible = true;
-            this.colTotalActual.VisibleIndex = 5;
+            Helper_Classes.cEditFormLayout.SetReadOnlyColumn(this.colServiceNum, "colServiceNum", "ServiceNum", "Service Num", 0);
+            Helper_Classes.cEditFormLayout.SetReadOnlyColumn(this.colServiceStoreName, "colServiceStoreName", "StoreName", "Store", 1);
+            Helper_Classes.cEditFormLayout.SetReadOnlyColumn(this.colStartDate, "colStartDate", "StartDate", "Started", 2);
+            Helper_Classes.cEditFormLayout.SetReadOnlyColumn(this.colCompleteDate, "colCompleteDate", "CompleteDate", "Completed", 3);
+            Helper_Classes.cEditFormLayout.SetReadOnlyColumn(this.colIsComplete, "colIsComplete", "IsComplete", "Complete", 4);
+            Helper_Classes.cEditFormLayout.SetReadOnlyColumn(this.colTotalActual, "colTotalActual", "TotalActual", "Total", 5);
             // 
             // mSaveButton
             // 

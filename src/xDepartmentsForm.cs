@@ -12,11 +12,10 @@ using WindowsApplication2.Helper_Classes;
 
 namespace WindowsApplication2
 {
-    public partial class xDepartmentsForm : DevExpress.XtraEditors.XtraForm
+    public partial class xDepartmentsForm : xCodeListForm
     {
         #region Global Scope Private Variables/Objects
 
-        private PersistenceManager mPersMgr;
         private long mCompanyCode;
         private EntityList<Departments> mDepartments;
 
@@ -52,36 +51,20 @@ namespace WindowsApplication2
             mNewButton.Enabled = cEmployee.Sec_AddItems;
         }
 
-        private void mNewButton_Click(object sender, EventArgs e)
+        protected override void mNewButton_Click(object sender, EventArgs e)
         {
             Departments vDepartment = Departments.Create(mPersMgr, "New Department", mCompanyCode);
             mDepartments.Add(vDepartment);
             mBS.Position = mBS.IndexOf(vDepartment);
         }
 
-        private void mSaveButton_Click(object sender, EventArgs e)
+        protected override void BeforeSave()
         {
-            Validate();
-            mBS.EndEdit();
             foreach (Departments vDepartment in mDepartments)
             {
                 // The department name follows the description the user edits.
                 vDepartment.DepartmentName = vDepartment.Description;
             }
-            cPersMgrSave.SaveAllChanges(mPersMgr);
-        }
-
-        private void mCloseButton_Click(object sender, EventArgs e)
-        {
-            if (cPersMgrSave.AskToSave(mPersMgr, Text))
-            {
-                mSaveButton_Click(sender, e);
-            }
-            DialogResult = DialogResult.OK;
-        }
-
-        private void mGridView_DoubleClick(object sender, EventArgs e)
-        {
         }
 
         #endregion

@@ -31,50 +31,11 @@ namespace WindowsApplication2
             this.labelSmtpPort = new DevExpress.XtraEditors.LabelControl();
             this.spinSmtpPort = new DevExpress.XtraEditors.SpinEdit();
             this.SuspendLayout();
-            // 
-            // mSaveButton
-            // 
-            this.mSaveButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.mSaveButton.Location = new System.Drawing.Point(300, 12);
-            this.mSaveButton.Size = new System.Drawing.Size(100, 26);
-            this.mSaveButton.Name = "mSaveButton";
-            this.mSaveButton.Text = "Save";
-            this.mSaveButton.Click += new System.EventHandler(this.mSaveButton_Click);
-            // 
-            // mCancelButton
-            // 
-            this.mCancelButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.mCancelButton.Location = new System.Drawing.Point(300, 44);
-            this.mCancelButton.Size = new System.Drawing.Size(100, 26);
-            this.mCancelButton.Name = "mCancelButton";
-            this.mCancelButton.Text = "Cancel";
-            this.mCancelButton.Click += new System.EventHandler(this.mCancelButton_Click);
-            // 
-            // labelSmtpHost
-            // 
-            this.labelSmtpHost.Location = new System.Drawing.Point(12, 16);
-            this.labelSmtpHost.Size = new System.Drawing.Size(100, 18);
-            this.labelSmtpHost.Name = "labelSmtpHost";
-            this.labelSmtpHost.Text = "Mail server";
-            // 
-            // textSmtpHost
-            // 
-            this.textSmtpHost.Location = new System.Drawing.Point(120, 12);
-            this.textSmtpHost.Size = new System.Drawing.Size(160, 20);
-            this.textSmtpHost.Name = "textSmtpHost";
-            // 
-            // labelSmtpPort
-            // 
-            this.labelSmtpPort.Location = new System.Drawing.Point(12, 48);
-            this.labelSmtpPort.Size = new System.Drawing.Size(100, 18);
-            this.labelSmtpPort.Name = "labelSmtpPort";
-            this.labelSmtpPort.Text = "Port";
-            // 
-            // spinSmtpPort
-            // 
-            this.spinSmtpPort.Location = new System.Drawing.Point(120, 44);
-            this.spinSmtpPort.Size = new System.Drawing.Size(80, 20);
-            this.spinSmtpPort.Name = "spinSmtpPort";
+            Helper_Classes.cEditFormLayout.SetSaveCancel(this.mSaveButton, this.mCancelButton, this.mSaveButton_Click, this.mCancelButton_Click);
+            Helper_Classes.cEditFormLayout.SetLabel(this.labelSmtpHost, "labelSmtpHost", "Mail server", 12, 16, 100);
+            Helper_Classes.cEditFormLayout.SetEditor(this.textSmtpHost, "textSmtpHost", 120, 12, 160);
+            Helper_Classes.cEditFormLayout.SetLabel(this.labelSmtpPort, "labelSmtpPort", "Port", 12, 48, 100);
+            Helper_Classes.cEditFormLayout.SetEditor(this.spinSmtpPort, "spinSmtpPort", 120, 44, 80);
             // 
             // xEmailSetup
             // 

@@ -45,17 +45,7 @@ namespace WindowsApplication2
             this.mRefreshButton = new DevExpress.XtraEditors.SimpleButton();
             this.mCloseButton = new DevExpress.XtraEditors.SimpleButton();
             this.SuspendLayout();
-            // 
-            // mEstimateHeaderGC
-            // 
-            this.mEstimateHeaderGC.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.mEstimateHeaderGC.DataSource = this.mEstimateHeaderBS;
-            this.mEstimateHeaderGC.Location = new System.Drawing.Point(12, 12);
-            this.mEstimateHeaderGC.MainView = this.mEstimateHeaderGV;
-            this.mEstimateHeaderGC.Name = "mEstimateHeaderGC";
-            this.mEstimateHeaderGC.Size = new System.Drawing.Size(610, 250);
-            this.mEstimateHeaderGC.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
-                this.mEstimateHeaderGV});
+            Helper_Classes.cEditFormLayout.SetGrid(this.mEstimateHeaderGC, this.mEstimateHeaderGV, this.mEstimateHeaderBS, "mEstimateHeaderGC", ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right))), 12, 12, 610, 250);
             // 
             // mEstimateHeaderGV
             // 
@@ -69,44 +59,10 @@ namespace WindowsApplication2
             this.mEstimateHeaderGV.OptionsBehavior.Editable = false;
             this.mEstimateHeaderGV.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.mEstimateHeaderGV_FocusedRowChanged);
             this.mEstimateHeaderGV.DoubleClick += new System.EventHandler(this.mCustomerButton_Click);
-            // 
-            // colEstimateNum_Full
-            // 
-            this.colEstimateNum_Full.Caption = "Estimate";
-            this.colEstimateNum_Full.FieldName = "EstimateNum_Full";
-            this.colEstimateNum_Full.Name = "colEstimateNum_Full";
-            this.colEstimateNum_Full.OptionsColumn.AllowEdit = false;
-            this.colEstimateNum_Full.Visible = true;
-            this.colEstimateNum_Full.VisibleIndex = 0;
-            // 
-            // colCustomerLast_FirstName
-            // 
-            this.colCustomerLast_FirstName.Caption = "Customer";
-            this.colCustomerLast_FirstName.FieldName = "CustomerLast_FirstName";
-            this.colCustomerLast_FirstName.Name = "colCustomerLast_FirstName";
-            this.colCustomerLast_FirstName.OptionsColumn.AllowEdit = false;
-            this.colCustomerLast_FirstName.Visible = true;
-            this.colCustomerLast_FirstName.VisibleIndex = 1;
-            // 
-            // colEmployeeUserName
-            // 
-            this.colEmployeeUserName.Caption = "Employee";
-            this.colEmployeeUserName.FieldName = "EmployeeUserName";
-            this.colEmployeeUserName.Name = "colEmployeeUserName";
-            this.colEmployeeUserName.OptionsColumn.AllowEdit = false;
-            this.colEmployeeUserName.Visible = true;
-            this.colEmployeeUserName.VisibleIndex = 2;
-            // 
-            // mEstimateDetailGC
-            // 
-            this.mEstimateDetailGC.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.mEstimateDetailGC.DataSource = this.mEstimateDetailBS;
-            this.mEstimateDetailGC.Location = new System.Drawing.Point(12, 270);
-            this.mEstimateDetailGC.MainView = this.mEstimateDetailGV;
-            this.mEstimateDetailGC.Name = "mEstimateDetailGC";
-            this.mEstimateDetailGC.Size = new System.Drawing.Size(300, 218);
-            this.mEstimateDetailGC.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
-                this.mEstimateDetailGV});
+            Helper_Classes.cEditFormLayout.SetReadOnlyColumn(this.colEstimateNum_Full, "colEstimateNum_Full", "EstimateNum_Full", "Estimate", 0);
+            Helper_Classes.cEditFormLayout.SetReadOnlyColumn(this.colCustomerLast_FirstName, "colCustomerLast_FirstName", "CustomerLast_FirstName", "Customer", 1);
+            Helper_Classes.cEditFormLayout.SetReadOnlyColumn(this.colEmployeeUserName, "colEmployeeUserName", "EmployeeUserName", "Employee", 2);
+            Helper_Classes.cEditFormLayout.SetGrid(this.mEstimateDetailGC, this.mEstimateDetailGV, this.mEstimateDetailBS, "mEstimateDetailGC", ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left))), 12, 270, 300, 218);
             // 
             // mEstimateDetailGV
             // 
@@ -117,35 +73,9 @@ namespace WindowsApplication2
             this.mEstimateDetailGV.Name = "mEstimateDetailGV";
             this.mEstimateDetailGV.OptionsView.ShowGroupPanel = false;
             this.mEstimateDetailGV.OptionsBehavior.Editable = false;
-            // 
-            // colItemNum
-            // 
-            this.colItemNum.Caption = "Item";
-            this.colItemNum.FieldName = "ItemNum";
-            this.colItemNum.Name = "colItemNum";
-            this.colItemNum.OptionsColumn.AllowEdit = false;
-            this.colItemNum.Visible = true;
-            this.colItemNum.VisibleIndex = 0;
-            // 
-            // colItemDescription
-            // 
-            this.colItemDescription.Caption = "Description";
-            this.colItemDescription.FieldName = "Inventory.Description";
-            this.colItemDescription.Name = "colItemDescription";
-            this.colItemDescription.OptionsColumn.AllowEdit = false;
-            this.colItemDescription.Visible = true;
-            this.colItemDescription.VisibleIndex = 1;
-            // 
-            // mEstimateWorkGC
-            // 
-            this.mEstimateWorkGC.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.mEstimateWorkGC.DataSource = this.mEstimateWorkBS;
-            this.mEstimateWorkGC.Location = new System.Drawing.Point(320, 270);
-            this.mEstimateWorkGC.MainView = this.mEstimateWorkGV;
-            this.mEstimateWorkGC.Name = "mEstimateWorkGC";
-            this.mEstimateWorkGC.Size = new System.Drawing.Size(302, 218);
-            this.mEstimateWorkGC.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
-                this.mEstimateWorkGV});
+            Helper_Classes.cEditFormLayout.SetReadOnlyColumn(this.colItemNum, "colItemNum", "ItemNum", "Item", 0);
+            Helper_Classes.cEditFormLayout.SetReadOnlyColumn(this.colItemDescription, "colItemDescription", "Inventory.Description", "Description", 1);
+            Helper_Classes.cEditFormLayout.SetGrid(this.mEstimateWorkGC, this.mEstimateWorkGV, this.mEstimateWorkBS, "mEstimateWorkGC", ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right))), 320, 270, 302, 218);
             // 
             // mEstimateWorkGV
             // 
@@ -157,33 +87,9 @@ namespace WindowsApplication2
             this.mEstimateWorkGV.Name = "mEstimateWorkGV";
             this.mEstimateWorkGV.OptionsView.ShowGroupPanel = false;
             this.mEstimateWorkGV.OptionsBehavior.Editable = false;
-            // 
-            // colServiceNum
-            // 
-            this.colServiceNum.Caption = "Service";
-            this.colServiceNum.FieldName = "ServiceItem.ServiceNum";
-            this.colServiceNum.Name = "colServiceNum";
-            this.colServiceNum.OptionsColumn.AllowEdit = false;
-            this.colServiceNum.Visible = true;
-            this.colServiceNum.VisibleIndex = 0;
-            // 
-            // colServiceDescription
-            // 
-            this.colServiceDescription.Caption = "Description";
-            this.colServiceDescription.FieldName = "ServiceItem.Description";
-            this.colServiceDescription.Name = "colServiceDescription";
-            this.colServiceDescription.OptionsColumn.AllowEdit = false;
-            this.colServiceDescription.Visible = true;
-            this.colServiceDescription.VisibleIndex = 1;
-            // 
-            // colPriceEstimate
-            // 
-            this.colPriceEstimate.Caption = "Price";
-            this.colPriceEstimate.FieldName = "ServiceItem.PriceEstimate";
-            this.colPriceEstimate.Name = "colPriceEstimate";
-            this.colPriceEstimate.OptionsColumn.AllowEdit = false;
-            this.colPriceEstimate.Visible = true;
-            this.colPriceEstimate.VisibleIndex = 2;
+            Helper_Classes.cEditFormLayout.SetReadOnlyColumn(this.colServiceNum, "colServiceNum", "ServiceItem.ServiceNum", "Service", 0);
+            Helper_Classes.cEditFormLayout.SetReadOnlyColumn(this.colServiceDescription, "colServiceDescription", "ServiceItem.Description", "Description", 1);
+            Helper_Classes.cEditFormLayout.SetReadOnlyColumn(this.colPriceEstimate, "colPriceEstimate", "ServiceItem.PriceEstimate", "Price", 2);
             // 
             // mCustomerButton
             // 

@@ -12,7 +12,7 @@ using WindowsApplication2.Helper_Classes;
 
 namespace WindowsApplication2
 {
-    public partial class xInvChangeHistory : DevExpress.XtraEditors.XtraForm
+    public partial class xInvChangeHistory : xGridListForm
     {
         #region Global Scope Private Variables/Objects
 
@@ -48,12 +48,10 @@ namespace WindowsApplication2
         {
             Text = CompanySettings.Default.ProgramName + " - Item Change History";
             Text += " - " + mItem.ItemNum.ToString() + " " + mItem.Description;
-            mChanges = new EntityList<InvChangeHistory>();
-            mBS.DataSource = mChanges;
             RdbQuery vQuery = new RdbQuery(typeof(InvChangeHistory));
             vQuery.AddClause(InvChangeHistory.ItemNumEntityColumn, EntityQueryOp.EQ, mItem.ItemNum);
             vQuery.AddOrderBy(InvChangeHistory.TimeStampEntityColumn, ListSortDirection.Descending);
-            mChanges.ReplaceRange(mPersMgr.GetEntities<InvChangeHistory>(vQuery));
+            mChanges = LoadList<InvChangeHistory>(mPersMgr, vQuery);
         }
 
         private void mGridView_DoubleClick(object sender, EventArgs e)

@@ -12,7 +12,7 @@ using WindowsApplication2.Helper_Classes;
 
 namespace WindowsApplication2
 {
-    public partial class xInvChangeWizard : DevExpress.XtraEditors.XtraForm
+    public partial class xInvChangeWizard : xGridListForm
     {
         #region Global Scope Private Variables/Objects
 
@@ -44,12 +44,10 @@ namespace WindowsApplication2
         private void xInvChangeWizard_Load(object sender, EventArgs e)
         {
             Text = CompanySettings.Default.ProgramName + " - Item Change Wizard";
-            mItems = new EntityList<Inventory>();
-            mBS.DataSource = mItems;
             RdbQuery vQuery = new RdbQuery(typeof(Inventory));
             vQuery.AddClause(Inventory.CompanyCodeEntityColumn, EntityQueryOp.EQ, CommonUser.CurrentUser.CompanyCode);
             vQuery.AddOrderBy(Inventory.DescriptionEntityColumn);
-            mItems.ReplaceRange(mPersMgr.GetEntities<Inventory>(vQuery));
+            mItems = LoadList<Inventory>(mPersMgr, vQuery);
         }
 
         /// <summary>Raises or lowers the price of the selected items by the given percent.</summary>

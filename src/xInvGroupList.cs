@@ -12,7 +12,7 @@ using WindowsApplication2.Helper_Classes;
 
 namespace WindowsApplication2
 {
-    public partial class xInvGroupList : DevExpress.XtraEditors.XtraForm
+    public partial class xInvGroupList : xGridListForm
     {
         #region Global Scope Private Variables/Objects
 
@@ -53,12 +53,10 @@ namespace WindowsApplication2
             {
                 Text = CompanySettings.Default.ProgramName + " - Warehouses";
             }
-            mGroups = new EntityList<InvGroup>();
-            mBS.DataSource = mGroups;
             RdbQuery vQuery = new RdbQuery(typeof(InvGroup));
             vQuery.AddClause(InvGroup.CompanyCodeEntityColumn, EntityQueryOp.EQ, CommonUser.CurrentUser.CompanyCode);
             vQuery.AddOrderBy(InvGroup.DisplayNameEntityColumn);
-            mGroups.ReplaceRange(mPersMgr.GetEntities<InvGroup>(vQuery));
+            mGroups = LoadList<InvGroup>(mPersMgr, vQuery);
             if (mWarehouse)
             {
                 mGroups.ReplaceRange(mGroups.FindAll(g => g.IsWarehouse == true));

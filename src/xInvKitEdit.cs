@@ -12,12 +12,10 @@ using WindowsApplication2.Helper_Classes;
 
 namespace WindowsApplication2
 {
-    public partial class xInvKitEdit : DevExpress.XtraEditors.XtraForm
+    public partial class xInvKitEdit : xItemRowsEditForm
     {
         #region Global Scope Private Variables/Objects
 
-        private PersistenceManager mPersMgr;
-        private Inventory mItem;
         private EntityList<InvKitItems> mKitItems;
 
         #endregion
@@ -34,16 +32,14 @@ namespace WindowsApplication2
         }
 
         public xInvKitEdit(PersistenceManager pPersMgr, Inventory pItem)
+            : base(pPersMgr, pItem)
         {
             InitializeComponent();
-            mPersMgr = pPersMgr;
-            mItem = pItem;
         }
 
         private void xInvKitEdit_Load(object sender, EventArgs e)
         {
-            Text = CompanySettings.Default.ProgramName + " - Kit Items";
-            Text += " - " + mItem.Description;
+            SetTitle("Kit Items");
             mKitItems = new EntityList<InvKitItems>();
             mBS.DataSource = mKitItems;
             RdbQuery vQuery = new RdbQuery(typeof(InvKitItems));
@@ -71,26 +67,6 @@ namespace WindowsApplication2
                 mKitItems.Remove(vRow);
                 vRow.Delete();
             }
-        }
-
-        private void mGridView_DoubleClick(object sender, EventArgs e)
-        {
-        }
-
-        private void mSaveButton_Click(object sender, EventArgs e)
-        {
-            Validate();
-            mBS.EndEdit();
-            if (cPersMgrSave.SaveAllChanges(mPersMgr))
-            {
-                DialogResult = DialogResult.OK;
-            }
-        }
-
-        private void mCancelButton_Click(object sender, EventArgs e)
-        {
-            mPersMgr.RejectChanges();
-            DialogResult = DialogResult.Cancel;
         }
 
         #endregion

@@ -12,7 +12,7 @@ using WindowsApplication2.Helper_Classes;
 
 namespace WindowsApplication2
 {
-    public partial class xInvListDefect : DevExpress.XtraEditors.XtraForm
+    public partial class xInvListDefect : xGridListForm
     {
         #region Global Scope Private Variables/Objects
 
@@ -43,12 +43,10 @@ namespace WindowsApplication2
         private void xInvListDefect_Load(object sender, EventArgs e)
         {
             Text = CompanySettings.Default.ProgramName + " - Defective Stock";
-            mQuantities = new EntityList<InvStoreQuantity>();
-            mBS.DataSource = mQuantities;
             RdbQuery vQuery = new RdbQuery(typeof(InvStoreQuantity));
             vQuery.AddClause(InvStoreQuantity.CompanyCodeEntityColumn, EntityQueryOp.EQ, CommonUser.CurrentUser.CompanyCode);
             vQuery.AddClause(InvStoreQuantity.DefectiveQtyEntityColumn, EntityQueryOp.GT, 0L);
-            mQuantities.ReplaceRange(mPersMgr.GetEntities<InvStoreQuantity>(vQuery));
+            mQuantities = LoadList<InvStoreQuantity>(mPersMgr, vQuery);
         }
 
         private void mSelectButton_Click(object sender, EventArgs e)

@@ -6,13 +6,8 @@ namespace WindowsApplication2
     {
         #region Designer fields
 
-        private System.ComponentModel.IContainer components = null;
-        private System.Windows.Forms.BindingSource mBS;
-        private DevExpress.XtraEditors.PanelControl mButtonPanel;
         private DevExpress.XtraEditors.SimpleButton mSelectButton;
         private DevExpress.XtraEditors.SimpleButton mCancelButton;
-        private DevExpress.XtraGrid.GridControl mGridControl;
-        private DevExpress.XtraGrid.Views.Grid.GridView mGridView;
         private DevExpress.XtraGrid.Columns.GridColumn colItemNum;
         private DevExpress.XtraGrid.Columns.GridColumn colSku;
         private DevExpress.XtraGrid.Columns.GridColumn colDescription;
@@ -25,24 +20,10 @@ namespace WindowsApplication2
 
         #region Component Designer generated code
 
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         private void InitializeComponent()
         {
-            this.components = new System.ComponentModel.Container();
-            this.mBS = new System.Windows.Forms.BindingSource(this.components);
-            this.mButtonPanel = new DevExpress.XtraEditors.PanelControl();
             this.mSelectButton = new DevExpress.XtraEditors.SimpleButton();
             this.mCancelButton = new DevExpress.XtraEditors.SimpleButton();
-            this.mGridControl = new DevExpress.XtraGrid.GridControl();
-            this.mGridView = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.colItemNum = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colSku = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colDescription = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -51,8 +32,6 @@ namespace WindowsApplication2
             this.colVendorName = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colPrice = new DevExpress.XtraGrid.Columns.GridColumn();
             this.SuspendLayout();
-            this.mButtonPanel.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.mButtonPanel.Height = 40;
             Helper_Classes.cGridFormLayout.AddButton(this.mButtonPanel, this.mSelectButton, "mSelectButton", "Select", 8, 90, this.mSelectButton_Click);
             Helper_Classes.cGridFormLayout.AddButton(this.mButtonPanel, this.mCancelButton, "mCancelButton", "Cancel", 104, 80, this.mCancelButton_Click);
             Helper_Classes.cGridFormLayout.BindGrid(this.mGridControl, this.mGridView, this.mBS, false);

@@ -12,7 +12,7 @@ using WindowsApplication2.Helper_Classes;
 
 namespace WindowsApplication2
 {
-    public partial class xInvListSimple : DevExpress.XtraEditors.XtraForm
+    public partial class xInvListSimple : xGridListForm
     {
         #region Global Scope Private Variables/Objects
 
@@ -43,13 +43,11 @@ namespace WindowsApplication2
         private void xInvListSimple_Load(object sender, EventArgs e)
         {
             Text = CompanySettings.Default.ProgramName + " - Select Items";
-            mInventory = new EntityList<Inventory>();
-            mBS.DataSource = mInventory;
             RdbQuery vQuery = new RdbQuery(typeof(Inventory));
             vQuery.AddClause(Inventory.CompanyCodeEntityColumn, EntityQueryOp.EQ, CommonUser.CurrentUser.CompanyCode);
             vQuery.AddClause(Inventory.InactiveEntityColumn, EntityQueryOp.NE, true);
             vQuery.AddOrderBy(Inventory.DescriptionEntityColumn);
-            mInventory.ReplaceRange(mPersMgr.GetEntities<Inventory>(vQuery));
+            mInventory = LoadList<Inventory>(mPersMgr, vQuery);
         }
 
         private void mSelectButton_Click(object sender, EventArgs e)

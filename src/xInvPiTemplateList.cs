@@ -12,7 +12,7 @@ using WindowsApplication2.Helper_Classes;
 
 namespace WindowsApplication2
 {
-    public partial class xInvPiTemplateList : DevExpress.XtraEditors.XtraForm
+    public partial class xInvPiTemplateList : xGridListForm
     {
         #region Global Scope Private Variables/Objects
 

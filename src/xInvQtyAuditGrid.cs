@@ -12,7 +12,7 @@ using WindowsApplication2.Helper_Classes;
 
 namespace WindowsApplication2.xInvQtyAudit
 {
-    public partial class xInvQtyAuditGrid : DevExpress.XtraEditors.XtraForm
+    public partial class xInvQtyAuditGrid : xGridListForm
     {
         #region Global Scope Private Variables/Objects
 

@@ -6,12 +6,7 @@ namespace WindowsApplication2
     {
         #region Designer fields
 
-        private System.ComponentModel.IContainer components = null;
-        private System.Windows.Forms.BindingSource mBS;
-        private DevExpress.XtraEditors.PanelControl mButtonPanel;
         private DevExpress.XtraEditors.SimpleButton mCloseButton;
-        private DevExpress.XtraGrid.GridControl mGridControl;
-        private DevExpress.XtraGrid.Views.Grid.GridView mGridView;
         private DevExpress.XtraGrid.Columns.GridColumn colTimeStamp;
         private DevExpress.XtraGrid.Columns.GridColumn colSource;
         private DevExpress.XtraGrid.Columns.GridColumn colDocumentNumFull;
@@ -24,23 +19,9 @@ namespace WindowsApplication2
 
         #region Component Designer generated code
 
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         private void InitializeComponent()
         {
-            this.components = new System.ComponentModel.Container();
-            this.mBS = new System.Windows.Forms.BindingSource(this.components);
-            this.mButtonPanel = new DevExpress.XtraEditors.PanelControl();
             this.mCloseButton = new DevExpress.XtraEditors.SimpleButton();
-            this.mGridControl = new DevExpress.XtraGrid.GridControl();
-            this.mGridView = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.colTimeStamp = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colSource = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colDocumentNumFull = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -49,81 +30,17 @@ namespace WindowsApplication2
             this.colQtyNew = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colProgramName = new DevExpress.XtraGrid.Columns.GridColumn();
             this.SuspendLayout();
-            this.mButtonPanel.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.mButtonPanel.Height = 40;
-            this.mCloseButton.Name = "mCloseButton";
-            this.mCloseButton.Text = "Close";
-            this.mCloseButton.Location = new System.Drawing.Point(8, 8);
-            this.mCloseButton.Size = new System.Drawing.Size(80, 23);
-            this.mCloseButton.Click += new System.EventHandler(this.mCloseButton_Click);
-            this.mButtonPanel.Controls.Add(this.mCloseButton);
-            this.mGridControl.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.mGridControl.DataSource = this.mBS;
-            this.mGridControl.MainView = this.mGridView;
-            this.mGridControl.ViewCollection.Add(this.mGridView);
-            this.mGridControl.Name = "mGridControl";
-            this.mGridView.GridControl = this.mGridControl;
-            this.mGridView.Name = "mGridView";
-            this.mGridView.OptionsView.ShowGroupPanel = false;
-            this.mGridView.OptionsBehavior.Editable = false;
-            this.colTimeStamp.FieldName = "TimeStamp";
-            this.colTimeStamp.Caption = "Date";
-            this.colTimeStamp.Name = "colTimeStamp";
-            this.colTimeStamp.Visible = true;
-            this.colTimeStamp.VisibleIndex = 0;
-            this.colTimeStamp.Width = 130;
-            this.mGridView.Columns.Add(this.colTimeStamp);
-            this.colSource.FieldName = "Source";
-            this.colSource.Caption = "Source";
-            this.colSource.Name = "colSource";
-            this.colSource.Visible = true;
-            this.colSource.VisibleIndex = 1;
-            this.colSource.Width = 120;
-            this.mGridView.Columns.Add(this.colSource);
-            this.colDocumentNumFull.FieldName = "DocumentNumFull";
-            this.colDocumentNumFull.Caption = "Document";
-            this.colDocumentNumFull.Name = "colDocumentNumFull";
-            this.colDocumentNumFull.Visible = true;
-            this.colDocumentNumFull.VisibleIndex = 2;
-            this.colDocumentNumFull.Width = 110;
-            this.mGridView.Columns.Add(this.colDocumentNumFull);
-            this.colQtyOld.FieldName = "QtyOld";
-            this.colQtyOld.Caption = "Old Qty";
-            this.colQtyOld.Name = "colQtyOld";
-            this.colQtyOld.Visible = true;
-            this.colQtyOld.VisibleIndex = 3;
-            this.colQtyOld.Width = 70;
-            this.mGridView.Columns.Add(this.colQtyOld);
-            this.colQtyDelta.FieldName = "QtyDelta";
-            this.colQtyDelta.Caption = "Change";
-            this.colQtyDelta.Name = "colQtyDelta";
-            this.colQtyDelta.Visible = true;
-            this.colQtyDelta.VisibleIndex = 4;
-            this.colQtyDelta.Width = 70;
-            this.mGridView.Columns.Add(this.colQtyDelta);
-            this.colQtyNew.FieldName = "QtyNew";
-            this.colQtyNew.Caption = "New Qty";
-            this.colQtyNew.Name = "colQtyNew";
-            this.colQtyNew.Visible = true;
-            this.colQtyNew.VisibleIndex = 5;
-            this.colQtyNew.Width = 70;
-            this.mGridView.Columns.Add(this.colQtyNew);
-            this.colProgramName.FieldName = "ProgramName";
-            this.colProgramName.Caption = "Program";
-            this.colProgramName.Name = "colProgramName";
-            this.colProgramName.Visible = true;
-            this.colProgramName.VisibleIndex = 6;
-            this.colProgramName.Width = 100;
-            this.mGridView.Columns.Add(this.colProgramName);
+            Helper_Classes.cGridFormLayout.AddButton(this.mButtonPanel, this.mCloseButton, "mCloseButton", "Close", 8, 80, this.mCloseButton_Click);
+            Helper_Classes.cGridFormLayout.BindGrid(this.mGridControl, this.mGridView, this.mBS, false);
+            Helper_Classes.cGridFormLayout.AddColumn(this.mGridView, this.colTimeStamp, "TimeStamp", "Date", 130);
+            Helper_Classes.cGridFormLayout.AddColumn(this.mGridView, this.colSource, "Source", "Source", 120);
+            Helper_Classes.cGridFormLayout.AddColumn(this.mGridView, this.colDocumentNumFull, "DocumentNumFull", "Document", 110);
+            Helper_Classes.cGridFormLayout.AddColumn(this.mGridView, this.colQtyOld, "QtyOld", "Old Qty", 70);
+            Helper_Classes.cGridFormLayout.AddColumn(this.mGridView, this.colQtyDelta, "QtyDelta", "Change", 70);
+            Helper_Classes.cGridFormLayout.AddColumn(this.mGridView, this.colQtyNew, "QtyNew", "New Qty", 70);
+            Helper_Classes.cGridFormLayout.AddColumn(this.mGridView, this.colProgramName, "ProgramName", "Program", 100);
             this.mGridView.DoubleClick += new System.EventHandler(this.mGridView_DoubleClick);
-            this.Controls.Add(this.mGridControl);
-            this.Controls.Add(this.mButtonPanel);
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(760, 460);
-            this.Name = "xInvQtyAuditHistory";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            this.Text = "Quantity History";
+            Helper_Classes.cGridFormLayout.FinishForm(this, this.mGridControl, this.mButtonPanel, 760, 460, "xInvQtyAuditHistory", "Quantity History");
             this.Load += new System.EventHandler(this.xInvQtyAuditHistory_Load);
             this.ResumeLayout(false);
         }

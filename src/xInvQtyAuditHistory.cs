@@ -12,7 +12,7 @@ using WindowsApplication2.Helper_Classes;
 
 namespace WindowsApplication2
 {
-    public partial class xInvQtyAuditHistory : DevExpress.XtraEditors.XtraForm
+    public partial class xInvQtyAuditHistory : xGridListForm
     {
         #region Global Scope Private Variables/Objects
 
@@ -48,12 +48,10 @@ namespace WindowsApplication2
         {
             Text = CompanySettings.Default.ProgramName + " - Quantity History";
             Text += " - " + mQty.StoreName + " " + mQty.Description;
-            mAudits = new EntityList<InvQtyAudit>();
-            mBS.DataSource = mAudits;
             RdbQuery vQuery = new RdbQuery(typeof(InvQtyAudit));
             vQuery.AddClause(InvQtyAudit.InvQtyIdEntityColumn, EntityQueryOp.EQ, mQty.Id);
             vQuery.AddOrderBy(InvQtyAudit.TimeStampEntityColumn, ListSortDirection.Descending);
-            mAudits.ReplaceRange(mPersMgr.GetEntities<InvQtyAudit>(vQuery));
+            mAudits = LoadList<InvQtyAudit>(mPersMgr, vQuery);
         }
 
         private void mGridView_DoubleClick(object sender, EventArgs e)

@@ -12,7 +12,7 @@ using WindowsApplication2.Helper_Classes;
 
 namespace WindowsApplication2
 {
-    public partial class xInvSNAdd : DevExpress.XtraEditors.XtraForm
+    public partial class xInvSNAdd : xGridListForm
     {
         #region Global Scope Private Variables/Objects
 

@@ -49,146 +49,21 @@ namespace WindowsApplication2
             // 
             this.mInvStoreQtyBS.DataSource = typeof(Model.InvStoreQuantity);
             // 
-            // mInvStoreQtyGC
+            // mInvStoreQtyGC, mInvStoreQtyGV
             // 
-            this.mInvStoreQtyGC.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
-            | System.Windows.Forms.AnchorStyles.Left) 
-            | System.Windows.Forms.AnchorStyles.Right)));
-            this.mInvStoreQtyGC.DataSource = this.mInvStoreQtyBS;
-            this.mInvStoreQtyGC.Location = new System.Drawing.Point(12, 12);
-            this.mInvStoreQtyGC.MainView = this.mInvStoreQtyGV;
-            this.mInvStoreQtyGC.Name = "mInvStoreQtyGC";
-            this.mInvStoreQtyGC.Size = new System.Drawing.Size(740, 536);
-            this.mInvStoreQtyGC.TabIndex = 0;
-            this.mInvStoreQtyGC.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
-            this.mInvStoreQtyGV});
-            // 
-            // mInvStoreQtyGV
-            // 
-            this.mInvStoreQtyGV.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
-            this.colBarcode,
-            this.colDescription,
-            this.colSize,
-            this.colLocationOHQty,
-            this.colMin,
-            this.colMax,
-            this.colJITValue,
-            this.colJITValueMax});
-            this.mInvStoreQtyGV.GridControl = this.mInvStoreQtyGC;
-            this.mInvStoreQtyGV.Name = "mInvStoreQtyGV";
-            this.mInvStoreQtyGV.OptionsView.ShowGroupPanel = false;
-            // 
-            // colBarcode
-            // 
-            this.colBarcode.Caption = "Sku";
-            this.colBarcode.FieldName = "Barcode";
-            this.colBarcode.Name = "colBarcode";
-            this.colBarcode.OptionsColumn.AllowEdit = false;
-            this.colBarcode.Visible = true;
-            this.colBarcode.VisibleIndex = 0;
-            // 
-            // colDescription
-            // 
-            this.colDescription.Caption = "Description";
-            this.colDescription.FieldName = "Description";
-            this.colDescription.Name = "colDescription";
-            this.colDescription.OptionsColumn.AllowEdit = false;
-            this.colDescription.Visible = true;
-            this.colDescription.VisibleIndex = 1;
-            // 
-            // colSize
-            // 
-            this.colSize.Caption = "Size";
-            this.colSize.FieldName = "Size";
-            this.colSize.Name = "colSize";
-            this.colSize.OptionsColumn.AllowEdit = false;
-            this.colSize.Visible = true;
-            this.colSize.VisibleIndex = 2;
-            // 
-            // colLocationOHQty
-            // 
-            this.colLocationOHQty.Caption = "On Hand";
-            this.colLocationOHQty.FieldName = "LocationOHQty";
-            this.colLocationOHQty.Name = "colLocationOHQty";
-            this.colLocationOHQty.OptionsColumn.AllowEdit = false;
-            this.colLocationOHQty.Visible = true;
-            this.colLocationOHQty.VisibleIndex = 3;
-            // 
-            // colMin
-            // 
-            this.colMin.Caption = "Min";
-            this.colMin.FieldName = "Min";
-            this.colMin.Name = "colMin";
-            this.colMin.OptionsColumn.AllowEdit = false;
-            this.colMin.Visible = true;
-            this.colMin.VisibleIndex = 4;
-            // 
-            // colMax
-            // 
-            this.colMax.Caption = "Max";
-            this.colMax.FieldName = "Max";
-            this.colMax.Name = "colMax";
-            this.colMax.OptionsColumn.AllowEdit = false;
-            this.colMax.Visible = true;
-            this.colMax.VisibleIndex = 5;
-            // 
-            // colJITValue
-            // 
-            this.colJITValue.Caption = "Need to Min";
-            this.colJITValue.FieldName = "JITValue";
-            this.colJITValue.Name = "colJITValue";
-            this.colJITValue.OptionsColumn.AllowEdit = false;
-            this.colJITValue.Visible = true;
-            this.colJITValue.VisibleIndex = 6;
-            // 
-            // colJITValueMax
-            // 
-            this.colJITValueMax.Caption = "Need to Max";
-            this.colJITValueMax.FieldName = "JITValueMax";
-            this.colJITValueMax.Name = "colJITValueMax";
-            this.colJITValueMax.OptionsColumn.AllowEdit = false;
-            this.colJITValueMax.Visible = true;
-            this.colJITValueMax.VisibleIndex = 7;
-            // 
-            // mFillMinButton
-            // 
-            this.mFillMinButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.mFillMinButton.Location = new System.Drawing.Point(760, 12);
-            this.mFillMinButton.Name = "mFillMinButton";
-            this.mFillMinButton.Size = new System.Drawing.Size(88, 30);
-            this.mFillMinButton.TabIndex = 1;
-            this.mFillMinButton.Text = "Fill to Min";
-            this.mFillMinButton.Click += new System.EventHandler(this.mFillMinButton_Click);
-            // 
-            // mFillMaxButton
-            // 
-            this.mFillMaxButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.mFillMaxButton.Location = new System.Drawing.Point(760, 48);
-            this.mFillMaxButton.Name = "mFillMaxButton";
-            this.mFillMaxButton.Size = new System.Drawing.Size(88, 30);
-            this.mFillMaxButton.TabIndex = 2;
-            this.mFillMaxButton.Text = "Fill to Max";
-            this.mFillMaxButton.Click += new System.EventHandler(this.mFillMaxButton_Click);
-            // 
-            // mRefreshButton
-            // 
-            this.mRefreshButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.mRefreshButton.Location = new System.Drawing.Point(760, 84);
-            this.mRefreshButton.Name = "mRefreshButton";
-            this.mRefreshButton.Size = new System.Drawing.Size(88, 30);
-            this.mRefreshButton.TabIndex = 3;
-            this.mRefreshButton.Text = "Refresh";
-            this.mRefreshButton.Click += new System.EventHandler(this.mRefreshButton_Click);
-            // 
-            // mCloseButton
-            // 
-            this.mCloseButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.mCloseButton.Location = new System.Drawing.Point(760, 120);
-            this.mCloseButton.Name = "mCloseButton";
-            this.mCloseButton.Size = new System.Drawing.Size(88, 30);
-            this.mCloseButton.TabIndex = 4;
-            this.mCloseButton.Text = "Close";
-            this.mCloseButton.Click += new System.EventHandler(this.mCloseButton_Click);
+            Helper_Classes.cGridFormLayout.SetSideGrid(this.mInvStoreQtyGC, this.mInvStoreQtyGV, this.mInvStoreQtyBS, "mInvStoreQtyGC", "mInvStoreQtyGV");
+            Helper_Classes.cGridFormLayout.AddReadOnlyColumn(this.mInvStoreQtyGV, this.colBarcode, "Barcode", "Sku");
+            Helper_Classes.cGridFormLayout.AddReadOnlyColumn(this.mInvStoreQtyGV, this.colDescription, "Description", "Description");
+            Helper_Classes.cGridFormLayout.AddReadOnlyColumn(this.mInvStoreQtyGV, this.colSize, "Size", "Size");
+            Helper_Classes.cGridFormLayout.AddReadOnlyColumn(this.mInvStoreQtyGV, this.colLocationOHQty, "LocationOHQty", "On Hand");
+            Helper_Classes.cGridFormLayout.AddReadOnlyColumn(this.mInvStoreQtyGV, this.colMin, "Min", "Min");
+            Helper_Classes.cGridFormLayout.AddReadOnlyColumn(this.mInvStoreQtyGV, this.colMax, "Max", "Max");
+            Helper_Classes.cGridFormLayout.AddReadOnlyColumn(this.mInvStoreQtyGV, this.colJITValue, "JITValue", "Need to Min");
+            Helper_Classes.cGridFormLayout.AddReadOnlyColumn(this.mInvStoreQtyGV, this.colJITValueMax, "JITValueMax", "Need to Max");
+            Helper_Classes.cGridFormLayout.SetSideButton(this.mFillMinButton, "mFillMinButton", "Fill to Min", 12, 1, this.mFillMinButton_Click);
+            Helper_Classes.cGridFormLayout.SetSideButton(this.mFillMaxButton, "mFillMaxButton", "Fill to Max", 48, 2, this.mFillMaxButton_Click);
+            Helper_Classes.cGridFormLayout.SetSideButton(this.mRefreshButton, "mRefreshButton", "Refresh", 84, 3, this.mRefreshButton_Click);
+            Helper_Classes.cGridFormLayout.SetSideButton(this.mCloseButton, "mCloseButton", "Close", 120, 4, this.mCloseButton_Click);
             // 
             // checkWarehouseOnly
             // 

@@ -12,12 +12,10 @@ using WindowsApplication2.Helper_Classes;
 
 namespace WindowsApplication2
 {
-    public partial class xPackagesGroupEdit : DevExpress.XtraEditors.XtraForm
+    public partial class xPackagesGroupEdit : xItemRowsEditForm
     {
         #region Global Scope Private Variables/Objects
 
-        private PersistenceManager mPersMgr;
-        private Inventory mItem;
         private EntityList<PackagesItem> mItems;
 
         #endregion
@@ -34,41 +32,19 @@ namespace WindowsApplication2
         }
 
         public xPackagesGroupEdit(PersistenceManager pPersMgr, Inventory pItem)
+            : base(pPersMgr, pItem)
         {
             InitializeComponent();
-            mPersMgr = pPersMgr;
-            mItem = pItem;
         }
 
         private void xPackagesGroupEdit_Load(object sender, EventArgs e)
         {
-            Text = CompanySettings.Default.ProgramName + " - Package Items";
-            Text += " - " + mItem.Description;
+            SetTitle("Package Items");
             mItems = new EntityList<PackagesItem>();
             mBS.DataSource = mItems;
             RdbQuery vQuery = new RdbQuery(typeof(PackagesItem));
             vQuery.AddClause(PackagesItem.CompanyCodeEntityColumn, EntityQueryOp.EQ, mItem.CompanyCode);
             mItems.ReplaceRange(mPersMgr.GetEntities<PackagesItem>(vQuery));
-        }
-
-        private void mGridView_DoubleClick(object sender, EventArgs e)
-        {
-        }
-
-        private void mSaveButton_Click(object sender, EventArgs e)
-        {
-            Validate();
-            mBS.EndEdit();
-            if (cPersMgrSave.SaveAllChanges(mPersMgr))
-            {
-                DialogResult = DialogResult.OK;
-            }
-        }
-
-        private void mCancelButton_Click(object sender, EventArgs e)
-        {
-            mPersMgr.RejectChanges();
-            DialogResult = DialogResult.Cancel;
         }
 
         #endregion

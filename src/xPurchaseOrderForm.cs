@@ -17,17 +17,11 @@ namespace WindowsApplication2
     /// Purchase order list: shows the company's orders (open and planned, or all), and opens the
     /// order edit form to create, edit, print or void one.
     /// </summary>
-    public partial class xPurchaseOrderForm : DevExpress.XtraEditors.XtraForm
+    public partial class xPurchaseOrderForm : xPOHeaderListForm
     {
         #region Fields
 
-        private PersistenceManager mPersMgr;
-        private EntityList<POHeader> mPOHeader;
         private bool mStoreCreated;
-        private int mWidth;
-        private int mHeight;
-        private int mX;
-        private int mY;
 
         #endregion
 
@@ -36,15 +30,8 @@ namespace WindowsApplication2
         public xPurchaseOrderForm(PersistenceManager pPersMgr, int w, int h, int x, int y, bool pStoreCreated)
         {
             InitializeComponent();
-            mPersMgr = pPersMgr;
-            mWidth = w;
-            mHeight = h;
-            mX = x;
-            mY = y;
+            InitList(pPersMgr, w, h, x, y, "Purchase Orders");
             mStoreCreated = pStoreCreated;
-            this.Text = CompanySettings.Default.ProgramName + " - Purchase Orders";
-            mPOHeader = new EntityList<POHeader>();
-            mPOHeaderBS.DataSource = mPOHeader;
         }
 
         #endregion
@@ -62,7 +49,7 @@ namespace WindowsApplication2
         /// <summary>
         /// Fetches the orders again and refills the grid.
         /// </summary>
-        public void LoadData()
+        public override void LoadData()
         {
             RdbQuery aQuery = new RdbQuery(typeof(POHeader));
             aQuery.AddClause("CompanyCode", EntityQueryOp.EQ, CommonUser.CurrentUser.CompanyCode);
@@ -83,25 +70,6 @@ namespace WindowsApplication2
         #endregion
 
         #region Event Handlers
-
-        private void xPurchaseOrderForm_Load(object sender, EventArgs e)
-        {
-            if (this.TopLevel)
-            {
-                if (mWidth > 0) this.Width = mWidth;
-                if (mHeight > 0) this.Height = mHeight;
-                if (mX >= 0 && mY > 0) this.Location = new System.Drawing.Point(mX, mY);
-            }
-            // Hosted in a main-window tab page the page is left through the main window.
-            mCloseButton.Visible = this.TopLevel;
-            LoadData();
-        }
-
-        private void xPurchaseOrderForm_FormClosed(object sender, FormClosedEventArgs e)
-        {
-            if (this.TopLevel)
-                CompanySettings.Default.mInOtherForm = false;
-        }
 
         private void mNewButton_Click(object sender, EventArgs e)
         {
@@ -164,23 +132,6 @@ namespace WindowsApplication2
         private void mPOHeaderGV_DoubleClick(object sender, EventArgs e)
         {
             mEditButton_Click(sender, e);
-        }
-
-        private void mCloseButton_Click(object sender, EventArgs e)
-        {
-            this.Close();
-        }
-
-        #endregion
-
-        #region Helpers
-
-        private POHeader GetFocusedHeader()
-        {
-            int aIndex = mPOHeaderGV.GetDataSourceRowIndex(mPOHeaderGV.FocusedRowHandle);
-            if (aIndex >= 0 && aIndex < mPOHeader.Count)
-                return mPOHeader[aIndex];
-            return null;
         }
 
         #endregion

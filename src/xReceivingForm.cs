@@ -17,32 +17,14 @@ namespace WindowsApplication2
     /// Receiving module window: lists the open purchase orders and receives against the one
     /// picked (xReceivingEditForm), or receives without an order (xReceivingMisc).
     /// </summary>
-    public partial class xReceivingForm : DevExpress.XtraEditors.XtraForm
+    public partial class xReceivingForm : xPOHeaderListForm
     {
-        #region Fields
-
-        private PersistenceManager mPersMgr;
-        private EntityList<POHeader> mPOHeader;
-        private int mWidth;
-        private int mHeight;
-        private int mX;
-        private int mY;
-
-        #endregion
-
         #region Constructors
 
         public xReceivingForm(PersistenceManager pPersMgr, int w, int h, int x, int y)
         {
             InitializeComponent();
-            mPersMgr = pPersMgr;
-            mWidth = w;
-            mHeight = h;
-            mX = x;
-            mY = y;
-            this.Text = CompanySettings.Default.ProgramName + " - Receiving";
-            mPOHeader = new EntityList<POHeader>();
-            mPOHeaderBS.DataSource = mPOHeader;
+            InitList(pPersMgr, w, h, x, y, "Receiving");
         }
 
         #endregion
@@ -52,7 +34,7 @@ namespace WindowsApplication2
         /// <summary>
         /// Open and planned orders of the company, newest first.
         /// </summary>
-        public void LoadData()
+        public override void LoadData()
         {
             List<string> aOpen = new List<string>();
             aOpen.Add(cPoHelper.Status_Open);
@@ -65,35 +47,9 @@ namespace WindowsApplication2
             mPOHeaderGV.RefreshData();
         }
 
-        private POHeader GetFocusedHeader()
-        {
-            int aIndex = mPOHeaderGV.GetDataSourceRowIndex(mPOHeaderGV.FocusedRowHandle);
-            if (aIndex >= 0 && aIndex < mPOHeader.Count)
-                return mPOHeader[aIndex];
-            return null;
-        }
-
         #endregion
 
         #region Event Handlers
-
-        private void xReceivingForm_Load(object sender, EventArgs e)
-        {
-            if (this.TopLevel)
-            {
-                if (mWidth > 0) this.Width = mWidth;
-                if (mHeight > 0) this.Height = mHeight;
-                if (mX >= 0 && mY > 0) this.Location = new System.Drawing.Point(mX, mY);
-            }
-            mCloseButton.Visible = this.TopLevel;
-            LoadData();
-        }
-
-        private void xReceivingForm_FormClosed(object sender, FormClosedEventArgs e)
-        {
-            if (this.TopLevel)
-                CompanySettings.Default.mInOtherForm = false;
-        }
 
         private void mReceiveButton_Click(object sender, EventArgs e)
         {
@@ -129,11 +85,6 @@ namespace WindowsApplication2
         private void mPOHeaderGV_DoubleClick(object sender, EventArgs e)
         {
             mReceiveButton_Click(sender, e);
-        }
-
-        private void mCloseButton_Click(object sender, EventArgs e)
-        {
-            this.Close();
         }
 
         #endregion

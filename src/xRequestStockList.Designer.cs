@@ -47,134 +47,20 @@ namespace WindowsApplication2
             // 
             this.mRequestBS.DataSource = typeof(WindowsApplication2.cRequestVendorPref);
             // 
-            // mRequestGC
+            // mRequestGC, mRequestGV
             // 
-            this.mRequestGC.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
-            | System.Windows.Forms.AnchorStyles.Left) 
-            | System.Windows.Forms.AnchorStyles.Right)));
-            this.mRequestGC.DataSource = this.mRequestBS;
-            this.mRequestGC.Location = new System.Drawing.Point(12, 12);
-            this.mRequestGC.MainView = this.mRequestGV;
-            this.mRequestGC.Name = "mRequestGC";
-            this.mRequestGC.Size = new System.Drawing.Size(740, 536);
-            this.mRequestGC.TabIndex = 0;
-            this.mRequestGC.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
-            this.mRequestGV});
-            // 
-            // mRequestGV
-            // 
-            this.mRequestGV.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
-            this.colItemNumber,
-            this.colDescription,
-            this.colSize,
-            this.colAttribute,
-            this.colVendorCode,
-            this.colQtyRequest,
-            this.colQtyOrder});
-            this.mRequestGV.GridControl = this.mRequestGC;
-            this.mRequestGV.Name = "mRequestGV";
-            this.mRequestGV.OptionsView.ShowGroupPanel = false;
-            // 
-            // colItemNumber
-            // 
-            this.colItemNumber.Caption = "Sku";
-            this.colItemNumber.FieldName = "ItemNumber";
-            this.colItemNumber.Name = "colItemNumber";
-            this.colItemNumber.OptionsColumn.AllowEdit = false;
-            this.colItemNumber.Visible = true;
-            this.colItemNumber.VisibleIndex = 0;
-            // 
-            // colDescription
-            // 
-            this.colDescription.Caption = "Description";
-            this.colDescription.FieldName = "Description";
-            this.colDescription.Name = "colDescription";
-            this.colDescription.OptionsColumn.AllowEdit = false;
-            this.colDescription.Visible = true;
-            this.colDescription.VisibleIndex = 1;
-            // 
-            // colSize
-            // 
-            this.colSize.Caption = "Size";
-            this.colSize.FieldName = "Size";
-            this.colSize.Name = "colSize";
-            this.colSize.OptionsColumn.AllowEdit = false;
-            this.colSize.Visible = true;
-            this.colSize.VisibleIndex = 2;
-            // 
-            // colAttribute
-            // 
-            this.colAttribute.Caption = "Attribute";
-            this.colAttribute.FieldName = "Attribute";
-            this.colAttribute.Name = "colAttribute";
-            this.colAttribute.OptionsColumn.AllowEdit = false;
-            this.colAttribute.Visible = true;
-            this.colAttribute.VisibleIndex = 3;
-            // 
-            // colVendorCode
-            // 
-            this.colVendorCode.Caption = "Vendor";
-            this.colVendorCode.FieldName = "VendorCode";
-            this.colVendorCode.Name = "colVendorCode";
-            this.colVendorCode.Visible = true;
-            this.colVendorCode.VisibleIndex = 4;
-            // 
-            // colQtyRequest
-            // 
-            this.colQtyRequest.Caption = "Qty Requested";
-            this.colQtyRequest.FieldName = "QtyRequest";
-            this.colQtyRequest.Name = "colQtyRequest";
-            this.colQtyRequest.OptionsColumn.AllowEdit = false;
-            this.colQtyRequest.Visible = true;
-            this.colQtyRequest.VisibleIndex = 5;
-            // 
-            // colQtyOrder
-            // 
-            this.colQtyOrder.Caption = "Qty to Order";
-            this.colQtyOrder.FieldName = "QtyOrder";
-            this.colQtyOrder.Name = "colQtyOrder";
-            this.colQtyOrder.Visible = true;
-            this.colQtyOrder.VisibleIndex = 6;
-            // 
-            // mCreatePOButton
-            // 
-            this.mCreatePOButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.mCreatePOButton.Location = new System.Drawing.Point(760, 12);
-            this.mCreatePOButton.Name = "mCreatePOButton";
-            this.mCreatePOButton.Size = new System.Drawing.Size(88, 30);
-            this.mCreatePOButton.TabIndex = 1;
-            this.mCreatePOButton.Text = "Create POs";
-            this.mCreatePOButton.Click += new System.EventHandler(this.mCreatePOButton_Click);
-            // 
-            // mDeleteButton
-            // 
-            this.mDeleteButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.mDeleteButton.Location = new System.Drawing.Point(760, 48);
-            this.mDeleteButton.Name = "mDeleteButton";
-            this.mDeleteButton.Size = new System.Drawing.Size(88, 30);
-            this.mDeleteButton.TabIndex = 2;
-            this.mDeleteButton.Text = "Remove";
-            this.mDeleteButton.Click += new System.EventHandler(this.mDeleteButton_Click);
-            // 
-            // mRefreshButton
-            // 
-            this.mRefreshButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.mRefreshButton.Location = new System.Drawing.Point(760, 84);
-            this.mRefreshButton.Name = "mRefreshButton";
-            this.mRefreshButton.Size = new System.Drawing.Size(88, 30);
-            this.mRefreshButton.TabIndex = 3;
-            this.mRefreshButton.Text = "Refresh";
-            this.mRefreshButton.Click += new System.EventHandler(this.mRefreshButton_Click);
-            // 
-            // mCloseButton
-            // 
-            this.mCloseButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.mCloseButton.Location = new System.Drawing.Point(760, 120);
-            this.mCloseButton.Name = "mCloseButton";
-            this.mCloseButton.Size = new System.Drawing.Size(88, 30);
-            this.mCloseButton.TabIndex = 4;
-            this.mCloseButton.Text = "Close";
-            this.mCloseButton.Click += new System.EventHandler(this.mCloseButton_Click);
+            Helper_Classes.cGridFormLayout.SetSideGrid(this.mRequestGC, this.mRequestGV, this.mRequestBS, "mRequestGC", "mRequestGV");
+            Helper_Classes.cGridFormLayout.AddReadOnlyColumn(this.mRequestGV, this.colItemNumber, "ItemNumber", "Sku");
+            Helper_Classes.cGridFormLayout.AddReadOnlyColumn(this.mRequestGV, this.colDescription, "Description", "Description");
+            Helper_Classes.cGridFormLayout.AddReadOnlyColumn(this.mRequestGV, this.colSize, "Size", "Size");
+            Helper_Classes.cGridFormLayout.AddReadOnlyColumn(this.mRequestGV, this.colAttribute, "Attribute", "Attribute");
+            Helper_Classes.cGridFormLayout.AddReadOnlyColumn(this.mRequestGV, this.colVendorCode, "VendorCode", "Vendor").OptionsColumn.AllowEdit = true;
+            Helper_Classes.cGridFormLayout.AddReadOnlyColumn(this.mRequestGV, this.colQtyRequest, "QtyRequest", "Qty Requested");
+            Helper_Classes.cGridFormLayout.AddReadOnlyColumn(this.mRequestGV, this.colQtyOrder, "QtyOrder", "Qty to Order").OptionsColumn.AllowEdit = true;
+            Helper_Classes.cGridFormLayout.SetSideButton(this.mCreatePOButton, "mCreatePOButton", "Create POs", 12, 1, this.mCreatePOButton_Click);
+            Helper_Classes.cGridFormLayout.SetSideButton(this.mDeleteButton, "mDeleteButton", "Remove", 48, 2, this.mDeleteButton_Click);
+            Helper_Classes.cGridFormLayout.SetSideButton(this.mRefreshButton, "mRefreshButton", "Refresh", 84, 3, this.mRefreshButton_Click);
+            Helper_Classes.cGridFormLayout.SetSideButton(this.mCloseButton, "mCloseButton", "Close", 120, 4, this.mCloseButton_Click);
             // 
             // xRequestStockList
             // 

@@ -42,17 +42,7 @@ namespace WindowsApplication2
             this.checkShowComplete = new DevExpress.XtraEditors.CheckEdit();
             this.labelDateRange = new DevExpress.XtraEditors.LabelControl();
             this.SuspendLayout();
-            // 
-            // mSOHeaderGC
-            // 
-            this.mSOHeaderGC.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.mSOHeaderGC.DataSource = this.mSOHeaderBS;
-            this.mSOHeaderGC.Location = new System.Drawing.Point(12, 12);
-            this.mSOHeaderGC.MainView = this.mSOHeaderGV;
-            this.mSOHeaderGC.Name = "mSOHeaderGC";
-            this.mSOHeaderGC.Size = new System.Drawing.Size(750, 496);
-            this.mSOHeaderGC.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
-                this.mSOHeaderGV});
+            Helper_Classes.cEditFormLayout.SetGrid(this.mSOHeaderGC, this.mSOHeaderGV, this.mSOHeaderBS, "mSOHeaderGC", ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right))), 12, 12, 750, 496);
             // 
             // mSOHeaderGV
             // 
@@ -71,87 +61,15 @@ namespace WindowsApplication2
             this.mSOHeaderGV.OptionsView.ShowGroupPanel = false;
             this.mSOHeaderGV.OptionsBehavior.Editable = false;
             this.mSOHeaderGV.DoubleClick += new System.EventHandler(this.mPrintButton_Click);
-            // 
-            // colSoNumFull
-            // 
-            this.colSoNumFull.Caption = "Order";
-            this.colSoNumFull.FieldName = "SoNumFull";
-            this.colSoNumFull.Name = "colSoNumFull";
-            this.colSoNumFull.OptionsColumn.AllowEdit = false;
-            this.colSoNumFull.Visible = true;
-            this.colSoNumFull.VisibleIndex = 0;
-            // 
-            // colOrderDate
-            // 
-            this.colOrderDate.Caption = "Date";
-            this.colOrderDate.FieldName = "OrderDate";
-            this.colOrderDate.Name = "colOrderDate";
-            this.colOrderDate.OptionsColumn.AllowEdit = false;
-            this.colOrderDate.Visible = true;
-            this.colOrderDate.VisibleIndex = 1;
-            // 
-            // colInvGroupName
-            // 
-            this.colInvGroupName.Caption = "Store";
-            this.colInvGroupName.FieldName = "InvGroupName";
-            this.colInvGroupName.Name = "colInvGroupName";
-            this.colInvGroupName.OptionsColumn.AllowEdit = false;
-            this.colInvGroupName.Visible = true;
-            this.colInvGroupName.VisibleIndex = 2;
-            // 
-            // colCustomer
-            // 
-            this.colCustomer.Caption = "Customer";
-            this.colCustomer.FieldName = "Customer.Last_FirstName";
-            this.colCustomer.Name = "colCustomer";
-            this.colCustomer.OptionsColumn.AllowEdit = false;
-            this.colCustomer.Visible = true;
-            this.colCustomer.VisibleIndex = 3;
-            // 
-            // colCashierUsername
-            // 
-            this.colCashierUsername.Caption = "Cashier";
-            this.colCashierUsername.FieldName = "CashierUsername";
-            this.colCashierUsername.Name = "colCashierUsername";
-            this.colCashierUsername.OptionsColumn.AllowEdit = false;
-            this.colCashierUsername.Visible = true;
-            this.colCashierUsername.VisibleIndex = 4;
-            // 
-            // colTotal
-            // 
-            this.colTotal.Caption = "Total";
-            this.colTotal.FieldName = "Total";
-            this.colTotal.Name = "colTotal";
-            this.colTotal.OptionsColumn.AllowEdit = false;
-            this.colTotal.Visible = true;
-            this.colTotal.VisibleIndex = 5;
-            // 
-            // colTotalDeposits
-            // 
-            this.colTotalDeposits.Caption = "Deposits";
-            this.colTotalDeposits.FieldName = "TotalDeposits";
-            this.colTotalDeposits.Name = "colTotalDeposits";
-            this.colTotalDeposits.OptionsColumn.AllowEdit = false;
-            this.colTotalDeposits.Visible = true;
-            this.colTotalDeposits.VisibleIndex = 6;
-            // 
-            // colOrderComplete
-            // 
-            this.colOrderComplete.Caption = "Complete";
-            this.colOrderComplete.FieldName = "OrderComplete";
-            this.colOrderComplete.Name = "colOrderComplete";
-            this.colOrderComplete.OptionsColumn.AllowEdit = false;
-            this.colOrderComplete.Visible = true;
-            this.colOrderComplete.VisibleIndex = 7;
-            // 
-            // colIsVoided
-            // 
-            this.colIsVoided.Caption = "Voided";
-            this.colIsVoided.FieldName = "IsVoided";
-            this.colIsVoided.Name = "colIsVoided";
-            this.colIsVoided.OptionsColumn.AllowEdit = false;
-            this.colIsVoided.Visible = true;
-            this.colIsVoided.VisibleIndex = 8;
+            Helper_Classes.cEditFormLayout.SetReadOnlyColumn(this.colSoNumFull, "colSoNumFull", "SoNumFull", "Order", 0);
+            Helper_Classes.cEditFormLayout.SetReadOnlyColumn(this.colOrderDate, "colOrderDate", "OrderDate", "Date", 1);
+            Helper_Classes.cEditFormLayout.SetReadOnlyColumn(this.colInvGroupName, "colInvGroupName", "InvGroupName", "Store", 2);
+            Helper_Classes.cEditFormLayout.SetReadOnlyColumn(this.colCustomer, "colCustomer", "Customer.Last_FirstName", "Customer", 3);
+            Helper_Classes.cEditFormLayout.SetReadOnlyColumn(this.colCashierUsername, "colCashierUsername", "CashierUsername", "Cashier", 4);
+            Helper_Classes.cEditFormLayout.SetReadOnlyColumn(this.colTotal, "colTotal", "Total", "Total", 5);
+            Helper_Classes.cEditFormLayout.SetReadOnlyColumn(this.colTotalDeposits, "colTotalDeposits", "TotalDeposits", "Deposits", 6);
+            Helper_Classes.cEditFormLayout.SetReadOnlyColumn(this.colOrderComplete, "colOrderComplete", "OrderComplete", "Complete", 7);
+            Helper_Classes.cEditFormLayout.SetReadOnlyColumn(this.colIsVoided, "colIsVoided", "IsVoided", "Voided", 8);
             // 
             // mPrintButton
             // 

@@ -11,17 +11,15 @@ namespace WindowsApplication2
     /// <summary>
     /// Security groups (roles) and the rights each group is authorized for.
     /// </summary>
-    public partial class xSecurityGroupForm : DevExpress.XtraEditors.XtraForm
+    public partial class xSecurityGroupForm : xSetupGroupForm
     {
-        private PersistenceManager mPersMgr;
         private EntityList<Role> mRole;
         private EntityList<RoleRights> mRoleRights;
 
         public xSecurityGroupForm(PersistenceManager pPersMgr)
         {
             InitializeComponent();
-            this.Text = CompanySettings.Default.ProgramName + " - Security Groups";
-            mPersMgr = pPersMgr;
+            InitForm(pPersMgr, "Security Groups");
         }
 
         public static void ShowForm(PersistenceManager pPersMgr)
@@ -123,17 +121,6 @@ namespace WindowsApplication2
             {
                 LoadData();
             }
-        }
-
-        private void mCloseButton_Click(object sender, EventArgs e)
-        {
-            this.Close();
-        }
-
-        protected override void OnFormClosing(FormClosingEventArgs e)
-        {
-            e.Cancel = !cSetupForms.DiscardChanges(mPersMgr);
-            base.OnFormClosing(e);
         }
 
         #endregion

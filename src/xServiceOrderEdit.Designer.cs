@@ -51,17 +51,7 @@ namespace WindowsApplication2
             this.checkIsComplete = new DevExpress.XtraEditors.CheckEdit();
             this.lookupServiceItem = new DevExpress.XtraEditors.LookUpEdit();
             this.SuspendLayout();
-            // 
-            // mServiceDetailGC
-            // 
-            this.mServiceDetailGC.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.mServiceDetailGC.DataSource = this.mServiceDetailBS;
-            this.mServiceDetailGC.Location = new System.Drawing.Point(12, 110);
-            this.mServiceDetailGC.MainView = this.mServiceDetailGV;
-            this.mServiceDetailGC.Name = "mServiceDetailGC";
-            this.mServiceDetailGC.Size = new System.Drawing.Size(610, 190);
-            this.mServiceDetailGC.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
-                this.mServiceDetailGV});
+            Helper_Classes.cEditFormLayout.SetGrid(this.mServiceDetailGC, this.mServiceDetailGV, this.mServiceDetailBS, "mServiceDetailGC", ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right))), 12, 110, 610, 190);
             // 
             // mServiceDetailGV
             // 
@@ -75,62 +65,12 @@ namespace WindowsApplication2
             this.mServiceDetailGV.Name = "mServiceDetailGV";
             this.mServiceDetailGV.OptionsView.ShowGroupPanel = false;
             this.mServiceDetailGV.OptionsBehavior.Editable = false;
-            // 
-            // colBarcode
-            // 
-            this.colBarcode.Caption = "Barcode";
-            this.colBarcode.FieldName = "Barcode";
-            this.colBarcode.Name = "colBarcode";
-            this.colBarcode.OptionsColumn.AllowEdit = false;
-            this.colBarcode.Visible = true;
-            this.colBarcode.VisibleIndex = 0;
-            // 
-            // colDescription
-            // 
-            this.colDescription.Caption = "Description";
-            this.colDescription.FieldName = "Description";
-            this.colDescription.Name = "colDescription";
-            this.colDescription.OptionsColumn.AllowEdit = false;
-            this.colDescription.Visible = true;
-            this.colDescription.VisibleIndex = 1;
-            // 
-            // colQuantity
-            // 
-            this.colQuantity.Caption = "Qty";
-            this.colQuantity.FieldName = "Quantity";
-            this.colQuantity.Name = "colQuantity";
-            this.colQuantity.OptionsColumn.AllowEdit = false;
-            this.colQuantity.Visible = true;
-            this.colQuantity.VisibleIndex = 2;
-            // 
-            // colPrice
-            // 
-            this.colPrice.Caption = "Price";
-            this.colPrice.FieldName = "Price";
-            this.colPrice.Name = "colPrice";
-            this.colPrice.OptionsColumn.AllowEdit = false;
-            this.colPrice.Visible = true;
-            this.colPrice.VisibleIndex = 3;
-            // 
-            // colExtPrice
-            // 
-            this.colExtPrice.Caption = "Ext Price";
-            this.colExtPrice.FieldName = "ExtPrice";
-            this.colExtPrice.Name = "colExtPrice";
-            this.colExtPrice.OptionsColumn.AllowEdit = false;
-            this.colExtPrice.Visible = true;
-            this.colExtPrice.VisibleIndex = 4;
-            // 
-            // mServiceWorkGC
-            // 
-            this.mServiceWorkGC.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.mServiceWorkGC.DataSource = this.mServiceWorkBS;
-            this.mServiceWorkGC.Location = new System.Drawing.Point(12, 308);
-            this.mServiceWorkGC.MainView = this.mServiceWorkGV;
-            this.mServiceWorkGC.Name = "mServiceWorkGC";
-            this.mServiceWorkGC.Size = new System.Drawing.Size(610, 200);
-            this.mServiceWorkGC.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
-                this.mServiceWorkGV});
+            Helper_Classes.cEditFormLayout.SetReadOnlyColumn(this.colBarcode, "colBarcode", "Barcode", "Barcode", 0);
+            Helper_Classes.cEditFormLayout.SetReadOnlyColumn(this.colDescription, "colDescription", "Description", "Description", 1);
+            Helper_Classes.cEditFormLayout.SetReadOnlyColumn(this.colQuantity, "colQuantity", "Quantity", "Qty", 2);
+            Helper_Classes.cEditFormLayout.SetReadOnlyColumn(this.colPrice, "colPrice", "Price", "Price", 3);
+            Helper_Classes.cEditFormLayout.SetReadOnlyColumn(this.colExtPrice, "colExtPrice", "ExtPrice", "Ext Price", 4);
+            Helper_Classes.cEditFormLayout.SetGrid(this.mServiceWorkGC, this.mServiceWorkGV, this.mServiceWorkBS, "mServiceWorkGC", ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right))), 12, 308, 610, 200);
             // 
             // mServiceWorkGV
             // 
@@ -143,42 +83,10 @@ namespace WindowsApplication2
             this.mServiceWorkGV.Name = "mServiceWorkGV";
             this.mServiceWorkGV.OptionsView.ShowGroupPanel = false;
             this.mServiceWorkGV.OptionsBehavior.Editable = false;
-            // 
-            // colServiceNum
-            // 
-            this.colServiceNum.Caption = "Service";
-            this.colServiceNum.FieldName = "ServiceItem.ServiceNum";
-            this.colServiceNum.Name = "colServiceNum";
-            this.colServiceNum.OptionsColumn.AllowEdit = false;
-            this.colServiceNum.Visible = true;
-            this.colServiceNum.VisibleIndex = 0;
-            // 
-            // colServiceDescription
-            // 
-            this.colServiceDescription.Caption = "Work";
-            this.colServiceDescription.FieldName = "ServiceItem.Description";
-            this.colServiceDescription.Name = "colServiceDescription";
-            this.colServiceDescription.OptionsColumn.AllowEdit = false;
-            this.colServiceDescription.Visible = true;
-            this.colServiceDescription.VisibleIndex = 1;
-            // 
-            // colPriceEstimate
-            // 
-            this.colPriceEstimate.Caption = "Price";
-            this.colPriceEstimate.FieldName = "ServiceItem.PriceEstimate";
-            this.colPriceEstimate.Name = "colPriceEstimate";
-            this.colPriceEstimate.OptionsColumn.AllowEdit = false;
-            this.colPriceEstimate.Visible = true;
-            this.colPriceEstimate.VisibleIndex = 2;
-            // 
-            // colHoursEstimate
-            // 
-            this.colHoursEstimate.Caption = "Hours";
-            this.colHoursEstimate.FieldName = "ServiceItem.HoursEstimate";
-            this.colHoursEstimate.Name = "colHoursEstimate";
-            this.colHoursEstimate.OptionsColumn.AllowEdit = false;
-            this.colHoursEstimate.Visible = true;
-            this.colHoursEstimate.VisibleIndex = 3;
+            Helper_Classes.cEditFormLayout.SetReadOnlyColumn(this.colServiceNum, "colServiceNum", "ServiceItem.ServiceNum", "Service", 0);
+            Helper_Classes.cEditFormLayout.SetReadOnlyColumn(this.colServiceDescription, "colServiceDescription", "ServiceItem.Description", "Work", 1);
+            Helper_Classes.cEditFormLayout.SetReadOnlyColumn(this.colPriceEstimate, "colPriceEstimate", "ServiceItem.PriceEstimate", "Price", 2);
+            Helper_Classes.cEditFormLayout.SetReadOnlyColumn(this.colHoursEstimate, "colHoursEstimate", "ServiceItem.HoursEstimate", "Hours", 3);
             // 
             // mSaveButton
             // 

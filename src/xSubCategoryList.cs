@@ -12,7 +12,7 @@ using WindowsApplication2.Helper_Classes;
 
 namespace WindowsApplication2
 {
-    public partial class xSubCategoryList : DevExpress.XtraEditors.XtraForm
+    public partial class xSubCategoryList : xGridListForm
     {
         #region Global Scope Private Variables/Objects
 

@@ -12,17 +12,15 @@ namespace WindowsApplication2
     /// <summary>
     /// Tax groups of the company and the tax rates each group charges.
     /// </summary>
-    public partial class xTaxGroupForm : DevExpress.XtraEditors.XtraForm
+    public partial class xTaxGroupForm : xSetupGroupForm
     {
-        private PersistenceManager mPersMgr;
         private EntityList<TaxGroups> mTaxGroups;
         private EntityList<TaxGroupItems> mTaxGroupItems;
 
         public xTaxGroupForm(PersistenceManager pPersMgr)
         {
             InitializeComponent();
-            this.Text = CompanySettings.Default.ProgramName + " - Tax Groups";
-            mPersMgr = pPersMgr;
+            InitForm(pPersMgr, "Tax Groups");
         }
 
         public static void TaxGroup(PersistenceManager pPersMgr)
@@ -134,18 +132,6 @@ namespace WindowsApplication2
             {
                 LoadData();
             }
-        }
-
-        private void mCloseButton_Click(object sender, EventArgs e)
-        {
-            this.Close();
-        }
-
-        protected override void OnFormClosing(FormClosingEventArgs e)
-        {
-            // Changes that were not saved are dropped once the user agrees.
-            e.Cancel = !cSetupForms.DiscardChanges(mPersMgr);
-            base.OnFormClosing(e);
         }
 
         #endregion

@@ -282,7 +282,7 @@ namespace WindowsApplication2
             foreach (TransferDetail aDetail in mTransferDetail)
             {
                 EntityList<InvStoreQuantity> aQty = new EntityList<InvStoreQuantity>();
-                aQty.ReplaceRange(cPersistenceHelper.GetInvStoreQuantity_ItemStore(mPersMgr, aDetail.ItemNum, pInvGroupId));
+                aQty.ReplaceRange(cPersistenceHelper.GetInvStoreQuantity_ItemStore(mPersMgr, aDetail.ItemNum, pInvGroupId, QueryStrategy.Normal));
                 if (aQty.Count > 0)
                     aQty[0].LocationOHQty = cConvert.ToInt64(aQty[0].LocationOHQty) + pSign * cConvert.ToInt64(aDetail.Quantity);
             }

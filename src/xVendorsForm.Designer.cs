@@ -6,14 +6,6 @@ namespace WindowsApplication2
     {
         #region Designer fields
 
-        private System.ComponentModel.IContainer components = null;
-        private System.Windows.Forms.BindingSource mBS;
-        private DevExpress.XtraEditors.PanelControl mButtonPanel;
-        private DevExpress.XtraEditors.SimpleButton mNewButton;
-        private DevExpress.XtraEditors.SimpleButton mSaveButton;
-        private DevExpress.XtraEditors.SimpleButton mCloseButton;
-        private DevExpress.XtraGrid.GridControl mGridControl;
-        private DevExpress.XtraGrid.Views.Grid.GridView mGridView;
         private DevExpress.XtraGrid.Columns.GridColumn colVendorCode;
         private DevExpress.XtraGrid.Columns.GridColumn colCompany;
         private DevExpress.XtraGrid.Columns.GridColumn colName;
@@ -26,25 +18,9 @@ namespace WindowsApplication2
 
         #region Component Designer generated code
 
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         private void InitializeComponent()
         {
-            this.components = new System.ComponentModel.Container();
-            this.mBS = new System.Windows.Forms.BindingSource(this.components);
-            this.mButtonPanel = new DevExpress.XtraEditors.PanelControl();
-            this.mNewButton = new DevExpress.XtraEditors.SimpleButton();
-            this.mSaveButton = new DevExpress.XtraEditors.SimpleButton();
-            this.mCloseButton = new DevExpress.XtraEditors.SimpleButton();
-            this.mGridControl = new DevExpress.XtraGrid.GridControl();
-            this.mGridView = new DevExpress.XtraGrid.Views.Grid.GridView();
+            BeginListLayout();
             this.colVendorCode = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colCompany = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colName = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -52,13 +28,6 @@ namespace WindowsApplication2
             this.colState = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colZip = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colInactive = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.SuspendLayout();
-            this.mButtonPanel.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.mButtonPanel.Height = 40;
-            Helper_Classes.cGridFormLayout.AddButton(this.mButtonPanel, this.mNewButton, "mNewButton", "New", 8, 80, this.mNewButton_Click);
-            Helper_Classes.cGridFormLayout.AddButton(this.mButtonPanel, this.mSaveButton, "mSaveButton", "Save", 94, 80, this.mSaveButton_Click);
-            Helper_Classes.cGridFormLayout.AddButton(this.mButtonPanel, this.mCloseButton, "mCloseButton", "Close", 180, 80, this.mCloseButton_Click);
-            Helper_Classes.cGridFormLayout.BindGrid(this.mGridControl, this.mGridView, this.mBS, true);
             Helper_Classes.cGridFormLayout.AddColumn(this.mGridView, this.colVendorCode, "VendorCode", "Code", 80).OptionsColumn.AllowEdit = false;
             Helper_Classes.cGridFormLayout.AddColumn(this.mGridView, this.colCompany, "Company", "Company", 200);
             Helper_Classes.cGridFormLayout.AddColumn(this.mGridView, this.colName, "Name", "Contact", 150);
@@ -66,10 +35,8 @@ namespace WindowsApplication2
             Helper_Classes.cGridFormLayout.AddColumn(this.mGridView, this.colState, "State", "State", 50);
             Helper_Classes.cGridFormLayout.AddColumn(this.mGridView, this.colZip, "Zip", "Zip", 70);
             Helper_Classes.cGridFormLayout.AddColumn(this.mGridView, this.colInactive, "Inactive", "Inactive", 60);
-            this.mGridView.DoubleClick += new System.EventHandler(this.mGridView_DoubleClick);
-            Helper_Classes.cGridFormLayout.FinishForm(this, this.mGridControl, this.mButtonPanel, 820, 520, "xVendorsForm", "Vendors");
             this.Load += new System.EventHandler(this.xVendorsForm_Load);
-            this.ResumeLayout(false);
+            FinishListLayout(820, 520, "xVendorsForm", "Vendors");
         }
 
         #endregion

@@ -12,11 +12,10 @@ using WindowsApplication2.Helper_Classes;
 
 namespace WindowsApplication2
 {
-    public partial class xVendorsForm : DevExpress.XtraEditors.XtraForm
+    public partial class xVendorsForm : xCodeListForm
     {
         #region Global Scope Private Variables/Objects
 
-        private PersistenceManager mPersMgr;
         private EntityList<Vendor> mVendors;
 
         #endregion
@@ -57,26 +56,15 @@ namespace WindowsApplication2
             mGridView.OptionsBehavior.Editable = cEmployee.Sec_VendorEdit;
         }
 
-        private void mNewButton_Click(object sender, EventArgs e)
+        protected override void mNewButton_Click(object sender, EventArgs e)
         {
             Vendor vVendor = Vendor.Create(mPersMgr, "New Vendor", "", CommonUser.CurrentUser.CompanyCode);
             mVendors.Add(vVendor);
             mBS.Position = mBS.IndexOf(vVendor);
         }
 
-        private void mSaveButton_Click(object sender, EventArgs e)
+        protected override void CloseList()
         {
-            Validate();
-            mBS.EndEdit();
-            cPersMgrSave.SaveAllChanges(mPersMgr);
-        }
-
-        private void mCloseButton_Click(object sender, EventArgs e)
-        {
-            if (cPersMgrSave.AskToSave(mPersMgr, Text))
-            {
-                mSaveButton_Click(sender, e);
-            }
             if (TopLevel)
             {
                 DialogResult = DialogResult.OK;
@@ -87,10 +75,6 @@ namespace WindowsApplication2
                 WindowsApplication2.Settings.UserControlSettings.Default.ShowVendorList = true;
                 WindowsApplication2.Settings.UserControlSettings.Default.SettingChanged = true;
             }
-        }
-
-        private void mGridView_DoubleClick(object sender, EventArgs e)
-        {
         }
 
         #endregion

@@ -12,32 +12,21 @@ namespace WindowsApplication2.Helper_Classes
     /// </summary>
     public class cHourlyUnitsSoldReport
     {
-        private static string progressUnit = "";
-        private static long progressCount = 0;
-        private static long progressCountTotal = 0;
+        private static readonly cReportProgress mProgress = new cReportProgress();
 
         public static string GetProgressString
         {
-            get
-            {
-                if (progressCount == -1 || progressCountTotal == 0) return "Loading Data";
-                return progressUnit + " Progress: " + ((100 * progressCount) / progressCountTotal).ToString() + "%";
-            }
+            get { return mProgress.Text; }
         }
 
         public static int GetProgressUnit
         {
-            get
-            {
-                if (progressCount == -1 || progressCountTotal == 0) return 0;
-                return cConvert.ToInt((100 * progressCount) / progressCountTotal);
-            }
+            get { return mProgress.Percent; }
         }
 
         public static object RunReportAsync(PersistenceManager pPersMgr)
         {
-            progressCount = -1;
-            progressUnit = "Hours";
+            mProgress.Start("Hours");
             DateTime tStart = CompanySettings.Default.mDateFilter1start;
             DateTime tEnd = CompanySettings.Default.mDateFilter1end;
 
@@ -48,8 +37,8 @@ namespace WindowsApplication2.Helper_Classes
             EntityList<ReceiptHeader> tHeaders = new EntityList<ReceiptHeader>();
             tHeaders.ReplaceRange(pPersMgr.GetEntities<ReceiptHeader>(tQry));
 
-            progressCountTotal = tHeaders.Count;
-            progressCount = 0;
+            mProgress.Total = tHeaders.Count;
+            mProgress.Count = 0;
             Dictionary<DateTime, cHourlyUnitsData> tHours = new Dictionary<DateTime, cHourlyUnitsData>();
             List<cHourlyUnitsData> tResult = new List<cHourlyUnitsData>();
             foreach (ReceiptHeader tHeader in tHeaders)
@@ -74,7 +63,7 @@ namespace WindowsApplication2.Helper_Classes
                 }
                 tRow.Margin = tRow.ExtPrice - tRow.ExtCost;
                 tRow.MarginPerc = tRow.ExtPrice == 0 ? 0 : Decimal.Round(tRow.Margin / tRow.ExtPrice * 100, 2);
-                progressCount++;
+                mProgress.Count++;
             }
             tResult.Sort(delegate(cHourlyUnitsData a, cHourlyUnitsData b) { return a.TimeStamp.CompareTo(b.TimeStamp); });
             return tResult;

@@ -15,26 +15,16 @@ namespace WindowsApplication2.Helper_Classes
     /// </summary>
     public class cSalesByReport
     {
-        private static string progressUnit = "";
-        private static long progressCount = 0;
-        private static long progressCountTotal = 0;
+        private static readonly cReportProgress mProgress = new cReportProgress();
 
         public static string GetProgressString
         {
-            get
-            {
-                if (progressCount == -1 || progressCountTotal == 0) return "Loading Data";
-                return progressUnit + " Progress: " + ((100 * progressCount) / progressCountTotal).ToString() + "%";
-            }
+            get { return mProgress.Text; }
         }
 
         public static int GetProgressUnit
         {
-            get
-            {
-                if (progressCount == -1 || progressCountTotal == 0) return 0;
-                return cConvert.ToInt((100 * progressCount) / progressCountTotal);
-            }
+            get { return mProgress.Percent; }
         }
 
         /// <summary>
@@ -43,8 +33,7 @@ namespace WindowsApplication2.Helper_Classes
         /// </summary>
         public static ArrayList CreateCategoryReportAsync(PersistenceManager pPersMgr)
         {
-            progressCount = -1;
-            progressUnit = "Receipt Details";
+            mProgress.Start("Receipt Details");
             DateTime tStart = CompanySettings.Default.mDateFilter1start;
             DateTime tEnd = CompanySettings.Default.mDateFilter1end;
 
@@ -56,8 +45,8 @@ namespace WindowsApplication2.Helper_Classes
             EntityList<ReceiptDetail> tDetails = new EntityList<ReceiptDetail>();
             tDetails.ReplaceRange(pPersMgr.GetEntities<ReceiptDetail>(tQry));
 
-            progressCountTotal = tDetails.Count;
-            progressCount = 0;
+            mProgress.Total = tDetails.Count;
+            mProgress.Count = 0;
             Dictionary<string, cSalesByItem> tCategories = new Dictionary<string, cSalesByItem>();
             Dictionary<long, cSalesByItem> tItems = new Dictionary<long, cSalesByItem>();
             List<cSalesByItem> tCategoryList = new List<cSalesByItem>();
@@ -90,7 +79,7 @@ namespace WindowsApplication2.Helper_Classes
                 {
                     tItemRow.Update(tDetail);
                 }
-                progressCount++;
+                mProgress.Count++;
             }
             tCategoryList.Sort(delegate(cSalesByItem a, cSalesByItem b) { return string.Compare(a.CategoryName, b.CategoryName, StringComparison.Ordinal); });
 

@@ -685,6 +685,7 @@ namespace Model
             aHeader.EmployeeId = pEmployeeId;
             aHeader.CreatedBy = pEmployeeId;
             aHeader.VendorCode = pVendorCode;
+            aHeader.CompanyCode = WindowsApplication2.Helper_Classes.cCompany.CompanyCode;
             aHeader.ReceiveDateTime = System.DateTime.Now;
             aHeader.CreateDate = System.DateTime.Now;
             aHeader.ModifyDate = System.DateTime.Now;

@@ -109,9 +109,7 @@ namespace WindowsApplication2.Pivot_UserControls
         /// </summary>
         private void Process(bool pPassItem)
         {
-            mReportData.Clear();
-            aCount = 0;
-            aCountTotal = mInvQty.Count;
+            StartRows(mInvQty.Count);
 
             foreach (InvStoreQuantity aQty in mInvQty)
             {

@@ -68,54 +68,17 @@ namespace WindowsApplication2.Pivot_UserControls
             mStart = pStart;
             mEnd = pEnd;
 
-            RdbQuery aPOQuery = new RdbQuery(typeof(POHeader));
-            aPOQuery.AddClause(cPersistenceHelper.CompanyCodeClause);
-            aPOQuery.AddClause("OrderDateTime", EntityQueryOp.Between, pStart, pEnd);
-            mPOHeader.ReplaceRange(mPersMgr.GetEntities<POHeader>(aPOQuery, QueryStrategy.CacheOnly));
-
-            RdbQuery aRcvQuery = new RdbQuery(typeof(ReceivingHeader));
-            aRcvQuery.AddClause(cPersistenceHelper.CompanyCodeClause);
-            aRcvQuery.AddClause("ReceiveDateTime", EntityQueryOp.Between, pStart, pEnd);
-            mReceivingHeader.ReplaceRange(mPersMgr.GetEntities<ReceivingHeader>(aRcvQuery, QueryStrategy.CacheOnly));
+            LoadRange(mPOHeader, "OrderDateTime", pStart, pEnd);
+            LoadRange(mReceivingHeader, "ReceiveDateTime", pStart, pEnd);
         }
 
         public void ProcessData()
         {
-            mReportData.Clear();
-            aCount = 0;
-            aCountTotal = mPOHeader.Count + mReceivingHeader.Count;
-
-            foreach (POHeader aHeader in mPOHeader)
-            {
-                aCount++;
-                foreach (PODetail aDetail in aHeader.PODetails)
-                {
-                    try
-                    {
-                        mReportData.Add(new cPivotDataPurchasing(aDetail));
-                    }
-                    catch (Exception ex)
-                    {
-                        IdeaBlade.Util.TraceFns.WriteLineIf(true, "Purchasing BI row skipped: " + ex.Message);
-                    }
-                }
-            }
-
-            foreach (ReceivingHeader aHeader in mReceivingHeader)
-            {
-                aCount++;
-                foreach (ReceivingDetail aDetail in aHeader.ReceivingDetails)
-                {
-                    try
-                    {
-                        mReportData.Add(new cPivotDataPurchasing(aDetail, aHeader));
-                    }
-                    catch (Exception ex)
-                    {
-                        IdeaBlade.Util.TraceFns.WriteLineIf(true, "Purchasing BI row skipped: " + ex.Message);
-                    }
-                }
-            }
+            StartRows(mPOHeader.Count + mReceivingHeader.Count);
+            AddDetailRows(mPOHeader, aHeader => aHeader.PODetails,
+                (POHeader aHeader, PODetail aDetail) => new cPivotDataPurchasing(aDetail), "Purchasing");
+            AddDetailRows(mReceivingHeader, aHeader => aHeader.ReceivingDetails,
+                (ReceivingHeader aHeader, ReceivingDetail aDetail) => new cPivotDataPurchasing(aDetail, aHeader), "Purchasing");
 
             ShowReportData();
         }

@@ -55,33 +55,14 @@ namespace WindowsApplication2.Pivot_UserControls
             mStart = pStart;
             mEnd = pEnd;
 
-            RdbQuery aQuery = new RdbQuery(typeof(TransferHeader));
-            aQuery.AddClause(cPersistenceHelper.CompanyCodeClause);
-            aQuery.AddClause("TransferDateTime", EntityQueryOp.Between, pStart, pEnd);
-            mTransferHeader.ReplaceRange(mPersMgr.GetEntities<TransferHeader>(aQuery, QueryStrategy.CacheOnly));
+            LoadRange(mTransferHeader, "TransferDateTime", pStart, pEnd);
         }
 
         public virtual void ProcessData()
         {
-            mReportData.Clear();
-            aCount = 0;
-            aCountTotal = mTransferHeader.Count;
-
-            foreach (TransferHeader aHeader in mTransferHeader)
-            {
-                aCount++;
-                foreach (TransferDetail aDetail in aHeader.TransferDetails)
-                {
-                    try
-                    {
-                        mReportData.Add(new cPivotDataTransfer(aDetail));
-                    }
-                    catch (Exception ex)
-                    {
-                        IdeaBlade.Util.TraceFns.WriteLineIf(true, "Transfer BI row skipped: " + ex.Message);
-                    }
-                }
-            }
+            StartRows(mTransferHeader.Count);
+            AddDetailRows(mTransferHeader, aHeader => aHeader.TransferDetails,
+                (TransferHeader aHeader, TransferDetail aDetail) => new cPivotDataTransfer(aDetail), "Transfer");
 
             ShowReportData();
         }

@@ -12,7 +12,7 @@ using WindowsApplication2.Helper_Classes;
 
 namespace WindowsApplication2.Prompts
 {
-    public partial class xInvGroupPrompt : DevExpress.XtraEditors.XtraForm
+    public partial class xInvGroupPrompt : xGridListForm
     {
         #region Global Scope Private Variables/Objects
 

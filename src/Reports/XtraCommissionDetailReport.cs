@@ -11,7 +11,7 @@ namespace WindowsApplication2.Reports
     /// <summary>
     /// Commission detail: each commissioned sale by employee, with employee and report totals.
     /// </summary>
-    public partial class XtraCommissionDetailReport : cListReport
+    public partial class XtraCommissionDetailReport : cRangeListReport
     {
         #region Layout
 
@@ -35,17 +35,6 @@ namespace WindowsApplication2.Reports
         private void InitializeComponent()
         {
             BuildList("Commission Detail Report", mColumns, new string[] { "UserName" }, new string[] { "Employee:" });
-        }
-
-        #endregion
-
-        #region Data
-
-        public void SetDataSourceAndBindings(ArrayList pCommissions, string pTitle, DateTime pStart, DateTime pEnd)
-        {
-            DataSource = pCommissions;
-            xReportTitle.Text = pTitle;
-            SetRange(pStart, pEnd);
         }
 
         #endregion

@@ -11,7 +11,7 @@ namespace WindowsApplication2.Reports
     /// <summary>
     /// Commission summary: sales, spiffs and commissions of each employee in the date range.
     /// </summary>
-    public partial class XtraCommissionReport : cListReport
+    public partial class XtraCommissionReport : cRangeListReport
     {
         #region Layout
 
@@ -33,17 +33,6 @@ namespace WindowsApplication2.Reports
         private void InitializeComponent()
         {
             BuildList("Commission Report", mColumns, null, null);
-        }
-
-        #endregion
-
-        #region Data
-
-        public void SetDataSourceAndBindings(ArrayList pCommissions, string pTitle, DateTime pStart, DateTime pEnd)
-        {
-            DataSource = pCommissions;
-            xReportTitle.Text = pTitle;
-            SetRange(pStart, pEnd);
         }
 
         #endregion

@@ -11,7 +11,7 @@ namespace WindowsApplication2.Reports
     /// <summary>
     /// Margin of the items in stock: on-hand quantity, costs, price and margin, by store.
     /// </summary>
-    public partial class XtraInvProfitMargin : cListReport
+    public partial class XtraInvProfitMargin : cRangeListReport
     {
         #region Layout
 
@@ -35,17 +35,6 @@ namespace WindowsApplication2.Reports
         private void InitializeComponent()
         {
             BuildList("Inventory Profit Margin Report", mColumns, new string[] { "StoreNum" }, new string[] { "Store:" });
-        }
-
-        #endregion
-
-        #region Data
-
-        public void SetDataSourceAndBindings(ArrayList pData, string pTitle, DateTime pStart, DateTime pEnd)
-        {
-            DataSource = pData;
-            xReportTitle.Text = pTitle;
-            SetRange(pStart, pEnd);
         }
 
         #endregion

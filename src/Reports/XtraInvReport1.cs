@@ -11,7 +11,7 @@ namespace WindowsApplication2.Reports
     /// <summary>
     /// Inventory list of the stores: quantity on hand, cost and price of each item.
     /// </summary>
-    public partial class XtraInvReport1 : cListReport
+    public partial class XtraInvReport1 : cStockListReport
     {
         #region Layout
 
@@ -34,17 +34,6 @@ namespace WindowsApplication2.Reports
         private void InitializeComponent()
         {
             BuildList("Inventory Report", mColumns, new string[] { "StoreName" }, new string[] { "Store:" });
-        }
-
-        #endregion
-
-        #region Data
-
-        public void SetDataSourceAndBindings(EntityList<InvStoreQuantity> pItems, string pTitle)
-        {
-            DataSource = pItems;
-            xReportTitle.Text = pTitle;
-            xDateRange.Text = "As of " + DateTime.Now.ToShortDateString();
         }
 
         #endregion

@@ -12,7 +12,7 @@ namespace WindowsApplication2
     /// <summary>
     /// Stock taking sheet: each item with its quantity on hand and a column to write the count in.
     /// </summary>
-    public partial class XtraInvReport2 : cListReport
+    public partial class XtraInvReport2 : cStockListReport
     {
         #region Layout
 
@@ -34,17 +34,6 @@ namespace WindowsApplication2
         private void InitializeComponent()
         {
             BuildList("Stock Report", mColumns, new string[] { "StoreName" }, new string[] { "Store:" });
-        }
-
-        #endregion
-
-        #region Data
-
-        public void SetDataSourceAndBindings(EntityList<InvStoreQuantity> pItems, string pTitle)
-        {
-            DataSource = pItems;
-            xReportTitle.Text = pTitle;
-            xDateRange.Text = "As of " + DateTime.Now.ToShortDateString();
         }
 
         #endregion

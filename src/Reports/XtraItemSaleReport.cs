@@ -11,7 +11,7 @@ namespace WindowsApplication2.Reports
     /// <summary>
     /// Best selling items of the date range, in rank order: units, sales and cost.
     /// </summary>
-    public partial class XtraItemSaleReport : cListReport
+    public partial class XtraItemSaleReport : cRangeListReport
     {
         #region Layout
 
@@ -32,17 +32,6 @@ namespace WindowsApplication2.Reports
         private void InitializeComponent()
         {
             BuildList("Item Sales Report", mColumns, null, null);
-        }
-
-        #endregion
-
-        #region Data
-
-        public void SetDataSourceAndBindings(ArrayList pItems, string pTitle, DateTime pStart, DateTime pEnd)
-        {
-            DataSource = pItems;
-            xReportTitle.Text = pTitle;
-            SetRange(pStart, pEnd);
         }
 
         #endregion

@@ -11,7 +11,7 @@ namespace WindowsApplication2.Reports
     /// <summary>
     /// Purchase orders of the date range by store and PO, with the ordered lines when detailed.
     /// </summary>
-    public partial class XtraPOReport : cListReport
+    public partial class XtraPOReport : cDetailRangeListReport
     {
         #region Layout
 
@@ -33,18 +33,6 @@ namespace WindowsApplication2.Reports
         private void InitializeComponent()
         {
             BuildList("Purchase Order Report", mColumns, new string[] { "StoreNum", "PONum" }, new string[] { "Store:", "PO #:" });
-        }
-
-        #endregion
-
-        #region Data
-
-        public void SetDataSourceAndBindings(ArrayList pData, string pTitle, DateTime pStart, DateTime pEnd, bool pDetail)
-        {
-            DataSource = pData;
-            xReportTitle.Text = pTitle;
-            SetRange(pStart, pEnd);
-            Detail.Visible = pDetail;
         }
 
         #endregion

@@ -11,7 +11,7 @@ namespace WindowsApplication2.Reports
     /// <summary>
     /// Receivings of the date range by store and receiving number, with the received lines when detailed.
     /// </summary>
-    public partial class XtraReceiveReport : cListReport
+    public partial class XtraReceiveReport : cDetailRangeListReport
     {
         #region Layout
 
@@ -31,18 +31,6 @@ namespace WindowsApplication2.Reports
         private void InitializeComponent()
         {
             BuildList("Receiving Report", mColumns, new string[] { "StoreNum", "ReceivingNum" }, new string[] { "Store:", "Receiving #:" });
-        }
-
-        #endregion
-
-        #region Data
-
-        public void SetDataSourceAndBindings(ArrayList pData, string pTitle, DateTime pStart, DateTime pEnd, bool pDetail)
-        {
-            DataSource = pData;
-            xReportTitle.Text = pTitle;
-            SetRange(pStart, pEnd);
-            Detail.Visible = pDetail;
         }
 
         #endregion

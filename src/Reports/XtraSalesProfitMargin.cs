@@ -11,7 +11,7 @@ namespace WindowsApplication2.Reports
     /// <summary>
     /// Margin of the items sold in the date range, by store: units, cost, sales and margin.
     /// </summary>
-    public partial class XtraSalesProfitMargin : cListReport
+    public partial class XtraSalesProfitMargin : cRangeListReport
     {
         #region Layout
 
@@ -37,17 +37,6 @@ namespace WindowsApplication2.Reports
         {
             BuildList("Sales Profit Margin Report", mColumns, new string[] { "StoreNum" }, new string[] { "Store:" });
             Landscape = true;
-        }
-
-        #endregion
-
-        #region Data
-
-        public void SetDataSourceAndBindings(ArrayList pData, string pTitle, DateTime pStart, DateTime pEnd)
-        {
-            DataSource = pData;
-            xReportTitle.Text = pTitle;
-            SetRange(pStart, pEnd);
         }
 
         #endregion

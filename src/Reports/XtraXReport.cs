@@ -11,7 +11,7 @@ namespace WindowsApplication2.Reports
     /// <summary>
     /// Daily sales by store and day: tenders, refunds, sales and net, with store and report totals.
     /// </summary>
-    public partial class XtraXReport : cListReport
+    public partial class XtraXReport : cRangeListReport
     {
         #region Layout
 
@@ -41,17 +41,6 @@ namespace WindowsApplication2.Reports
         {
             BuildList("Daily Sales Report", mColumns, new string[] { "StoreNum" }, new string[] { "Store:" });
             Landscape = true;
-        }
-
-        #endregion
-
-        #region Data
-
-        public void SetDataSourceAndBindings(ArrayList pData, string pTitle, DateTime pStart, DateTime pEnd)
-        {
-            DataSource = pData;
-            xReportTitle.Text = pTitle;
-            SetRange(pStart, pEnd);
         }
 
         #endregion

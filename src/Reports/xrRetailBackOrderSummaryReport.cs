@@ -1,31 +1,15 @@
 using System;
-using System.Collections;
 using System.Collections.Generic;
-using DevExpress.XtraReports.UI;
-using IdeaBlade.Persistence;
-using Model;
 using WindowsApplication2.Helper_Classes;
-using WindowsApplication2.Settings;
 
 namespace WindowsApplication2.Reports
 {
     /// <summary>
     /// Back orders summed per department, category, vendor or style.
     /// </summary>
-    public partial class xrRetailBackOrderSummaryReport : cListReport
+    public partial class xrRetailBackOrderSummaryReport : cPOSummaryListReport
     {
         #region Layout
-
-        private static readonly cReportColumn[] mColumns = new cReportColumn[]
-        {
-            new cReportColumn("Code", "SummaryCode", 80),
-            new cReportColumn("Name", "SummaryName", 200),
-            new cReportColumn("PO's", "POCount", 50, cReportLayout.cNumber, true),
-            new cReportColumn("Lines", "LineItem", 50, cReportLayout.cNumber, true),
-            new cReportColumn("Units", "Quantity", 60, cReportLayout.cNumber, true),
-            new cReportColumn("Ext Cost", "ExtCost", 90, cReportLayout.cMoney, true),
-            new cReportColumn("Ext Retail", "ExtRetail", 90, cReportLayout.cMoney, true),
-        };
 
         public xrRetailBackOrderSummaryReport()
         {
@@ -34,7 +18,7 @@ namespace WindowsApplication2.Reports
 
         private void InitializeComponent()
         {
-            BuildList("Back Order Summary", mColumns, null, null);
+            BuildPOSummaryList("Back Order Summary");
         }
 
         #endregion
@@ -44,9 +28,7 @@ namespace WindowsApplication2.Reports
         public static void PrintReport(List<cRetailBackOrderSummaryData> pData)
         {
             xrRetailBackOrderSummaryReport lReport = new xrRetailBackOrderSummaryReport();
-            lReport.DataSource = pData;
-            lReport.xDateRange.Text = "By " + FilterSettings.Default.GroupBy;
-            lReport.ShowPreviewDialog();
+            lReport.ShowPOSummary(pData);
         }
 
         #endregion

@@ -21,26 +21,31 @@ namespace DevExpress.XtraReports.UI
 
     public class Band : XRControl
     {
+        private readonly BandKind mKind;
+
+        public Band()
+            : this(BandKind.Detail)
+        {
+        }
+
+        protected Band(BandKind pKind)
+        {
+            mKind = pKind;
+        }
+
         public virtual BandKind BandKind
         {
-            get { return BandKind.Detail; }
+            get { return mKind; }
         }
 
         public PageBreak PageBreak { get; set; }
     }
 
-    public class BandCollection : CollectionBase
+    public class BandCollection : XRItemCollection<Band>
     {
-        private readonly XtraReportBase mOwner;
-
         internal BandCollection(XtraReportBase pOwner)
+            : base(pOwner)
         {
-            mOwner = pOwner;
-        }
-
-        public Band this[int pIndex]
-        {
-            get { return (Band)List[pIndex]; }
         }
 
         public Band this[BandKind pKind]
@@ -57,100 +62,61 @@ namespace DevExpress.XtraReports.UI
                 return null;
             }
         }
-
-        public Band this[string pName]
-        {
-            get
-            {
-                foreach (Band lBand in List)
-                {
-                    if (lBand.Name == pName)
-                    {
-                        return lBand;
-                    }
-                }
-                return null;
-            }
-        }
-
-        public int Add(Band pBand)
-        {
-            pBand.Parent = mOwner;
-            return List.Add(pBand);
-        }
-
-        public void AddRange(Band[] pBands)
-        {
-            foreach (Band lBand in pBands)
-            {
-                Add(lBand);
-            }
-        }
-
-        public void Remove(Band pBand)
-        {
-            List.Remove(pBand);
-        }
-
-        public bool Contains(Band pBand)
-        {
-            return List.Contains(pBand);
-        }
     }
 
     public class TopMarginBand : Band
     {
-        public override BandKind BandKind
+        public TopMarginBand()
+            : base(BandKind.TopMargin)
         {
-            get { return BandKind.TopMargin; }
         }
     }
 
     public class BottomMarginBand : Band
     {
-        public override BandKind BandKind
+        public BottomMarginBand()
+            : base(BandKind.BottomMargin)
         {
-            get { return BandKind.BottomMargin; }
         }
     }
 
     public class ReportHeaderBand : Band
     {
-        public override BandKind BandKind
+        public ReportHeaderBand()
+            : base(BandKind.ReportHeader)
         {
-            get { return BandKind.ReportHeader; }
         }
     }
 
     public class ReportFooterBand : Band
     {
-        public override BandKind BandKind
+        public ReportFooterBand()
+            : base(BandKind.ReportFooter)
         {
-            get { return BandKind.ReportFooter; }
         }
     }
 
     public class PageHeaderBand : Band
     {
-        public override BandKind BandKind
+        public PageHeaderBand()
+            : base(BandKind.PageHeader)
         {
-            get { return BandKind.PageHeader; }
         }
     }
 
     public class PageFooterBand : Band
     {
-        public override BandKind BandKind
+        public PageFooterBand()
+            : base(BandKind.PageFooter)
         {
-            get { return BandKind.PageFooter; }
         }
     }
 
     public class GroupHeaderBand : Band
     {
-        public override BandKind BandKind
+        public GroupHeaderBand()
+            : base(BandKind.GroupHeader)
         {
-            get { return BandKind.GroupHeader; }
         }
 
         public GroupFieldCollection GroupFields { get; } = new GroupFieldCollection();
@@ -162,9 +128,9 @@ namespace DevExpress.XtraReports.UI
 
     public class GroupFooterBand : Band
     {
-        public override BandKind BandKind
+        public GroupFooterBand()
+            : base(BandKind.GroupFooter)
         {
-            get { return BandKind.GroupFooter; }
         }
 
         public int Level { get; set; }
@@ -187,9 +153,9 @@ namespace DevExpress.XtraReports.UI
 
     public class DetailBand : Band
     {
-        public override BandKind BandKind
+        public DetailBand()
+            : base(BandKind.Detail)
         {
-            get { return BandKind.Detail; }
         }
 
         public GroupFieldCollection SortFields { get; } = new GroupFieldCollection();

@@ -278,57 +278,68 @@ namespace DevExpress.XtraReports.UI
 
     #region Control collection
 
-    public class XRControlCollection : CollectionBase
+    /// <summary>
+    /// Controls or bands of an owner, by index or name; adding one makes the owner its parent.
+    /// </summary>
+    public class XRItemCollection<T> : CollectionBase where T : XRControl
     {
         private readonly XRControl mOwner;
 
-        internal XRControlCollection(XRControl pOwner)
+        internal XRItemCollection(XRControl pOwner)
         {
             mOwner = pOwner;
         }
 
-        public XRControl this[int pIndex]
+        public T this[int pIndex]
         {
-            get { return (XRControl)List[pIndex]; }
+            get { return (T)List[pIndex]; }
         }
 
-        public XRControl this[string pName]
+        public T this[string pName]
         {
             get
             {
-                foreach (XRControl lControl in List)
+                foreach (T lItem in List)
                 {
-                    if (lControl.Name == pName)
+                    if (lItem.Name == pName)
                     {
-                        return lControl;
+                        return lItem;
                     }
                 }
                 return null;
             }
         }
 
-        public int Add(XRControl pControl)
+        public int Add(T pItem)
         {
-            pControl.Parent = mOwner;
-            return List.Add(pControl);
+            pItem.Parent = mOwner;
+            return List.Add(pItem);
         }
 
-        public void AddRange(XRControl[] pControls)
+        public void AddRange(T[] pItems)
         {
-            foreach (XRControl lControl in pControls)
+            foreach (T lItem in pItems)
             {
-                Add(lControl);
+                Add(lItem);
             }
         }
 
-        public void Remove(XRControl pControl)
+        public void Remove(T pItem)
         {
-            List.Remove(pControl);
+            List.Remove(pItem);
         }
 
-        public bool Contains(XRControl pControl)
+        public bool Contains(T pItem)
         {
-            return List.Contains(pControl);
+            return List.Contains(pItem);
+        }
+    }
+
+    public class XRControlCollection : XRItemCollection<XRControl>
+    {
+        internal XRControlCollection(XRControl pOwner)
+            : base(pOwner)
+        {
         }
     }
 
@@ -614,11 +625,12 @@ namespace DevExpress.XtraReports.UI
         public double Weight { get; set; } = 1;
     }
 
-    public class XRTableCellCollection
+    /// <summary>The cells of a table row or the rows of a table: the owner's controls.</summary>
+    public class XRTablePartCollection<T> where T : XRControl
     {
-        private readonly XRTableRow mOwner;
+        private readonly XRControl mOwner;
 
-        internal XRTableCellCollection(XRTableRow pOwner)
+        internal XRTablePartCollection(XRControl pOwner)
         {
             mOwner = pOwner;
         }
@@ -628,19 +640,27 @@ namespace DevExpress.XtraReports.UI
             get { return mOwner.Controls.Count; }
         }
 
-        public XRTableCell this[int pIndex]
+        public T this[int pIndex]
         {
-            get { return (XRTableCell)mOwner.Controls[pIndex]; }
+            get { return (T)mOwner.Controls[pIndex]; }
         }
 
-        public void Add(XRTableCell pCell)
+        public void Add(T pItem)
         {
-            mOwner.Controls.Add(pCell);
+            mOwner.Controls.Add(pItem);
         }
 
-        public void AddRange(XRTableCell[] pCells)
+        public void AddRange(T[] pItems)
         {
-            mOwner.Controls.AddRange(pCells);
+            mOwner.Controls.AddRange(pItems);
+        }
+    }
+
+    public class XRTableCellCollection : XRTablePartCollection<XRTableCell>
+    {
+        internal XRTableCellCollection(XRTableRow pOwner)
+            : base(pOwner)
+        {
         }
     }
 
@@ -656,33 +676,11 @@ namespace DevExpress.XtraReports.UI
         public double Weight { get; set; } = 1;
     }
 
-    public class XRTableRowCollection
+    public class XRTableRowCollection : XRTablePartCollection<XRTableRow>
     {
-        private readonly XRTable mOwner;
-
         internal XRTableRowCollection(XRTable pOwner)
+            : base(pOwner)
         {
-            mOwner = pOwner;
-        }
-
-        public int Count
-        {
-            get { return mOwner.Controls.Count; }
-        }
-
-        public XRTableRow this[int pIndex]
-        {
-            get { return (XRTableRow)mOwner.Controls[pIndex]; }
-        }
-
-        public void Add(XRTableRow pRow)
-        {
-            mOwner.Controls.Add(pRow);
-        }
-
-        public void AddRange(XRTableRow[] pRows)
-        {
-            mOwner.Controls.AddRange(pRows);
         }
     }
 

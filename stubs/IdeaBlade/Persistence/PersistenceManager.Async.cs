@@ -130,8 +130,7 @@ namespace IdeaBlade.Persistence
                 {
                     if (pFetched != null)
                     {
-                        entities.AddRange(Merge(pFetched, pRequest.Strategy == QueryStrategy.DataSourceOnly
-                            ? MergeStrategy.OverwriteChanges : MergeStrategy.PreserveChanges));
+                        entities.AddRange(Merge(pFetched, MergeStrategy.PreserveChanges));
                     }
                     else
                     {

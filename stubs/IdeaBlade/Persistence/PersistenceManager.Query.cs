@@ -136,8 +136,8 @@ namespace IdeaBlade.Persistence
         /// DataSourceOnly run it on the database and merge what comes back. Normal keeps local
         /// changes and then answers from the cache, so unsaved added rows that match count, and
         /// rows changed or deleted locally are judged by their local values (a query with a row
-        /// limit or a subquery keeps the database's rows). DataSourceOnly overwrites local changes and answers
-        /// with the database rows.
+        /// limit or a subquery keeps the database's rows). DataSourceOnly answers with the database rows;
+        /// like Normal, its merge keeps the pending changes of Modified, Added and Deleted rows.
         /// </summary>
         internal List<Entity> RunQuery(IEntityQuery pQuery, QueryStrategy pStrategy)
         {
@@ -171,7 +171,7 @@ namespace IdeaBlade.Persistence
                     }
                     return QueryCacheRows(pQuery);
                 }
-                result = Merge(fetched, pStrategy == QueryStrategy.DataSourceOnly ? MergeStrategy.OverwriteChanges : MergeStrategy.PreserveChanges);
+                result = Merge(fetched, MergeStrategy.PreserveChanges);
                 int limit;
                 int offset;
                 EntityQuery query = Unwrap(pQuery, out limit, out offset);

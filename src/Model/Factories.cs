@@ -810,7 +810,7 @@ namespace Model
         {
             ServiceItem aItem = cTempIds.NewEntity<ServiceItem>(pPersMgr);
             aItem.Id = cTempIds.Next();
-            aItem.CompanyCode = WindowsApplication2.CommonUser.CurrentUser == null ? null : WindowsApplication2.CommonUser.CurrentUser.CompanyCode;
+            aItem.CompanyCode = WindowsApplication2.Helper_Classes.cCompany.CompanyCode;
             aItem.AddToManager();
             return aItem;
         }
@@ -924,7 +924,7 @@ namespace Model
             aClock.LocationId = pLocationId;
             aClock.PayRate = pPayRate;
             // The time-clock screens list and check overlaps within the signed-in user's company.
-            aClock.CompanyCode = WindowsApplication2.CommonUser.CurrentUser == null ? null : WindowsApplication2.CommonUser.CurrentUser.CompanyCode;
+            aClock.CompanyCode = WindowsApplication2.Helper_Classes.cCompany.CompanyCode;
             aClock.CreateDate = System.DateTime.Now;
             aClock.ModifyDate = System.DateTime.Now;
             aClock.AddToManager();

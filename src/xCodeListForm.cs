@@ -11,20 +11,15 @@ namespace WindowsApplication2
     /// Shared part of the code lists edited in a grid (xDepartmentsForm, xCategoriesForm, xVendorsForm):
     /// the grid, the New / Save / Close buttons, saving and asking to save on close.
     /// </summary>
-    public abstract class xCodeListForm : DevExpress.XtraEditors.XtraForm
+    public abstract class xCodeListForm : xGridListForm
     {
         #region Fields
 
         protected PersistenceManager mPersMgr;
 
-        protected System.ComponentModel.IContainer components = null;
-        protected System.Windows.Forms.BindingSource mBS;
-        protected DevExpress.XtraEditors.PanelControl mButtonPanel;
         protected DevExpress.XtraEditors.SimpleButton mNewButton;
         protected DevExpress.XtraEditors.SimpleButton mSaveButton;
         protected DevExpress.XtraEditors.SimpleButton mCloseButton;
-        protected DevExpress.XtraGrid.GridControl mGridControl;
-        protected DevExpress.XtraGrid.Views.Grid.GridView mGridView;
 
         #endregion
 
@@ -61,33 +56,17 @@ namespace WindowsApplication2
             CloseList();
         }
 
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         #endregion
 
         #region Layout
 
-        /// <summary>Designer part shared by the lists: the button panel with New, Save and Close, and the bound grid.</summary>
+        /// <summary>Designer part shared by the lists: New, Save and Close on the base form's button panel, and the bound grid.</summary>
         protected void BeginListLayout()
         {
-            this.components = new System.ComponentModel.Container();
-            this.mBS = new System.Windows.Forms.BindingSource(this.components);
-            this.mButtonPanel = new DevExpress.XtraEditors.PanelControl();
             this.mNewButton = new DevExpress.XtraEditors.SimpleButton();
             this.mSaveButton = new DevExpress.XtraEditors.SimpleButton();
             this.mCloseButton = new DevExpress.XtraEditors.SimpleButton();
-            this.mGridControl = new DevExpress.XtraGrid.GridControl();
-            this.mGridView = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.SuspendLayout();
-            this.mButtonPanel.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.mButtonPanel.Height = 40;
             cGridFormLayout.AddButton(this.mButtonPanel, this.mNewButton, "mNewButton", "New", 8, 80, this.mNewButton_Click);
             cGridFormLayout.AddButton(this.mButtonPanel, this.mSaveButton, "mSaveButton", "Save", 94, 80, this.mSaveButton_Click);
             cGridFormLayout.AddButton(this.mButtonPanel, this.mCloseButton, "mCloseButton", "Close", 180, 80, this.mCloseButton_Click);

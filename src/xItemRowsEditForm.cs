@@ -13,20 +13,15 @@ namespace WindowsApplication2
     /// Shared part of the grids of rows kept for one inventory item (xInvKitEdit, xPackagesGroupEdit):
     /// the item, the grid with its Id column, the Save and Cancel buttons.
     /// </summary>
-    public abstract class xItemRowsEditForm : DevExpress.XtraEditors.XtraForm
+    public abstract class xItemRowsEditForm : xGridListForm
     {
         #region Fields
 
         protected PersistenceManager mPersMgr;
         protected Inventory mItem;
 
-        protected System.ComponentModel.IContainer components = null;
-        protected System.Windows.Forms.BindingSource mBS;
-        protected DevExpress.XtraEditors.PanelControl mButtonPanel;
         protected DevExpress.XtraEditors.SimpleButton mSaveButton;
         protected DevExpress.XtraEditors.SimpleButton mCancelButton;
-        protected DevExpress.XtraGrid.GridControl mGridControl;
-        protected DevExpress.XtraGrid.Views.Grid.GridView mGridView;
         protected DevExpress.XtraGrid.Columns.GridColumn colId;
 
         #endregion
@@ -62,33 +57,17 @@ namespace WindowsApplication2
             DialogResult = DialogResult.Cancel;
         }
 
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         #endregion
 
         #region Layout
 
-        /// <summary>Designer part shared by the forms: makes the binding, button panel, Save, Cancel, grid and Id column.</summary>
+        /// <summary>Designer part shared by the forms: makes Save, Cancel and the Id column (the base form holds the binding, button panel and grid).</summary>
         protected void BeginRowsLayout()
         {
-            this.components = new System.ComponentModel.Container();
-            this.mBS = new System.Windows.Forms.BindingSource(this.components);
-            this.mButtonPanel = new DevExpress.XtraEditors.PanelControl();
             this.mSaveButton = new DevExpress.XtraEditors.SimpleButton();
             this.mCancelButton = new DevExpress.XtraEditors.SimpleButton();
-            this.mGridControl = new DevExpress.XtraGrid.GridControl();
-            this.mGridView = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.colId = new DevExpress.XtraGrid.Columns.GridColumn();
             this.SuspendLayout();
-            this.mButtonPanel.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.mButtonPanel.Height = 40;
         }
 
         /// <summary>Places Save and Cancel from pSaveLeft on (after the form's own buttons), binds the grid and adds the Id column.</summary>

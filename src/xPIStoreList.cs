@@ -55,8 +55,15 @@ namespace WindowsApplication2
             if (vGroup != null)
             {
                 CompanySettings.Default.autoLogoffOtherFormReset = true;
-                xInvPiImport.ShowForm(mPersMgr, vGroup.InvGroupId);
-                mGridControl.RefreshDataSource();
+                cInvPiImportData vImport = xInvPiImport.ShowForm2(mPersMgr, vGroup.InvGroupId);
+                if (vImport.ItemsNotImported != "")
+                {
+                    XtraMessageBox.Show("These items were not found and were not imported:" + Environment.NewLine + vImport.ItemsNotImported, "Review Count");
+                }
+                if (vImport.ImportData.Count > 0 && xInvPiReview.ShowForm(mPersMgr, vImport.ImportData))
+                {
+                    mGridControl.RefreshDataSource();
+                }
             }
         }
 

@@ -285,6 +285,10 @@ namespace WindowsApplication2
                 aQty.ReplaceRange(cPersistenceHelper.GetInvStoreQuantity_ItemStore(mPersMgr, aDetail.ItemNum, pInvGroupId, QueryStrategy.Normal));
                 if (aQty.Count > 0)
                     aQty[0].LocationOHQty = cConvert.ToInt64(aQty[0].LocationOHQty) + pSign * cConvert.ToInt64(aDetail.Quantity);
+                else
+                    InvStoreQuantity.Create(mPersMgr, CompanySettings.Default.CurrentStoreNum, pInvGroupId, cConvert.ToInt64(aDetail.ItemNum)
+                        , pSign * cConvert.ToInt64(aDetail.Quantity), cConvert.ToInt64(cCompany.CompanyCode)
+                        , cConvert.ToInt(aDetail.Inventory.Min), cConvert.ToInt(aDetail.Inventory.Max), false);
             }
         }
 

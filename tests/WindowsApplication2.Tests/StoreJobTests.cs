@@ -1,0 +1,121 @@
+using static WindowsApplication2.Tests.Dialogs;
+
+namespace WindowsApplication2.Tests
+{
+    /// <summary>
+    /// Store jobs from the main window: a transfer into a store without the item, a physical count
+    /// review, store setup with its workstations and printing an estimate.
+    /// </summary>
+    public class StoreJobTests : PurchasingTestBase
+    {
+        #region Helpers
+
+        /// <summary>Works as the store pStore.</summary>
+        private static void WorkAt(CompanyLocation pStore)
+        {
+            CompanySettings.Default.CurrentStoreNum = pStore.LocationId;
+            CompanySettings.Default.InvGroupId = pStore.InvGroupId.Value;
+        }
+
+        #endregion
+
+        [Fact]
+        public void TransferReceivedInAStoreWithoutTheItemGivesItTheStock()
+        {
+            PersistenceManager aPersMgr = Start();
+            Shop aShop = new Shop(aPersMgr);
+            CompanyLocation aStoreC = aShop.MakeStore(aPersMgr, "C");
+            Assert.Null(aPersMgr.SaveChanges().EntitiesWithErrors);
+            WorkAt(aShop.StoreA);
+            Form aMain = ShowPage(new cInventoryOptionTabPage(aPersMgr, 0, 0, 0, 0));
+            Answer(() => ClickNamed(aMain, "buttonCreateTransfer"), f => f is xTransferEdit && Later(f, () =>
+            {
+                Field<DevExpress.XtraEditors.LookUpEdit>(f, "mSourceLookUp").EditValue = aShop.StoreA.InvGroupId;
+                Field<DevExpress.XtraEditors.LookUpEdit>(f, "mDestLookUp").EditValue = aStoreC.InvGroupId;
+                Field<Control>(f, "mSkuTE").Text = aShop.Item.Sku;
+                Field<Control>(f, "mQtyTE").Text = "1";
+                Click(f, "mAddButton");
+                Click(f, "mShipButton");
+            }), DialogResult.Yes);
+            aMain.Close();
+            TransferHeader aTransfer = aShop.Fresh<TransferHeader>("InvGroupIdDest", aStoreC.InvGroupId.Value).Single();
+
+            WorkAt(aStoreC);
+            Answer(() => xTransferList.ShowForm(aPersMgr), f =>
+            {
+                if (f is xTransferList)
+                {
+                    return Later(f, () =>
+                    {
+                        FocusRow(f, "mTransferHeaderGV", ((IEnumerable<TransferHeader>)Field<object>(f, "mTransferHeader")).Single(t => t.TransferId == aTransfer.TransferId));
+                        Click(f, "mEditButton");
+                        Click(f, "mCloseButton");
+                    });
+                }
+                return f is xTransferEdit && Later(f, () => Click(f, "mReceiveButton"));
+            }, DialogResult.Yes);
+
+            Assert.Equal(9L, aShop.Qty(aShop.StoreA).LocationOHQty);
+            Assert.Equal(1L, aShop.Qty(aStoreC).LocationOHQty);
+        }
+
+        [Fact]
+        public void ReviewedCountSetsTheStoreQuantitiesAuditsThemAndNamesTheUnknownBarcode()
+        {
+            PersistenceManager aPersMgr = Start();
+            Shop aShop = new Shop(aPersMgr);
+            Inventory aOther = Inventory.Create(aPersMgr, "Other " + aShop.Tag, "O" + aShop.Tag, TestDatabase.CompanyCode, 0, false, 0);
+            InvStoreQuantity.Create(aPersMgr, aShop.StoreA.LocationId, aShop.StoreA.InvGroupId.Value, aOther.ItemNum, 4, TestDatabase.CompanyCode, 0, 0, true);
+            Barcodes.Create(aPersMgr, "1000", TestDatabase.CompanyCode, aShop.Item.ItemNum);
+            Barcodes.Create(aPersMgr, "1001", TestDatabase.CompanyCode, aOther.ItemNum);
+            // The import reads its template's columns from 0 and counts only lines with a scan time.
+            InvPiTemplate aTemplate = InvPiTemplate.Create(aPersMgr, TestDatabase.CompanyCode);
+            aTemplate.Name = "Count " + aShop.Tag;
+            aTemplate.ColNumBarcode = 0;
+            aTemplate.ColNumQty = 1;
+            aTemplate.ColNumDateTime = 2;
+            Assert.Null(aPersMgr.SaveChanges().EntitiesWithErrors);
+            string aWhen = DateTime.Now.AddMinutes(-5).ToString();
+            string aFile = System.IO.Path.GetTempFileName();
+            System.IO.File.WriteAllLines(aFile, new[] { "1000,7," + aWhen, "1001,3," + aWhen, "NOSUCHCODE,1," + aWhen });
+            WorkAt(aShop.StoreA);
+
+            List<string> aCounts = new List<string>();
+            Form aMain = ShowPage(new cInventoryOptionTabPage(aPersMgr, 0, 0, 0, 0));
+            List<string> aShown = Answer(() => ClickNamed(aMain, "buttonReviewPhysicalInventory"), f =>
+            {
+                if (f is xPIStoreList)
+                {
+                    return Later(f, () =>
+                    {
+                        Field<BindingSource>(f, "mBS").Position = Rows(f, "mGridView").IndexOf(aShop.StoreA.InvGroup);
+                        Click(f, "mReviewButton");
+                        Click(f, "mCloseButton");
+                    });
+                }
+                if (f is xInvPiImport)
+                {
+                    return Later(f, () =>
+                    {
+                        BindingSource aTemplates = Field<BindingSource>(f, "mInvPiTemplateBS");
+                        aTemplates.Position = aTemplates.IndexOf(aTemplate);
+                        Field<DevExpress.XtraEditors.LookUpEdit>(f, "mTemplate_LUE").EditValue = aTemplate.Id;
+                        Field<Control>(f, "mFileToImport_TE").Text = aFile;
+                        Click(f, "mContinueButton");
+                    });
+                }
+                if (!(f is xInvPiReview)) return false;
+                aCounts.AddRange(Rows(f, "mGridView").Cast<cInvPiData>().Select(d => d.Sku + " " + d.QtyOnHand + " " + d.QtyScanned + " " + d.QtyDifference));
+                return Click(f, "mAcceptButton");
+            });
+            aMain.Close();
+
+            Assert.Contains("These items were not found and were not imported:" + Environment.NewLine + "NOSUCHCODE", aShown);
+            Assert.Equal(new[] { "O" + aShop.Tag + " 4 3 -1", "S" + aShop.Tag + " 10 7 -3" }, aCounts.OrderBy(c => c).ToArray());
+            Assert.Equal(7L, aShop.Qty(aShop.StoreA).LocationOHQty);
+            InvQtyAudit aAudit = aShop.Fresh<InvQtyAudit>("InvQtyId", aShop.Qty(aShop.StoreA).Id).Single();
+            Assert.Equal("ImportPI 10 -3 7", aAudit.Source + " " + aAudit.QtyOld + " " + aAudit.QtyDelta + " " + aAudit.QtyNew);
+            Assert.Single(aShop.Fresh<InvQtyAudit>("Source", "ImportPI").Where(a => a.QtyDelta == -1 && a.QtyNew == 3));
+        }
+    }
+}

@@ -6,6 +6,7 @@ namespace WindowsApplication2
     {
         #region Designer fields
 
+        private DevExpress.XtraEditors.SimpleButton mNewButton;
         private DevExpress.XtraEditors.SimpleButton mSaveButton;
         private DevExpress.XtraEditors.SimpleButton mCancelButton;
         private DevExpress.XtraGrid.Columns.GridColumn colInvGroupId;
@@ -24,6 +25,7 @@ namespace WindowsApplication2
 
         private void InitializeComponent()
         {
+            this.mNewButton = new DevExpress.XtraEditors.SimpleButton();
             this.mSaveButton = new DevExpress.XtraEditors.SimpleButton();
             this.mCancelButton = new DevExpress.XtraEditors.SimpleButton();
             this.colInvGroupId = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -36,8 +38,9 @@ namespace WindowsApplication2
             this.colPhone = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colIsWarehouse = new DevExpress.XtraGrid.Columns.GridColumn();
             this.SuspendLayout();
-            Helper_Classes.cGridFormLayout.AddButton(this.mButtonPanel, this.mSaveButton, "mSaveButton", "Save", 8, 80, this.mSaveButton_Click);
-            Helper_Classes.cGridFormLayout.AddButton(this.mButtonPanel, this.mCancelButton, "mCancelButton", "Cancel", 94, 80, this.mCancelButton_Click);
+            Helper_Classes.cGridFormLayout.AddButton(this.mButtonPanel, this.mNewButton, "mNewButton", "New", 8, 80, this.mNewButton_Click);
+            Helper_Classes.cGridFormLayout.AddButton(this.mButtonPanel, this.mSaveButton, "mSaveButton", "Save", 94, 80, this.mSaveButton_Click);
+            Helper_Classes.cGridFormLayout.AddButton(this.mButtonPanel, this.mCancelButton, "mCancelButton", "Cancel", 180, 80, this.mCancelButton_Click);
             Helper_Classes.cGridFormLayout.BindGrid(this.mGridControl, this.mGridView, this.mBS, true);
             Helper_Classes.cGridFormLayout.AddColumn(this.mGridView, this.colInvGroupId, "InvGroupId", "Id", 50).OptionsColumn.AllowEdit = false;
             Helper_Classes.cGridFormLayout.AddColumn(this.mGridView, this.colDisplayName, "DisplayName", "Name", 160);

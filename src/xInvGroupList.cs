@@ -63,8 +63,36 @@ namespace WindowsApplication2
             }
         }
 
+        /// <summary>
+        /// Adds a store (a warehouse in warehouse mode) while the company's licensed maximum of
+        /// stores or warehouses (CompanyInfo.MaxStores, MaxWarehouses, read from the licence) is
+        /// not yet reached.
+        /// </summary>
+        private void mNewButton_Click(object sender, EventArgs e)
+        {
+            CompanyInfo vCompany = CommonUser.CurrentUser.CompanyInfo;
+            int vMax = cConvert.ToInt(mWarehouse ? vCompany.MaxWarehouses : vCompany.MaxStores);
+            if (mGroups.FindAll(g => (g.IsWarehouse == true) == mWarehouse).Count >= vMax)
+            {
+                XtraMessageBox.Show("Your licence allows " + vMax + (mWarehouse ? " warehouse(s)." : " store(s)."), Text);
+                return;
+            }
+            InvGroup vGroup = InvGroup.CreateDemo(mPersMgr, CommonUser.CurrentUser.CompanyCode, null, null);
+            vGroup.IsWarehouse = mWarehouse;
+            mGroups.Add(vGroup);
+            mBS.Position = mBS.IndexOf(vGroup);
+        }
+
+        /// <summary>Opens the workstation editor on the first workstation of the store.</summary>
         private void mGridView_DoubleClick(object sender, EventArgs e)
         {
+            InvGroup vGroup = mBS.Current as InvGroup;
+            if (vGroup != null)
+            {
+                EntityList<CompanyLocation> vStations = cPersistenceHelper.GetCompanyLocation_IsWarehouse(mPersMgr, mWarehouse, false);
+                List<CompanyLocation> vOwn = vStations.FindAll(l => l.InvGroupId == vGroup.InvGroupId);
+                xCompanyAddressEditForm.CompAddressEdit(mPersMgr, vOwn.Count > 0 ? vStations.IndexOf(vOwn[0]) : 0, false, mWarehouse, false);
+            }
         }
 
         private void mSaveButton_Click(object sender, EventArgs e)

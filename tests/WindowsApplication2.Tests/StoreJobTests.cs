@@ -117,5 +117,43 @@ namespace WindowsApplication2.Tests
             Assert.Equal("ImportPI 10 -3 7", aAudit.Source + " " + aAudit.QtyOld + " " + aAudit.QtyDelta + " " + aAudit.QtyNew);
             Assert.Single(aShop.Fresh<InvQtyAudit>("Source", "ImportPI").Where(a => a.QtyDelta == -1 && a.QtyNew == 3));
         }
+
+        [Fact]
+        public void WarehouseSetupAddsWarehousesUpToTheLicenceAndOpensAWarehousesWorkstations()
+        {
+            PersistenceManager aPersMgr = Start();
+            Shop aShop = new Shop(aPersMgr);
+            CompanyLocation aStation = aShop.MakeStore(aPersMgr, "W");
+            aStation.IsWarehouse = true;
+            aStation.TaxGroupId = TaxGroups.Create(aPersMgr, "Tax " + aShop.Tag, TestDatabase.CompanyCode).TaxGroupId;
+            aStation.InvGroup.IsWarehouse = true;
+            Assert.Null(aPersMgr.SaveChanges().EntitiesWithErrors);
+            // The licence read at login leaves its maximums on the company row: room for one more.
+            CommonUser.CurrentUser.CompanyInfo.MaxWarehouses = TestDatabase.Read<InvGroup>("IsWarehouse", true).Count + 1;
+            Assert.Null(aPersMgr.SaveChanges().EntitiesWithErrors);
+
+            CompanyLocation aShown = null;
+            List<string> aTexts = Answer(() => SetupTests.Press(new User_Controls.xSetupOptions_UC(aPersMgr), "buttonWarehouseSetup_Click"), f =>
+            {
+                if (f is xCompanyAddressEditForm)
+                {
+                    aShown = (CompanyLocation)Field<BindingSource>(f, "mCompanyAddressBS").Current;
+                    return Click(f, "mCancelButton");
+                }
+                return f is xInvGroupList && Later(f, () =>
+                {
+                    FocusRow(f, "mGridView", aStation.InvGroup);
+                    SetupTests.Press(f, "mGridView_DoubleClick");
+                    Click(f, "mNewButton");
+                    ((InvGroup)Field<BindingSource>(f, "mBS").Current).DisplayName = "New W" + aShop.Tag;
+                    Click(f, "mNewButton");
+                    Click(f, "mSaveButton");
+                });
+            });
+
+            Assert.Same(aStation, aShown);
+            Assert.Contains("Your licence allows " + CommonUser.CurrentUser.CompanyInfo.MaxWarehouses + " warehouse(s).", aTexts);
+            Assert.True(aShop.Fresh<InvGroup>("DisplayName", "New W" + aShop.Tag).Single().IsWarehouse);
+        }
     }
 }

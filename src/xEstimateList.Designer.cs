@@ -42,6 +42,7 @@ namespace WindowsApplication2
             this.colServiceDescription = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colPriceEstimate = new DevExpress.XtraGrid.Columns.GridColumn();
             this.mCustomerButton = new DevExpress.XtraEditors.SimpleButton();
+            this.mPrintButton = new DevExpress.XtraEditors.SimpleButton();
             this.mRefreshButton = new DevExpress.XtraEditors.SimpleButton();
             this.mCloseButton = new DevExpress.XtraEditors.SimpleButton();
             this.SuspendLayout();
@@ -100,10 +101,19 @@ namespace WindowsApplication2
             this.mCustomerButton.Text = "Customer";
             this.mCustomerButton.Click += new System.EventHandler(this.mCustomerButton_Click);
             // 
+            // mPrintButton
+            // 
+            this.mPrintButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.mPrintButton.Location = new System.Drawing.Point(640, 44);
+            this.mPrintButton.Size = new System.Drawing.Size(100, 26);
+            this.mPrintButton.Name = "mPrintButton";
+            this.mPrintButton.Text = "Print";
+            this.mPrintButton.Click += new System.EventHandler(this.mPrintButton_Click);
+            // 
             // mRefreshButton
             // 
             this.mRefreshButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.mRefreshButton.Location = new System.Drawing.Point(640, 44);
+            this.mRefreshButton.Location = new System.Drawing.Point(640, 76);
             this.mRefreshButton.Size = new System.Drawing.Size(100, 26);
             this.mRefreshButton.Name = "mRefreshButton";
             this.mRefreshButton.Text = "Refresh";
@@ -112,7 +122,7 @@ namespace WindowsApplication2
             // mCloseButton
             // 
             this.mCloseButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.mCloseButton.Location = new System.Drawing.Point(640, 76);
+            this.mCloseButton.Location = new System.Drawing.Point(640, 108);
             this.mCloseButton.Size = new System.Drawing.Size(100, 26);
             this.mCloseButton.Name = "mCloseButton";
             this.mCloseButton.Text = "Close";
@@ -125,6 +135,7 @@ namespace WindowsApplication2
             this.Controls.Add(this.mEstimateDetailGC);
             this.Controls.Add(this.mEstimateWorkGC);
             this.Controls.Add(this.mCustomerButton);
+            this.Controls.Add(this.mPrintButton);
             this.Controls.Add(this.mRefreshButton);
             this.Controls.Add(this.mCloseButton);
             this.Name = "xEstimateList";
@@ -154,6 +165,7 @@ namespace WindowsApplication2
         private DevExpress.XtraGrid.Columns.GridColumn colServiceDescription;
         private DevExpress.XtraGrid.Columns.GridColumn colPriceEstimate;
         private DevExpress.XtraEditors.SimpleButton mCustomerButton;
+        private DevExpress.XtraEditors.SimpleButton mPrintButton;
         private DevExpress.XtraEditors.SimpleButton mRefreshButton;
         private DevExpress.XtraEditors.SimpleButton mCloseButton;
     }

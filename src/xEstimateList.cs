@@ -79,6 +79,20 @@ namespace WindowsApplication2
             }
         }
 
+        /// <summary>Prints the focused estimate with its items and work.</summary>
+        private void mPrintButton_Click(object sender, EventArgs e)
+        {
+            EstimateHeader aHeader = cSetupForms.Focused(mEstimateHeaderGV, mEstimateHeader);
+            if (aHeader != null)
+            {
+                EntityList<EstimateHeader> aHeaders = new EntityList<EstimateHeader>();
+                aHeaders.Add(aHeader);
+                Reports.XtraEstimateReport aReport = new Reports.XtraEstimateReport();
+                aReport.ConfigureDataBindings(aHeaders);
+                aReport.ShowPreview();
+            }
+        }
+
         private void mRefreshButton_Click(object sender, EventArgs e)
         {
             LoadData();

@@ -16,6 +16,12 @@ namespace Model
         public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(EstimateDetailDataRow), "CompanyCode", typeof(long?), false);
         public static readonly EntityColumn EstimateHeaderIdEntityColumn = new EntityColumn(typeof(EstimateDetailDataRow), "EstimateHeaderId", typeof(long?), false);
         public static readonly EntityColumn ItemNumEntityColumn = new EntityColumn(typeof(EstimateDetailDataRow), "ItemNum", typeof(long?), false);
+        public static readonly EntityColumn QuantityEntityColumn = new EntityColumn(typeof(EstimateDetailDataRow), "Quantity", typeof(decimal?), false);
+        public static readonly EntityColumn ItemNumberEntityColumn = new EntityColumn(typeof(EstimateDetailDataRow), "ItemNumber", typeof(string), false);
+        public static readonly EntityColumn DescriptionEntityColumn = new EntityColumn(typeof(EstimateDetailDataRow), "Description", typeof(string), false);
+        public static readonly EntityColumn PriceEntityColumn = new EntityColumn(typeof(EstimateDetailDataRow), "Price", typeof(decimal?), false);
+        public static readonly EntityColumn ExtPriceEntityColumn = new EntityColumn(typeof(EstimateDetailDataRow), "ExtPrice", typeof(decimal?), false);
+        public static readonly EntityColumn DiscPercAndOrigAmountEntityColumn = new EntityColumn(typeof(EstimateDetailDataRow), "DiscPercAndOrigAmount", typeof(string), false);
 
         public virtual long Id
         {
@@ -39,6 +45,42 @@ namespace Model
         {
             get { return GetColumnValue<long?>(ItemNumEntityColumn); }
             set { SetColumnValue(ItemNumEntityColumn, value); }
+        }
+
+        public virtual decimal? Quantity
+        {
+            get { return GetColumnValue<decimal?>(QuantityEntityColumn); }
+            set { SetColumnValue(QuantityEntityColumn, value); }
+        }
+
+        public virtual string ItemNumber
+        {
+            get { return GetColumnValue<string>(ItemNumberEntityColumn); }
+            set { SetColumnValue(ItemNumberEntityColumn, value); }
+        }
+
+        public virtual string Description
+        {
+            get { return GetColumnValue<string>(DescriptionEntityColumn); }
+            set { SetColumnValue(DescriptionEntityColumn, value); }
+        }
+
+        public virtual decimal? Price
+        {
+            get { return GetColumnValue<decimal?>(PriceEntityColumn); }
+            set { SetColumnValue(PriceEntityColumn, value); }
+        }
+
+        public virtual decimal? ExtPrice
+        {
+            get { return GetColumnValue<decimal?>(ExtPriceEntityColumn); }
+            set { SetColumnValue(ExtPriceEntityColumn, value); }
+        }
+
+        public virtual string DiscPercAndOrigAmount
+        {
+            get { return GetColumnValue<string>(DiscPercAndOrigAmountEntityColumn); }
+            set { SetColumnValue(DiscPercAndOrigAmountEntityColumn, value); }
         }
 
         #endregion

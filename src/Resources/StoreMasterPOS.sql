@@ -397,6 +397,12 @@ CREATE TABLE "EstimateDetail" (
     "CompanyCode" bigint,
     "EstimateHeaderId" bigint,
     "ItemNum" bigint,
+    "Quantity" numeric(19,4),
+    "ItemNumber" text,
+    "Description" text,
+    "Price" numeric(19,4),
+    "ExtPrice" numeric(19,4),
+    "DiscPercAndOrigAmount" text,
     CONSTRAINT "PK_EstimateDetail" PRIMARY KEY ("Id")
 );
 
@@ -409,6 +415,24 @@ CREATE TABLE "EstimateHeader" (
     "EmployeeUserName" text,
     "EstimateNum_Full" text,
     "ServiceObjectId" bigint,
+    "EstimateNum_Wkst" text,
+    "EstimateDate" timestamp,
+    "DiscAmountTotal" numeric(19,4),
+    "Address1" text,
+    "CityStateZip" text,
+    "Phone" text,
+    "CustomerAddress1" text,
+    "CustomerPhone" text,
+    "CustomerMobile" text,
+    "EmployeeName" text,
+    "SubTotal" numeric(19,4),
+    "Tax" numeric(19,4),
+    "Total" numeric(19,4),
+    "ItemDescriptor1" text,
+    "ItemDescriptor2" text,
+    "ItemDescriptor3" text,
+    "ItemDescriptor4" text,
+    "ItemDescriptor5" text,
     CONSTRAINT "PK_EstimateHeader" PRIMARY KEY ("Id")
 );
 
@@ -417,6 +441,12 @@ CREATE TABLE "EstimateWork" (
     "CompanyCode" bigint,
     "EstimateHeaderId" bigint,
     "ServiceItemId" bigint,
+    "HoursActual" numeric(19,4),
+    "Description" text,
+    "PriceActual" numeric(19,4),
+    "ExtPrice" numeric(19,4),
+    "Comments" text,
+    "DiscPercAndOrigAmount" text,
     CONSTRAINT "PK_EstimateWork" PRIMARY KEY ("Id")
 );
 

@@ -155,5 +155,42 @@ namespace WindowsApplication2.Tests
             Assert.Contains("Your licence allows " + CommonUser.CurrentUser.CompanyInfo.MaxWarehouses + " warehouse(s).", aTexts);
             Assert.True(aShop.Fresh<InvGroup>("DisplayName", "New W" + aShop.Tag).Single().IsWarehouse);
         }
+
+        [Fact]
+        public void EstimateListPrintsTheFocusedEstimate()
+        {
+            PersistenceManager aPersMgr = Start();
+            Shop aShop = new Shop(aPersMgr);
+            EstimateHeader aEstimate = aPersMgr.CreateEntity<EstimateHeader>();
+            aEstimate.Id = ReportTests2.Store.Temp();
+            aEstimate.CompanyCode = TestDatabase.CompanyCode;
+            aEstimate.EstimateNum_Wkst = "E" + aShop.Tag;
+            aEstimate.Total = 10m;
+            aEstimate.AddToManager();
+            EstimateDetail aLine = aPersMgr.CreateEntity<EstimateDetail>();
+            aLine.Id = ReportTests2.Store.Temp();
+            aLine.CompanyCode = TestDatabase.CompanyCode;
+            aLine.EstimateHeaderId = aEstimate.Id;
+            aLine.ItemNum = aShop.Item.ItemNum;
+            aLine.Description = aShop.Item.Description;
+            aLine.Quantity = 2;
+            aLine.ExtPrice = 10m;
+            aLine.AddToManager();
+            Assert.Null(aPersMgr.SaveChanges().EntitiesWithErrors);
+
+            Answer(() => xEstimateList.ShowForm(aPersMgr), f => f is xEstimateList && Later(f, () =>
+            {
+                FocusRow(f, "mEstimateHeaderGV", aEstimate);
+                Click(f, "mPrintButton");
+                Click(f, "mCloseButton");
+            }));
+            DevExpress.XtraPrinting.Preview.PrintPreviewFormEx aPreview = Application.OpenForms.OfType<DevExpress.XtraPrinting.Preview.PrintPreviewFormEx>().Last();
+            string aText = aPreview.PreviewText;
+            aPreview.Close();
+
+            Assert.Contains("E" + aShop.Tag, aText);
+            Assert.Contains(aShop.Item.Description, aText);
+            Assert.Contains("10.00", aText);
+        }
     }
 }

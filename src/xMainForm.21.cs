@@ -429,12 +429,12 @@ namespace WindowsApplication2
         private bool autoLogoffCheckOtherForm;
         private System.Net.NetworkInformation.Ping aPing = new System.Net.NetworkInformation.Ping();
         private string aPingAddress = "";
-        private bool aPingDone;
+        private bool aPingDone = true;
         private bool aPingFirst = true;
-        private bool aPingStart;
+        private bool aPingStart = true;
         private bool aPingSecondFailure;
         private bool aPingThirdFailure;
-        private bool aNetAdapterAvailable;
+        private bool aNetAdapterAvailable = true;
         private System.Timers.Timer timerLoading2;
         #endregion
 

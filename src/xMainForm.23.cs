@@ -43,6 +43,10 @@ namespace WindowsApplication2
             barReports.DropDownControl = popReportMenu;
             SetupBarButton.DropDownControl = popSetupMenu;
             HelpBarButton.DropDownControl = popHelpMenu;
+
+            // The program starts offline (CompanySettings.Connected false, the panel red) until the
+            // first ping answers; aPing_PingCompleted then switches online through ChangeConnectionFound.
+            mConnectionStatus.Text = "Disconnected";
         }
 
         #endregion
@@ -125,6 +129,9 @@ namespace WindowsApplication2
                 // The workstation totals and their last-fetch times, which the async totals
                 // queries start from (first, so that a failed store load does not leave them unset).
                 LoadWkstTotals();
+                // The company's stores, workstations, employees and the other rows the forms read
+                // from this cache (also before the store load, for the same reason).
+                mPersMgr.GetEntities<CompanyInfo>(BuildInitialQuery(), QueryStrategy.Normal);
                 GetStoreInfo();
                 LoadStore();
                 LoadInitialDataConsolidated();

@@ -18,14 +18,14 @@ namespace WindowsApplication2
         }
 
         /// <summary>
-        /// Shows the page's window and refreshes its data; called each time the page is selected.
+        /// Shows the page's window and refreshes its data; called each time the page is opened,
+        /// before it is selected (while the window does not count as visible yet).
         /// </summary>
         public void LoadForm()
         {
             if (!mForm.Visible)
                 mForm.Show();
-            else
-                mForm.LoadData();
+            mForm.LoadData();
         }
 
         /// <summary>

@@ -43,9 +43,22 @@ namespace WindowsApplication2
             buttonRequestStock.Enabled = Allowed(() => cEmployee.Sec_RequestStockViewList);
         }
 
-        /// <summary>The store is chosen (or the current one taken) as in xMainForm.PONewLink.</summary>
+        /// <summary>
+        /// As the menu's New PO (xMainForm.popPONew_ItemClick): refused offline, the multi-order
+        /// wizard with AllowMultiPO; else the store is chosen (or the current one taken) as in
+        /// xMainForm.PONewLink.
+        /// </summary>
         private void NewPOLink()
         {
+            if (!Online("Cannot create purchase orders while in offline mode."))
+            {
+                return;
+            }
+            if (((Model.CompanyInfoDataRow)CommonUser.CurrentUser.CompanyInfo).AllowMultiPO == true)
+            {
+                RunModal(() => xPOWizard.ShowForm(mPersMgr));
+                return;
+            }
             RunModal(() =>
             {
                 if (SelectStore() == "Continue")
@@ -55,8 +68,13 @@ namespace WindowsApplication2
             });
         }
 
+        /// <summary>As the menu's Receive Misc (xMainForm.popReceiveMisc_ItemClick): refused offline.</summary>
         private void ReceiveMiscLink()
         {
+            if (!Online("Cannot create new receiving while in offline mode."))
+            {
+                return;
+            }
             RunModal(() =>
             {
                 if (SelectStore() == "Continue")
@@ -64,6 +82,16 @@ namespace WindowsApplication2
                     xReceivingMisc.EditReceiving(mPersMgr);
                 }
             });
+        }
+
+        /// <summary>The menu entries' offline rule: false, after pMessage, while offline.</summary>
+        private static bool Online(string pMessage)
+        {
+            if (!CompanySettings.Default.Connected)
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show(pMessage + Environment.NewLine + "This is to prevent duplicate items from being created.");
+            }
+            return CompanySettings.Default.Connected;
         }
 
         private string SelectStore()

@@ -41,5 +41,24 @@ namespace WindowsApplication2.Tests
             Assert.Null(aPersMgr.SaveChanges().EntitiesWithErrors);
             Assert.Equal(new[] { aFirst.Id, aSecond.Id }.OrderBy(i => i), aOpen().Where(i => i == aFirst.Id || i == aSecond.Id).OrderBy(i => i));
         }
+
+        [Fact]
+        public void PurchasingPageButtonsKeepTheMenusOfflineRuleAndMultiPoSetting()
+        {
+            PersistenceManager aPersMgr = Start();
+            cPurchaseOptionsTabPage aPage = new cPurchaseOptionsTabPage(aPersMgr);
+            Form aMain = ShowPage(aPage);
+            CompanySettings.Default.Connected = false;
+            List<string> aShown = Answer(() => Click(aPage, "buttonNewPO"), f => false, DialogResult.Cancel);
+            aShown.AddRange(Answer(() => Click(aPage, "buttonReceiveMisc"), f => false, DialogResult.Cancel));
+            Assert.Equal(new[] { "Cannot create purchase orders while in offline mode.", "Cannot create new receiving while in offline mode." }, aShown.Select(s => s.Split('\n')[0].Trim()));
+
+            CompanySettings.Default.Connected = true;
+            ((CompanyInfoDataRow)CommonUser.CurrentUser.CompanyInfo).AllowMultiPO = true;
+            List<string> aOpened = new List<string>();
+            Answer(() => Click(aPage, "buttonNewPO"), f => { aOpened.Add(f.GetType().Name); return false; }, DialogResult.Cancel);
+            aMain.Close();
+            Assert.Equal(new[] { "xPOWizard" }, aOpened);
+        }
     }
 }

@@ -161,6 +161,8 @@ namespace WindowsApplication2.Tests
         {
             PersistenceManager aPersMgr = Start();
             Shop aShop = new Shop(aPersMgr);
+            // The main window's first ping takes the program online (New PO is refused offline).
+            CompanySettings.Default.Connected = true;
             cPurchaseOptionsTabPage aPage = new cPurchaseOptionsTabPage(aPersMgr);
             Form aMain = ShowPage(aPage);
             Answer(() => Click(aPage, "buttonNewPO"), f =>

@@ -127,6 +127,8 @@ namespace WindowsApplication2.Tests
             PersistenceManager aPersMgr = Start();
             Shop aShop = new Shop(aPersMgr);
             AtStoreA(aShop);
+            // The main window's first ping takes the program online (Receive Misc is refused offline).
+            CompanySettings.Default.Connected = true;
             cPurchaseOptionsTabPage aPage = new cPurchaseOptionsTabPage(aPersMgr);
             Form aMain = ShowPage(aPage);
             Answer(() => Click(aPage, "buttonReceiveMisc"), f =>

@@ -65,6 +65,12 @@ namespace WindowsApplication2
         {
         }
 
+        /// <summary>The first moment of the period shown (today, the week, month or year so far).</summary>
+        public DateTime StartTime
+        {
+            get { return mStartTime; }
+        }
+
         /// <summary>
         /// The date range is found before any import because the receipt, sales order and service
         /// queries use mStartTime and mEndTime in their Between clauses. CacheOnly copies only

@@ -89,9 +89,10 @@ namespace WindowsApplication2
                         if (!(processedReceipts.Contains(ReceiptProcess)))
                         {
                             // The key is recorded before the type is checked, so a receipt of any
-                            // other type is also marked as seen and skipped on later ticks.
+                            // other type, or from before the shown period, is also marked as seen
+                            // and skipped on later ticks.
                             processedReceipts.Add(ReceiptProcess);
-                            if (vHeader.ReceiptType == 0 || vHeader.ReceiptType == 1)
+                            if ((vHeader.ReceiptType == 0 || vHeader.ReceiptType == 1) && vHeader.ReceiptDateTime >= mCatgProcess.StartTime)
                             {
                                 //load the detail
                                 EntityList<Model.ReceiptDetail> vDetails = new EntityList<Model.ReceiptDetail>();

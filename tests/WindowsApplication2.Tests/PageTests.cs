@@ -60,5 +60,63 @@ namespace WindowsApplication2.Tests
             aMain.Close();
             Assert.Equal(new[] { "xPOWizard" }, aOpened);
         }
+
+        [Fact]
+        public void DashboardTodayCountsOnlyTodaysSales()
+        {
+            PersistenceManager aPersMgr = Start();
+            Shop aShop = new Shop(aPersMgr);
+            string aStore = aShop.StoreA.StoreName;
+            for (int i = 1; i <= 2; i++)
+            {
+                DateTime aDate = i == 1 ? DateTime.Now.AddDays(-3) : DateTime.Now;
+                decimal aAmount = i == 1 ? 100m : 80m;
+                ReceiptHeader aHeader = aPersMgr.CreateEntity<ReceiptHeader>();
+                aHeader.CompanyCode = TestDatabase.CompanyCode;
+                aHeader.LocationId = aShop.StoreA.LocationId;
+                aHeader.StoreName = aStore;
+                aHeader.WkstName = "W1";
+                aHeader.ReceiptNum = i;
+                aHeader.ReceiptType = 0;
+                aHeader.ReceiptDateTime = aHeader.ModifyDate = aDate;
+                aHeader.SubTotal = aAmount;
+                aHeader.Tax = 0;
+                aHeader.AddToManager();
+                ReceiptDetail aLine = aPersMgr.CreateEntity<ReceiptDetail>();
+                aLine.CompanyCode = TestDatabase.CompanyCode;
+                aLine.LocationId = aShop.StoreA.LocationId;
+                aLine.StoreName = aStore;
+                aLine.WkstName = "W1";
+                aLine.ReceiptNum = i;
+                aLine.SaleDate = aLine.TimeSold = aDate;
+                aLine.ItemNum = aShop.Item.ItemNum;
+                aLine.Description = aShop.Item.Description;
+                aLine.Quantity = 1;
+                aLine.Price = aLine.ExtPrice = aLine.PriceAdj = aLine.ExtPriceAdj = aAmount;
+                aLine.Tax = 0;
+                aLine.IsARPayment = false;
+                aLine.AddToManager();
+            }
+            Assert.Null(aPersMgr.SaveChanges().EntitiesWithErrors);
+            CompanySettings.Default.Connected = true;
+            xMainForm aForm = OpenMainWindow();
+            DashboardTests.WaitFor(() => WindowsApplication2.Settings.AsyncSettings.Default.ReceiptsUpdated);
+
+            string[] aHeaders = null;
+            List<string[]> aRows = null;
+            Click(aForm, "DashboardBarButton", f =>
+            {
+                // The category figures are computed on a thread (timer1 shows them); timer2 then adds the receipts the main window brought in.
+                DashboardTests.WaitFor(() => !Field<System.Windows.Forms.Timer>(f, "timer1").Enabled && !WindowsApplication2.Settings.AsyncSettings.Default.ReceiptsUpdated);
+                DevExpress.XtraPivotGrid.PivotGridControl aPivot = Field<DevExpress.XtraPivotGrid.PivotGridControl>(f, "pivotGridControl1");
+                aPivot.RefreshData();
+                aHeaders = aPivot.GetPrintHeaders();
+                aRows = aPivot.GetPrintRows().ToList();
+                return false;
+            });
+            Call(aForm, "AsyncQueriesStopAll");
+            int aColumn = Array.FindIndex(aHeaders, h => h.StartsWith(aStore) && h.EndsWith("Sales"));
+            Assert.Equal(80m.ToString("c2"), aRows.Last()[aColumn]);
+        }
     }
 }

@@ -22,9 +22,8 @@ namespace WindowsApplication2.Tests
             }
             Assert.True(CompanySettings.Default.Connected);
 
-            List<string> aShown = Answer(MenuTests.Pick(aForm, "popPONew"), f => false, DialogResult.Cancel);
-            Assert.DoesNotContain(aShown, s => s.StartsWith("Cannot create purchase orders"));
-            Assert.NotEmpty(aShown);
+            // New PO goes on to the store prompt instead of refusing.
+            Assert.Equal(new[] { "HeadOffice - Select Store" }, Answer(MenuTests.Pick(aForm, "popPONew"), f => false, DialogResult.Cancel));
         }
 
         [Fact]

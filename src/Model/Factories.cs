@@ -462,6 +462,13 @@ namespace Model
             aDetail.CreateDate = System.DateTime.Now;
             aDetail.ModifyDate = System.DateTime.Now;
             aDetail.AddToManager();
+            // The line shows the item's number (its sku), as the PO wizard fills it.
+            Inventory aItem = aDetail.Inventory;
+            if (aItem != null)
+            {
+                aDetail.ItemNumber = aItem.Sku;
+            }
+            aDetail.SumHeader();
             return aDetail;
         }
     }
@@ -478,11 +485,25 @@ namespace Model
             aHeader.EmployeeId = pEmployeeId;
             aHeader.CreatedBy = pEmployeeId;
             aHeader.VendorCode = pVendorCode;
+            aHeader.CompanyCode = WindowsApplication2.Helper_Classes.cCompany.CompanyCode;
+            aHeader.PoNumFull = (pLocationId ?? "").Trim() + "-" + pPONum.ToString();
             aHeader.OrderDateTime = System.DateTime.Now;
             aHeader.CreateDate = System.DateTime.Now;
             aHeader.ModifyDate = System.DateTime.Now;
             aHeader.Inactive = false;
             aHeader.AddToManager();
+            // The order shows its store and vendor by name, as the PO wizard fills them.
+            CompanyLocation aStore = aHeader.CompanyLocation;
+            if (aStore != null)
+            {
+                aHeader.StoreName = aStore.StoreName;
+            }
+            Vendor aVendor = aHeader.Vendor;
+            if (aVendor != null)
+            {
+                aHeader.VendorName = aVendor.VendorName;
+                aHeader.VendorAbvName = aVendor.VendorAbvName;
+            }
             return aHeader;
         }
     }
@@ -597,6 +618,7 @@ namespace Model
             aHeader.Id = cTempIds.Next();
             aHeader.LocationId = pLocationId;
             aHeader.ReceiptNum = pReceiptNum;
+            aHeader.CompanyCode = WindowsApplication2.Helper_Classes.cCompany.CompanyCode;
             aHeader.ReceiptType = (long)ReceiptTypeEnum.Sales;
             aHeader.ReceiptDateTime = System.DateTime.Now;
             aHeader.CreateDate = System.DateTime.Now;
@@ -741,6 +763,7 @@ namespace Model
         {
             SaleCouponHeader aHeader = cTempIds.NewEntity<SaleCouponHeader>(pPersMgr);
             aHeader.Id = cTempIds.Next();
+            aHeader.CompanyCode = WindowsApplication2.Helper_Classes.cCompany.CompanyCode;
             aHeader.IsEnabled = true;
             aHeader.ModifyDate = System.DateTime.Now;
             aHeader.AddToManager();
@@ -852,6 +875,7 @@ namespace Model
         {
             SubCategory aSubCategory = cTempIds.NewEntity<SubCategory>(pPersMgr);
             aSubCategory.Id = cTempIds.Next();
+            aSubCategory.CompanyCode = WindowsApplication2.Helper_Classes.cCompany.CompanyCode;
             aSubCategory.SubCatgName = pSubCatgName;
             aSubCategory.Description = pSubCatgName;
             aSubCategory.ModifyDate = System.DateTime.Now;

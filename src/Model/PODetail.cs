@@ -197,5 +197,38 @@ namespace Model
         protected PODetail(DataRowBuilder pRowBuilder) : base(pRowBuilder)
         {
         }
+
+        #region Totals of the order
+
+        // The order's totals follow these (POHeader.SumLines).
+
+        public override decimal? Quantity
+        {
+            get { return base.Quantity; }
+            set { base.Quantity = value; SumHeader(); }
+        }
+
+        public override decimal? QtyDue
+        {
+            get { return base.QtyDue; }
+            set { base.QtyDue = value; SumHeader(); }
+        }
+
+        public override decimal? ExtCost
+        {
+            get { return base.ExtCost; }
+            set { base.ExtCost = value; SumHeader(); }
+        }
+
+        internal void SumHeader()
+        {
+            POHeader aHeader = POHeader;
+            if (aHeader != null)
+            {
+                aHeader.SumLines();
+            }
+        }
+
+        #endregion
     }
 }

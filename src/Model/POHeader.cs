@@ -383,5 +383,31 @@ namespace Model
         protected POHeader(DataRowBuilder pRowBuilder) : base(pRowBuilder)
         {
         }
+
+        #region Totals of the lines
+
+        /// <summary>
+        /// The order's quantities and costs are those of its lines: the ordered and due quantities,
+        /// the item cost and the total with freight (as the order form computes them). Each change
+        /// of a line's quantity, due quantity or extended cost sets them again.
+        /// </summary>
+        public void SumLines()
+        {
+            decimal aQtyTotal = 0;
+            decimal aQtyDue = 0;
+            decimal aItemCost = 0;
+            foreach (PODetail aLine in PODetails)
+            {
+                aQtyTotal += aLine.Quantity ?? 0;
+                aQtyDue += aLine.QtyDue ?? 0;
+                aItemCost += aLine.ExtCost ?? 0;
+            }
+            QtyTotal = aQtyTotal;
+            QtyDue = aQtyDue;
+            ItemCost = aItemCost;
+            Total = aItemCost + (Freight ?? 0);
+        }
+
+        #endregion
     }
 }

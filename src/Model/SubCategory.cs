@@ -63,5 +63,13 @@ namespace Model
         protected SubCategory(DataRowBuilder pRowBuilder) : base(pRowBuilder)
         {
         }
+
+        // The sub-category editor names a sub-category by its description; the name the item
+        // import looks it up by (SubCatgName) is that same text, as SubCategory.Create sets both.
+        public override string Description
+        {
+            get { return base.Description; }
+            set { base.Description = value; SubCatgName = value; }
+        }
     }
 }

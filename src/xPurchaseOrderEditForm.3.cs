@@ -178,8 +178,9 @@ namespace WindowsApplication2
             mCommentMemoEdit.DataBindings.Add("EditValue", mPOHeaderBS, "SOFromText", true);
             mTermsTextEdit.DataBindings.Add("EditValue", mPOHeaderBS, "Terms", true);
             mFreightTextEdit.DataBindings.Add("EditValue", mPOHeaderBS, "Freight", true);
-            mTotalTextEdit.DataBindings.Add("EditValue", mPOHeaderBS, "Total", true);
-            mItemCostTextEdit.DataBindings.Add("EditValue", mPOHeaderBS, "ItemCost", true);
+            // Total and item cost are worked out from the lines (ComputeTotal): shown here, never written back.
+            mTotalTextEdit.DataBindings.Add("EditValue", mPOHeaderBS, "Total", true, DataSourceUpdateMode.Never);
+            mItemCostTextEdit.DataBindings.Add("EditValue", mPOHeaderBS, "ItemCost", true, DataSourceUpdateMode.Never);
             mSONumTextEdit.DataBindings.Add("EditValue", mPOHeaderBS, "SONum", true);
             mIsLockedCheckEdit.DataBindings.Add("EditValue", mPOHeaderBS, "IsLocked", true);
             mInactiveCheckEdit.DataBindings.Add("EditValue", mPOHeaderBS, "Inactive", true);

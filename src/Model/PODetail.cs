@@ -200,7 +200,8 @@ namespace Model
 
         #region Totals of the order
 
-        // The order's totals follow these (POHeader.SumLines).
+        // The order's totals follow these (POHeader.SumLines) once the line is in its manager,
+        // that is one of the order's lines.
 
         public override decimal? Quantity
         {
@@ -222,7 +223,7 @@ namespace Model
 
         internal void SumHeader()
         {
-            POHeader aHeader = POHeader;
+            POHeader aHeader = RowState == DataRowState.Detached ? null : POHeader;
             if (aHeader != null)
             {
                 aHeader.SumLines();

@@ -166,7 +166,7 @@ namespace WindowsApplication2.Tests
         }
 
         [Fact]
-        public void AutoPOFilledToMaxIsSavedWhole()
+        public void AutoPOFilledToMaxIsSavedWholeListedAndReceived()
         {
             PersistenceManager aPersMgr = Start();
             Shop aShop = new Shop(aPersMgr);

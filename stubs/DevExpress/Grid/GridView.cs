@@ -121,6 +121,7 @@ namespace DevExpress.XtraGrid.Views.Grid
     {
         private IList mList;
         private IBindingList mBindingList;
+        private BindingSource mPositionSource;
         private PropertyDescriptorCollection mProps = PropertyDescriptorCollection.Empty;
         private List<int> mShown = new List<int>();
         private readonly List<GridColumn> mDisplayColumns = new List<GridColumn>();
@@ -382,7 +383,26 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 mBindingList.ListChanged += List_ListChanged;
             }
+            if (mPositionSource != null)
+            {
+                mPositionSource.PositionChanged -= BindingSource_PositionChanged;
+            }
+            mPositionSource = GridControl?.DataSource as BindingSource;
+            if (mPositionSource != null)
+            {
+                mPositionSource.PositionChanged += BindingSource_PositionChanged;
+            }
             ShowData();
+        }
+
+        /// <summary>The focused row follows the binding source's current row (code moving Position).</summary>
+        private void BindingSource_PositionChanged(object sender, EventArgs e)
+        {
+            int aHandle = mShown.IndexOf(mPositionSource.Position);
+            if (!mInternalChange && aHandle >= 0 && aHandle != mFocused)
+            {
+                SetFocusedRow(aHandle, true);
+            }
         }
 
         /// <summary>Creates the columns if none are defined, then shows the columns and rows.</summary>
@@ -1242,7 +1262,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             object aValue = GetRowCellValue(aHandle, aColumn);
             if (Grid.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn && !(aValue is bool))
             {
-                aValue = aValue == null ? (object)null : Convert.ToBoolean(aValue);
+                aValue = aValue != null && Convert.ToBoolean(aValue);
             }
             e.Value = aValue;
         }

@@ -1,0 +1,85 @@
+using DevExpress.XtraGrid.Views.Grid;
+using WindowsApplication2.User_Controls;
+using static WindowsApplication2.Tests.Dialogs;
+using static WindowsApplication2.Tests.TestDatabase;
+
+namespace WindowsApplication2.Tests
+{
+    /// <summary>
+    /// The grid and editor stand-ins as the program's windows use them: a code list's new rows, check
+    /// boxes over empty values, a combo box bound through a list; and the employee window's Close.
+    /// </summary>
+    public class GridAndEditorTests
+    {
+        [Fact]
+        public void TwoNewDepartmentsAreBothSaved()
+        {
+            PersistenceManager aPersMgr = TestDatabase.Login();
+            string aShoes = Unique("Shoes"), aHats = Unique("Hats");
+
+            Dialogs.Run(() => xDepartmentsForm.DepartmentForm(aPersMgr, TestDatabase.CompanyCode), DialogResult.OK, f =>
+            {
+                if (!(f is xDepartmentsForm)) return false;
+                GridView aView = Field<GridView>(f, "mGridView");
+                foreach (string aName in new[] { aShoes, aHats })
+                {
+                    ClickNamed(f, "mNewButton");
+                    aView.SetRowCellValue(aView.FocusedRowHandle, "Description", aName);
+                }
+                ClickNamed(f, "mSaveButton");
+                ClickNamed(f, "mCloseButton");
+                return true;
+            });
+
+            Assert.Single(Read<Departments>("Description", aShoes));
+            Assert.Single(Read<Departments>("Description", aHats));
+        }
+
+        [Fact]
+        public void EmployeeListShowsAnEmptyFlagUnchecked()
+        {
+            PersistenceManager aPersMgr = TestDatabase.Login();
+            cEmployeeListTabPage aPage = new cEmployeeListTabPage(aPersMgr);
+            Form aMain = ShowPage(aPage);
+            xEmployeeForm aForm = (xEmployeeForm)Field(aPage, "mForm");
+            // The logged-in user was saved without the must-change-password flag.
+            int aRow = Rows(aForm, "mEmployeeGV").Cast<Employee>().ToList().FindIndex(x => x.EmployeeId == CommonUser.CurrentUser.EmployeeId);
+            DataGridView aGrid = Controls(aForm).OfType<DataGridView>().Single();
+
+            aGrid.Refresh();
+            object aShown = aGrid.Rows[aRow].Cells["colMustChangePassword"].FormattedValue;
+            aMain.Close();
+
+            Assert.Null(((Employee)Rows(aForm, "mEmployeeGV")[aRow]).MustChangePassword);
+            Assert.Equal(false, aShown);
+        }
+
+        [Fact]
+        public void WeekStartChosenInCompanySetupIsSaved()
+        {
+            PersistenceManager aPersMgr = TestDatabase.Login();
+            xSetupOptions_UC aSetup = new xSetupOptions_UC(aPersMgr);
+
+            SetupTests.Run(() => SetupTests.Press(aSetup, "buttonCompanySetup_Click"), SetupTests.When<xCompanySetup>(f =>
+            {
+                Field<ComboBox>(f, "mStartDayOfWeek_CB").SelectedIndex = 1;
+                SetupTests.Press(f, "mSaveButton_Click");
+            }));
+
+            Assert.Equal("Monday", Read<CompanyInfo>(CompanyInfoDataRow.CompanyCodeEntityColumn, TestDatabase.CompanyCode)[0].StartDayOfWeek);
+        }
+
+        [Fact]
+        public void EmployeeWindowFromTheMenuClosesOnClose()
+        {
+            xMainForm aMain = MainWindowTests.OpenMainWindow();
+            MainWindowTests.Click(aMain, "popEmployee");
+            xEmployeeForm aForm = aMain.MdiChildren.OfType<xEmployeeForm>().Single();
+
+            Dialogs.Run(() => Press(aForm, "mCloseButton"));
+
+            Assert.True(aForm.IsDisposed);
+            Assert.False(CompanySettings.Default.mInOtherForm);
+        }
+    }
+}

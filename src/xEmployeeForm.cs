@@ -185,7 +185,8 @@ namespace WindowsApplication2
 
         private void mCloseButton_Click(object sender, EventArgs e)
         {
-            if (this.TopLevel)
+            // A window of its own or a child window of the main window closes; docked in a page it stays.
+            if (this.TopLevel || this.IsMdiChild)
             {
                 this.Close();
             }

@@ -62,11 +62,17 @@ namespace WindowsApplication2.Tests
 
             SetupTests.Run(() => SetupTests.Press(aSetup, "buttonCompanySetup_Click"), SetupTests.When<xCompanySetup>(f =>
             {
+                // The boxes are on the Sales tab: a user brings it up, then chooses.
+                DevExpress.XtraTab.XtraTabPage aTab = Field<DevExpress.XtraTab.XtraTabPage>(f, "tabSales");
+                ((DevExpress.XtraTab.XtraTabControl)aTab.Parent).SelectedTabPage = aTab;
                 Field<ComboBox>(f, "mStartDayOfWeek_CB").SelectedIndex = 1;
+                Field<ComboBox>(f, "mCommissionType_CE").SelectedIndex = 2;
                 SetupTests.Press(f, "mSaveButton_Click");
             }));
 
-            Assert.Equal("Monday", Read<CompanyInfo>(CompanyInfoDataRow.CompanyCodeEntityColumn, TestDatabase.CompanyCode)[0].StartDayOfWeek);
+            CompanyInfo aCompany = Read<CompanyInfo>(CompanyInfoDataRow.CompanyCodeEntityColumn, TestDatabase.CompanyCode)[0];
+            Assert.Equal("Monday", aCompany.StartDayOfWeek);
+            Assert.Equal("Advanced", aCompany.CommissionType);
         }
 
         [Fact]
@@ -80,6 +86,10 @@ namespace WindowsApplication2.Tests
 
             Assert.True(aForm.IsDisposed);
             Assert.False(CompanySettings.Default.mInOtherForm);
+            // Docked in the main window's page, the form stays.
+            xEmployeeForm aDocked = (xEmployeeForm)Field(new cEmployeeListTabPage(TestDatabase.Connect()), "mForm");
+            Press(aDocked, "mCloseButton");
+            Assert.False(aDocked.IsDisposed);
         }
     }
 }

@@ -39,6 +39,8 @@ namespace DevExpress.XtraPrinting.Preview
 
             Controls.Add(mTextBox);
             Controls.Add(lTools);
+            // The text box selects all of its text when it first takes the focus: show it with nothing selected.
+            Shown += (s, e) => mTextBox.Select(0, 0);
         }
 
         /// <summary>The text the preview shows.</summary>

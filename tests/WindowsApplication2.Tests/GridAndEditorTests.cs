@@ -46,11 +46,12 @@ namespace WindowsApplication2.Tests
             int aRow = Rows(aForm, "mEmployeeGV").Cast<Employee>().ToList().FindIndex(x => x.EmployeeId == CommonUser.CurrentUser.EmployeeId);
             DataGridView aGrid = Controls(aForm).OfType<DataGridView>().Single();
 
+            Assert.Null(((Employee)Rows(aForm, "mEmployeeGV")[aRow]).MustChangePassword);
+
             aGrid.Refresh();
             object aShown = aGrid.Rows[aRow].Cells["colMustChangePassword"].FormattedValue;
             aMain.Close();
 
-            Assert.Null(((Employee)Rows(aForm, "mEmployeeGV")[aRow]).MustChangePassword);
             Assert.Equal(false, aShown);
         }
 

@@ -1,4 +1,7 @@
 using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
 using System.Windows.Forms;
 
 using DevExpress.XtraEditors;
@@ -13,9 +16,10 @@ using WindowsApplication2.Helper_Classes;
 namespace WindowsApplication2
 {
     /// <summary>
-    /// Purchase order wizard: picks a vendor and a store, optionally fills the order with that
-    /// vendor's items the store has below minimum (ordered up to maximum), and opens the order in
-    /// the purchase order edit form.
+    /// Multi-store purchase order wizard: picks a vendor and one or more stores, allocates the
+    /// vendor's items over the stores (optionally each store's items below minimum, ordered up to
+    /// maximum) in an editable grid, and makes one order per store, each opened in turn in the
+    /// purchase order edit form.
     /// </summary>
     public partial class xPOWizard : DevExpress.XtraEditors.XtraForm
     {
@@ -23,7 +27,10 @@ namespace WindowsApplication2
 
         private PersistenceManager mPersMgr;
         private EntityList<Vendor> mVendor;
-        private EntityList<CompanyLocation> mLocation;
+        private EntityList<InvGroup> mInvGroup;
+        private ArrayList mDetails;
+        private BindingList<cPOAllocateTemp> mAllocations = new BindingList<cPOAllocateTemp>();
+        private Dictionary<cPOAllocateTemp, InvStoreQuantity> mStoreQty = new Dictionary<cPOAllocateTemp, InvStoreQuantity>();
 
         #endregion
 
@@ -55,30 +62,47 @@ namespace WindowsApplication2
             mVendorLookUp.Properties.DisplayMember = "VendorName";
             mVendorLookUp.Properties.ValueMember = "VendorCode";
 
-            mLocation = new EntityList<CompanyLocation>();
-            mLocation.ReplaceRange(cPersistenceHelper.GetCompanyLocation(mPersMgr));
-            mStoreLookUp.Properties.DataSource = mLocation;
-            mStoreLookUp.Properties.DisplayMember = "StoreName";
-            mStoreLookUp.Properties.ValueMember = "LocationId";
-            mStoreLookUp.EditValue = CompanySettings.Default.CurrentStoreNum;
+            mInvGroup = new EntityList<InvGroup>();
+            RdbQuery aQuery = new RdbQuery(typeof(InvGroup));
+            aQuery.AddClause("CompanyCode", EntityQueryOp.EQ, CommonUser.CurrentUser.CompanyCode);
+            if (!cEmployee.SeeOtherStoresInHO)
+                aQuery.AddClause("InvGroupId", EntityQueryOp.EQ, CompanySettings.Default.InvGroupId);
+            aQuery.AddOrderBy(InvGroup.DisplayNameEntityColumn, ListSortDirection.Ascending);
+            mInvGroup.ReplaceRange(mPersMgr.GetEntities<InvGroup>(aQuery));
+            mInvGroupLB.DataSource = mInvGroup;
+            mInvGroupLB.DisplayMember = "DisplayName";
+            mInvGroupLB.UnSelectAll();
+            for (int i = 0; i < mInvGroup.Count; i++)
+            {
+                if (mInvGroup[i].InvGroupId == CompanySettings.Default.InvGroupId)
+                    mInvGroupLB.SetSelected(i, true);
+            }
+            mBS.DataSource = mAllocations;
             checkBelowMin.Checked = true;
+        }
+
+        /// <summary>A new vendor or store choice drops the allocation made for the old one.</summary>
+        private void Selection_Changed(object sender, EventArgs e)
+        {
+            mDetails = null;
+            mAllocations.Clear();
+        }
+
+        private void mAllocateButton_Click(object sender, EventArgs e)
+        {
+            AllocateItems();
         }
 
         private void mCreateButton_Click(object sender, EventArgs e)
         {
             string aVendorCode = mVendorLookUp.EditValue as string;
-            string aLocationId = mStoreLookUp.EditValue as string;
-            if (String.IsNullOrEmpty(aVendorCode) || String.IsNullOrEmpty(aLocationId))
+            if (String.IsNullOrEmpty(aVendorCode) || mInvGroupLB.SelectedIndices.Count == 0)
             {
-                XtraMessageBox.Show("Pick a vendor and a store.");
+                XtraMessageBox.Show("Pick a vendor and at least one store.");
                 return;
             }
-            CompanyLocation aLocation = null;
-            foreach (CompanyLocation aLoc in mLocation)
-            {
-                if (aLoc.LocationId == aLocationId)
-                    aLocation = aLoc;
-            }
+            if (mDetails == null)
+                AllocateItems();
             Vendor aVendor = null;
             foreach (Vendor aVen in mVendor)
             {
@@ -86,27 +110,35 @@ namespace WindowsApplication2
                     aVendor = aVen;
             }
 
-            mPersMgr.BeginCheckpoint();
-            CompanySettings.Default.mNewPOLocation = aLocationId;
-            CompanySettings.Default.mNewPOAddressID = cConvert.ToInt64(aLocation.AddressId);
-            long aPONum = cPoHelper.GetNextPoNum(mPersMgr);
-            POHeader aHeader = POHeader.Create(mPersMgr, aLocationId, aPONum, cConvert.ToInt64(aLocation.AddressId), CommonUser.CurrentUser.EmployeeId, aVendorCode);
-            aHeader.CompanyCode = CommonUser.CurrentUser.CompanyCode;
-            aHeader.Status = cPoHelper.Status_Open;
-            aHeader.Paid = false;
-            aHeader.PoNumFull = aLocationId.Trim() + "-" + aPONum.ToString();
-            aHeader.StoreName = aLocation.StoreName;
-            aHeader.VendorName = aVendor.VendorName;
-            aHeader.VendorAbvName = aVendor.VendorAbvName;
-            aHeader.VendorBillingTerms = aVendor.BillingTerms;
-
-            if (checkBelowMin.Checked)
-                AddItemsBelowMin(aHeader, aLocation, aVendorCode);
+            List<InvGroup> aGroups = new List<InvGroup>();
+            foreach (int aIndex in mInvGroupLB.SelectedIndices)
+                aGroups.Add(mInvGroup[aIndex]);
 
             this.Hide();
-            bool aSaved = xPurchaseOrderEditForm.PODetailForm(mPersMgr, aHeader, 0, 0, -1, 0);
-            if (!aSaved)
-                mPersMgr.RollbackCheckpoint();
+            int aCount = 0;
+            foreach (InvGroup aGroup in aGroups)
+            {
+                cPOHeaderTemp aTemp = new cPOHeaderTemp(aGroup, aCount++);
+                aTemp.VendorCode = aVendorCode;
+                mPersMgr.BeginCheckpoint();
+                CompanySettings.Default.mNewPOLocation = aTemp.LocationId;
+                CompanySettings.Default.mNewPOAddressID = aTemp.ShipAddress;
+                POHeader aHeader = POHeader.Create(mPersMgr, aTemp.LocationId, aTemp.nextPONum, aTemp.ShipAddress, CommonUser.CurrentUser.EmployeeId, aTemp.VendorCode);
+                aHeader.CompanyCode = CommonUser.CurrentUser.CompanyCode;
+                aHeader.Status = cPoHelper.Status_Open;
+                aHeader.Paid = false;
+                aHeader.PoNumFull = aTemp.LocationId.Trim() + "-" + aTemp.nextPONum.ToString();
+                aHeader.StoreName = aGroup.CompanyLocations[0].StoreName;
+                aHeader.VendorName = aVendor.VendorName;
+                aHeader.VendorAbvName = aVendor.VendorAbvName;
+                aHeader.VendorBillingTerms = aVendor.BillingTerms;
+
+                AddAllocatedItems(aHeader, aGroup);
+
+                bool aSaved = xPurchaseOrderEditForm.PODetailForm(mPersMgr, aHeader, 0, 0, -1, 0);
+                if (!aSaved)
+                    mPersMgr.RollbackCheckpoint();
+            }
             this.Close();
         }
 
@@ -120,33 +152,76 @@ namespace WindowsApplication2
         #region Helpers
 
         /// <summary>
-        /// One line per vendor item whose on hand at the store is below its minimum, for the
-        /// quantity that brings it to its maximum, put on order at the store as the auto PO does.
+        /// One work line per vendor item stocked in the chosen stores, with one allocation row per
+        /// store; with the below-minimum box checked a store's row starts at the quantity that
+        /// brings its on hand and on order from below its minimum to its maximum, otherwise at 0.
         /// </summary>
-        private void AddItemsBelowMin(POHeader pHeader, CompanyLocation pLocation, string pVendorCode)
+        private void AllocateItems()
         {
-            EntityList<InvStoreQuantity> aQtyList = new EntityList<InvStoreQuantity>();
-            aQtyList.ReplaceRange(cPersistenceHelper.GetInvStoreQuantity_Store(mPersMgr, pLocation.InvGroupId));
-            decimal aTotal = 0;
-            foreach (InvStoreQuantity aQty in aQtyList)
+            mDetails = new ArrayList();
+            mAllocations.Clear();
+            mStoreQty.Clear();
+            string aVendorCode = mVendorLookUp.EditValue as string;
+            foreach (int aIndex in mInvGroupLB.SelectedIndices)
             {
-                Inventory aItem = aQty.Inventory;
-                if (aItem == null || aItem.VendorCode != pVendorCode || aItem.Inactive == true)
-                    continue;
-                long aOnHand = cConvert.ToInt64(aQty.LocationOHQty) + cConvert.ToInt64(aQty.OnOrderQty);
-                long aMin = cConvert.ToInt64(aQty.Min);
-                long aMax = Math.Max(cConvert.ToInt64(aQty.Max), aMin);
-                if (aMin <= 0 || aOnHand >= aMin)
-                    continue;
-                decimal aOrder = aMax - aOnHand;
-                decimal aCost = cConvert.ToDecimal(aItem.LastCost);
-                PODetail aLine = PODetail.Create(mPersMgr, pHeader.LocationId, pHeader.PONum, aItem.ItemNum, aItem.Description, aCost, aCost, cConvert.ToDecimal(aItem.AvgCost), aOrder, pHeader.Id);
-                aLine.ItemNumber = aItem.Sku;
-                aLine.InvGroupId = pLocation.InvGroupId;
-                aLine.RetailPrice = cConvert.ToDecimal(aItem.Price);
-                aLine.QtyFullfiled = 0;
-                aQty.OnOrderQty = cConvert.ToInt64(aQty.OnOrderQty) + (long)aOrder;
-                aTotal += cConvert.ToDecimal(aLine.ExtCost);
+                InvGroup aGroup = mInvGroup[aIndex];
+                EntityList<InvStoreQuantity> aQtyList = new EntityList<InvStoreQuantity>();
+                RdbQuery aQuery = new RdbQuery(typeof(InvStoreQuantity));
+                aQuery.AddClause(cPersistenceHelper.CompanyCodeClause);
+                aQuery.AddClause("InvGroupId", EntityQueryOp.EQ, aGroup.InvGroupId);
+                aQtyList.ReplaceRange(mPersMgr.GetEntities<InvStoreQuantity>(aQuery));
+                foreach (InvStoreQuantity aQty in aQtyList)
+                {
+                    Inventory aItem = aQty.Inventory;
+                    if (aItem == null || aItem.VendorCode != aVendorCode || aItem.Inactive == true)
+                        continue;
+                    cPODetailTemp aLine = null;
+                    foreach (cPODetailTemp aDetail in mDetails)
+                    {
+                        if (aDetail.ItemNum == aItem.ItemNum)
+                            aLine = aDetail;
+                    }
+                    if (aLine == null)
+                    {
+                        aLine = new cPODetailTemp(aItem);
+                        mDetails.Add(aLine);
+                    }
+                    cPOAllocateTemp aAllocate = new cPOAllocateTemp(aGroup, aLine);
+                    long aOnHand = cConvert.ToInt64(aQty.LocationOHQty) + cConvert.ToInt64(aQty.OnOrderQty);
+                    long aMin = cConvert.ToInt64(aQty.Min);
+                    long aMax = Math.Max(cConvert.ToInt64(aQty.Max), aMin);
+                    if (checkBelowMin.Checked && aMin > 0 && aOnHand < aMin)
+                        aAllocate.OrdQty = aMax - aOnHand;
+                    aLine.AllocateTable.Add(aAllocate);
+                    mStoreQty[aAllocate] = aQty;
+                    mAllocations.Add(aAllocate);
+                }
+            }
+        }
+
+        /// <summary>
+        /// One line per allocation of the store with a quantity, put on order at the store as the
+        /// auto PO does.
+        /// </summary>
+        private void AddAllocatedItems(POHeader pHeader, InvGroup pGroup)
+        {
+            decimal aTotal = 0;
+            foreach (cPODetailTemp aDetail in mDetails)
+            {
+                for (int i = 0; i < aDetail.AllocateCount; i++)
+                {
+                    cPOAllocateTemp aAllocate = aDetail.AllocateRetrieve(i);
+                    if (aAllocate.InvGroupId != pGroup.InvGroupId || aAllocate.OrdQty <= 0)
+                        continue;
+                    PODetail aLine = PODetail.Create(mPersMgr, pHeader.LocationId, pHeader.PONum, aAllocate.ItemNum, aAllocate.Description, aAllocate.Cost, aDetail.LastCost, aDetail.AvgCost, aAllocate.OrdQty, pHeader.Id);
+                    aLine.ItemNumber = aDetail.ItemNumber;
+                    aLine.InvGroupId = pGroup.InvGroupId;
+                    aLine.RetailPrice = aAllocate.Price;
+                    aLine.QtyFullfiled = 0;
+                    InvStoreQuantity aQty = mStoreQty[aAllocate];
+                    aQty.OnOrderQty = cConvert.ToInt64(aQty.OnOrderQty) + aAllocate.OrdQty;
+                    aTotal += cConvert.ToDecimal(aLine.ExtCost);
+                }
             }
             pHeader.ItemCost = aTotal;
             pHeader.Total = aTotal;

@@ -104,6 +104,7 @@ namespace WindowsApplication2.Tests
             InvStoreQuantity aQtyB = pShop.Item.GetStoreQtyRecord(pPersMgr, null, pShop.StoreB.InvGroupId.Value);
             aQtyB.Min = 4;
             aQtyB.Max = 6;
+            pShop.StoreB.InvGroup.AddressId = pShop.StoreB.AddressId;
             Assert.Null(pPersMgr.SaveChanges().EntitiesWithErrors);
             cPurchaseOptionsTabPage aPage = new cPurchaseOptionsTabPage(pPersMgr);
             Form aMain = ShowPage(aPage);
@@ -116,7 +117,8 @@ namespace WindowsApplication2.Tests
                 return f is xPOWizard && Later(f, () =>
                 {
                     Field<DevExpress.XtraEditors.LookUpEdit>(f, "mVendorLookUp").EditValue = pShop.Vendor.VendorCode;
-                    Field<DevExpress.XtraEditors.LookUpEdit>(f, "mStoreLookUp").EditValue = pShop.StoreB.LocationId;
+                    Field<ListBox>(f, "mInvGroupLB").ClearSelected();
+                    Field<ListBox>(f, "mInvGroupLB").SelectedItem = pShop.StoreB.InvGroup;
                     Click(f, "mCreateButton");
                 });
             });

@@ -1,0 +1,59 @@
+using static WindowsApplication2.Tests.Dialogs;
+
+namespace WindowsApplication2.Tests
+{
+    /// <summary>
+    /// The multi-store purchase order wizard, the QuickBooks link setup, the referral reports and
+    /// the marketing report by department/category/vendor, opened the way the main window opens them.
+    /// </summary>
+    public class CustomerAndMultiPOTests : PurchasingTestBase
+    {
+        #region Multi PO
+
+        [Fact]
+        public void NewMultiPOMakesOnePOPerStoreWithEachStoresAllocation()
+        {
+            PersistenceManager aPersMgr = Start();
+            Shop aShop = new Shop(aPersMgr);
+            foreach (CompanyLocation aStore in new[] { aShop.StoreA, aShop.StoreB })
+            {
+                InvStoreQuantity aQty = aShop.Item.GetStoreQtyRecord(aPersMgr, null, aStore.InvGroupId.Value);
+                aQty.Min = 12;
+                aQty.Max = 15;
+                aStore.InvGroup.AddressId = aStore.AddressId;
+            }
+            Assert.Null(aPersMgr.SaveChanges().EntitiesWithErrors);
+            xMainForm aForm = MenuTests.OpenAt(aShop.StoreA);
+            // The vendors the main window's initial load (behind the licence check) keeps in its cache.
+            Field<PersistenceManager>(aForm, "mPersMgr").GetEntities<Vendor>();
+            Answer(MenuTests.Pick(aForm, "barNewMultiPo"), f =>
+            {
+                if (f is xPurchaseOrderEditForm)
+                {
+                    return Later(f, () => Click(f, "mSaveButton"));
+                }
+                return f is xPOWizard && Later(f, () =>
+                {
+                    Field<DevExpress.XtraEditors.LookUpEdit>(f, "mVendorLookUp").EditValue = aShop.Vendor.VendorCode;
+                    ListBox aStores = Field<ListBox>(f, "mInvGroupLB");
+                    aStores.ClearSelected();
+                    for (int i = 0; i < aStores.Items.Count; i++)
+                    {
+                        long aId = ((InvGroup)aStores.Items[i]).InvGroupId;
+                        aStores.SetSelected(i, aId == aShop.StoreA.InvGroupId || aId == aShop.StoreB.InvGroupId);
+                    }
+                    Click(f, "mAllocateButton");
+                    List<object> aRows = Rows(f, "mGridView");
+                    Assert.Equal(new long[] { 5, 15 }, aRows.Select(r => ((cPOAllocateTemp)r).OrdQty).ToArray());
+                    ((cPOAllocateTemp)aRows[1]).OrdQty = 9;
+                    Click(f, "mCreateButton");
+                });
+            });
+
+            aShop.CheckOrder(aShop.Fresh<POHeader>("LocationId", aShop.StoreA.LocationId).Single(), aShop.StoreA, 5m);
+            aShop.CheckOrder(aShop.Fresh<POHeader>("LocationId", aShop.StoreB.LocationId).Single(), aShop.StoreB, 9m);
+        }
+
+        #endregion
+    }
+}

@@ -2,6 +2,9 @@ using System;
 using System.Collections;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
+using Model;
 using WindowsApplication2.Helper_Classes;
 using WindowsApplication2.Settings;
 
@@ -9,10 +12,13 @@ namespace WindowsApplication2
 {
     /// <summary>
     /// Accounting-program link setup: the company file the link opens (QBSettings.FileName), and
-    /// a look at the accounts, vendors and customers read from it through cQBLink.
+    /// a look at the accounts, vendors and customers read from it through cQBLink; the accounts
+    /// chosen in the grid's selection column are kept as the linked accounts (COAImport).
     /// </summary>
     public partial class xQBSetup : DevExpress.XtraEditors.XtraForm
     {
+        private ArrayList mAccounts;
+
         public xQBSetup()
         {
             InitializeComponent();
@@ -67,7 +73,8 @@ namespace WindowsApplication2
         {
             SaveFileName();
             Cursor.Current = Cursors.WaitCursor;
-            ShowList(new cQBLink().DoAccountQuery(), "accounts");
+            mAccounts = new cQBLink().DoAccountQuery();
+            ShowList(mAccounts, "accounts");
         }
 
         private void mVendorsButton_Click(object sender, EventArgs e)
@@ -108,9 +115,38 @@ namespace WindowsApplication2
             }
         }
 
+        /// <summary>
+        /// Each chosen account that is not linked yet becomes a COAImport row, the accounts the
+        /// export's chart of accounts offers.
+        /// </summary>
+        private void SaveAccounts()
+        {
+            if (mAccounts == null) return;
+            PersistenceManager aPersMgr = CommonUser.CurrentUser.PersistenceManager;
+            RdbQuery aQuery = new RdbQuery(typeof(COAImport));
+            aQuery.AddClause(cPersistenceHelper.CompanyCodeClause);
+            EntityList<COAImport> aLinked = new EntityList<COAImport>();
+            aLinked.ReplaceRange(aPersMgr.GetEntities<COAImport>(aQuery));
+            EntityList<COAImport> aNew = new EntityList<COAImport>();
+            foreach (cQBAccounts aAccount in mAccounts)
+            {
+                if (!aAccount.isSelected || aLinked.Find(p => p.AccountName == aAccount.AccountName) != null) continue;
+                COAImport aRow = (COAImport)aPersMgr.CreateEntity(typeof(COAImport));
+                aPersMgr.GenerateId(aRow, COAImportDataRow.IdEntityColumn);
+                aRow.AccountName = aAccount.AccountName;
+                aRow.AccountNumber = aAccount.AccountNumber;
+                aRow.CompanyCode = cCompany.CompanyCode;
+                aRow.ModifyDate = DateTime.Now;
+                aRow.AddToManager();
+                aNew.Add(aRow);
+            }
+            aPersMgr.SaveChanges(aNew);
+        }
+
         private void mSaveButton_Click(object sender, EventArgs e)
         {
             SaveFileName();
+            SaveAccounts();
             this.DialogResult = DialogResult.OK;
             this.Close();
         }

@@ -1,3 +1,4 @@
+using System.IO;
 using static WindowsApplication2.Tests.Dialogs;
 
 namespace WindowsApplication2.Tests
@@ -52,6 +53,42 @@ namespace WindowsApplication2.Tests
 
             aShop.CheckOrder(aShop.Fresh<POHeader>("LocationId", aShop.StoreA.LocationId).Single(), aShop.StoreA, 5m);
             aShop.CheckOrder(aShop.Fresh<POHeader>("LocationId", aShop.StoreB.LocationId).Single(), aShop.StoreB, 9m);
+        }
+
+        #endregion
+
+        #region QuickBooks link
+
+        [Fact]
+        public void QuickBooksLinkKeepsTheChosenAccountForTheExportChartOfAccounts()
+        {
+            PersistenceManager aPersMgr = TestDatabase.Login();
+            string aFile = Path.Combine(Path.GetTempPath(), TestDatabase.Unique("qb") + ".xml");
+            File.WriteAllText(aFile, "<?xml version=\"1.0\"?><QBXML><QBXMLMsgsRs><AccountQueryRs>" +
+                "<AccountRet><Name>Sales Income</Name><AccountNumber>4000</AccountNumber></AccountRet>" +
+                "<AccountRet><Name>Cash On Hand</Name><AccountNumber>1000</AccountNumber></AccountRet>" +
+                "</AccountQueryRs></QBXMLMsgsRs></QBXML>");
+            ExportSet aSet = ExportSet.Create(aPersMgr);
+            aSet.Name = TestDatabase.Unique("Qb");
+            Assert.True(aPersMgr.SaveChanges().Ok);
+            string aStatus = null;
+            Answer(() => Press(new User_Controls.xSetupOptions_UC(aPersMgr), "buttonQBLinkSetup"), f => f is xQBSetup && Later(f, () =>
+            {
+                ((Control)Field(f, "mFileNameTE")).Text = aFile;
+                Press(f, "mAccountsButton");
+                aStatus = ((Control)Field(f, "labelStatus")).Text;
+                Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridView1").SetRowCellValue(1, "isSelected", true);
+                Press(f, "mSaveButton");
+            }));
+
+            List<string> aOffered = null;
+            Answer(() => ExportSetFiles.xExportCOAForm.ShowForm(aPersMgr, aSet), f => f is ExportSetFiles.xExportCOAForm && Later(f, () =>
+            {
+                aOffered = ((IList<COAImport>)Field(f, "mCOAImport")).Select(r => r.AccountName + " " + r.AccountNumber).ToList();
+                f.Close();
+            }));
+            Assert.Equal("2 accounts read.", aStatus);
+            Assert.Equal(new[] { "Cash On Hand 1000" }, aOffered);
         }
 
         #endregion

@@ -23,6 +23,8 @@ namespace WindowsApplication2 {
             this.mInvUnSelectAll = new DevExpress.XtraEditors.SimpleButton();
             this.mInvSelectAll = new DevExpress.XtraEditors.SimpleButton();
             this.mInvGroupLB = new DevExpress.XtraEditors.ListBoxControl();
+            this.labelReferalType = new DevExpress.XtraEditors.LabelControl();
+            this.mReferalTypeLB = new DevExpress.XtraEditors.ListBoxControl();
             this.mInvGroupBS = new System.Windows.Forms.BindingSource(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.mDateFilter1end.Properties.VistaTimeProperties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.mDateFilter1end.Properties)).BeginInit();
@@ -138,6 +140,26 @@ namespace WindowsApplication2 {
             this.mInvGroupLB.TabIndex = 36;
             this.mInvGroupLB.ValueMember = "InvGroupId";
             // 
+            // labelReferalType
+            // 
+            this.labelReferalType.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+            this.labelReferalType.Location = new System.Drawing.Point(310, 91);
+            this.labelReferalType.Name = "labelReferalType";
+            this.labelReferalType.Size = new System.Drawing.Size(120, 13);
+            this.labelReferalType.TabIndex = 41;
+            this.labelReferalType.Text = "Select Referral Types:";
+            this.labelReferalType.Visible = false;
+            // 
+            // mReferalTypeLB
+            // 
+            this.mReferalTypeLB.DisplayMember = "ReferalName";
+            this.mReferalTypeLB.Location = new System.Drawing.Point(310, 111);
+            this.mReferalTypeLB.Name = "mReferalTypeLB";
+            this.mReferalTypeLB.SelectionMode = System.Windows.Forms.SelectionMode.MultiSimple;
+            this.mReferalTypeLB.Size = new System.Drawing.Size(148, 203);
+            this.mReferalTypeLB.TabIndex = 40;
+            this.mReferalTypeLB.Visible = false;
+            // 
             // mInvGroupBS
             // 
             this.mInvGroupBS.DataSource = typeof(Model.InvGroup);
@@ -148,6 +170,8 @@ namespace WindowsApplication2 {
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(470, 326);
             this.ControlBox = false;
+            this.Controls.Add(this.labelReferalType);
+            this.Controls.Add(this.mReferalTypeLB);
             this.Controls.Add(this.labelControl1);
             this.Controls.Add(this.mInvUnSelectAll);
             this.Controls.Add(this.mInvSelectAll);
@@ -188,5 +212,7 @@ namespace WindowsApplication2 {
         private DevExpress.XtraEditors.SimpleButton mInvSelectAll;
         private DevExpress.XtraEditors.ListBoxControl mInvGroupLB;
         private System.Windows.Forms.BindingSource mInvGroupBS;
+        private DevExpress.XtraEditors.LabelControl labelReferalType;
+        private DevExpress.XtraEditors.ListBoxControl mReferalTypeLB;
     }
 }

@@ -11,6 +11,8 @@ namespace WindowsApplication2 {
     public partial class xFilterForm6 : DevExpress.XtraEditors.XtraForm {
         private PersistenceManager mPersMgr;
         private EntityList<InvGroup> mInvGroup;
+        private EntityList<ReferalType> mReferalType;
+        private bool mShowReferalTypes;
 
         public xFilterForm6(PersistenceManager pPersMgr) {
             InitializeComponent();
@@ -21,7 +23,15 @@ namespace WindowsApplication2 {
         }
 
         public static bool ShowForm(PersistenceManager pPersMgr) {
+            return ShowForm(pPersMgr, false);
+        }
+
+        /// <summary>
+        /// With pReferalTypes the form also offers the referral types, for the referral reports.
+        /// </summary>
+        public static bool ShowForm(PersistenceManager pPersMgr, bool pReferalTypes) {
             xFilterForm6 frm = new xFilterForm6(pPersMgr);
+            frm.mShowReferalTypes = pReferalTypes;
             mResult = false;
             frm.ShowDialog();
             frm.Dispose();
@@ -45,6 +55,18 @@ namespace WindowsApplication2 {
         private void LoadData() {
             mInvGroup.ReplaceRange(cPersistenceHelper.GetInvGroups_All(mPersMgr));
             mInvGroup.ApplySort("DisplayName", System.ComponentModel.ListSortDirection.Ascending, false);
+
+            labelReferalType.Visible = mShowReferalTypes;
+            mReferalTypeLB.Visible = mShowReferalTypes;
+            if (mShowReferalTypes) {
+                RdbQuery query = new RdbQuery(typeof(ReferalType));
+                query.AddClause(ReferalTypeDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, CommonUser.CurrentUser.CompanyCode);
+                query.AddOrderBy(ReferalTypeDataRow.ReferalNameEntityColumn);
+                mReferalType = new EntityList<ReferalType>();
+                mReferalType.ReplaceRange(mPersMgr.GetEntities<ReferalType>(query));
+                mReferalTypeLB.DataSource = mReferalType;
+                mReferalTypeLB.UnSelectAll();
+            }
         }
 
         private bool SetInvGroupFilter() {
@@ -81,6 +103,22 @@ namespace WindowsApplication2 {
             }
         }
 
+        /// <summary>
+        /// The chosen referral types, or every type when none is chosen, for the referral reports.
+        /// </summary>
+        private bool SetReferalTypeFilter() {
+            if (mShowReferalTypes) {
+                ArrayList refTypes = new ArrayList();
+                foreach (ReferalType type in mReferalType) {
+                    if (mReferalTypeLB.SelectedIndices.Count == 0 || mReferalTypeLB.SelectedItems.Contains(type)) {
+                        refTypes.Add(type);
+                    }
+                }
+                WindowsApplication2.Settings.FilterSettings.Default.ReferalTypeList = refTypes;
+            }
+            return true;
+        }
+
         private bool SetDate1Filter() {
             // A start and end on the same day pass, because the end carries the late time of day.
             if ((DateTime)mDateFilter1end.EditValue >= (DateTime)mDateFilter1start.EditValue) {
@@ -94,10 +132,10 @@ namespace WindowsApplication2 {
         }
 
         private void UseFilters() {
-            // Uses & rather than && so both filters always run. The group filter is written to
+            // Uses & rather than && so all filters always run. The group filter is written to
             // settings even when the dates are rejected, but Save is reached only when both
             // succeed.
-            if (SetDate1Filter() & SetInvGroupFilter()) {
+            if (SetDate1Filter() & SetInvGroupFilter() & SetReferalTypeFilter()) {
                 mResult = true;
                 CompanySettings.Default.Save();
                 this.DialogResult = DialogResult.OK;

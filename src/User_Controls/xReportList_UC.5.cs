@@ -451,12 +451,12 @@ namespace WindowsApplication2.User_Controls
 
         private void btnCustomerRefPerformance_Click(object sender, EventArgs e)
         {
-            if (xFilterForm6.ShowForm(mPersMgr)) cCustomerRefPerformanceReport.RunReport(mPersMgr);
+            if (xFilterForm6.ShowForm(mPersMgr, true)) cCustomerRefPerformanceReport.RunReport(mPersMgr);
         }
 
         private void btnCustomerByRef_Click(object sender, EventArgs e)
         {
-            if (xFilterForm6.ShowForm(mPersMgr)) cCustomerByReferenceReport.RunReport(mPersMgr);
+            if (xFilterForm6.ShowForm(mPersMgr, true)) cCustomerByReferenceReport.RunReport(mPersMgr);
         }
 
         private void buttonArReport_Click(object sender, EventArgs e)

@@ -92,5 +92,48 @@ namespace WindowsApplication2.Tests
         }
 
         #endregion
+
+        #region Referral reports
+
+        /// <summary>A customer of today with 2 items bought for 21.00, referred by a new type pType.</summary>
+        private static void Referred(PersistenceManager pPersMgr, string pType, string pLastName)
+        {
+            ReferalType aType = pPersMgr.CreateEntity<ReferalType>();
+            aType.Id = ReportTests2.Store.Temp();
+            aType.CompanyCode = TestDatabase.CompanyCode;
+            aType.ReferalName = pType;
+            aType.AddToManager();
+            Assert.Null(pPersMgr.SaveChanges().EntitiesWithErrors);
+            Customer aCustomer = Customer.Create(pPersMgr, TestDatabase.CompanyCode, CommonUser.CurrentUser.EmployeeId);
+            aCustomer.CustomerId = TestDatabase.Unique("C");
+            aCustomer.FirstName = "Ann";
+            aCustomer.LastName = pLastName;
+            aCustomer.ReferalTypeId = aType.Id;
+            aCustomer.ReferalName = pType;
+            aCustomer.TotalSales = 21m;
+            aCustomer.TotalItemsSold = 2m;
+            Assert.Null(pPersMgr.SaveChanges().EntitiesWithErrors);
+        }
+
+        [Fact]
+        public void CustomerByReferralTypeListsTheCustomersOfTheTypeChosenInItsFilter()
+        {
+            User_Controls.xReportList_UC aList;
+            ReportTests2.Store aStore = ReportTests2.Start(out aList);
+            Referred(aStore.Item.PersistenceManager, "Friend " + aStore.Tag, "Friendly" + aStore.Tag);
+            Referred(aStore.Item.PersistenceManager, "Radio " + aStore.Tag, "Listener" + aStore.Tag);
+
+            string aText = string.Join("\n", ReportTests2.Press(aList, "btnCustomerByRef", f => f is xFilterForm6 && Later(f, () =>
+            {
+                ListBox aTypes = Field<ListBox>(f, "mReferalTypeLB");
+                aTypes.SetSelected(aTypes.FindStringExact("Radio " + aStore.Tag), true);
+                Click(f, "mUseFiltersButton");
+            })));
+
+            Assert.Contains("Ann Listener" + aStore.Tag, aText);
+            Assert.DoesNotContain("Friendly" + aStore.Tag, aText);
+        }
+
+        #endregion
     }
 }

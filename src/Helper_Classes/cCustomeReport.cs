@@ -221,6 +221,58 @@ namespace WindowsApplication2.Helper_Classes
 
         private List<cCustomerHistorySummaryData> mReportData;
 
+        ////////------------------------------
+        /// Marketing by vendor and store
+
+        /// <summary>
+        /// The summary report for the customers who bought items of the vendors chosen in
+        /// xFilterForm13b (FilterSettings.VendorList) in its chosen stores (InvGroupList); a
+        /// customer's receipt total is what those lines sold for.
+        /// </summary>
+        public void CreateVendorSummaryReport(PersistenceManager passedin)
+        {
+            mPersMgr = passedin;
+            mReportData = new List<cCustomerHistorySummaryData>();
+            mCustomer = new EntityList<Customer>();
+
+            ArrayList vendorCodes = new ArrayList();
+            foreach (Vendor vend in WindowsApplication2.Settings.FilterSettings.Default.VendorList)
+            {
+                vendorCodes.Add(vend.VendorCode);
+            }
+            ArrayList groupIds = new ArrayList();
+            foreach (InvGroup group in WindowsApplication2.Settings.FilterSettings.Default.InvGroupList)
+            {
+                groupIds.Add(group.InvGroupId);
+            }
+
+            RdbQuery iq = new RdbQuery(typeof(Inventory));
+            iq.AddClause(cPersistenceHelper.CompanyCodeClause);
+            iq.AddClause(InventoryDataRow.VendorCodeEntityColumn, EntityQueryOp.In, vendorCodes);
+            ArrayList itemNums = new ArrayList();
+            foreach (Inventory item in mPersMgr.GetEntities<Inventory>(iq))
+            {
+                itemNums.Add(item.ItemNum);
+            }
+
+            RdbQuery rq = new RdbQuery(typeof(ReceiptDetail));
+            rq.AddClause(ReceiptDetailDataRow.InvGroupIdEntityColumn, EntityQueryOp.In, groupIds);
+            rq.AddClause(ReceiptDetailDataRow.ItemNumEntityColumn, EntityQueryOp.In, itemNums);
+            foreach (ReceiptDetail line in mPersMgr.GetEntities<ReceiptDetail>(rq))
+            {
+                Customer cust = line.ReceiptHeader.Customer;
+                if (cust == null) continue;
+                if (!mCustomer.Contains(cust))
+                {
+                    cust.TempTotal = 0;
+                    mCustomer.Add(cust);
+                }
+                cust.TempTotal = cust.TempTotal + cConvert.ToDecimal(line.ExtPrice);
+            }
+            mCustomer.ApplySort(Customer.EntityColumns.TempTotal, ListSortDirection.Descending, true);
+            GenerateSummaryReport();
+        }
+
         /// <summary>
         /// One summary row per customer left after filtering.
         /// </summary>

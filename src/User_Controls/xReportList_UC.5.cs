@@ -466,7 +466,7 @@ namespace WindowsApplication2.User_Controls
 
         private void mCustByDeptCtgry_BE_Click(object sender, EventArgs e)
         {
-            xFilterForm13b.ShowForm(mPersMgr);
+            if (xFilterForm13b.ShowForm(mPersMgr)) new cCustomerReport().CreateVendorSummaryReport(mPersMgr);
         }
 
         private void mCustBySalesHistory_BE_Click(object sender, EventArgs e)

@@ -135,5 +135,52 @@ namespace WindowsApplication2.Tests
         }
 
         #endregion
+
+        #region Marketing by department, category and vendor
+
+        /// <summary>Makes a new customer pName the buyer of pStore's receipt (3 of its item for 15.00).</summary>
+        private static void Buyer(PersistenceManager pPersMgr, ReportTests2.Store pStore, string pName)
+        {
+            Customer aCustomer = Customer.Create(pPersMgr, TestDatabase.CompanyCode, CommonUser.CurrentUser.EmployeeId);
+            aCustomer.CustomerId = TestDatabase.Unique("C");
+            aCustomer.FirstName = "Ann";
+            aCustomer.LastName = pName;
+            Assert.Null(pPersMgr.SaveChanges().EntitiesWithErrors);
+            pStore.Location.ReceiptHeaders.Single().CustomerCode = aCustomer.CustomerCode;
+            Assert.Null(pPersMgr.SaveChanges().EntitiesWithErrors);
+        }
+
+        /// <summary>Selects the row of pView showing pRow.</summary>
+        private static void SelectRow(Form pForm, string pView, Func<object, bool> pRow)
+        {
+            DevExpress.XtraGrid.Views.Grid.GridView aView = Field<DevExpress.XtraGrid.Views.Grid.GridView>(pForm, pView);
+            for (int i = 0; i < aView.RowCount; i++)
+            {
+                if (pRow(aView.GetRow(i))) aView.SelectRow(i);
+            }
+        }
+
+        [Fact]
+        public void MarketingByVendorListsTheCustomersWhoBoughtTheChosenVendorsItemsInTheChosenStore()
+        {
+            User_Controls.xReportList_UC aList;
+            ReportTests2.Store aStore = ReportTests2.Start(out aList);
+            PersistenceManager aPersMgr = aStore.Item.PersistenceManager;
+            ReportTests2.Store aOther = new ReportTests2.Store(aPersMgr);
+            Buyer(aPersMgr, aStore, "Buyer" + aStore.Tag);
+            Buyer(aPersMgr, aOther, "Other" + aOther.Tag);
+
+            List<string> aShown = ReportTests2.Press(aList, "mCustByDeptCtgry_BE", f => f is Filter_Forms.xFilterForm13b && Later(f, () =>
+            {
+                SelectRow(f, "mVend_GV", r => ((Vendor)r).VendorCode == aStore.Vendor.VendorCode);
+                SelectRow(f, "mInvGroup_GV", r => ((InvGroup)r).InvGroupId == aStore.Group.InvGroupId);
+                Click(f, "mUseFiltersButton");
+            }));
+
+            Assert.EndsWith("Buyer" + aStore.Tag + " Ann 15.00 0.00", ReportTests2.PlainLine(aShown, "Buyer" + aStore.Tag));
+            Assert.DoesNotContain("Other" + aOther.Tag, string.Join("\n", aShown));
+        }
+
+        #endregion
     }
 }

@@ -36,6 +36,7 @@ namespace WindowsApplication2
             AddColumn("InvoiceNumber", "Invoice");
             AddColumn("CardType", "Card");
             AddColumn("MaskedCardNumber", "Card Number");
+            AddColumn("Amount", "Amount");
             AddColumn("ApprovalCode", "Approval");
             AddColumn("TransNum", "Transaction");
             AddColumn("TextResponse", "Response");

@@ -2602,6 +2602,7 @@ namespace WindowsApplication2.Helper_Classes
                         vTender.CardType, mCompanyAddress[0].LocationId, vTender.Token, vTender.TextResponse, vTender.AcqRefData, vTender.ProcessData, Convert.ToString(vTender.InvoiceNumber));
 
                     vCharge.TenderID = vReceiptTender.Id;
+                    vCharge.Amount = vReceiptTender.Amount;
                     vCharge.TimeStamp = receiptDateTime;
                     vCharge.TimeStampUTC = DateTime.Now;
 
@@ -2909,6 +2910,7 @@ namespace WindowsApplication2.Helper_Classes
                         pTender.CardType, mCompanyAddress[0].LocationId, pTender.Token, pTender.TextResponse, pTender.AcqRefData, pTender.ProcessData, Convert.ToString(pTender.InvoiceNumber));
                     
                     vCharge.TenderID = oPayment.Id;
+                    vCharge.Amount = oPayment.Amount;
                     vCharge.TimeStamp = receiptDateTime;
                     vCharge.TimeStampUTC = DateTime.Now;
 

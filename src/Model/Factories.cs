@@ -339,6 +339,8 @@ namespace Model
             aQty.InvGroupId = pInvGroupId;
             aQty.ItemNum = pItemNum;
             aQty.Barcode = aQty.Inventory == null ? null : aQty.Inventory.Sku;
+            aQty.Description = aQty.Inventory == null ? null : aQty.Inventory.Description;
+            aQty.StoreName = aQty.InvGroup == null ? null : aQty.InvGroup.DisplayName;
             aQty.LocationOHQty = pLocationOHQty;
             aQty.CompanyCode = pCompanyCode;
             aQty.Min = pMin;

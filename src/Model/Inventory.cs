@@ -721,5 +721,30 @@ namespace Model
         protected Inventory(DataRowBuilder pRowBuilder) : base(pRowBuilder)
         {
         }
+
+        #region Shown names
+
+        // Nothing stores these when an item is saved (the editor sets only the codes); the lists,
+        // the editor and the reports show them, so an empty column is taken from the related rows.
+
+        public override string DeptName
+        {
+            get { return base.DeptName ?? (Departments == null ? null : Departments.Description); }
+            set { base.DeptName = value; }
+        }
+
+        public override string CategoryName
+        {
+            get { return base.CategoryName ?? (Categories == null ? null : Categories.Description); }
+            set { base.CategoryName = value; }
+        }
+
+        public override string VendorName
+        {
+            get { return base.VendorName ?? (VendorInfo == null ? null : VendorInfo.Company); }
+            set { base.VendorName = value; }
+        }
+
+        #endregion
     }
 }

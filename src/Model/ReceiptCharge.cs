@@ -29,6 +29,7 @@ namespace Model
         public static readonly EntityColumn ProcessDataEntityColumn = new EntityColumn(typeof(ReceiptChargeDataRow), "ProcessData", typeof(string), false);
         public static readonly EntityColumn InvoiceNumberEntityColumn = new EntityColumn(typeof(ReceiptChargeDataRow), "InvoiceNumber", typeof(string), false);
         public static readonly EntityColumn MaskedCardNumberEntityColumn = new EntityColumn(typeof(ReceiptChargeDataRow), "MaskedCardNumber", typeof(string), false);
+        public static readonly EntityColumn AmountEntityColumn = new EntityColumn(typeof(ReceiptChargeDataRow), "Amount", typeof(decimal?), false);
 
         public virtual long Id
         {
@@ -130,6 +131,12 @@ namespace Model
         {
             get { return GetColumnValue<string>(MaskedCardNumberEntityColumn); }
             set { SetColumnValue(MaskedCardNumberEntityColumn, value); }
+        }
+
+        public virtual decimal? Amount
+        {
+            get { return GetColumnValue<decimal?>(AmountEntityColumn); }
+            set { SetColumnValue(AmountEntityColumn, value); }
         }
 
         #endregion

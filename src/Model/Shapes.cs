@@ -95,7 +95,7 @@ namespace Model
         public string StoreNum { get; set; }
     }
 
-    public class ItemPerformanceReport
+    public class ItemPerformanceReport : System.IComparable
     {
         public string Department { get; set; }
         public string Description { get; set; }
@@ -122,6 +122,12 @@ namespace Model
         public decimal TuesdayA { get; set; }
         public decimal Wednesday { get; set; }
         public decimal WednesdayA { get; set; }
+
+        /// <summary>Rows sort by item number, the order PerformItemFilter gives them.</summary>
+        public int CompareTo(object pOther)
+        {
+            return System.Nullable.Compare(ItemNum, ((ItemPerformanceReport)pOther).ItemNum);
+        }
     }
 
     public class ItemSalesStats

@@ -963,6 +963,7 @@ CREATE TABLE "ReceiptCharge" (
     "ProcessData" text,
     "InvoiceNumber" text,
     "MaskedCardNumber" text,
+    "Amount" numeric(19,4),
     CONSTRAINT "PK_ReceiptCredit" PRIMARY KEY ("Id")
 );
 

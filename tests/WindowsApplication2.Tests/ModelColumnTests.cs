@@ -74,7 +74,7 @@ namespace WindowsApplication2.Tests
             // Inventory > Quantities, then Quantity History on the item's row.
             xInvQtyForm aForm = new xInvQtyForm(TestDatabase.Connect(), 800, 600, 0, 0);
             aForm.Show();
-            InvStoreQuantity aShown = FocusRow<InvStoreQuantity>(aForm, "mGridView", q => q.Id == aQty.Id);
+            FocusRow<InvStoreQuantity>(aForm, "mGridView", q => q.Id == aQty.Id);
             GridView aView = Field<GridView>(aForm, "mGridView");
             Assert.Equal(aStoreName, aView.GetRowCellValue(aView.FocusedRowHandle, "StoreName"));
             Assert.Equal(aItem.Description, aView.GetRowCellValue(aView.FocusedRowHandle, "Description"));
@@ -84,15 +84,36 @@ namespace WindowsApplication2.Tests
         }
 
         [Fact]
-        public void ZoutPrintShowsEachCardChargesAmountAndTheCardTypeTotals()
+        public void ZoutPrintShowsTheAmountOfEachImportedCardChargeAndTheCardTypeTotals()
         {
             PersistenceManager aPersMgr = TestDatabase.Login();
             CompanyLocation aStation = SetupTests.AddStation(aPersMgr, null);
-            Zout aZout = SetupTests.Add<Zout>(aPersMgr, ZoutDataRow.IdEntityColumn, z => { z.CompanyCode = Co; z.LocationId = aStation.LocationId; z.StartTime = DateTime.Now.AddHours(-8); z.TimeStamp = DateTime.Now.AddMinutes(-1); z.EmployeeName = "Pat"; FillTotals(z); });
-            foreach (decimal aAmount in new[] { 12.5m, 7.25m })
+            string aCashier = AddEmployee(aPersMgr, "pw");
+            SetupTests.Add<TenderType>(aPersMgr, TenderTypeDataRow.IdEntityColumn, t => { t.CompanyCode = Co; t.TenderId = 3; t.TenderType = "Visa"; });
+            // The station's earlier receipt, which the journal import looks for.
+            SetupTests.Add<ReceiptHeader>(aPersMgr, ReceiptHeaderDataRow.IdEntityColumn, h => { h.CompanyCode = Co; h.LocationId = aStation.LocationId; h.ReceiptNum = 1; h.ReceiptType = 0; h.ReceiptDateTime = DateTime.Now.AddHours(-2); });
+            Zout aZout = SetupTests.Add<Zout>(aPersMgr, ZoutDataRow.IdEntityColumn, z => { z.CompanyCode = Co; z.LocationId = aStation.LocationId; z.StartTime = DateTime.Now.AddHours(-8); z.TimeStamp = DateTime.Now.AddMinutes(-1); z.EmployeeName = aCashier; FillTotals(z); });
+            string aJournal = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Unique("journal") + ".xml");
+            System.IO.File.WriteAllText(aJournal, string.Concat(new[] { 12.5m, 7.25m }.Select((a, i) =>
+                "<Receipt StoreName=\"" + aStation.InvGroup.DisplayName + "\" WkstName=\"" + aStation.StoreNum + "\" ReceiptNum=\"" + (2 + i) + "\"><ReceiptType>Sale</ReceiptType>" +
+                "<ReceiptTime>" + DateTime.Now.AddHours(-1).ToString("s") + "</ReceiptTime><CashierUsername>" + aCashier + "</CashierUsername><Sales_Associates /><Details />" +
+                "<SubTotal>" + a + "</SubTotal><SubTotalAdj>" + a + "</SubTotalAdj><Tax>0</Tax><Total>" + a + "</Total>" +
+                "<Tenders><Tender TenderType=\"Visa\" Amount=\"" + a + "\" CardType=\"VISA\" CardNum=\"41111111\" /></Tenders></Receipt>")));
+
+            // Technician's Toolkit > Journal Import: read the file, import its receipts.
+            Answer(() => Prompts.xJournalImport.ReadJournal(aPersMgr), f =>
             {
-                SetupTests.Add<ReceiptCharge>(aPersMgr, ReceiptChargeDataRow.IdEntityColumn, c => { c.CompanyCode = Co; c.LocationId = aStation.LocationId; c.TimeStamp = DateTime.Now.AddHours(-1); c.CardType = "VISA"; c.MaskedCardNumber = "XXXX1111"; c.Amount = aAmount; });
-            }
+                if (f is Prompts.xJournalImport)
+                {
+                    return Later(f, () => { Find<Control>(f, "mFileNameTE").Text = aJournal; Press(f, "mImportButton"); });
+                }
+                // The receipts are ticked in the Import column, then Import (answered Yes).
+                return f is Prompts.xJournalImportDetails && Later(f, () =>
+                {
+                    Field<BindingSource>(f, "journalReceiptListBS").List.Cast<Helper_Classes.JournalReceipt>().ToList().ForEach(r => r.ConfirmImport = true);
+                    Press(f, "buttonImport");
+                });
+            }, DialogResult.Yes);
 
             // Review Zouts: the Z-out's row, then Print.
             string aPreview = null;
@@ -113,7 +134,7 @@ namespace WindowsApplication2.Tests
             });
             Assert.True(aPreview != null, Text(aShown));
             List<string> aLines = aPreview.Split('\n').Select(l => System.Text.RegularExpressions.Regex.Replace(l.Trim(), @"\s+", " ")).ToList();
-            Assert.Equal(new[] { "12.5", "7.25" }, aLines.Where(l => l.Contains("XXXX1111")).Select(l => l.Substring(l.LastIndexOf(' ') + 1)).OrderBy(a => a));
+            Assert.Equal(new[] { "12.5", "7.25" }, aLines.Where(l => l.Contains(" VISA ")).Select(l => l.Substring(l.LastIndexOf(' ') + 1)).OrderBy(a => a));
             Assert.Contains("Card Type Total 19.75", aLines);
         }
 

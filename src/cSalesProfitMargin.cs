@@ -315,10 +315,10 @@ namespace WindowsApplication2
 
                     if (SalesItem != null)
                     {
-                        // A null Cost or PriceAdj is converted through cConvert rather than
-                        // skipped, unlike CountSales, which ignores details with no cost.
-                        SalesItem.TotalCost += cConvert.ToDecimal(ReceiptDetailByItemNum.Cost);
-                        SalesItem.TotalPrice += cConvert.ToDecimal(ReceiptDetailByItemNum.PriceAdj);
+                        // A null Cost is converted through cConvert rather than skipped, unlike
+                        // CountSales, which ignores details with no cost.
+                        SalesItem.TotalCost += cConvert.ToDecimal(ReceiptDetailByItemNum.Cost) * cConvert.ToDecimal(ReceiptDetailByItemNum.Quantity);
+                        SalesItem.TotalPrice += cConvert.ToDecimal(ReceiptDetailByItemNum.ExtPriceAdj);
                         SalesItem.QtySold += cConvert.ToInt64(ReceiptDetailByItemNum.Quantity);
                     }
                 }

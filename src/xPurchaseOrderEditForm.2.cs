@@ -559,10 +559,9 @@ namespace WindowsApplication2
                     avgCost = ((avgCost + lastCost) / 2);
 
                     cAvgCost aac = new cAvgCost();
-
-                    UpdateInvNotReceived();
                 }
             }
+            UpdateInvNotReceived();
             // Costs are updated for every line in mPODetail, whether or not the item was found.
             UpdateSales();
         }
@@ -590,16 +589,14 @@ namespace WindowsApplication2
                         if (aInv.OnOrderQty < 0)
                             aInv.OnOrderQty = 0;
                     }
-                    // The flag is cleared before the add, so only the first line that has a
-                    // quantity record gets its QtyDue added.
                     if (isUpdateOnOrder)
                     {
                         //We will add the qty Not Rec
-                        isUpdateOnOrder = false;
                         aInv.OnOrderQty = aInv.OnOrderQty + qty;
                     }
                 }
             }
+            isUpdateOnOrder = false;
         }
 
         private void UpdateSales()

@@ -42,7 +42,7 @@ namespace WindowsApplication2.ExportSetFiles
         private long mBatchNum = 0;
 
         // Default directory and file names for the exported files.
-        private string exportDir = @"C:\";
+        private string exportDir = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\";
         private string exportPOSFileName = @"C:\DaldaRix_POS_Export.txt";
         private string exportAPFileName = "";
         private string exportARFileName = "";

@@ -45,10 +45,11 @@ namespace WindowsApplication2.ExportSetFiles
         }
 
         /// <summary>
-        /// Returns mReturn, which only a valid Use Filters click sets. Cancel leaves it unchanged.
+        /// Returns mReturn, which only a valid Use Filters click sets. Cancel leaves it null.
         /// </summary>
         public static DateTime? ShowFilter(DateTime aMinimum)
         {
+            mReturn                         = null;
             xExportDateFilter                   mExportDateFilter = new xExportDateFilter(aMinimum);
             DialogResult mResult            = mExportDateFilter.ShowDialog();
             mExportDateFilter.Dispose();

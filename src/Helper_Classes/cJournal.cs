@@ -1781,8 +1781,7 @@ namespace WindowsApplication2.Helper_Classes
 
         /// <summary>
         /// Loads every receipt header of the location. This list drives duplicate checks, the
-        /// review form's matching and new number generation. It returns false when the location has
-        /// no receipts yet.
+        /// review form's matching and new number generation; it may be empty.
         /// </summary>
         private bool LoadReceiptHeader(TransactionReceipt pReceipt)
         {
@@ -1791,23 +1790,7 @@ namespace WindowsApplication2.Helper_Classes
             query.AddClause("CompanyCode", EntityQueryOp.EQ, cCompany.CompanyCode);
             query.AddClause("LocationId", EntityQueryOp.EQ, mCompanyAddress[0].LocationId);
             mReceiptHeader.ReplaceRange(mPersMgr.GetEntities<Model.ReceiptHeader>(query, QueryStrategy.Normal));
-            if (mReceiptHeader.Count > 0)
-                return true;
-            else
-            {
-                if (pReceipt.ReceiptType == "Voided")
-                {
-                    mReceiptHeader[0].ReceiptType = 3;
-                    return false;
-                }
-                else if (pReceipt.ReceiptType == "Void")
-                {
-                    mReceiptHeader[0].ReceiptType = 3;
-                    return false;
-                }
-                else
-                    return false;
-            }
+            return true;
         }
 
         /// <summary>

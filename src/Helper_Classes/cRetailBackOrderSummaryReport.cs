@@ -485,7 +485,7 @@ namespace WindowsApplication2.Helper_Classes
                     decimal extRetail = data.ExtRetail;
 
                     // The accumulations run in order and share one try, so if a nullable value
-                    // such as Cost, ExtCost or Inventory.Price is missing, the additions made
+                    // such as Cost, QtyDue or Inventory.Price is missing, the additions made
                     // before it are kept and the later ones are lost for this detail, while
                     // LineItem has already been counted.
                     try
@@ -494,12 +494,9 @@ namespace WindowsApplication2.Helper_Classes
                         qty += Convert.ToInt64(pPODetail.QtyDue);
                         cost += pPODetail.Cost.Value;
                         retail += pPODetail.Inventory.Price.Value;
-                        extCost += pPODetail.ExtCost.Value;
-                        decimal Qty = pPODetail.Quantity.Value;
+                        decimal Qty = pPODetail.QtyDue.Value;
+                        extCost += Qty * pPODetail.Cost.Value;
                         decimal Retail = pPODetail.Inventory.Price.Value;
-                        // Extended retail is built from the ordered Quantity, not QtyDue. For
-                        // example, a line ordered at 12 with 5 still due and a price of 10.00 adds
-                        // 120.00 here and 5 to the quantity total.
                         extRetail += Qty * Retail;
 
                     }

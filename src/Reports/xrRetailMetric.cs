@@ -1625,10 +1625,11 @@ namespace WindowsApplication2.Reports
 
         /// <summary>
         /// Custom group summary for the margin column. It reports the weighted margin, sum of
-        /// Margin over sum of ExtPrice, times 100 and rounded to two places. It is not an average
-        /// of the row percentages. For example, rows with Margin 10 on ExtPrice 40 and Margin 20 on
-        /// ExtPrice 80 give 30 / 120 = 0.25, which becomes 25.00. The row figures are 25% each, but
-        /// with unequal weights the two methods differ.
+        /// Margin over sum of ExtPrice, rounded to four places as a fraction that the label's
+        /// percent format shows. It is not an average of the row percentages. For example, rows
+        /// with Margin 10 on ExtPrice 40 and Margin 20 on ExtPrice 80 give 30 / 120 = 0.25, shown
+        /// as 25.00%. The row figures are 25% each, but with unequal weights the two methods
+        /// differ.
         /// </summary>
         private void xlMarginPercSum_SummaryGetResult(object sender, DevExpress.XtraReports.UI.SummaryGetResultEventArgs e)
         {
@@ -1637,11 +1638,10 @@ namespace WindowsApplication2.Reports
             try
             {
                 // When the group's ExtPrice sum is zero, decimal division throws and the empty
-                // catch leaves the result at 0. Any other exception in these three steps also
+                // catch leaves the result at 0. Any other exception in these two steps also
                 // yields 0 rather than failing the report.
                 lMarginPerc = aMargin / aExtPrice;
-                lMarginPerc = lMarginPerc * 100.00m;
-                lMarginPerc = decimal.Round(lMarginPerc, 2);
+                lMarginPerc = decimal.Round(lMarginPerc, 4);
             }
             catch // eat div by 0
             {
@@ -1684,8 +1684,7 @@ namespace WindowsApplication2.Reports
                 // A report whose ExtPrice total is zero, or that has no rows, falls into the catch
                 // and shows 0.
                 lMarginPerc = aMarginTotal / aExtPriceTotal;
-                lMarginPerc = lMarginPerc * 100.00m;
-                lMarginPerc = decimal.Round(lMarginPerc, 2);
+                lMarginPerc = decimal.Round(lMarginPerc, 4);
             }
             catch // eat div by 0
             {

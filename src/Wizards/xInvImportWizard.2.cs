@@ -553,7 +553,7 @@ namespace WindowsApplication2.Wizards
                     {
                         Predicate<Vendor> predicateVendor = delegate(Vendor vend)
                         {
-                            return vend.Name == vData.Vendor;
+                            return vend.Company == vData.Vendor;
                         };
                         Vendor vend1 = mVendor.Find(predicateVendor);
                         if (vend1 != null)
@@ -762,7 +762,7 @@ namespace WindowsApplication2.Wizards
                     {
                         Predicate<Vendor> predicateVendor = delegate(Vendor vend)
                         {
-                            return vend.Name == vData.Vendor;
+                            return vend.Company == vData.Vendor;
                         };
                         Boolean addVendor = true;
                         Vendor vend1 = mVendor.Find(predicateVendor);

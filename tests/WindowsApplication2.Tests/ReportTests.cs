@@ -253,8 +253,8 @@ namespace WindowsApplication2.Tests
         public void SalesProfitMarginReportShowsTheSale()
         {
             Store aStore = MakeStore();
-            // The helper adds up the lines' cost and adjusted price, then averages them over the quantity.
-            Assert.Equal("SKU" + aStore.Tag + " Widget " + aStore.Tag + " 3 4.00 10.00 1.33 3.33 6.00 60.00", Line(Preview("mSalesMargin_BE"), "Widget " + aStore.Tag));
+            // The helper adds up the lines' cost times quantity and extended price, then averages them over the quantity.
+            Assert.Equal("SKU" + aStore.Tag + " Widget " + aStore.Tag + " 3 12.00 30.00 4.00 10.00 18.00 60.00", Line(Preview("mSalesMargin_BE"), "Widget " + aStore.Tag));
         }
 
         [Fact]

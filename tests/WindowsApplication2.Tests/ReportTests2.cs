@@ -335,7 +335,7 @@ namespace WindowsApplication2.Tests
         {
             xReportList_UC tList;
             Store tStore = Start(out tList);
-            Assert.EndsWith("Dept " + tStore.Tag + " 1 1 3 ¤8.00 ¤20.00", Line(Press(tList, "btnBackOrderSummaryReport"), "Dept " + tStore.Tag));
+            Assert.EndsWith("Dept " + tStore.Tag + " 1 1 3 ¤6.00 ¤15.00", Line(Press(tList, "btnBackOrderSummaryReport"), "Dept " + tStore.Tag));
             Assert.EndsWith("Dept " + tStore.Tag + " 1 1 4 ¤8.00 ¤20.00", Line(Press(tList, "buttonOnOrderSummaryReport"), "Dept " + tStore.Tag));
         }
 

@@ -1,0 +1,235 @@
+using System.IO;
+using IdeaBlade.Persistence.Rdb;
+using GridView = DevExpress.XtraGrid.Views.Grid.GridView;
+using static WindowsApplication2.Tests.Dialogs;
+
+namespace WindowsApplication2.Tests
+{
+    /// <summary>
+    /// Jobs whose figures came out wrong on simple input: a new PO's on-order quantities, the
+    /// retail metric margin totals, the export run and its date filter, the journal import into a
+    /// new store and the inventory import's vendors.
+    /// </summary>
+    public class SlipTests : PurchasingTestBase
+    {
+        #region Helpers
+
+        private static readonly string sStamp = (DateTime.Now.Ticks % 100000000).ToString();
+
+        private static string WriteFile(string pName, string pText)
+        {
+            string aPath = Path.Combine(Path.GetTempPath(), "t-slip-" + sStamp + "-" + pName);
+            File.WriteAllText(aPath, pText);
+            return aPath;
+        }
+
+        /// <summary>Presses a technician toolkit button and answers the security code prompt; hands on the rest.</summary>
+        private static List<string> RunToolkit(PersistenceManager pPersMgr, string pButton, Func<Form, bool> pAnswer, DialogResult pResult = DialogResult.OK)
+        {
+            return Answer(() => xTechnicianToolkit.ShowForm(pPersMgr), f =>
+            {
+                if (f is xTechnicianToolkit)
+                {
+                    return Later(f, () => { Press(f, pButton); f.Close(); });
+                }
+                if (f is Prompts.xDailySecurityCodePrompt)
+                {
+                    char[] aCode = (DateTime.Today.Day * DateTime.Today.Month).ToString().ToCharArray();
+                    Array.Reverse(aCode);
+                    ((Control)Field(f, "textSecurityCode")).Text = new string(aCode);
+                    return Later(f, () => Press(f, "buttonContinue"));
+                }
+                return pAnswer(f);
+            }, pResult);
+        }
+
+        #endregion
+
+        #region Purchasing
+
+        [Fact]
+        public void NewPurchaseOrderPutsEachLinesDueQuantityOnOrder()
+        {
+            PersistenceManager aPersMgr = Start();
+            Shop aShop = new Shop(aPersMgr);
+            Inventory aOther = Inventory.Create(aPersMgr, "Other " + aShop.Tag, "T" + aShop.Tag, TestDatabase.CompanyCode, 0, false, 0);
+            aOther.VendorCode = aShop.Vendor.VendorCode;
+            aOther.Cost = 3m;
+            InvStoreQuantity.Create(aPersMgr, aShop.StoreA.LocationId, aShop.StoreA.InvGroupId.Value, aOther.ItemNum, 0, TestDatabase.CompanyCode, 0, 0, true).OnOrderQty = 0;
+            Assert.Null(aPersMgr.SaveChanges().EntitiesWithErrors);
+
+            cPurchaseOptionsTabPage aPage = new cPurchaseOptionsTabPage(aPersMgr);
+            Form aMain = ShowPage(aPage);
+            Answer(() => Click(aPage, "buttonNewPO"), f =>
+            {
+                if (PickStore(f, aShop.StoreA)) return true;
+                return f is xPurchaseOrderEditForm && Later(f, () =>
+                {
+                    Field<DevExpress.XtraEditors.LookUpEdit>(f, "mVendorLookUpEdit").EditValue = aShop.Vendor.VendorCode;
+                    foreach (string aSku in new[] { aShop.Item.Sku, aShop.Item.Sku, aShop.Item.Sku, aOther.Sku, aOther.Sku, aOther.Sku, aOther.Sku })
+                    {
+                        Field<Control>(f, "mAddSkuTB").Text = aSku;
+                        Click(f, "mAddItemButton");
+                    }
+                    Click(f, "mSaveButton");
+                });
+            });
+            aMain.Close();
+
+            Assert.Equal(3L, aShop.Qty(aShop.StoreA).OnOrderQty);
+            RdbQuery aQuery = new RdbQuery(typeof(InvStoreQuantity));
+            aQuery.AddClause("ItemNum", EntityQueryOp.EQ, aOther.ItemNum);
+            Assert.Equal(4L, TestDatabase.Connect().GetEntities<InvStoreQuantity>(aQuery).Single().OnOrderQty);
+        }
+
+        #endregion
+
+        #region Reports
+
+        [Fact]
+        public void RetailMetricGroupAndReportMarginsArePercentages()
+        {
+            User_Controls.xReportList_UC aList;
+            ReportTests2.Store aStore = ReportTests2.Start(out aList);
+            List<string> aShown = ReportTests2.Press(aList, "buttonRetailMetric");
+            // The store's group line (two below its item's line) and the report's totals line.
+            string[] aLines = string.Join("\n", aShown).Split('\n');
+            int aItem = Array.FindIndex(aLines, l => l.Contains("Item " + aStore.Tag));
+            Assert.Matches(@" 3 +60\.00%$", aLines[aItem + 2].Trim());
+            Assert.EndsWith(" 3 60.00%", ReportTests2.Line(aShown, "Totals:"));
+        }
+
+        #endregion
+
+        #region Exports
+
+        [Fact]
+        public void FirstExportWritesItsFilesAndCancelOnTheDateFilterExportsNothing()
+        {
+            PersistenceManager aPersMgr = TestDatabase.Login();
+            string aName = "Exp" + sStamp;
+            string aFolder = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
+            User_Controls.xSetupOptions_UC aSetup = new User_Controls.xSetupOptions_UC(aPersMgr);
+            bool aCancel = false;
+            try
+            {
+                Answer(() => Press(aSetup, "buttonQBExportSetup"), f =>
+                {
+                    if (f is ExportSetFiles.xExportSetList)
+                    {
+                        return Later(f, () =>
+                        {
+                            Press(f, "mNewButton");
+                            GridView aGrid = (GridView)Field(f, "gridView1");
+                            aGrid.FocusedRowHandle = Enumerable.Range(0, aGrid.RowCount).First(i => ((ExportSet)aGrid.GetRow(i)).Name == aName);
+                            Press(f, "mRunButton");
+                            aCancel = true;
+                            Press(f, "mRunButton");
+                            f.Close();
+                        });
+                    }
+                    if (f is ExportSetFiles.xExportSetEdit)
+                    {
+                        return Later(f, () =>
+                        {
+                            ((Control)Field(f, "mNameTE")).Text = aName;
+                            ((Control)Field(f, "mFieldDelimCB")).Text = ".csv File";
+                            Press(f, "mIncludeAllButton");
+                            Press(f, "mSaveButton");
+                        });
+                    }
+                    return f is ExportSetFiles.xExportDateFilter && Later(f, () => Press(f, aCancel ? "simpleButton1" : "mUseFiltersButton"));
+                });
+
+                ExportSet aSet = TestDatabase.Read<ExportSet>(ExportSet.NameEntityColumn, aName).Single();
+                List<ExportLog> aLog = TestDatabase.Read<ExportLog>("ExportSetId", aSet.Id);
+                Assert.DoesNotContain(aLog, l => l.IsError == true);
+                Assert.Single(Directory.GetFiles(aFolder, aName + "_POS_*.csv"));
+                Assert.Single(Directory.GetFiles(aFolder, aName + "_AP_*.csv"));
+                Assert.Single(TestDatabase.Read<ExportHistory>("ExportSetId", aSet.Id));
+                Assert.Contains(aLog, l => l.Event == "No cutoff date selected, or export canceled by user.");
+            }
+            finally
+            {
+                foreach (string aFile in Directory.GetFiles(aFolder, aName + "_*"))
+                {
+                    File.Delete(aFile);
+                }
+            }
+        }
+
+        #endregion
+
+        #region Imports
+
+        [Fact]
+        public void JournalImportIntoAStoreWithNoReceiptsSavesTheReceipts()
+        {
+            PersistenceManager aPersMgr = Start();
+            Shop aShop = new Shop(aPersMgr);
+            string aReceipts = "";
+            foreach (int aNum in new[] { 4321, 4322 })
+            {
+                aReceipts += "<Receipt StoreName=\"" + aShop.StoreA.LocationId + "\" WkstName=\"" + aShop.StoreA.StoreNum + "\" ReceiptNum=\"" + aNum + "\"><ReceiptType>Sale</ReceiptType>" +
+                    "<ReceiptTime>" + DateTime.Now.ToString("s") + "</ReceiptTime><CashierUsername>" + CommonUser.CurrentUser.UserName + "</CashierUsername><Sales_Associates></Sales_Associates>" +
+                    "<Details></Details><SubTotal>5</SubTotal><SubTotalAdj>0</SubTotalAdj><Tax>0</Tax><Total>5</Total><Tenders></Tenders></Receipt>";
+            }
+            string aJournal = WriteFile("journal.xml", aReceipts);
+
+            List<string> aShown = RunToolkit(aPersMgr, "buttonJournalImport", f =>
+            {
+                if (f is Prompts.xJournalImport)
+                {
+                    return Later(f, () =>
+                    {
+                        ((Control)Field(f, "mFileNameTE")).Text = aJournal;
+                        Press(f, "mImportButton");
+                    });
+                }
+                return f is Prompts.xJournalImportDetails && Later(f, () =>
+                {
+                    // The user ticks each receipt's Import box, then presses Import.
+                    foreach (Helper_Classes.JournalReceipt aReceipt in ((BindingSource)Field(f, "journalReceiptListBS")).List)
+                    {
+                        aReceipt.ConfirmImport = true;
+                    }
+                    Press(f, "buttonImport");
+                });
+            }, DialogResult.Yes);
+
+            Assert.Contains("Import these 2 receipts?", aShown);
+            List<ReceiptHeader> aSaved = TestDatabase.Read<ReceiptHeader>("LocationId", aShop.StoreA.LocationId);
+            Assert.Equal(new long[] { 4321, 4322 }, aSaved.Select(h => h.ReceiptNum).OrderBy(n => n));
+        }
+
+        [Fact]
+        public void InventoryImportMakesOneVendorPerFileVendor()
+        {
+            PersistenceManager aPersMgr = TestDatabase.Login();
+            string aFile = WriteFile("inv.csv", "Barcode,Description,Vendor\r\n" + string.Concat(Enumerable.Range(1, 5).Select(i =>
+                "7" + sStamp + i + ",VendItem" + sStamp + i + ",Vend" + (i % 2) + sStamp + "\r\n")));
+            List<string> aShown = RunToolkit(aPersMgr, "buttonInventoryImport", f =>
+            {
+                if (IsFileDialog(f))
+                {
+                    return ChooseFile(f, aFile);
+                }
+                return f is Wizards.xInvImportWizard && Later(f, () =>
+                {
+                    ((CheckBox)Field(f, "mHeaderRow")).Checked = true;
+                    Press(f, "buttonNext");
+                    Press(f, "buttonSelectAll_Preview");
+                    Press(f, "buttonNext_Preview");
+                    Press(f, "buttonNext_Confirm");
+                    f.Close();
+                });
+            });
+
+            Assert.True(TestDatabase.Read<Inventory>(Inventory.DescriptionEntityColumn, "VendItem" + sStamp + "5").Count == 1, Text(aShown));
+            Assert.Single(TestDatabase.Read<Vendor>("Company", "Vend0" + sStamp));
+            Assert.Single(TestDatabase.Read<Vendor>("Company", "Vend1" + sStamp));
+        }
+
+        #endregion
+    }
+}

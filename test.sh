@@ -15,7 +15,7 @@ out=tests/WindowsApplication2.Tests/bin/Release/net48
 export XDG_CONFIG_HOME="$(mktemp -d)" XDG_DATA_HOME="$(mktemp -d)"
 # Mono's open/save file window starts on the desktop folder and stops on a message when it is missing.
 mkdir -p "$HOME/Desktop"
-# Each test class runs in a process of its own on a freshly loaded database, as the program runs one
+# Each test class runs in a process of its own on a freshly loaded database and fresh user folders, as the program runs one
 # session at a time: the main window, the logged-in user, the settings and the rows a class leaves
 # behind don't reach the next one.
 # Arguments (for example -class Name or -method Name) run just those tests in one process.
@@ -28,7 +28,7 @@ else
     classes=$(grep -l '\[Fact' tests/WindowsApplication2.Tests/*.cs | xargs grep -ohP '^\s*public class \K\w+' | sort -u)
     for class in $classes; do
         create_database "$TEST_DB" fresh
-        timeout 900 xvfb-run -a mono "$runner" "$out/WindowsApplication2.Tests.dll" -noappdomain -parallel none \
+        XDG_CONFIG_HOME="$(mktemp -d)" XDG_DATA_HOME="$(mktemp -d)" timeout 900 xvfb-run -a mono "$runner" "$out/WindowsApplication2.Tests.dll" -noappdomain -parallel none \
             -class "WindowsApplication2.Tests.$class" -xml "$out/TestResults.$class.xml" || rc=1
     done
 fi

@@ -683,7 +683,7 @@ namespace WindowsApplication2
                 string tstring = "Import PI Debug---- Store Quantity Record not found for Item: " + pItem.Sku.Trim() + ". At InvGroupId: " + mInvGroupId;
                 TraceFns.WriteLineIf(true, tstring);
 
-                InvStoreQuantity tInvQty = InvStoreQuantity.Create(mPersMgr, CompanySettings.Default.mNewPOLocation, pItem.ItemNum, mInvGroupId, (Int64)0, cConvert.ToInt64(cCompany.CompanyCode), 0, 0, false);
+                InvStoreQuantity tInvQty = InvStoreQuantity.Create(mPersMgr, CompanySettings.Default.mNewPOLocation, mInvGroupId, pItem.ItemNum, (Int64)0, cConvert.ToInt64(cCompany.CompanyCode), 0, 0, false);
 
                 tInvQty.Inventory = pItem;
                 // bInvGroup and bLocation stay null when the load found no matching record, and

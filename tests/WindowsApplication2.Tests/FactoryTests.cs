@@ -217,6 +217,7 @@ namespace WindowsApplication2.Tests
         public void OrderHeaderFollowsItsLinesWhenReceivedAndClosesWhenNothingIsDue()
         {
             PersistenceManager aPersMgr = Start();
+            CompanySettings.Default.Connected = true;
             Shop aShop = new Shop(aPersMgr);
             cPurchaseOptionsTabPage aPage = new cPurchaseOptionsTabPage(aPersMgr);
             Form aMain = ShowPage(aPage);

@@ -51,6 +51,7 @@ namespace WindowsApplication2.Tests
         public void NewPurchaseOrderPutsEachLinesDueQuantityOnOrder()
         {
             PersistenceManager aPersMgr = Start();
+            CompanySettings.Default.Connected = true;
             Shop aShop = new Shop(aPersMgr);
             Inventory aOther = Inventory.Create(aPersMgr, "Other " + aShop.Tag, "T" + aShop.Tag, TestDatabase.CompanyCode, 0, false, 0);
             aOther.VendorCode = aShop.Vendor.VendorCode;

@@ -326,6 +326,9 @@ namespace WindowsApplication2
                         // form opened.
                         xMainForm.ResetAsyncCutoffTimes(mCheckpointTime);           // refreshes to server time based on cutoff times.
                         xMainForm.timerControlStart = true;
+                        // Closing validates the bound controls, which would write what they show
+                        // back into the saved item in the shared manager; the binding ends first.
+                        mInventoryBS.SuspendBinding();
                         this.Close();
                     }
                     else

@@ -1,0 +1,97 @@
+using DevExpress.XtraGrid.Views.Grid;
+using static WindowsApplication2.Tests.Dialogs;
+using static WindowsApplication2.Tests.TestDatabase;
+
+namespace WindowsApplication2.Tests
+{
+    /// <summary>
+    /// The item editor as the inventory list opens it: store quantities, kits and the item it
+    /// leaves in the main window's manager after a save.
+    /// </summary>
+    public class ItemEditorTests
+    {
+        #region Helpers
+
+        /// <summary>A saved item of a new department, category and vendor, cost 10 and price 20.</summary>
+        private static Inventory NewItem(PersistenceManager pPersMgr)
+        {
+            Departments aDepartment = Departments.Create(pPersMgr, Unique("Dept"), TestDatabase.CompanyCode);
+            Categories aCategory = Categories.Create(pPersMgr, Unique("Catg"), 0, aDepartment.DepartmentCode, TestDatabase.CompanyCode);
+            Vendor aVendor = Vendor.Create(pPersMgr, Unique("Vend"), "", TestDatabase.CompanyCode);
+            Inventory aItem = Inventory.Create(pPersMgr, Unique("Item"), Unique("S"), TestDatabase.CompanyCode, 0, false, 0);
+            aItem.DepartmentCode = aDepartment.DepartmentCode;
+            aItem.CategoryCode = aCategory.CategoryCode;
+            aItem.VendorCode = aVendor.VendorCode;
+            aItem.Cost = 10m;
+            aItem.Price = 20m;
+            Assert.Null(pPersMgr.SaveChanges().EntitiesWithErrors);
+            return aItem;
+        }
+
+        /// <summary>
+        /// Opens the item in the item editor as the inventory list's Edit button does; pEdit runs in
+        /// edit mode, then Save is pressed when pSave. pOther answers the windows pEdit opens.
+        /// </summary>
+        private static List<string> EditItem(PersistenceManager pPersMgr, Inventory pItem, Action<Form> pEdit, Func<Form, bool> pOther = null, bool pSave = true)
+        {
+            CompanySettings.Default.Connected = true;
+            System.Reflection.FieldInfo aDone = typeof(xEditItem).GetField("setupDone", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            return Answer(() => xEditItem.InventoryEdit(pPersMgr, CommonUser.CurrentUser.CompanyInfo, pItem, false, false, ""), f =>
+            {
+                if (!(f is xEditItem)) return pOther != null && pOther(f);
+                Timer aTimer = new Timer { Interval = 50 };
+                aTimer.Tick += delegate
+                {
+                    if (!(bool)aDone.GetValue(f)) return;
+                    aTimer.Dispose();
+                    Later(f, () =>
+                    {
+                        ClickNamed(f, "mEditButton");
+                        pEdit(f);
+                        ClickNamed(f, pSave ? "SaveChanges" : "mCloseButton");
+                    });
+                };
+                aTimer.Start();
+                return true;
+            });
+        }
+
+        /// <summary>Brings a tab page of the form to the front, as a click on its tab does.</summary>
+        private static void ShowTab(Control pForm, string pPageName)
+        {
+            DevExpress.XtraTab.XtraTabPage aPage = Find<DevExpress.XtraTab.XtraTabPage>(pForm, pPageName);
+            ((DevExpress.XtraTab.XtraTabControl)aPage.Parent).SelectedTabPage = aPage;
+        }
+
+        private static GridView View(Control pParent, string pGridName)
+        {
+            return (GridView)Find<DevExpress.XtraGrid.GridControl>(pParent, pGridName).MainView;
+        }
+
+        #endregion
+
+        [Fact]
+        public void SavedPriceLevelsStayOnTheMainWindowsItem()
+        {
+            PersistenceManager aPersMgr = TestDatabase.Login();
+            Inventory aItem = NewItem(aPersMgr);
+            List<string> aShown = EditItem(aPersMgr, aItem, f =>
+            {
+                ShowTab(f, "tabPricing");
+                ClickNamed(f, "mPriceLevelButton");
+                ShowTab(f, "tabGeneral");
+            }, f =>
+            {
+                if (!(f is xInventoryPriceLevel)) return false;
+                Find<Control>(f, "mPriceLevel1_TE").Text = "45";
+                Find<Control>(f, "mPriceLevel2_TE").Text = "40";
+                ClickNamed(f, "mSaveButton");
+                return true;
+            });
+            Assert.True(aShown.Count > 0, Text(aShown));
+            Assert.Equal(45m, Read<Inventory>("ItemNum", aItem.ItemNum).Single().PriceLevel1);
+            Assert.Equal(40m, aItem.PriceLevel2);
+            Assert.Equal(System.Data.DataRowState.Unchanged, aItem.RowState);
+        }
+    }
+}

@@ -342,6 +342,9 @@ namespace WindowsApplication2 {
 
             mLocation = new EntityList<InvStoreQuantity>();
 
+            mInvStoreQty = new EntityList<InvStoreQuantity>();
+            mInventoryStoreQtyBS.DataSource = mInvStoreQty;
+
             mCompanyList = new EntityList<CompanyInfo>();
             mCompanyListBS.DataSource = mCompanyList;
 
@@ -423,6 +426,9 @@ namespace WindowsApplication2 {
                 mInventory.Add(mEditItem);
                 // The sku length of an existing item is kept. A new item gets 15.
                 skuLength = mEditItem.Sku.Length;
+                // The store grids index the item's InvStoreQuantities by data source row, so
+                // they show that list in its order.
+                mInvStoreQty.ReplaceRange(mEditItem.InvStoreQuantities);
                 mBarcodesList.ReplaceRange(WindowsApplication2.Helper_Classes.cPersistenceHelper
                     .GetBarcodes_ItemInactive(mPersMgr, mEditItem.ItemNum, false));
                 mBarcodesList.AddRange(WindowsApplication2.Helper_Classes.cPersistenceHelper

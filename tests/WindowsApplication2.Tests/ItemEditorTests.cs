@@ -93,5 +93,34 @@ namespace WindowsApplication2.Tests
             Assert.Equal(40m, aItem.PriceLevel2);
             Assert.Equal(System.Data.DataRowState.Unchanged, aItem.RowState);
         }
+
+        [Fact]
+        public void StoreQuantitiesAreShownAndOpenTheirHistory()
+        {
+            PersistenceManager aPersMgr = TestDatabase.Login();
+            Inventory aItem = NewItem(aPersMgr);
+            foreach (int aOnHand in new[] { 12, 3 })
+            {
+                InvGroup aStore = InvGroup.CreateDemo(aPersMgr, TestDatabase.CompanyCode, null, null);
+                CompanyLocation aLocation = CompanyLocation.CreateDemo(aPersMgr, TestDatabase.CompanyCode, null, aStore.InvGroupId);
+                InvStoreQuantity.Create(aPersMgr, aLocation.LocationId, aStore.InvGroupId, aItem.ItemNum, aOnHand, TestDatabase.CompanyCode, 0, 0, false);
+            }
+            Assert.Null(aPersMgr.SaveChanges().EntitiesWithErrors);
+            List<object> aQuantities = null, aPrices = null;
+            List<string> aShown = EditItem(aPersMgr, aItem, f =>
+            {
+                ShowTab(f, "tabPricing");
+                aPrices = Rows(View(f, "mStorePriceGC"));
+                ShowTab(f, "tabQuantities");
+                GridView aView = View(f, "mInventoryStoreQtyDGV");
+                aQuantities = Rows(aView);
+                aView.FocusedRowHandle = 1;
+                DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit aHistory = Field<DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit>(f, "repositoryItemButtonEdit1");
+                aHistory.RaiseButtonClick(f, aHistory.Buttons[0]);
+            }, null, false);
+            Assert.Equal(new long?[] { 12, 3 }, aQuantities.Select(q => ((InvStoreQuantity)q).LocationOHQty).OrderByDescending(q => q).ToArray());
+            Assert.Equal(2, aPrices.Count);
+            Assert.Contains(aShown, t => t.Contains("Quantity History"));
+        }
     }
 }

@@ -17,6 +17,7 @@ namespace WindowsApplication2
         #region Global Scope Private Variables/Objects
 
         private EntityList<InvKitItems> mKitItems;
+        private EntityList<Inventory> mComponents;
 
         #endregion
 
@@ -43,15 +44,17 @@ namespace WindowsApplication2
             mKitItems = new EntityList<InvKitItems>();
             mBS.DataSource = mKitItems;
             RdbQuery vQuery = new RdbQuery(typeof(InvKitItems));
-            vQuery.AddClause(InvKitItems.ItemNumEntityColumn, EntityQueryOp.EQ, mItem.ItemNum);
+            vQuery.AddClause(InvKitItems.KitItemNumEntityColumn, EntityQueryOp.EQ, mItem.ItemNum);
             mKitItems.ReplaceRange(mPersMgr.GetEntities<InvKitItems>(vQuery));
+            mComponents = cPersistenceHelper.GetInventory_Active(mPersMgr);
+            mComponentLE.DataSource = mComponents;
         }
 
         private void mAddButton_Click(object sender, EventArgs e)
         {
             InvKitItems vRow = mPersMgr.CreateEntity<InvKitItems>();
             mPersMgr.GenerateId(vRow, InvKitItems.IdEntityColumn);
-            vRow.ItemNum = mItem.ItemNum;
+            vRow.KitItemNum = mItem.ItemNum;
             vRow.Quantity = 1;
             vRow.CompanyCode = mItem.CompanyCode;
             vRow.ModifyDate = DateTime.Now;
@@ -66,6 +69,20 @@ namespace WindowsApplication2
             {
                 mKitItems.Remove(vRow);
                 vRow.Delete();
+            }
+        }
+
+        /// <summary>Builds or breaks kits of the item at a store (xInvKitBuildBreak) and saves what it changed.</summary>
+        private void mBuildBreakButton_Click(object sender, EventArgs e)
+        {
+            Validate();
+            mBS.EndEdit();
+            bool vDone = sender == mBuildButton
+                ? xInvKitBuildBreak.BuildKits(mPersMgr, mItem)
+                : xInvKitBuildBreak.BreakKits(mPersMgr, mItem);
+            if (vDone)
+            {
+                cPersMgrSave.SaveAllChanges(mPersMgr);
             }
         }
 

@@ -535,10 +535,17 @@ namespace Model
             new EntityColumn[] { BarcodesDataRow.ItemNumEntityColumn },
             "Inventory_Barcodes");
 
+        /// <summary>A kit item's rows (InvKitItems.KitItemNum).</summary>
         public static readonly EntityRelation Inventory_InvKitItems = new EntityRelation(
             new EntityColumn[] { InventoryDataRow.ItemNumEntityColumn },
-            new EntityColumn[] { InvKitItemsDataRow.ItemNumEntityColumn },
+            new EntityColumn[] { InvKitItemsDataRow.KitItemNumEntityColumn },
             "Inventory_InvKitItems");
+
+        /// <summary>The kit rows an item is the component of (InvKitItems.ItemNum).</summary>
+        public static readonly EntityRelation Inventory_InvKitItems_1 = new EntityRelation(
+            new EntityColumn[] { InventoryDataRow.ItemNumEntityColumn },
+            new EntityColumn[] { InvKitItemsDataRow.ItemNumEntityColumn },
+            "Inventory_InvKitItems_1");
 
         public static readonly EntityRelation Inventory_InvSN = new EntityRelation(
             new EntityColumn[] { InventoryDataRow.ItemNumEntityColumn },

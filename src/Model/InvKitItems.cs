@@ -15,6 +15,7 @@ namespace Model
         public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(InvKitItemsDataRow), "Id", typeof(long), true);
         public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(InvKitItemsDataRow), "CompanyCode", typeof(long?), false);
         public static readonly EntityColumn ItemNumEntityColumn = new EntityColumn(typeof(InvKitItemsDataRow), "ItemNum", typeof(long?), false);
+        public static readonly EntityColumn KitItemNumEntityColumn = new EntityColumn(typeof(InvKitItemsDataRow), "KitItemNum", typeof(long?), false);
         public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(InvKitItemsDataRow), "ModifyDate", typeof(System.DateTime?), false);
         public static readonly EntityColumn QuantityEntityColumn = new EntityColumn(typeof(InvKitItemsDataRow), "Quantity", typeof(long?), false);
 
@@ -36,6 +37,13 @@ namespace Model
             set { SetColumnValue(ItemNumEntityColumn, value); }
         }
 
+        /// <summary>The kit item the row belongs to (ItemNum is the component item).</summary>
+        public virtual long? KitItemNum
+        {
+            get { return GetColumnValue<long?>(KitItemNumEntityColumn); }
+            set { SetColumnValue(KitItemNumEntityColumn, value); }
+        }
+
         public virtual System.DateTime? ModifyDate
         {
             get { return GetColumnValue<System.DateTime?>(ModifyDateEntityColumn); }
@@ -52,10 +60,18 @@ namespace Model
 
         #region Relations
 
-        public virtual Inventory Inventory_1
+        /// <summary>The kit item.</summary>
+        public virtual Inventory Inventory
         {
             get { return GetParent<Inventory>(EntityRelations.Inventory_InvKitItems); }
             set { SetParent(EntityRelations.Inventory_InvKitItems, value); }
+        }
+
+        /// <summary>The component item.</summary>
+        public virtual Inventory Inventory_1
+        {
+            get { return GetParent<Inventory>(EntityRelations.Inventory_InvKitItems_1); }
+            set { SetParent(EntityRelations.Inventory_InvKitItems_1, value); }
         }
 
         #endregion

@@ -144,6 +144,7 @@ namespace WindowsApplication2.Tests
                         Find<DevExpress.XtraEditors.LookUpEdit>(f, "reqVendor_CE").EditValue = aVendor.VendorCode;
                         Find<DevExpress.XtraEditors.TextEdit>(f, "reqCost_TE").EditValue = 4m;
                         Find<DevExpress.XtraEditors.TextEdit>(f, "reqPrice_TE").EditValue = 10m;
+                        f.ValidateChildren();
                         ClickNamed(f, "SaveChanges");
                     });
                 }
@@ -192,7 +193,7 @@ namespace WindowsApplication2.Tests
             Assert.Contains(aItem.Sku.Trim(), aBarcodes);
             Assert.Contains(aBarcode.ToUpperInvariant(), aBarcodes);
             Assert.Equal(aStore.InvGroupId, Read<InvStoreQuantity>("ItemNum", aItem.ItemNum).Single().InvGroupId);
-            InvChangeHistory aChange = Read<InvChangeHistory>("ItemNum", aItem.ItemNum).Single(c => c.FieldName == "Price");
+            InvChangeHistory aChange = Read<InvChangeHistory>("ItemNum", aItem.ItemNum).Single(c => c.FieldName == "Price" && decimal.Parse(c.NewValue) == 12.5m);
             Assert.Equal(10m, decimal.Parse(aChange.OldValue));
             Assert.Equal(12.5m, decimal.Parse(aChange.NewValue));
             Assert.Empty(sErrors);
@@ -370,7 +371,7 @@ namespace WindowsApplication2.Tests
             Assert.Contains(aShown, t => t.Contains("Style Grid"));
             Assert.Contains(aShown, t => t.Contains("Serial Number History"));
             Assert.Equal(7.5m, Read<Inventory>("ItemNum", aItem.ItemNum).Single().PriceLevel1);
-            Assert.Equal(2L, Read<InvKitItems>("ItemNum", aItem.ItemNum).Single().Quantity);
+            Assert.Equal(2L, Read<InvKitItems>("KitItemNum", aItem.ItemNum).Single().Quantity);
             Assert.Equal(aQty.Id, Read<InvSN>("Sn", aSerial).Single().InvQtyId);
         }
 

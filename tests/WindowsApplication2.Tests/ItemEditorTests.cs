@@ -122,5 +122,48 @@ namespace WindowsApplication2.Tests
             Assert.Equal(2, aPrices.Count);
             Assert.Contains(aShown, t => t.Contains("Quantity History"));
         }
+
+        [Fact]
+        public void KitOfAComponentIsBuiltFromTheKitEditor()
+        {
+            PersistenceManager aPersMgr = TestDatabase.Login();
+            Inventory aKit = NewItem(aPersMgr), aPart = NewItem(aPersMgr);
+            InvGroup aStore = InvGroup.CreateDemo(aPersMgr, TestDatabase.CompanyCode, null, null);
+            CompanyLocation aLocation = CompanyLocation.CreateDemo(aPersMgr, TestDatabase.CompanyCode, null, aStore.InvGroupId);
+            InvStoreQuantity.Create(aPersMgr, aLocation.LocationId, aStore.InvGroupId, aPart.ItemNum, 10, TestDatabase.CompanyCode, 0, 0, false);
+            Assert.Null(aPersMgr.SaveChanges().EntitiesWithErrors);
+            // The program runs at the store's workstation (its quantity audits name it).
+            CompanySettings.Default.CurrentStoreNum = aLocation.LocationId;
+            EditItem(aPersMgr, aKit, f =>
+            {
+                Find<DevExpress.XtraEditors.CheckEdit>(f, "mIsKit_CE").Checked = true;
+                ClickNamed(f, "mKitPackageButton");
+            }, f =>
+            {
+                if (f is xInvKitEdit)
+                {
+                    return Later(f, () =>
+                    {
+                        ClickNamed(f, "mAddButton");
+                        GridView aView = View(f, "mGridControl");
+                        aView.SetRowCellValue(aView.FocusedRowHandle, "ItemNum", aPart.ItemNum);
+                        aView.SetRowCellValue(aView.FocusedRowHandle, "Quantity", 2L);
+                        ClickNamed(f, "mBuildButton");
+                        ClickNamed(f, "mSaveButton");
+                    });
+                }
+                return f is xInvKitBuildBreak && Later(f, () =>
+                {
+                    Find<DevExpress.XtraEditors.LookUpEdit>(f, "lookUpEdit1").EditValue = aStore;
+                    Find<Control>(f, "mKitQty_TE").Text = "3";
+                    ClickNamed(f, "mBuildButton");
+                });
+            }, false);
+            Assert.Equal(aPart.ItemNum, Read<InvKitItems>("KitItemNum", aKit.ItemNum).Single().ItemNum);
+            Assert.Equal(4L, Read<InvStoreQuantity>("ItemNum", aPart.ItemNum).Single().LocationOHQty);
+            Assert.Equal(3L, Read<InvStoreQuantity>("ItemNum", aKit.ItemNum).Single().LocationOHQty);
+            // Closing the item editor rolls its checkpoint back, which leaves what the build saved.
+            Assert.Empty(aPersMgr.GetEntities<InvQtyAudit>(System.Data.DataRowState.Added));
+        }
     }
 }

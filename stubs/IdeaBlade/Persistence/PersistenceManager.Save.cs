@@ -94,7 +94,6 @@ namespace IdeaBlade.Persistence
                 {
                     lock (mLock)
                     {
-                        ForgetInCheckpoints(changed);
                         foreach (Entity row in ordered)
                         {
                             if (row.RowState != DataRowState.Detached)
@@ -102,6 +101,8 @@ namespace IdeaBlade.Persistence
                                 row.AcceptChanges();
                             }
                         }
+                        // After AcceptChanges, whose commit the journals would take as a change.
+                        ForgetInCheckpoints(changed);
                     }
                     return new SaveResult(true, null, null, changed);
                 }

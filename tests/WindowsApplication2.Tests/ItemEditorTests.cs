@@ -165,5 +165,6 @@ namespace WindowsApplication2.Tests
             // Closing the item editor rolls its checkpoint back, which leaves what the build saved.
             Assert.Empty(aPersMgr.GetEntities<InvQtyAudit>(System.Data.DataRowState.Added));
         }
+
     }
 }

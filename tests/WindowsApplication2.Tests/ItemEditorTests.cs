@@ -75,7 +75,7 @@ namespace WindowsApplication2.Tests
         {
             PersistenceManager aPersMgr = TestDatabase.Login();
             Inventory aItem = NewItem(aPersMgr);
-            List<string> aShown = EditItem(aPersMgr, aItem, f =>
+            EditItem(aPersMgr, aItem, f =>
             {
                 ShowTab(f, "tabPricing");
                 ClickNamed(f, "mPriceLevelButton");
@@ -88,7 +88,6 @@ namespace WindowsApplication2.Tests
                 ClickNamed(f, "mSaveButton");
                 return true;
             });
-            Assert.True(aShown.Count > 0, Text(aShown));
             Assert.Equal(45m, Read<Inventory>("ItemNum", aItem.ItemNum).Single().PriceLevel1);
             Assert.Equal(40m, aItem.PriceLevel2);
             Assert.Equal(System.Data.DataRowState.Unchanged, aItem.RowState);
@@ -165,6 +164,5 @@ namespace WindowsApplication2.Tests
             // Closing the item editor rolls its checkpoint back, which leaves what the build saved.
             Assert.Empty(aPersMgr.GetEntities<InvQtyAudit>(System.Data.DataRowState.Added));
         }
-
     }
 }

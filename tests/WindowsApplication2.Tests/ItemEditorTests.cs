@@ -1,0 +1,168 @@
+using DevExpress.XtraGrid.Views.Grid;
+using static WindowsApplication2.Tests.Dialogs;
+using static WindowsApplication2.Tests.TestDatabase;
+
+namespace WindowsApplication2.Tests
+{
+    /// <summary>
+    /// The item editor as the inventory list opens it: store quantities, kits and the item it
+    /// leaves in the main window's manager after a save.
+    /// </summary>
+    public class ItemEditorTests
+    {
+        #region Helpers
+
+        /// <summary>A saved item of a new department, category and vendor, cost 10 and price 20.</summary>
+        private static Inventory NewItem(PersistenceManager pPersMgr)
+        {
+            Departments aDepartment = Departments.Create(pPersMgr, Unique("Dept"), TestDatabase.CompanyCode);
+            Categories aCategory = Categories.Create(pPersMgr, Unique("Catg"), 0, aDepartment.DepartmentCode, TestDatabase.CompanyCode);
+            Vendor aVendor = Vendor.Create(pPersMgr, Unique("Vend"), "", TestDatabase.CompanyCode);
+            Inventory aItem = Inventory.Create(pPersMgr, Unique("Item"), Unique("S"), TestDatabase.CompanyCode, 0, false, 0);
+            aItem.DepartmentCode = aDepartment.DepartmentCode;
+            aItem.CategoryCode = aCategory.CategoryCode;
+            aItem.VendorCode = aVendor.VendorCode;
+            aItem.Cost = 10m;
+            aItem.Price = 20m;
+            Assert.Null(pPersMgr.SaveChanges().EntitiesWithErrors);
+            return aItem;
+        }
+
+        /// <summary>
+        /// Opens the item in the item editor as the inventory list's Edit button does; pEdit runs in
+        /// edit mode, then Save is pressed when pSave. pOther answers the windows pEdit opens.
+        /// </summary>
+        private static List<string> EditItem(PersistenceManager pPersMgr, Inventory pItem, Action<Form> pEdit, Func<Form, bool> pOther = null, bool pSave = true)
+        {
+            CompanySettings.Default.Connected = true;
+            System.Reflection.FieldInfo aDone = typeof(xEditItem).GetField("setupDone", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            return Answer(() => xEditItem.InventoryEdit(pPersMgr, CommonUser.CurrentUser.CompanyInfo, pItem, false, false, ""), f =>
+            {
+                if (!(f is xEditItem)) return pOther != null && pOther(f);
+                Timer aTimer = new Timer { Interval = 50 };
+                aTimer.Tick += delegate
+                {
+                    if (!(bool)aDone.GetValue(f)) return;
+                    aTimer.Dispose();
+                    Later(f, () =>
+                    {
+                        ClickNamed(f, "mEditButton");
+                        pEdit(f);
+                        ClickNamed(f, pSave ? "SaveChanges" : "mCloseButton");
+                    });
+                };
+                aTimer.Start();
+                return true;
+            });
+        }
+
+        /// <summary>Brings a tab page of the form to the front, as a click on its tab does.</summary>
+        private static void ShowTab(Control pForm, string pPageName)
+        {
+            DevExpress.XtraTab.XtraTabPage aPage = Find<DevExpress.XtraTab.XtraTabPage>(pForm, pPageName);
+            ((DevExpress.XtraTab.XtraTabControl)aPage.Parent).SelectedTabPage = aPage;
+        }
+
+        private static GridView View(Control pParent, string pGridName)
+        {
+            return (GridView)Find<DevExpress.XtraGrid.GridControl>(pParent, pGridName).MainView;
+        }
+
+        #endregion
+
+        [Fact]
+        public void SavedPriceLevelsStayOnTheMainWindowsItem()
+        {
+            PersistenceManager aPersMgr = TestDatabase.Login();
+            Inventory aItem = NewItem(aPersMgr);
+            EditItem(aPersMgr, aItem, f =>
+            {
+                ShowTab(f, "tabPricing");
+                ClickNamed(f, "mPriceLevelButton");
+                ShowTab(f, "tabGeneral");
+            }, f =>
+            {
+                if (!(f is xInventoryPriceLevel)) return false;
+                Find<Control>(f, "mPriceLevel1_TE").Text = "45";
+                Find<Control>(f, "mPriceLevel2_TE").Text = "40";
+                ClickNamed(f, "mSaveButton");
+                return true;
+            });
+            Assert.Equal(45m, Read<Inventory>("ItemNum", aItem.ItemNum).Single().PriceLevel1);
+            Assert.Equal(40m, aItem.PriceLevel2);
+            Assert.Equal(System.Data.DataRowState.Unchanged, aItem.RowState);
+        }
+
+        [Fact]
+        public void StoreQuantitiesAreShownAndOpenTheirHistory()
+        {
+            PersistenceManager aPersMgr = TestDatabase.Login();
+            Inventory aItem = NewItem(aPersMgr);
+            foreach (int aOnHand in new[] { 12, 3 })
+            {
+                InvGroup aStore = InvGroup.CreateDemo(aPersMgr, TestDatabase.CompanyCode, null, null);
+                CompanyLocation aLocation = CompanyLocation.CreateDemo(aPersMgr, TestDatabase.CompanyCode, null, aStore.InvGroupId);
+                InvStoreQuantity.Create(aPersMgr, aLocation.LocationId, aStore.InvGroupId, aItem.ItemNum, aOnHand, TestDatabase.CompanyCode, 0, 0, false);
+            }
+            Assert.Null(aPersMgr.SaveChanges().EntitiesWithErrors);
+            List<object> aQuantities = null, aPrices = null;
+            List<string> aShown = EditItem(aPersMgr, aItem, f =>
+            {
+                ShowTab(f, "tabPricing");
+                aPrices = Rows(View(f, "mStorePriceGC"));
+                ShowTab(f, "tabQuantities");
+                GridView aView = View(f, "mInventoryStoreQtyDGV");
+                aQuantities = Rows(aView);
+                aView.FocusedRowHandle = 1;
+                DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit aHistory = Field<DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit>(f, "repositoryItemButtonEdit1");
+                aHistory.RaiseButtonClick(f, aHistory.Buttons[0]);
+            }, null, false);
+            Assert.Equal(new long?[] { 12, 3 }, aQuantities.Select(q => ((InvStoreQuantity)q).LocationOHQty).OrderByDescending(q => q).ToArray());
+            Assert.Equal(2, aPrices.Count);
+            Assert.Contains(aShown, t => t.Contains("Quantity History"));
+        }
+
+        [Fact]
+        public void KitOfAComponentIsBuiltFromTheKitEditor()
+        {
+            PersistenceManager aPersMgr = TestDatabase.Login();
+            Inventory aKit = NewItem(aPersMgr), aPart = NewItem(aPersMgr);
+            InvGroup aStore = InvGroup.CreateDemo(aPersMgr, TestDatabase.CompanyCode, null, null);
+            CompanyLocation aLocation = CompanyLocation.CreateDemo(aPersMgr, TestDatabase.CompanyCode, null, aStore.InvGroupId);
+            InvStoreQuantity.Create(aPersMgr, aLocation.LocationId, aStore.InvGroupId, aPart.ItemNum, 10, TestDatabase.CompanyCode, 0, 0, false);
+            Assert.Null(aPersMgr.SaveChanges().EntitiesWithErrors);
+            // The program runs at the store's workstation (its quantity audits name it).
+            CompanySettings.Default.CurrentStoreNum = aLocation.LocationId;
+            EditItem(aPersMgr, aKit, f =>
+            {
+                Find<DevExpress.XtraEditors.CheckEdit>(f, "mIsKit_CE").Checked = true;
+                ClickNamed(f, "mKitPackageButton");
+            }, f =>
+            {
+                if (f is xInvKitEdit)
+                {
+                    return Later(f, () =>
+                    {
+                        ClickNamed(f, "mAddButton");
+                        GridView aView = View(f, "mGridControl");
+                        aView.SetRowCellValue(aView.FocusedRowHandle, "ItemNum", aPart.ItemNum);
+                        aView.SetRowCellValue(aView.FocusedRowHandle, "Quantity", 2L);
+                        ClickNamed(f, "mBuildButton");
+                        ClickNamed(f, "mSaveButton");
+                    });
+                }
+                return f is xInvKitBuildBreak && Later(f, () =>
+                {
+                    Find<DevExpress.XtraEditors.LookUpEdit>(f, "lookUpEdit1").EditValue = aStore;
+                    Find<Control>(f, "mKitQty_TE").Text = "3";
+                    ClickNamed(f, "mBuildButton");
+                });
+            }, false);
+            Assert.Equal(aPart.ItemNum, Read<InvKitItems>("KitItemNum", aKit.ItemNum).Single().ItemNum);
+            Assert.Equal(4L, Read<InvStoreQuantity>("ItemNum", aPart.ItemNum).Single().LocationOHQty);
+            Assert.Equal(3L, Read<InvStoreQuantity>("ItemNum", aKit.ItemNum).Single().LocationOHQty);
+            // Closing the item editor rolls its checkpoint back, which leaves what the build saved.
+            Assert.Empty(aPersMgr.GetEntities<InvQtyAudit>(System.Data.DataRowState.Added));
+        }
+    }
+}

@@ -422,6 +422,8 @@ namespace WindowsApplication2
             Settings.AsyncSettings.Default.RunInvQuery = true;
             Settings.AsyncSettings.Default.RunVendorQuery = true;
 
+            // As after a save: the binding ends before the close validates the bound controls.
+            mInventoryBS.SuspendBinding();
             this.Close();
         }
 

@@ -71,6 +71,20 @@ namespace WindowsApplication2.Tests
         #endregion
 
         [Fact]
+        public void CancelledEditLeavesTheMainWindowsItemAsItWas()
+        {
+            PersistenceManager aPersMgr = TestDatabase.Login();
+            Inventory aItem = NewItem(aPersMgr);
+            EditItem(aPersMgr, aItem, f =>
+            {
+                Find<Control>(f, "mDescriptionTextEdit").Text = "Changed";
+                f.ValidateChildren();
+            }, null, false);
+            Assert.NotEqual("Changed", aItem.Description);
+            Assert.Equal(System.Data.DataRowState.Unchanged, aItem.RowState);
+        }
+
+        [Fact]
         public void SavedPriceLevelsStayOnTheMainWindowsItem()
         {
             PersistenceManager aPersMgr = TestDatabase.Login();

@@ -317,6 +317,18 @@ namespace Model
             InvQtyAudit aAudit = cTempIds.NewEntity<InvQtyAudit>(pPersMgr);
             aAudit.Id = cTempIds.Next();
             aAudit.InvQtyId = pInvQtyId;
+            // The audit reports select and group by the item's store, department, category and vendor.
+            InvStoreQuantity aQty = aAudit.InvStoreQuantity;
+            Inventory aItem = aQty == null ? null : aQty.Inventory;
+            if (aItem != null)
+            {
+                aAudit.ItemNum = aQty.ItemNum;
+                aAudit.InvGroupId = aQty.InvGroupId;
+                aAudit.Department = aItem.Departments == null ? null : aItem.Departments.Description;
+                aAudit.Category = aItem.Categories == null ? null : aItem.Categories.Description;
+                aAudit.Vendor = aItem.VendorInfo == null ? null : aItem.VendorInfo.Company;
+                aAudit.VendorCode = aItem.VendorCode;
+            }
             aAudit.QtyOld = pQtyOld;
             aAudit.QtyDelta = pQtyDelta;
             aAudit.QtyNew = pQtyOld + pQtyDelta;

@@ -43,10 +43,7 @@ namespace WindowsApplication2.Tests
         {
             InvQtyAudit tAudit = InvQtyAudit.Create(pQty.PersistenceManager, pQty.Id, pOld, pDelta, TestDatabase.CompanyCode);
             tAudit.Source = pSource;
-            tAudit.ItemNum = pQty.ItemNum;
             tAudit.LocationId = pStore.Location.LocationId;
-            tAudit.InvGroupId = pStore.Group.InvGroupId;
-            tAudit.Department = pStore.Dept.Description;
             tAudit.ModifiedBy = CommonUser.CurrentUser.EmployeeId;
             tAudit.TimeStamp = pWhen;
             tAudit.ModifyDate = pWhen;
@@ -93,10 +90,13 @@ namespace WindowsApplication2.Tests
             PersistenceManager tPersMgr = tStore.Item.PersistenceManager;
             InvStoreQuantity tQty = Qty(tStore, tStore.Item);
             tStore.Vendor.Company = "Vendor " + tStore.Tag;
-            Audit(tStore, tQty, 10, -2, "Adjust", DateTime.Now).Vendor = tStore.Vendor.Company;
-            Audit(tStore, tQty, 8, 1, "POS Phys Counts", DateTime.Now);
+            // The audits take the item's department and vendor; two are then moved to others.
+            Audit(tStore, tQty, 10, -2, "Adjust", DateTime.Now);
+            Audit(tStore, tQty, 8, 1, "POS Phys Counts", DateTime.Now).Vendor = "No vendor " + tStore.Tag;
             Audit(tStore, tQty, 9, 5, "ImportPI", DateTime.Now).Reverse = true;
-            Audit(tStore, tQty, 9, 4, "HO Phys Count", DateTime.Now).Department = "No dept " + tStore.Tag;
+            InvQtyAudit tOther = Audit(tStore, tQty, 9, 4, "HO Phys Count", DateTime.Now);
+            tOther.Department = "No dept " + tStore.Tag;
+            tOther.Vendor = "No vendor " + tStore.Tag;
             Assert.Null(tPersMgr.SaveChanges().EntitiesWithErrors);
 
             // Grouped by department (the filter's first choice) or by vendor (its third).

@@ -164,6 +164,12 @@ namespace WindowsApplication2.Tests
             typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(aButton, new object[] { EventArgs.Empty });
         }
 
+        /// <summary>Raises the Click event of the control named pName within pParent, as a press does (the main window is not shown).</summary>
+        public static void PressNamed(Control pParent, string pName)
+        {
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Find<Control>(pParent, pName), new object[] { EventArgs.Empty });
+        }
+
         /// <summary>The control named pName within pParent.</summary>
         public static T Find<T>(Control pParent, string pName) where T : Control
         {

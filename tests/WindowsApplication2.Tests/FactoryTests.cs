@@ -1,4 +1,3 @@
-using System.Collections;
 using System.IO;
 using WindowsApplication2.User_Controls;
 using static WindowsApplication2.Tests.Dialogs;
@@ -13,54 +12,6 @@ namespace WindowsApplication2.Tests
     public class FactoryTests : PurchasingTestBase
     {
         #region Helpers
-
-        /// <summary>Opens the "Receive Against PO" page at pStore, picks pHeader and answers the receiving window with pSteps.</summary>
-        private static void Receive(PersistenceManager pPersMgr, CompanyLocation pStore, POHeader pHeader, Action<Form> pSteps)
-        {
-            CompanySettings.Default.InvGroupId = pStore.InvGroupId.Value;
-            CompanySettings.Default.CurrentStoreNum = pStore.LocationId;
-            CompanySettings.Default.CurrentStoreAddressId = pStore.AddressId.Value;
-            cReceivingFormTabPage aPage = new cReceivingFormTabPage(pPersMgr);
-            Form aMain = ShowPage(aPage);
-            aPage.LoadForm();
-            xReceivingForm aList = aPage.Controls.OfType<xReceivingForm>().Single();
-            FocusRow(aList, "mPOHeaderGV", ((IEnumerable<POHeader>)Field<object>(aList, "mPOHeader")).Single(h => h.Id == pHeader.Id));
-            Answer(() => Click(aList, "mReceiveButton"), f => f is xReceivingEditForm && Later(f, () => pSteps(f)), DialogResult.Yes);
-            aMain.Close();
-        }
-
-        /// <summary>Types pQty to receive on the order's first line and accepts.</summary>
-        private static void ReceiveQty(Form pForm, decimal pQty)
-        {
-            DevExpress.XtraGrid.Views.Grid.GridView aView = Field<DevExpress.XtraGrid.Views.Grid.GridView>(pForm, "gridView1");
-            aView.FocusedRowHandle = 0;
-            aView.SetRowCellValue(0, Field<DevExpress.XtraGrid.Columns.GridColumn>(pForm, "gridColumn1"), pQty);
-            Click(pForm, "mAcceptButton");
-        }
-
-        /// <summary>Reads a journal file through Journal Import, ticks every receipt listed and imports them; returns the receipts listed.</summary>
-        private static List<Helper_Classes.JournalReceipt> ImportJournal(PersistenceManager pPersMgr, string pFile)
-        {
-            List<Helper_Classes.JournalReceipt> aListed = null;
-            Answer(() => Prompts.xJournalImport.ReadJournal(pPersMgr), f =>
-            {
-                if (f is Prompts.xJournalImport)
-                {
-                    return Later(f, () =>
-                    {
-                        Field<Control>(f, "mFileNameTE").Text = pFile;
-                        Press(f, "mImportButton");
-                    });
-                }
-                return f is Prompts.xJournalImportDetails && Later(f, () =>
-                {
-                    aListed = ((BindingSource)Field(f, "journalReceiptListBS")).List.Cast<Helper_Classes.JournalReceipt>().ToList();
-                    aListed.ForEach(r => r.ConfirmImport = true);
-                    Press(f, "buttonImport");
-                });
-            }, DialogResult.Yes);
-            return aListed;
-        }
 
         /// <summary>Presses the sale wizard's Next (Finish on its last page).</summary>
         private static void Next(Form pWizard)
@@ -129,8 +80,8 @@ namespace WindowsApplication2.Tests
             string aFile = Path.Combine(Path.GetTempPath(), aWkst + ".xml");
             File.WriteAllText(aFile, aReceipts);
 
-            ImportJournal(aPersMgr, aFile);
-            List<Helper_Classes.JournalReceipt> aListed = ImportJournal(aPersMgr, aFile);
+            ImportExportTests.ImportJournal(aPersMgr, aFile);
+            List<Helper_Classes.JournalReceipt> aListed = ImportExportTests.ImportJournal(aPersMgr, aFile);
 
             Assert.Equal(new[] { "601", "602" }, aListed.Select(r => r.DbReceiptNum));
             foreach (long aNum in new[] { 601L, 602L })
@@ -170,46 +121,18 @@ namespace WindowsApplication2.Tests
         {
             PersistenceManager aPersMgr = Start();
             Shop aShop = new Shop(aPersMgr);
-            InvStoreQuantity aQtyB = aShop.Item.GetStoreQtyRecord(aPersMgr, null, aShop.StoreB.InvGroupId.Value);
-            aQtyB.Min = 4;
-            aQtyB.Max = 6;
-            aShop.StoreB.InvGroup.AddressId = aShop.StoreB.AddressId;
-            Assert.Null(aPersMgr.SaveChanges().EntitiesWithErrors);
-            CompanySettings.Default.Connected = true;
-            Answer(() => xAutoPOWizard.ShowForm(aPersMgr, 800, 600, 0, 0), f =>
-            {
-                if (f is xAutoPoReview)
-                {
-                    return Later(f, () => Click(f, "buttonClose"));
-                }
-                return f is xAutoPOWizard && Later(f, () =>
-                {
-                    Button aNext = Field<Button>(Field<Control>(f, "wizardControl1"), "mNextButton");
-                    aNext.PerformClick();
-                    IList aGroups = Field<IList>(f, "mInvGroup");
-                    for (int i = 0; i < aGroups.Count; i++)
-                    {
-                        Field<ListBox>(f, "mInvGroupLB").SetSelected(i, ((InvGroup)aGroups[i]).InvGroupId == aShop.StoreB.InvGroupId);
-                    }
-                    aNext.PerformClick();
-                    Field<DevExpress.XtraEditors.CheckEdit>(f, "mFillMaxCB").Checked = true;
-                    for (int i = 0; i < 3; i++)
-                    {
-                        aNext.PerformClick();
-                    }
-                });
-            });
+            AutoPOForStoreB(aPersMgr, aShop, f => Field<DevExpress.XtraEditors.CheckEdit>(f, "mFillMaxCB").Checked = true);
 
             POHeader aHeader = aShop.Fresh<POHeader>("LocationId", aShop.StoreB.LocationId).Single();
             Assert.Equal(new object[] { TestDatabase.CompanyCode, aShop.StoreB.LocationId + "-" + aHeader.PONum, aShop.StoreB.StoreName, aShop.Vendor.VendorName, 6m, 6m, 12m },
                 new object[] { aHeader.CompanyCode, aHeader.PoNumFull, aHeader.StoreName, aHeader.VendorName, aHeader.QtyTotal, aHeader.QtyDue, aHeader.Total });
             Assert.Equal(aShop.Item.Sku, aShop.Fresh<PODetail>("POId", aHeader.Id).Single().ItemNumber);
 
-            Receive(aPersMgr, aShop.StoreB, aHeader, f =>
+            ReceiveAgainstPO(aPersMgr, aShop.StoreB, aHeader, f =>
             {
                 Click(f, "mReceiveDueButton");
                 Click(f, "mAcceptButton");
-            });
+            }, DialogResult.Yes);
             Assert.Equal(6L, aShop.Qty(aShop.StoreB).LocationOHQty);
         }
 
@@ -219,32 +142,16 @@ namespace WindowsApplication2.Tests
             PersistenceManager aPersMgr = Start();
             CompanySettings.Default.Connected = true;
             Shop aShop = new Shop(aPersMgr);
-            cPurchaseOptionsTabPage aPage = new cPurchaseOptionsTabPage(aPersMgr);
-            Form aMain = ShowPage(aPage);
-            Answer(() => Click(aPage, "buttonNewPO"), f =>
-            {
-                if (PickStore(f, aShop.StoreA)) return true;
-                return f is xPurchaseOrderEditForm && Later(f, () =>
-                {
-                    Field<DevExpress.XtraEditors.LookUpEdit>(f, "mVendorLookUpEdit").EditValue = aShop.Vendor.VendorCode;
-                    for (int i = 0; i < 2; i++)
-                    {
-                        Field<Control>(f, "mAddSkuTB").Text = aShop.Item.Sku;
-                        Click(f, "mAddItemButton");
-                    }
-                    Click(f, "mSaveButton");
-                });
-            });
-            aMain.Close();
+            NewPO(aPersMgr, aShop, aShop.Item.Sku, aShop.Item.Sku);
             POHeader aHeader = aShop.Fresh<POHeader>("LocationId", aShop.StoreA.LocationId).Single();
 
-            Receive(aPersMgr, aShop.StoreA, aHeader, f => ReceiveQty(f, 1m));
+            ReceiveAgainstPO(aPersMgr, aShop.StoreA, aHeader, f => { EnterReceiveQty(f, 1m); Click(f, "mAcceptButton"); }, DialogResult.Yes);
             POHeader aRead = aShop.Fresh<POHeader>("Id", aHeader.Id).Single();
             Assert.Equal(new object[] { 4m, 1m }, new object[] { aRead.Total, aRead.QtyDue });
 
-            Receive(aPersMgr, aShop.StoreA, aHeader, f => ReceiveQty(f, 1m));
+            ReceiveAgainstPO(aPersMgr, aShop.StoreA, aHeader, f => { EnterReceiveQty(f, 1m); Click(f, "mAcceptButton"); }, DialogResult.Yes);
             Assert.Equal(0m, aShop.Fresh<POHeader>("Id", aHeader.Id).Single().QtyDue);
-            Receive(aPersMgr, aShop.StoreA, aHeader, f => Click(f, "mSaveCloseButton"));
+            ReceiveAgainstPO(aPersMgr, aShop.StoreA, aHeader, f => Click(f, "mSaveCloseButton"), DialogResult.Yes);
             Assert.Equal("Closed", aShop.Fresh<POHeader>("Id", aHeader.Id).Single().Status.Trim());
         }
     }

@@ -50,7 +50,7 @@ namespace WindowsApplication2.Tests
         }
 
         /// <summary>Presses a technician toolkit button, answers the security code and file window, hands on the rest.</summary>
-        private static List<string> RunToolkit(PersistenceManager pPersMgr, string pButton, string pFile, Func<Form, bool> pWizard, DialogResult pResult = DialogResult.OK)
+        internal static List<string> RunToolkit(PersistenceManager pPersMgr, string pButton, string pFile, Func<Form, bool> pWizard, DialogResult pResult = DialogResult.OK)
         {
             return Answer(() => xTechnicianToolkit.ShowForm(pPersMgr), f =>
             {
@@ -70,12 +70,84 @@ namespace WindowsApplication2.Tests
             }, pResult);
         }
 
+        /// <summary>
+        /// Answers the journal import windows: reads pFile, ticks every receipt listed (kept in pListed
+        /// when given) and imports them; false for other windows.
+        /// </summary>
+        internal static bool ImportJournal(Form pForm, string pFile, List<Helper_Classes.JournalReceipt> pListed = null)
+        {
+            if (pForm is Prompts.xJournalImport)
+            {
+                return Later(pForm, () =>
+                {
+                    TypeInto(pForm, "mFileNameTE", pFile);
+                    Press(pForm, "mImportButton");
+                });
+            }
+            return pForm is Prompts.xJournalImportDetails && Later(pForm, () =>
+            {
+                List<Helper_Classes.JournalReceipt> aListed = ((BindingSource)Field(pForm, "journalReceiptListBS")).List.Cast<Helper_Classes.JournalReceipt>().ToList();
+                aListed.ForEach(r => r.ConfirmImport = true);
+                if (pListed != null)
+                {
+                    pListed.AddRange(aListed);
+                }
+                Press(pForm, "buttonImport");
+            });
+        }
+
+        /// <summary>Reads pFile through Journal Import, ticks every receipt listed and imports them (answered Yes); returns the receipts listed.</summary>
+        internal static List<Helper_Classes.JournalReceipt> ImportJournal(PersistenceManager pPersMgr, string pFile)
+        {
+            List<Helper_Classes.JournalReceipt> aListed = new List<Helper_Classes.JournalReceipt>();
+            Answer(() => Prompts.xJournalImport.ReadJournal(pPersMgr), f => ImportJournal(f, pFile, aListed), DialogResult.Yes);
+            return aListed;
+        }
+
+        /// <summary>
+        /// Makes the export set pName (.csv files, every field) from the setup page's Export Setup
+        /// and runs it once for each of pFilterButtons, the button pressed on that run's date filter.
+        /// </summary>
+        internal static void RunNewExportSet(PersistenceManager pPersMgr, string pName, params string[] pFilterButtons)
+        {
+            User_Controls.xSetupOptions_UC aSetup = new User_Controls.xSetupOptions_UC(pPersMgr);
+            int aRun = 0;
+            Answer(() => Press(aSetup, "buttonQBExportSetup"), f =>
+            {
+                if (f is ExportSetFiles.xExportSetList)
+                {
+                    return Later(f, () =>
+                    {
+                        Press(f, "mNewButton");
+                        GridView aGrid = (GridView)Field(f, "gridView1");
+                        aGrid.FocusedRowHandle = Enumerable.Range(0, aGrid.RowCount).First(i => ((ExportSet)aGrid.GetRow(i)).Name == pName);
+                        for (int i = 0; i < pFilterButtons.Length; i++)
+                        {
+                            Press(f, "mRunButton");
+                        }
+                        f.Close();
+                    });
+                }
+                if (f is ExportSetFiles.xExportSetEdit)
+                {
+                    return Later(f, () =>
+                    {
+                        TypeInto(f, "mNameTE", pName);
+                        TypeInto(f, "mFieldDelimCB", ".csv File");
+                        Press(f, "mIncludeAllButton");
+                        Press(f, "mSaveButton");
+                    });
+                }
+                return f is ExportSetFiles.xExportDateFilter && Later(f, () => Press(f, pFilterButtons[aRun++]));
+            });
+        }
+
         #endregion
 
         #region Imports
 
         /// <summary>Runs a toolkit import of a file whose first line names the columns, through every wizard page.</summary>
-        private static List<string> RunImport(string pButton, string pFile, PersistenceManager pPersMgr = null)
+        internal static List<string> RunImport(string pButton, string pFile, PersistenceManager pPersMgr = null)
         {
             return RunToolkit(pPersMgr ?? TestDatabase.Login(), pButton, pFile, f => f.GetType().Name.EndsWith("ImportWizard") && Later(f, () =>
             {
@@ -417,33 +489,8 @@ namespace WindowsApplication2.Tests
             string aFolder = Path.GetDirectoryName(WriteFile("export.txt", ""));
             ExportSettings.Default.ExportDirectory = aFolder;
             string aName = "Exp" + sStamp;
-            User_Controls.xSetupOptions_UC aSetup = new User_Controls.xSetupOptions_UC(aPersMgr);
 
-            Answer(() => Press(aSetup, "buttonQBExportSetup"), f =>
-            {
-                if (f is ExportSetFiles.xExportSetList)
-                {
-                    return Later(f, () =>
-                    {
-                        Press(f, "mNewButton");
-                        GridView aGrid = (GridView)Field(f, "gridView1");
-                        aGrid.FocusedRowHandle = Enumerable.Range(0, aGrid.RowCount).First(i => ((ExportSet)aGrid.GetRow(i)).Name == aName);
-                        Press(f, "mRunButton");
-                        f.Close();
-                    });
-                }
-                if (f is ExportSetFiles.xExportSetEdit)
-                {
-                    return Later(f, () =>
-                    {
-                        TypeInto(f, "mNameTE", aName);
-                        TypeInto(f, "mFieldDelimCB", ".csv File");
-                        Press(f, "mIncludeAllButton");
-                        Press(f, "mSaveButton");
-                    });
-                }
-                return f is ExportSetFiles.xExportDateFilter && Later(f, () => Press(f, "mUseFiltersButton"));
-            });
+            RunNewExportSet(aPersMgr, aName, "mUseFiltersButton");
 
             Assert.NotNull(FindOne<ExportSet>(ExportSet.NameEntityColumn, aName));
             string[] aFiles = Directory.GetFiles(aFolder, aName + "_POS_*.csv");

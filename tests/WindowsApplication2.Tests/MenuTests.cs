@@ -16,9 +16,7 @@ namespace WindowsApplication2.Tests
         internal static xMainForm OpenAt(CompanyLocation pStore)
         {
             xMainForm aForm = OpenMainWindow();
-            CompanySettings.Default.InvGroupId = pStore.InvGroupId.Value;
-            CompanySettings.Default.CurrentStoreNum = pStore.LocationId;
-            CompanySettings.Default.CurrentStoreAddressId = pStore.AddressId.Value;
+            WorkAt(pStore);
             // The data server is reached (the main window's network watch sets this; its Load does not run here).
             CompanySettings.Default.Connected = true;
             return aForm;
@@ -31,12 +29,6 @@ namespace WindowsApplication2.Tests
         internal static Action Pick(xMainForm pForm, string pItem)
         {
             return () => Field<DevExpress.XtraBars.BarItem>(pForm, pItem).PerformClick();
-        }
-
-        /// <summary>Raises the Click event of the button named pName within pParent, as a press does (the main window is not shown).</summary>
-        private static void PressNamed(Control pParent, string pName)
-        {
-            typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(Find<Button>(pParent, pName), new object[] { EventArgs.Empty });
         }
 
         #endregion

@@ -17,16 +17,6 @@ namespace WindowsApplication2.Tests
 
         private const long Co = TestDatabase.CompanyCode;
 
-        /// <summary>The row of the grid view pView of pForm that matches, focused.</summary>
-        private static T FocusRow<T>(Control pForm, string pView, Func<T, bool> pMatch)
-        {
-            GridView aView = Field<GridView>(pForm, pView);
-            int aRow = Rows(aView).Cast<T>().ToList().FindIndex(x => pMatch(x));
-            Assert.True(aRow >= 0, "The row is not in " + pView);
-            aView.FocusedRowHandle = aRow;
-            return (T)aView.GetRow(aRow);
-        }
-
         /// <summary>A sale today of pQty of pItem at the store of pStore, 5.00 each.</summary>
         private static void Sell(PersistenceManager pPersMgr, ReportTests2.Store pStore, Inventory pItem, int pReceiptNum, int pQty)
         {
@@ -45,19 +35,6 @@ namespace WindowsApplication2.Tests
             });
         }
 
-        /// <summary>A register closes with every count and total filled in: 1 in those of a test Z-out.</summary>
-        private static void FillTotals(Zout pZout)
-        {
-            foreach (System.Reflection.PropertyInfo aProp in typeof(ZoutDataRow).GetProperties().Where(p => p.CanWrite && p.DeclaringType == typeof(ZoutDataRow)))
-            {
-                Type aType = Nullable.GetUnderlyingType(aProp.PropertyType);
-                if ((aType == typeof(decimal) || aType == typeof(int) || aType == typeof(long)) && aProp.GetValue(pZout, null) == null)
-                {
-                    aProp.SetValue(pZout, Convert.ChangeType(1, aType), null);
-                }
-            }
-        }
-
         #endregion
 
         [Fact]
@@ -74,7 +51,7 @@ namespace WindowsApplication2.Tests
             // Inventory > Quantities, then Quantity History on the item's row.
             xInvQtyForm aForm = new xInvQtyForm(TestDatabase.Connect(), 800, 600, 0, 0);
             aForm.Show();
-            FocusRow<InvStoreQuantity>(aForm, "mGridView", q => q.Id == aQty.Id);
+            SetupTests.Focus<InvStoreQuantity>(aForm, "mGridView", q => q.Id == aQty.Id);
             GridView aView = Field<GridView>(aForm, "mGridView");
             Assert.Equal(aStoreName, aView.GetRowCellValue(aView.FocusedRowHandle, "StoreName"));
             Assert.Equal(aItem.Description, aView.GetRowCellValue(aView.FocusedRowHandle, "Description"));
@@ -92,7 +69,7 @@ namespace WindowsApplication2.Tests
             SetupTests.Add<TenderType>(aPersMgr, TenderTypeDataRow.IdEntityColumn, t => { t.CompanyCode = Co; t.TenderId = 3; t.TenderType = "Visa"; });
             // The station's earlier receipt, which the journal import looks for.
             SetupTests.Add<ReceiptHeader>(aPersMgr, ReceiptHeaderDataRow.IdEntityColumn, h => { h.CompanyCode = Co; h.LocationId = aStation.LocationId; h.ReceiptNum = 1; h.ReceiptType = 0; h.ReceiptDateTime = DateTime.Now.AddHours(-2); });
-            Zout aZout = SetupTests.Add<Zout>(aPersMgr, ZoutDataRow.IdEntityColumn, z => { z.CompanyCode = Co; z.LocationId = aStation.LocationId; z.StartTime = DateTime.Now.AddHours(-8); z.TimeStamp = DateTime.Now.AddMinutes(-1); z.EmployeeName = aCashier; FillTotals(z); });
+            Zout aZout = SetupTests.Add<Zout>(aPersMgr, ZoutDataRow.IdEntityColumn, z => { z.CompanyCode = Co; z.LocationId = aStation.LocationId; z.StartTime = DateTime.Now.AddHours(-8); z.TimeStamp = DateTime.Now.AddMinutes(-1); z.EmployeeName = aCashier; SetupTests.FillTotals(z); });
             string aJournal = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Unique("journal") + ".xml");
             System.IO.File.WriteAllText(aJournal, string.Concat(new[] { 12.5m, 7.25m }.Select((a, i) =>
                 "<Receipt StoreName=\"" + aStation.InvGroup.DisplayName + "\" WkstName=\"" + aStation.StoreNum + "\" ReceiptNum=\"" + (2 + i) + "\"><ReceiptType>Sale</ReceiptType>" +
@@ -101,19 +78,7 @@ namespace WindowsApplication2.Tests
                 "<Tenders><Tender TenderType=\"Visa\" Amount=\"" + a + "\" CardType=\"VISA\" CardNum=\"41111111\" /></Tenders></Receipt>")));
 
             // Technician's Toolkit > Journal Import: read the file, import its receipts.
-            Answer(() => Prompts.xJournalImport.ReadJournal(aPersMgr), f =>
-            {
-                if (f is Prompts.xJournalImport)
-                {
-                    return Later(f, () => { Find<Control>(f, "mFileNameTE").Text = aJournal; Press(f, "mImportButton"); });
-                }
-                // The receipts are ticked in the Import column, then Import (answered Yes).
-                return f is Prompts.xJournalImportDetails && Later(f, () =>
-                {
-                    Field<BindingSource>(f, "journalReceiptListBS").List.Cast<Helper_Classes.JournalReceipt>().ToList().ForEach(r => r.ConfirmImport = true);
-                    Press(f, "buttonImport");
-                });
-            }, DialogResult.Yes);
+            ImportExportTests.ImportJournal(aPersMgr, aJournal);
 
             // Review Zouts: the Z-out's row, then Print.
             string aPreview = null;
@@ -127,7 +92,7 @@ namespace WindowsApplication2.Tests
                 }
                 return f is xZoutList && Later(f, () =>
                 {
-                    FocusRow<Zout>(f, "mZoutGV", z => z.Id == aZout.Id);
+                    SetupTests.Focus<Zout>(f, "mZoutGV", z => z.Id == aZout.Id);
                     SetupTests.Press(f, "mPrintButton_Click");
                     f.Close();
                 });
@@ -185,7 +150,7 @@ namespace WindowsApplication2.Tests
             aForm.Show();
             Find<Control>(aForm, "mSearchTE").Text = aItem.Description;
             ClickNamed(aForm, "mRefreshButton");
-            FocusRow<Inventory>(aForm, "mGridView", x => x.ItemNum == aItem.ItemNum);
+            SetupTests.Focus<Inventory>(aForm, "mGridView", x => x.ItemNum == aItem.ItemNum);
             GridView aView = Field<GridView>(aForm, "mGridView");
             string[] aShown = new[] { "DeptName", "CategoryName", "VendorName" }.Select(c => (string)aView.GetRowCellValue(aView.FocusedRowHandle, c)).ToArray();
             aForm.Close();

@@ -9,12 +9,6 @@ namespace WindowsApplication2.Tests
     /// </summary>
     public class PageTests : PurchasingTestBase
     {
-        /// <summary>Raises the Click event of the button named pName within pParent, as a press does (the main window is not shown).</summary>
-        private static void PressNamed(Control pParent, string pName)
-        {
-            typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(Find<Control>(pParent, pName), new object[] { EventArgs.Empty });
-        }
-
         [Fact]
         public void StorePurchaseOrdersListsTheOrdersEachTimeThePageIsOpened()
         {

@@ -134,6 +134,14 @@ namespace WindowsApplication2.Tests
             throw new InvalidOperationException(pView + " does not show the row");
         }
 
+        /// <summary>Works as store pStore, as the main window sets it at start.</summary>
+        protected static void WorkAt(CompanyLocation pStore)
+        {
+            CompanySettings.Default.InvGroupId = pStore.InvGroupId.Value;
+            CompanySettings.Default.CurrentStoreNum = pStore.LocationId;
+            CompanySettings.Default.CurrentStoreAddressId = pStore.AddressId.Value;
+        }
+
         /// <summary>Answers the store prompt with pStore; true when pForm was that prompt.</summary>
         protected static bool PickStore(Form pForm, CompanyLocation pStore)
         {
@@ -144,6 +152,123 @@ namespace WindowsApplication2.Tests
             Field<DevExpress.XtraEditors.LookUpEdit>(pForm, "mCompanyAddressComboBox").EditValue = pStore.LocationId;
             Click(pForm, "mSelectButton");
             return true;
+        }
+
+        #endregion
+
+        #region Steps shared by the tests
+
+        /// <summary>
+        /// Makes an order at store A from the purchasing page's New PO: the shop's vendor and a line
+        /// added for each sku of pSkus (a sku added again adds to its line), saved.
+        /// </summary>
+        protected static void NewPO(PersistenceManager pPersMgr, Shop pShop, params string[] pSkus)
+        {
+            cPurchaseOptionsTabPage aPage = new cPurchaseOptionsTabPage(pPersMgr);
+            Form aMain = ShowPage(aPage);
+            Answer(() => Click(aPage, "buttonNewPO"), f =>
+            {
+                if (PickStore(f, pShop.StoreA)) return true;
+                return f is xPurchaseOrderEditForm && Later(f, () =>
+                {
+                    Field<DevExpress.XtraEditors.LookUpEdit>(f, "mVendorLookUpEdit").EditValue = pShop.Vendor.VendorCode;
+                    foreach (string aSku in pSkus)
+                    {
+                        Field<Control>(f, "mAddSkuTB").Text = aSku;
+                        Click(f, "mAddItemButton");
+                    }
+                    Click(f, "mSaveButton");
+                });
+            });
+            aMain.Close();
+        }
+
+        /// <summary>
+        /// Opens the "Receive Against PO" page working at pStore, picks pHeader and answers the
+        /// receiving window with pSteps; returns the texts shown.
+        /// </summary>
+        protected static List<string> ReceiveAgainstPO(PersistenceManager pPersMgr, CompanyLocation pStore, POHeader pHeader, Action<Form> pSteps, DialogResult pResult = DialogResult.OK)
+        {
+            WorkAt(pStore);
+            cReceivingFormTabPage aPage = new cReceivingFormTabPage(pPersMgr);
+            Form aMain = ShowPage(aPage);
+            aPage.LoadForm();
+            xReceivingForm aList = aPage.Controls.OfType<xReceivingForm>().Single();
+            FocusRow(aList, "mPOHeaderGV", ((IEnumerable<POHeader>)Field<object>(aList, "mPOHeader")).Single(h => h.Id == pHeader.Id));
+            List<string> aShown = Answer(() => Click(aList, "mReceiveButton"), f => f is xReceivingEditForm && Later(f, () => pSteps(f)), pResult);
+            aMain.Close();
+            return aShown;
+        }
+
+        /// <summary>Types pQty in the receive column of the order's first line.</summary>
+        protected static void EnterReceiveQty(Form pForm, decimal pQty)
+        {
+            DevExpress.XtraGrid.Views.Grid.GridView aView = Field<DevExpress.XtraGrid.Views.Grid.GridView>(pForm, "gridView1");
+            aView.FocusedRowHandle = 0;
+            aView.SetRowCellValue(0, Field<DevExpress.XtraGrid.Columns.GridColumn>(pForm, "gridColumn1"), pQty);
+        }
+
+        /// <summary>
+        /// Gives store B a minimum of 4 and a maximum of 6 of the item and runs the Auto PO wizard for
+        /// store B, closing its review; pOptions (when given) runs on the page after the store page.
+        /// </summary>
+        protected static void AutoPOForStoreB(PersistenceManager pPersMgr, Shop pShop, Action<Form> pOptions = null)
+        {
+            InvStoreQuantity aQtyB = pShop.Item.GetStoreQtyRecord(pPersMgr, null, pShop.StoreB.InvGroupId.Value);
+            aQtyB.Min = 4;
+            aQtyB.Max = 6;
+            pShop.StoreB.InvGroup.AddressId = pShop.StoreB.AddressId;
+            Assert.Null(pPersMgr.SaveChanges().EntitiesWithErrors);
+            CompanySettings.Default.Connected = true;
+            Answer(() => xAutoPOWizard.ShowForm(pPersMgr, 800, 600, 0, 0), f =>
+            {
+                if (f is xAutoPoReview)
+                {
+                    return Later(f, () => Click(f, "buttonClose"));
+                }
+                return f is xAutoPOWizard && Later(f, () =>
+                {
+                    Control aWizard = Field<Control>(f, "wizardControl1");
+                    Button aNext = Field<Button>(aWizard, "mNextButton");
+                    aNext.PerformClick();
+                    ListBox aStores = Field<ListBox>(f, "mInvGroupLB");
+                    System.Collections.IList aGroups = Field<System.Collections.IList>(f, "mInvGroup");
+                    for (int i = 0; i < aGroups.Count; i++)
+                    {
+                        if (((InvGroup)aGroups[i]).InvGroupId == pShop.StoreB.InvGroupId)
+                        {
+                            aStores.SetSelected(i, true);
+                        }
+                    }
+                    aNext.PerformClick();
+                    if (pOptions != null)
+                    {
+                        pOptions(f);
+                    }
+                    for (int i = 0; i < 3; i++)
+                    {
+                        aNext.PerformClick();
+                    }
+                });
+            });
+        }
+
+        /// <summary>Opens the transfer list, edits pTransfer from it and receives it (answered Yes).</summary>
+        protected static void ReceiveTransfer(PersistenceManager pPersMgr, TransferHeader pTransfer)
+        {
+            Answer(() => xTransferList.ShowForm(pPersMgr), f =>
+            {
+                if (f is xTransferList)
+                {
+                    return Later(f, () =>
+                    {
+                        FocusRow(f, "mTransferHeaderGV", ((IEnumerable<TransferHeader>)Field<object>(f, "mTransferHeader")).Single(t => t.TransferId == pTransfer.TransferId));
+                        Click(f, "mEditButton");
+                        Click(f, "mCloseButton");
+                    });
+                }
+                return f is xTransferEdit && Later(f, () => Click(f, "mReceiveButton"));
+            }, DialogResult.Yes);
         }
 
         #endregion
@@ -163,24 +288,7 @@ namespace WindowsApplication2.Tests
             Shop aShop = new Shop(aPersMgr);
             // The main window's first ping takes the program online (New PO is refused offline).
             CompanySettings.Default.Connected = true;
-            cPurchaseOptionsTabPage aPage = new cPurchaseOptionsTabPage(aPersMgr);
-            Form aMain = ShowPage(aPage);
-            Answer(() => Click(aPage, "buttonNewPO"), f =>
-            {
-                if (PickStore(f, aShop.StoreA)) return true;
-                if (!(f is xPurchaseOrderEditForm)) return false;
-                return Later(f, () =>
-                {
-                Field<DevExpress.XtraEditors.LookUpEdit>(f, "mVendorLookUpEdit").EditValue = aShop.Vendor.VendorCode;
-                for (int i = 0; i < 3; i++)
-                {
-                    Field<Control>(f, "mAddSkuTB").Text = aShop.Item.Sku;
-                    Click(f, "mAddItemButton");
-                }
-                Click(f, "mSaveButton");
-                });
-            });
-            aMain.Close();
+            NewPO(aPersMgr, aShop, aShop.Item.Sku, aShop.Item.Sku, aShop.Item.Sku);
 
             POHeader aHeader = aShop.Fresh<POHeader>("LocationId", aShop.StoreA.LocationId).Single();
             aShop.CheckOrder(aHeader, aShop.StoreA, 3m);
@@ -235,19 +343,7 @@ namespace WindowsApplication2.Tests
             Assert.Equal(0L, aShop.Qty(aShop.StoreB).LocationOHQty);
             TransferHeader aTransfer = aShop.Fresh<TransferHeader>("InvGroupIdSource", aShop.StoreA.InvGroupId.Value).Single();
 
-            Answer(() => xTransferList.ShowForm(aPersMgr), f =>
-            {
-                if (f is xTransferList)
-                {
-                    return Later(f, () =>
-                    {
-                        FocusRow(f, "mTransferHeaderGV", ((IEnumerable<TransferHeader>)Field<object>(f, "mTransferHeader")).Single(t => t.TransferId == aTransfer.TransferId));
-                        Click(f, "mEditButton");
-                        Click(f, "mCloseButton");
-                    });
-                }
-                return f is xTransferEdit && Later(f, () => Click(f, "mReceiveButton"));
-            }, DialogResult.Yes);
+            ReceiveTransfer(aPersMgr, aTransfer);
             Assert.Equal(6L, aShop.Qty(aShop.StoreA).LocationOHQty);
             Assert.Equal(4L, aShop.Qty(aShop.StoreB).LocationOHQty);
             Assert.True(aShop.Fresh<TransferHeader>("TransferId", aTransfer.TransferId).Single().IsReceived == true);

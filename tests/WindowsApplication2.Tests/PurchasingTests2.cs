@@ -15,38 +15,7 @@ namespace WindowsApplication2.Tests
         {
             PersistenceManager aPersMgr = Start();
             Shop aShop = new Shop(aPersMgr);
-            InvStoreQuantity aQtyB = aShop.Item.GetStoreQtyRecord(aPersMgr, null, aShop.StoreB.InvGroupId.Value);
-            aQtyB.Min = 4;
-            aQtyB.Max = 6;
-            aShop.StoreB.InvGroup.AddressId = aShop.StoreB.AddressId;
-            Assert.Null(aPersMgr.SaveChanges().EntitiesWithErrors);
-            CompanySettings.Default.Connected = true;
-            Answer(() => xAutoPOWizard.ShowForm(aPersMgr, 800, 600, 0, 0), f =>
-            {
-                if (f is xAutoPoReview)
-                {
-                    return Later(f, () => Click(f, "buttonClose"));
-                }
-                return f is xAutoPOWizard && Later(f, () =>
-                {
-                    Control aWizard = Field<Control>(f, "wizardControl1");
-                    Button aNext = Field<Button>(aWizard, "mNextButton");
-                    aNext.PerformClick();
-                    ListBox aStores = Field<ListBox>(f, "mInvGroupLB");
-                    IList aGroups = Field<IList>(f, "mInvGroup");
-                    for (int i = 0; i < aGroups.Count; i++)
-                    {
-                        if (((InvGroup)aGroups[i]).InvGroupId == aShop.StoreB.InvGroupId)
-                        {
-                            aStores.SetSelected(i, true);
-                        }
-                    }
-                    for (int i = 0; i < 4; i++)
-                    {
-                        aNext.PerformClick();
-                    }
-                });
-            });
+            AutoPOForStoreB(aPersMgr, aShop);
 
             POHeader aHeader = aShop.Fresh<POHeader>("LocationId", aShop.StoreB.LocationId).Single();
             Assert.Equal(aShop.Vendor.VendorCode, aHeader.VendorCode);

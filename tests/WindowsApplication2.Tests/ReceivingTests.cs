@@ -7,43 +7,6 @@ namespace WindowsApplication2.Tests
     /// </summary>
     public class ReceivingTests : PurchasingTestBase
     {
-        #region Steps
-
-        /// <summary>This workstation is store A, as the main window sets it at start.</summary>
-        private static void AtStoreA(Shop pShop)
-        {
-            CompanySettings.Default.InvGroupId = pShop.StoreA.InvGroupId.Value;
-            CompanySettings.Default.CurrentStoreNum = pShop.StoreA.LocationId;
-            CompanySettings.Default.CurrentStoreAddressId = pShop.StoreA.AddressId.Value;
-        }
-
-        /// <summary>
-        /// Opens the "Receive Against PO" page, picks pHeader and answers the receiving window
-        /// with pSteps; returns the texts shown.
-        /// </summary>
-        private List<string> ReceiveAgainstPO(PersistenceManager pPersMgr, Shop pShop, POHeader pHeader, Action<Form> pSteps, DialogResult pResult = DialogResult.OK)
-        {
-            AtStoreA(pShop);
-            cReceivingFormTabPage aPage = new cReceivingFormTabPage(pPersMgr);
-            Form aMain = ShowPage(aPage);
-            aPage.LoadForm();
-            xReceivingForm aList = aPage.Controls.OfType<xReceivingForm>().Single();
-            FocusRow(aList, "mPOHeaderGV", ((IEnumerable<POHeader>)Field<object>(aList, "mPOHeader")).Single(h => h.Id == pHeader.Id));
-            List<string> aShown = Answer(() => Click(aList, "mReceiveButton"), f => f is xReceivingEditForm && Later(f, () => pSteps(f)), pResult);
-            aMain.Close();
-            return aShown;
-        }
-
-        /// <summary>Types pQty in the receive column of the order's first line.</summary>
-        private static void EnterReceiveQty(Form pForm, decimal pQty)
-        {
-            DevExpress.XtraGrid.Views.Grid.GridView aView = Field<DevExpress.XtraGrid.Views.Grid.GridView>(pForm, "gridView1");
-            aView.FocusedRowHandle = 0;
-            aView.SetRowCellValue(0, Field<DevExpress.XtraGrid.Columns.GridColumn>(pForm, "gridColumn1"), pQty);
-        }
-
-        #endregion
-
         #region Receiving against a purchase order
 
         [Fact]
@@ -52,7 +15,7 @@ namespace WindowsApplication2.Tests
             PersistenceManager aPersMgr = Start();
             Shop aShop = new Shop(aPersMgr);
             POHeader aHeader = aShop.MakePO(aPersMgr, 5);
-            ReceiveAgainstPO(aPersMgr, aShop, aHeader, f =>
+            ReceiveAgainstPO(aPersMgr, aShop.StoreA, aHeader, f =>
             {
                 Click(f, "mReceiveDueButton");
                 Click(f, "mAcceptButton");
@@ -76,7 +39,7 @@ namespace WindowsApplication2.Tests
             POHeader aHeader = aShop.MakePO(aPersMgr, 5);
             foreach (decimal aQty in new[] { 2m, 3m })
             {
-                ReceiveAgainstPO(aPersMgr, aShop, aHeader, f =>
+                ReceiveAgainstPO(aPersMgr, aShop.StoreA, aHeader, f =>
                 {
                     EnterReceiveQty(f, aQty);
                     Click(f, "mAcceptButton");
@@ -99,7 +62,7 @@ namespace WindowsApplication2.Tests
             List<string> aShown;
             try
             {
-                aShown = ReceiveAgainstPO(aPersMgr, aShop, aHeader, f =>
+                aShown = ReceiveAgainstPO(aPersMgr, aShop.StoreA, aHeader, f =>
                 {
                     EnterReceiveQty(f, 7m);
                     Click(f, "mAcceptButton");
@@ -126,7 +89,7 @@ namespace WindowsApplication2.Tests
         {
             PersistenceManager aPersMgr = Start();
             Shop aShop = new Shop(aPersMgr);
-            AtStoreA(aShop);
+            WorkAt(aShop.StoreA);
             // The main window's first ping takes the program online (Receive Misc is refused offline).
             CompanySettings.Default.Connected = true;
             cPurchaseOptionsTabPage aPage = new cPurchaseOptionsTabPage(aPersMgr);

@@ -488,7 +488,7 @@ namespace WindowsApplication2.Tests
         }
 
         /// <summary>A register closes with every count and total filled in: fill those of a test Z-out.</summary>
-        private static void FillTotals(Zout pZout)
+        internal static void FillTotals(Zout pZout)
         {
             foreach (PropertyInfo aProp in typeof(ZoutDataRow).GetProperties(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly))
             {

@@ -1,6 +1,5 @@
 using System.IO;
 using IdeaBlade.Persistence.Rdb;
-using GridView = DevExpress.XtraGrid.Views.Grid.GridView;
 using static WindowsApplication2.Tests.Dialogs;
 
 namespace WindowsApplication2.Tests
@@ -23,26 +22,6 @@ namespace WindowsApplication2.Tests
             return aPath;
         }
 
-        /// <summary>Presses a technician toolkit button and answers the security code prompt; hands on the rest.</summary>
-        private static List<string> RunToolkit(PersistenceManager pPersMgr, string pButton, Func<Form, bool> pAnswer, DialogResult pResult = DialogResult.OK)
-        {
-            return Answer(() => xTechnicianToolkit.ShowForm(pPersMgr), f =>
-            {
-                if (f is xTechnicianToolkit)
-                {
-                    return Later(f, () => { Press(f, pButton); f.Close(); });
-                }
-                if (f is Prompts.xDailySecurityCodePrompt)
-                {
-                    char[] aCode = (DateTime.Today.Day * DateTime.Today.Month).ToString().ToCharArray();
-                    Array.Reverse(aCode);
-                    ((Control)Field(f, "textSecurityCode")).Text = new string(aCode);
-                    return Later(f, () => Press(f, "buttonContinue"));
-                }
-                return pAnswer(f);
-            }, pResult);
-        }
-
         #endregion
 
         #region Purchasing
@@ -59,23 +38,7 @@ namespace WindowsApplication2.Tests
             InvStoreQuantity.Create(aPersMgr, aShop.StoreA.LocationId, aShop.StoreA.InvGroupId.Value, aOther.ItemNum, 0, TestDatabase.CompanyCode, 0, 0, true).OnOrderQty = 0;
             Assert.Null(aPersMgr.SaveChanges().EntitiesWithErrors);
 
-            cPurchaseOptionsTabPage aPage = new cPurchaseOptionsTabPage(aPersMgr);
-            Form aMain = ShowPage(aPage);
-            Answer(() => Click(aPage, "buttonNewPO"), f =>
-            {
-                if (PickStore(f, aShop.StoreA)) return true;
-                return f is xPurchaseOrderEditForm && Later(f, () =>
-                {
-                    Field<DevExpress.XtraEditors.LookUpEdit>(f, "mVendorLookUpEdit").EditValue = aShop.Vendor.VendorCode;
-                    foreach (string aSku in new[] { aShop.Item.Sku, aShop.Item.Sku, aShop.Item.Sku, aOther.Sku, aOther.Sku, aOther.Sku, aOther.Sku })
-                    {
-                        Field<Control>(f, "mAddSkuTB").Text = aSku;
-                        Click(f, "mAddItemButton");
-                    }
-                    Click(f, "mSaveButton");
-                });
-            });
-            aMain.Close();
+            NewPO(aPersMgr, aShop, aShop.Item.Sku, aShop.Item.Sku, aShop.Item.Sku, aOther.Sku, aOther.Sku, aOther.Sku, aOther.Sku);
 
             Assert.Equal(3L, aShop.Qty(aShop.StoreA).OnOrderQty);
             RdbQuery aQuery = new RdbQuery(typeof(InvStoreQuantity));
@@ -110,37 +73,9 @@ namespace WindowsApplication2.Tests
             PersistenceManager aPersMgr = TestDatabase.Login();
             string aName = "Exp" + sStamp;
             string aFolder = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
-            User_Controls.xSetupOptions_UC aSetup = new User_Controls.xSetupOptions_UC(aPersMgr);
-            bool aCancel = false;
             try
             {
-                Answer(() => Press(aSetup, "buttonQBExportSetup"), f =>
-                {
-                    if (f is ExportSetFiles.xExportSetList)
-                    {
-                        return Later(f, () =>
-                        {
-                            Press(f, "mNewButton");
-                            GridView aGrid = (GridView)Field(f, "gridView1");
-                            aGrid.FocusedRowHandle = Enumerable.Range(0, aGrid.RowCount).First(i => ((ExportSet)aGrid.GetRow(i)).Name == aName);
-                            Press(f, "mRunButton");
-                            aCancel = true;
-                            Press(f, "mRunButton");
-                            f.Close();
-                        });
-                    }
-                    if (f is ExportSetFiles.xExportSetEdit)
-                    {
-                        return Later(f, () =>
-                        {
-                            ((Control)Field(f, "mNameTE")).Text = aName;
-                            ((Control)Field(f, "mFieldDelimCB")).Text = ".csv File";
-                            Press(f, "mIncludeAllButton");
-                            Press(f, "mSaveButton");
-                        });
-                    }
-                    return f is ExportSetFiles.xExportDateFilter && Later(f, () => Press(f, aCancel ? "simpleButton1" : "mUseFiltersButton"));
-                });
+                ImportExportTests.RunNewExportSet(aPersMgr, aName, "mUseFiltersButton", "simpleButton1");
 
                 ExportSet aSet = TestDatabase.Read<ExportSet>(ExportSet.NameEntityColumn, aName).Single();
                 List<ExportLog> aLog = TestDatabase.Read<ExportLog>("ExportSetId", aSet.Id);
@@ -177,26 +112,7 @@ namespace WindowsApplication2.Tests
             }
             string aJournal = WriteFile("journal.xml", aReceipts);
 
-            List<string> aShown = RunToolkit(aPersMgr, "buttonJournalImport", f =>
-            {
-                if (f is Prompts.xJournalImport)
-                {
-                    return Later(f, () =>
-                    {
-                        ((Control)Field(f, "mFileNameTE")).Text = aJournal;
-                        Press(f, "mImportButton");
-                    });
-                }
-                return f is Prompts.xJournalImportDetails && Later(f, () =>
-                {
-                    // The user ticks each receipt's Import box, then presses Import.
-                    foreach (Helper_Classes.JournalReceipt aReceipt in ((BindingSource)Field(f, "journalReceiptListBS")).List)
-                    {
-                        aReceipt.ConfirmImport = true;
-                    }
-                    Press(f, "buttonImport");
-                });
-            }, DialogResult.Yes);
+            List<string> aShown = ImportExportTests.RunToolkit(aPersMgr, "buttonJournalImport", null, f => ImportExportTests.ImportJournal(f, aJournal), DialogResult.Yes);
 
             Assert.Contains("Import these 2 receipts?", aShown);
             List<ReceiptHeader> aSaved = TestDatabase.Read<ReceiptHeader>("LocationId", aShop.StoreA.LocationId);
@@ -209,22 +125,7 @@ namespace WindowsApplication2.Tests
             PersistenceManager aPersMgr = TestDatabase.Login();
             string aFile = WriteFile("inv.csv", "Barcode,Description,Vendor\r\n" + string.Concat(Enumerable.Range(1, 5).Select(i =>
                 "7" + sStamp + i + ",VendItem" + sStamp + i + ",Vend" + (i % 2) + sStamp + "\r\n")));
-            List<string> aShown = RunToolkit(aPersMgr, "buttonInventoryImport", f =>
-            {
-                if (IsFileDialog(f))
-                {
-                    return ChooseFile(f, aFile);
-                }
-                return f is Wizards.xInvImportWizard && Later(f, () =>
-                {
-                    ((CheckBox)Field(f, "mHeaderRow")).Checked = true;
-                    Press(f, "buttonNext");
-                    Press(f, "buttonSelectAll_Preview");
-                    Press(f, "buttonNext_Preview");
-                    Press(f, "buttonNext_Confirm");
-                    f.Close();
-                });
-            });
+            List<string> aShown = ImportExportTests.RunImport("buttonInventoryImport", aFile, aPersMgr);
 
             Assert.True(TestDatabase.Read<Inventory>(Inventory.DescriptionEntityColumn, "VendItem" + sStamp + "5").Count == 1, Text(aShown));
             Assert.Single(TestDatabase.Read<Vendor>("Company", "Vend0" + sStamp));

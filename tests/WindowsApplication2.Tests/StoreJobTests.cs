@@ -8,17 +8,6 @@ namespace WindowsApplication2.Tests
     /// </summary>
     public class StoreJobTests : PurchasingTestBase
     {
-        #region Helpers
-
-        /// <summary>Works as the store pStore.</summary>
-        private static void WorkAt(CompanyLocation pStore)
-        {
-            CompanySettings.Default.CurrentStoreNum = pStore.LocationId;
-            CompanySettings.Default.InvGroupId = pStore.InvGroupId.Value;
-        }
-
-        #endregion
-
         [Fact]
         public void TransferReceivedInAStoreWithoutTheItemGivesItTheStock()
         {
@@ -41,19 +30,7 @@ namespace WindowsApplication2.Tests
             TransferHeader aTransfer = aShop.Fresh<TransferHeader>("InvGroupIdDest", aStoreC.InvGroupId.Value).Single();
 
             WorkAt(aStoreC);
-            Answer(() => xTransferList.ShowForm(aPersMgr), f =>
-            {
-                if (f is xTransferList)
-                {
-                    return Later(f, () =>
-                    {
-                        FocusRow(f, "mTransferHeaderGV", ((IEnumerable<TransferHeader>)Field<object>(f, "mTransferHeader")).Single(t => t.TransferId == aTransfer.TransferId));
-                        Click(f, "mEditButton");
-                        Click(f, "mCloseButton");
-                    });
-                }
-                return f is xTransferEdit && Later(f, () => Click(f, "mReceiveButton"));
-            }, DialogResult.Yes);
+            ReceiveTransfer(aPersMgr, aTransfer);
 
             Assert.Equal(9L, aShop.Qty(aShop.StoreA).LocationOHQty);
             Assert.Equal(1L, aShop.Qty(aStoreC).LocationOHQty);

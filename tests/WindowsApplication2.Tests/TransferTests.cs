@@ -13,11 +13,9 @@ namespace WindowsApplication2.Tests
         #region Helpers
 
         /// <summary>Works as store pStore, with defective stock handling on (the store's group setting).</summary>
-        private static void WorkAt(CompanyLocation pStore)
+        private static new void WorkAt(CompanyLocation pStore)
         {
-            CompanySettings.Default.CurrentStoreNum = pStore.LocationId;
-            CompanySettings.Default.CurrentStoreAddressId = pStore.AddressId.Value;
-            CompanySettings.Default.InvGroupId = pStore.InvGroupId.Value;
+            PurchasingTestBase.WorkAt(pStore);
             CompanySettings.Default.canReceiveTransferDefective = true;
         }
 

@@ -13,19 +13,19 @@ namespace WindowsApplication2.Tests
         #region Helpers
 
         /// <summary>Brings a tab page of the form to the front, as a click on its tab does.</summary>
-        private static void ShowTab(Control pForm, string pPageName)
+        internal static void ShowTab(Control pForm, string pPageName)
         {
             DevExpress.XtraTab.XtraTabPage aPage = Find<DevExpress.XtraTab.XtraTabPage>(pForm, pPageName);
             ((DevExpress.XtraTab.XtraTabControl)aPage.Parent).SelectedTabPage = aPage;
         }
 
-        private static GridView View(Control pParent, string pGridName)
+        internal static GridView View(Control pParent, string pGridName)
         {
             return (GridView)Find<DevExpress.XtraGrid.GridControl>(pParent, pGridName).MainView;
         }
 
         /// <summary>A department, a category of it and a vendor, saved, for the item jobs.</summary>
-        private static void AddCatalog(PersistenceManager pPersMgr, out Departments pDepartment, out Categories pCategory, out Vendor pVendor)
+        internal static void AddCatalog(PersistenceManager pPersMgr, out Departments pDepartment, out Categories pCategory, out Vendor pVendor)
         {
             pDepartment = Departments.Create(pPersMgr, Unique("Dept"), TestDatabase.CompanyCode);
             pCategory = Categories.Create(pPersMgr, Unique("Catg"), 0, pDepartment.DepartmentCode, TestDatabase.CompanyCode);
@@ -276,7 +276,7 @@ namespace WindowsApplication2.Tests
         #region Item editor side windows and rules
 
         /// <summary>A saved item of a new department, category and vendor, cost 10 and price 20.</summary>
-        private static Inventory NewItem(PersistenceManager pPersMgr)
+        internal static Inventory NewItem(PersistenceManager pPersMgr)
         {
             AddCatalog(pPersMgr, out Departments aDepartment, out Categories aCategory, out Vendor aVendor);
             Inventory aItem = Inventory.Create(pPersMgr, Unique("Item"), Unique("S"), TestDatabase.CompanyCode, 0, false, 0);

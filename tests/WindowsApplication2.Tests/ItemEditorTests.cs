@@ -1,5 +1,6 @@
 using DevExpress.XtraGrid.Views.Grid;
 using static WindowsApplication2.Tests.Dialogs;
+using static WindowsApplication2.Tests.InventoryTests;
 using static WindowsApplication2.Tests.TestDatabase;
 
 namespace WindowsApplication2.Tests
@@ -11,22 +12,6 @@ namespace WindowsApplication2.Tests
     public class ItemEditorTests
     {
         #region Helpers
-
-        /// <summary>A saved item of a new department, category and vendor, cost 10 and price 20.</summary>
-        private static Inventory NewItem(PersistenceManager pPersMgr)
-        {
-            Departments aDepartment = Departments.Create(pPersMgr, Unique("Dept"), TestDatabase.CompanyCode);
-            Categories aCategory = Categories.Create(pPersMgr, Unique("Catg"), 0, aDepartment.DepartmentCode, TestDatabase.CompanyCode);
-            Vendor aVendor = Vendor.Create(pPersMgr, Unique("Vend"), "", TestDatabase.CompanyCode);
-            Inventory aItem = Inventory.Create(pPersMgr, Unique("Item"), Unique("S"), TestDatabase.CompanyCode, 0, false, 0);
-            aItem.DepartmentCode = aDepartment.DepartmentCode;
-            aItem.CategoryCode = aCategory.CategoryCode;
-            aItem.VendorCode = aVendor.VendorCode;
-            aItem.Cost = 10m;
-            aItem.Price = 20m;
-            Assert.Null(pPersMgr.SaveChanges().EntitiesWithErrors);
-            return aItem;
-        }
 
         /// <summary>
         /// Opens the item in the item editor as the inventory list's Edit button does; pEdit runs in
@@ -54,18 +39,6 @@ namespace WindowsApplication2.Tests
                 aTimer.Start();
                 return true;
             });
-        }
-
-        /// <summary>Brings a tab page of the form to the front, as a click on its tab does.</summary>
-        private static void ShowTab(Control pForm, string pPageName)
-        {
-            DevExpress.XtraTab.XtraTabPage aPage = Find<DevExpress.XtraTab.XtraTabPage>(pForm, pPageName);
-            ((DevExpress.XtraTab.XtraTabControl)aPage.Parent).SelectedTabPage = aPage;
-        }
-
-        private static GridView View(Control pParent, string pGridName)
-        {
-            return (GridView)Find<DevExpress.XtraGrid.GridControl>(pParent, pGridName).MainView;
         }
 
         #endregion

@@ -93,21 +93,7 @@ namespace WindowsApplication2.Tests
             Shop aShop = new Shop(aPersMgr);
             xMainForm aForm = OpenAt(aShop.StoreA);
             // The receipt is made on the purchasing page, with a manager of its own, as ReceivingTests makes it.
-            cPurchaseOptionsTabPage aPage = new cPurchaseOptionsTabPage(aPersMgr);
-            Form aMain = ShowPage(aPage);
-            Answer(() => Click(aPage, "buttonReceiveMisc"), f =>
-            {
-                if (PickStore(f, aShop.StoreA)) return true;
-                return f is xReceivingMisc && Later(f, () =>
-                {
-                    Field<DevExpress.XtraEditors.LookUpEdit>(f, "mVendorLookUpEdit").EditValue = aShop.Vendor.VendorCode;
-                    Field<Control>(f, "textBarcode").Text = aShop.Item.Sku;
-                    Field<Control>(f, "textQuantity").Text = "4";
-                    Click(f, "buttonAddItem2");
-                    Click(f, "mAcceptButton");
-                });
-            });
-            aMain.Close();
+            ReceiveMisc(aPersMgr, aShop);
             ReceivingHeader aReceiving = aShop.Fresh<ReceivingHeader>("LocationId", aShop.StoreA.LocationId).Single();
 
             List<ReceivingHeader> aListed = null;

@@ -135,10 +135,7 @@ namespace WindowsApplication2.Tests
         public void InventoryListShowsTheItemsDepartmentCategoryAndVendor()
         {
             PersistenceManager aPersMgr = TestDatabase.Login();
-            Departments aDept = Departments.Create(aPersMgr, Unique("Dept"), Co);
-            Categories aCategory = Categories.Create(aPersMgr, Unique("Catg"), 0, aDept.DepartmentCode, Co);
-            Vendor aVendor = Vendor.Create(aPersMgr, Unique("Vend"), "", Co);
-            Assert.Null(aPersMgr.SaveChanges().EntitiesWithErrors);
+            InventoryTests.AddCatalog(aPersMgr, out Departments aDept, out Categories aCategory, out Vendor aVendor);
             Inventory aItem = Inventory.Create(aPersMgr, Unique("Item"), Unique("S"), Co, 0, false, 0);
             aItem.DepartmentCode = aDept.DepartmentCode;
             aItem.CategoryCode = aCategory.CategoryCode;

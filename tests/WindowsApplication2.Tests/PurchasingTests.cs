@@ -183,6 +183,26 @@ namespace WindowsApplication2.Tests
             aMain.Close();
         }
 
+        /// <summary>Receives 4 of the item from the shop's vendor at store A, without an order, from the purchasing page's Receive Misc.</summary>
+        protected static void ReceiveMisc(PersistenceManager pPersMgr, Shop pShop)
+        {
+            cPurchaseOptionsTabPage aPage = new cPurchaseOptionsTabPage(pPersMgr);
+            Form aMain = ShowPage(aPage);
+            Answer(() => Click(aPage, "buttonReceiveMisc"), f =>
+            {
+                if (PickStore(f, pShop.StoreA)) return true;
+                return f is xReceivingMisc && Later(f, () =>
+                {
+                    Field<DevExpress.XtraEditors.LookUpEdit>(f, "mVendorLookUpEdit").EditValue = pShop.Vendor.VendorCode;
+                    Field<Control>(f, "textBarcode").Text = pShop.Item.Sku;
+                    Field<Control>(f, "textQuantity").Text = "4";
+                    Click(f, "buttonAddItem2");
+                    Click(f, "mAcceptButton");
+                });
+            });
+            aMain.Close();
+        }
+
         /// <summary>
         /// Opens the "Receive Against PO" page working at pStore, picks pHeader and answers the
         /// receiving window with pSteps; returns the texts shown.

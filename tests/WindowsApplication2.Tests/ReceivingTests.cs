@@ -92,21 +92,7 @@ namespace WindowsApplication2.Tests
             WorkAt(aShop.StoreA);
             // The main window's first ping takes the program online (Receive Misc is refused offline).
             CompanySettings.Default.Connected = true;
-            cPurchaseOptionsTabPage aPage = new cPurchaseOptionsTabPage(aPersMgr);
-            Form aMain = ShowPage(aPage);
-            Answer(() => Click(aPage, "buttonReceiveMisc"), f =>
-            {
-                if (PickStore(f, aShop.StoreA)) return true;
-                return f is xReceivingMisc && Later(f, () =>
-                {
-                    Field<DevExpress.XtraEditors.LookUpEdit>(f, "mVendorLookUpEdit").EditValue = aShop.Vendor.VendorCode;
-                    Field<Control>(f, "textBarcode").Text = aShop.Item.Sku;
-                    Field<Control>(f, "textQuantity").Text = "4";
-                    Click(f, "buttonAddItem2");
-                    Click(f, "mAcceptButton");
-                });
-            });
-            aMain.Close();
+            ReceiveMisc(aPersMgr, aShop);
 
             Assert.Equal(14L, aShop.Qty(aShop.StoreA).LocationOHQty);
             ReceivingHeader aReceiving = aShop.Fresh<ReceivingHeader>("LocationId", aShop.StoreA.LocationId).Single();

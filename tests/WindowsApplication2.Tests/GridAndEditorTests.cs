@@ -64,8 +64,7 @@ namespace WindowsApplication2.Tests
             SetupTests.Run(() => SetupTests.Press(aSetup, "buttonCompanySetup_Click"), SetupTests.When<xCompanySetup>(f =>
             {
                 // The boxes are on the Sales tab: a user brings it up, then chooses.
-                DevExpress.XtraTab.XtraTabPage aTab = Field<DevExpress.XtraTab.XtraTabPage>(f, "tabSales");
-                ((DevExpress.XtraTab.XtraTabControl)aTab.Parent).SelectedTabPage = aTab;
+                InventoryTests.ShowTab(f, "tabSales");
                 Field<ComboBox>(f, "mStartDayOfWeek_CB").SelectedIndex = 1;
                 Field<ComboBox>(f, "mCommissionType_CE").SelectedIndex = 2;
                 SetupTests.Press(f, "mSaveButton_Click");

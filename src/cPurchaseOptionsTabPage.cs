@@ -1,6 +1,7 @@
 using System;
 
 using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
 
 using WindowsApplication2.Helper_Classes;
 
@@ -45,8 +46,8 @@ namespace WindowsApplication2
 
         /// <summary>
         /// As the menu's New PO (xMainForm.popPONew_ItemClick): refused offline, the multi-order
-        /// wizard with AllowMultiPO; else the store is chosen (or the current one taken) as in
-        /// xMainForm.PONewLink.
+        /// wizard with AllowMultiPO; else, within the demo limit, the store is chosen (or the
+        /// current one taken) as in xMainForm.PONewLink.
         /// </summary>
         private void NewPOLink()
         {
@@ -59,6 +60,10 @@ namespace WindowsApplication2
                 RunModal(() => xPOWizard.ShowForm(mPersMgr));
                 return;
             }
+            if (DemoLimitReached<Model.POHeader>(CompanySettings.Default.DemoPOLimit, "Demo Purchase Order Limit reached."))
+            {
+                return;
+            }
             RunModal(() =>
             {
                 if (SelectStore() == "Continue")
@@ -68,10 +73,11 @@ namespace WindowsApplication2
             });
         }
 
-        /// <summary>As the menu's Receive Misc (xMainForm.popReceiveMisc_ItemClick): refused offline.</summary>
+        /// <summary>As the menu's Receive Misc (xMainForm.popReceiveMisc_ItemClick): refused offline or past the demo limit.</summary>
         private void ReceiveMiscLink()
         {
-            if (!Online("Cannot create new receiving while in offline mode."))
+            if (!Online("Cannot create new receiving while in offline mode.")
+                || DemoLimitReached<Model.ReceivingHeader>(CompanySettings.Default.DemoReceiveLimit, "Demo Receiving Limit reached."))
             {
                 return;
             }
@@ -92,6 +98,26 @@ namespace WindowsApplication2
                 DevExpress.XtraEditors.XtraMessageBox.Show(pMessage + Environment.NewLine + "This is to prevent duplicate items from being created.");
             }
             return CompanySettings.Default.Connected;
+        }
+
+        /// <summary>
+        /// The menu entries' demo rule (xMainForm.PONewLink, ReceiveMiscLink): in the demo version,
+        /// true after pMessage once the company's cached rows of T reach pLimit.
+        /// </summary>
+        private bool DemoLimitReached<T>(int pLimit, string pMessage) where T : Entity
+        {
+            if (!CompanySettings.Default.isDemoVersion)
+            {
+                return false;
+            }
+            RdbQuery aQuery = new RdbQuery(typeof(T));
+            aQuery.AddClause("CompanyCode", EntityQueryOp.EQ, CommonUser.CurrentUser.CompanyCode);
+            if (mPersMgr.GetEntities<T>(aQuery, QueryStrategy.CacheOnly).Count < pLimit)
+            {
+                return false;
+            }
+            DevExpress.XtraEditors.XtraMessageBox.Show(pMessage);
+            return true;
         }
 
         private string SelectStore()

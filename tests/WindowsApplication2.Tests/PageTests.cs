@@ -37,7 +37,7 @@ namespace WindowsApplication2.Tests
         }
 
         [Fact]
-        public void PurchasingPageButtonsKeepTheMenusOfflineRuleAndMultiPoSetting()
+        public void PurchasingPageButtonsKeepTheMenusOfflineRuleDemoLimitsAndMultiPoSetting()
         {
             PersistenceManager aPersMgr = Start();
             cPurchaseOptionsTabPage aPage = new cPurchaseOptionsTabPage(aPersMgr);
@@ -48,6 +48,13 @@ namespace WindowsApplication2.Tests
             Assert.Equal(new[] { "Cannot create purchase orders while in offline mode.", "Cannot create new receiving while in offline mode." }, aShown.Select(s => s.Split('\n')[0].Trim()));
 
             CompanySettings.Default.Connected = true;
+            CompanySettings.Default.isDemoVersion = true;
+            CompanySettings.Default.DemoPOLimit = CompanySettings.Default.DemoReceiveLimit = 0;
+            aShown = Answer(() => Click(aPage, "buttonNewPO"), f => false, DialogResult.Cancel);
+            aShown.AddRange(Answer(() => Click(aPage, "buttonReceiveMisc"), f => false, DialogResult.Cancel));
+            Assert.Equal(new[] { "Demo Purchase Order Limit reached.", "Demo Receiving Limit reached." }, aShown);
+
+            CompanySettings.Default.isDemoVersion = false;
             ((CompanyInfoDataRow)CommonUser.CurrentUser.CompanyInfo).AllowMultiPO = true;
             List<string> aOpened = new List<string>();
             Answer(() => Click(aPage, "buttonNewPO"), f => { aOpened.Add(f.GetType().Name); return false; }, DialogResult.Cancel);

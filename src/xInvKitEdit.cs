@@ -44,7 +44,7 @@ namespace WindowsApplication2
             mKitItems = new EntityList<InvKitItems>();
             mBS.DataSource = mKitItems;
             RdbQuery vQuery = new RdbQuery(typeof(InvKitItems));
-            vQuery.AddClause(InvKitItems.KitItemNumEntityColumn, EntityQueryOp.EQ, mItem.ItemNum);
+            vQuery.AddClause(InvKitItems.KitParentItemNumEntityColumn, EntityQueryOp.EQ, mItem.ItemNum);
             mKitItems.ReplaceRange(mPersMgr.GetEntities<InvKitItems>(vQuery));
             mComponents = cPersistenceHelper.GetInventory_Active(mPersMgr);
             mComponentLE.DataSource = mComponents;
@@ -54,7 +54,7 @@ namespace WindowsApplication2
         {
             InvKitItems vRow = mPersMgr.CreateEntity<InvKitItems>();
             mPersMgr.GenerateId(vRow, InvKitItems.IdEntityColumn);
-            vRow.KitItemNum = mItem.ItemNum;
+            vRow.KitParentItemNum = mItem.ItemNum;
             vRow.Quantity = 1;
             vRow.CompanyCode = mItem.CompanyCode;
             vRow.ModifyDate = DateTime.Now;

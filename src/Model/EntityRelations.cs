@@ -535,10 +535,10 @@ namespace Model
             new EntityColumn[] { BarcodesDataRow.ItemNumEntityColumn },
             "Inventory_Barcodes");
 
-        /// <summary>A kit item's rows (InvKitItems.KitItemNum).</summary>
+        /// <summary>A kit item's rows (InvKitItems.KitParentItemNum).</summary>
         public static readonly EntityRelation Inventory_InvKitItems = new EntityRelation(
             new EntityColumn[] { InventoryDataRow.ItemNumEntityColumn },
-            new EntityColumn[] { InvKitItemsDataRow.KitItemNumEntityColumn },
+            new EntityColumn[] { InvKitItemsDataRow.KitParentItemNumEntityColumn },
             "Inventory_InvKitItems");
 
         /// <summary>The kit rows an item is the component of (InvKitItems.ItemNum).</summary>

@@ -15,7 +15,7 @@ namespace Model
         public static readonly EntityColumn IdEntityColumn = new EntityColumn(typeof(InvKitItemsDataRow), "Id", typeof(long), true);
         public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(InvKitItemsDataRow), "CompanyCode", typeof(long?), false);
         public static readonly EntityColumn ItemNumEntityColumn = new EntityColumn(typeof(InvKitItemsDataRow), "ItemNum", typeof(long?), false);
-        public static readonly EntityColumn KitItemNumEntityColumn = new EntityColumn(typeof(InvKitItemsDataRow), "KitItemNum", typeof(long?), false);
+        public static readonly EntityColumn KitParentItemNumEntityColumn = new EntityColumn(typeof(InvKitItemsDataRow), "KitParentItemNum", typeof(long?), false);
         public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(InvKitItemsDataRow), "ModifyDate", typeof(System.DateTime?), false);
         public static readonly EntityColumn QuantityEntityColumn = new EntityColumn(typeof(InvKitItemsDataRow), "Quantity", typeof(long?), false);
 
@@ -38,10 +38,10 @@ namespace Model
         }
 
         /// <summary>The kit item the row belongs to (ItemNum is the component item).</summary>
-        public virtual long? KitItemNum
+        public virtual long? KitParentItemNum
         {
-            get { return GetColumnValue<long?>(KitItemNumEntityColumn); }
-            set { SetColumnValue(KitItemNumEntityColumn, value); }
+            get { return GetColumnValue<long?>(KitParentItemNumEntityColumn); }
+            set { SetColumnValue(KitParentItemNumEntityColumn, value); }
         }
 
         public virtual System.DateTime? ModifyDate
@@ -81,6 +81,18 @@ namespace Model
     {
         protected InvKitItems(DataRowBuilder pRowBuilder) : base(pRowBuilder)
         {
+        }
+
+        /// <summary>The component's item number (its sku), as the receipt prints it.</summary>
+        public string ItemNumber
+        {
+            get { return Inventory_1.Sku; }
+        }
+
+        /// <summary>The component's description, as the receipt prints it.</summary>
+        public string Description
+        {
+            get { return Inventory_1.Description; }
         }
     }
 }

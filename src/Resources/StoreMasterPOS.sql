@@ -602,7 +602,7 @@ CREATE TABLE "InvKitItems" (
     "Id" bigint NOT NULL,
     "CompanyCode" bigint,
     "ItemNum" bigint,
-    "KitItemNum" bigint,
+    "KitParentItemNum" bigint,
     "ModifyDate" timestamp,
     "Quantity" bigint,
     CONSTRAINT "PK_InvKitItems" PRIMARY KEY ("Id")

@@ -371,7 +371,7 @@ namespace WindowsApplication2.Tests
             Assert.Contains(aShown, t => t.Contains("Style Grid"));
             Assert.Contains(aShown, t => t.Contains("Serial Number History"));
             Assert.Equal(7.5m, Read<Inventory>("ItemNum", aItem.ItemNum).Single().PriceLevel1);
-            Assert.Equal(2L, Read<InvKitItems>("KitItemNum", aItem.ItemNum).Single().Quantity);
+            Assert.Equal(2L, Read<InvKitItems>("KitParentItemNum", aItem.ItemNum).Single().Quantity);
             Assert.Equal(aQty.Id, Read<InvSN>("Sn", aSerial).Single().InvQtyId);
         }
 

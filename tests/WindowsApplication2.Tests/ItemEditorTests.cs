@@ -145,11 +145,37 @@ namespace WindowsApplication2.Tests
                     ClickNamed(f, "mBuildButton");
                 });
             }, false);
-            Assert.Equal(aPart.ItemNum, Read<InvKitItems>("KitItemNum", aKit.ItemNum).Single().ItemNum);
+            Assert.Equal(aPart.ItemNum, Read<InvKitItems>("KitParentItemNum", aKit.ItemNum).Single().ItemNum);
             Assert.Equal(4L, Read<InvStoreQuantity>("ItemNum", aPart.ItemNum).Single().LocationOHQty);
             Assert.Equal(3L, Read<InvStoreQuantity>("ItemNum", aKit.ItemNum).Single().LocationOHQty);
             // Closing the item editor rolls its checkpoint back, which leaves what the build saved.
             Assert.Empty(aPersMgr.GetEntities<InvQtyAudit>(System.Data.DataRowState.Added));
+        }
+
+        [Fact]
+        public void ReprintedReceiptShowsTheKitComponentUnderItsLine()
+        {
+            PersistenceManager aPersMgr = TestDatabase.Login();
+            Inventory aKit = NewItem(aPersMgr), aPart = NewItem(aPersMgr);
+            SetupTests.Add<InvKitItems>(aPersMgr, InvKitItems.IdEntityColumn, k => { k.CompanyCode = TestDatabase.CompanyCode; k.KitParentItemNum = aKit.ItemNum; k.ItemNum = aPart.ItemNum; k.Quantity = 1; });
+            CompanyLocation aStation = SetupTests.AddStation(aPersMgr, null);
+            ReceiptHeader aHeader = ReceiptHeader.Create(aPersMgr, aStation.LocationId, 1);
+            ReceiptDetail.Create(aPersMgr, aHeader, aKit, aStation.InvGroupId.Value, 1);
+            // The receipt prints the company's motto, which the company setup saves.
+            CommonUser.CurrentUser.CompanyInfo.Motto = "Thank you";
+            Assert.Null(aPersMgr.SaveChanges().EntitiesWithErrors);
+            SetupTests.Run(() => xSalesReviewForm.ShowForm(aPersMgr), SetupTests.When<xSalesReviewForm>(f =>
+            {
+                SetupTests.Focus<ReceiptHeader>(f, "mReceiptHeaderGV", h => h.Id == aHeader.Id);
+                SetupTests.Press(f, "mPrintButton_Click");
+            }));
+            DevExpress.XtraPrinting.Preview.PrintPreviewFormEx aPreview = Application.OpenForms.OfType<DevExpress.XtraPrinting.Preview.PrintPreviewFormEx>().Last();
+            string aText = aPreview.PreviewText;
+            aPreview.Close();
+            List<string> aLines = aText.Split('\n').Select(l => l.Trim()).Where(l => l != "").ToList();
+            int aLine = aLines.IndexOf(aKit.Description);
+            Assert.True(aLine >= 0, aText);
+            Assert.Equal(new[] { aPart.Sku, aPart.Description }, aLines.Skip(aLine + 1).Take(2));
         }
     }
 }

@@ -527,6 +527,8 @@ namespace DevExpress.XtraReports.UI
         {
             if (!pControl.Visible)
             {
+                // A hidden control still takes its bound value: report code reads it (a hidden label's text in a filter).
+                ApplyBindings(pControl);
                 return;
             }
             ApplyBindings(pControl);

@@ -83,16 +83,16 @@ namespace Model
         {
         }
 
-        /// <summary>The component's item number (its sku), as the receipt prints it.</summary>
+        /// <summary>The component's item number (its sku), as the receipt prints it; none while a new row has no component.</summary>
         public string ItemNumber
         {
-            get { return Inventory_1.Sku; }
+            get { return Inventory_1 == null ? null : Inventory_1.Sku; }
         }
 
         /// <summary>The component's description, as the receipt prints it.</summary>
         public string Description
         {
-            get { return Inventory_1.Description; }
+            get { return Inventory_1 == null ? null : Inventory_1.Description; }
         }
     }
 }

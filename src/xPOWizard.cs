@@ -124,13 +124,9 @@ namespace WindowsApplication2
                 CompanySettings.Default.mNewPOLocation = aTemp.LocationId;
                 CompanySettings.Default.mNewPOAddressID = aTemp.ShipAddress;
                 POHeader aHeader = POHeader.Create(mPersMgr, aTemp.LocationId, aTemp.nextPONum, aTemp.ShipAddress, CommonUser.CurrentUser.EmployeeId, aTemp.VendorCode);
-                aHeader.CompanyCode = CommonUser.CurrentUser.CompanyCode;
+                // POHeader.Create fills the company, full PO number, store and vendor names.
                 aHeader.Status = cPoHelper.Status_Open;
                 aHeader.Paid = false;
-                aHeader.PoNumFull = aTemp.LocationId.Trim() + "-" + aTemp.nextPONum.ToString();
-                aHeader.StoreName = aGroup.CompanyLocations[0].StoreName;
-                aHeader.VendorName = aVendor.VendorName;
-                aHeader.VendorAbvName = aVendor.VendorAbvName;
                 aHeader.VendorBillingTerms = aVendor.BillingTerms;
 
                 AddAllocatedItems(aHeader, aGroup);
@@ -201,11 +197,10 @@ namespace WindowsApplication2
 
         /// <summary>
         /// One line per allocation of the store with a quantity, put on order at the store as the
-        /// auto PO does.
+        /// auto PO does; the order's totals follow its lines (POHeader.SumLines).
         /// </summary>
         private void AddAllocatedItems(POHeader pHeader, InvGroup pGroup)
         {
-            decimal aTotal = 0;
             foreach (cPODetailTemp aDetail in mDetails)
             {
                 for (int i = 0; i < aDetail.AllocateCount; i++)
@@ -220,11 +215,8 @@ namespace WindowsApplication2
                     aLine.QtyFullfiled = 0;
                     InvStoreQuantity aQty = mStoreQty[aAllocate];
                     aQty.OnOrderQty = cConvert.ToInt64(aQty.OnOrderQty) + aAllocate.OrdQty;
-                    aTotal += cConvert.ToDecimal(aLine.ExtCost);
                 }
             }
-            pHeader.ItemCost = aTotal;
-            pHeader.Total = aTotal;
         }
 
         #endregion

@@ -39,20 +39,22 @@ namespace WindowsApplication2.Tests
         public void EmployeeListShowsAnEmptyFlagUnchecked()
         {
             PersistenceManager aPersMgr = TestDatabase.Login();
+            // The logged-in user has a name, as the employees made in the window do, and no flat-commission or must-change-password flag.
+            CommonUser.CurrentUser.FirstName = "Ann";
             cEmployeeListTabPage aPage = new cEmployeeListTabPage(aPersMgr);
             Form aMain = ShowPage(aPage);
             xEmployeeForm aForm = (xEmployeeForm)Field(aPage, "mForm");
-            // The logged-in user was saved without the must-change-password flag.
             int aRow = Rows(aForm, "mEmployeeGV").Cast<Employee>().ToList().FindIndex(x => x.EmployeeId == CommonUser.CurrentUser.EmployeeId);
             DataGridView aGrid = Controls(aForm).OfType<DataGridView>().Single();
 
-            Assert.Null(((Employee)Rows(aForm, "mEmployeeGV")[aRow]).MustChangePassword);
+            Assert.Null(((Employee)Rows(aForm, "mEmployeeGV")[aRow]).IsFlatCommission);
 
+            // The values the grid paints.
             aGrid.Refresh();
-            object aShown = aGrid.Rows[aRow].Cells["colMustChangePassword"].FormattedValue;
+            object[] aShown = { aGrid.Rows[aRow].Cells["colIsFlatCommission"].FormattedValue, aGrid.Rows[aRow].Cells["colMustChangePassword"].FormattedValue };
             aMain.Close();
 
-            Assert.Equal(false, aShown);
+            Assert.Equal(new object[] { false, false }, aShown);
         }
 
         [Fact]

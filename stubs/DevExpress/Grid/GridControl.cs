@@ -243,7 +243,9 @@ namespace DevExpress.XtraGrid
 
         private void OnDataSourceChanged()
         {
-            if (mInitCount == 0)
+            // A data source set before the main view (as the designers do) makes no view of its own
+            // until the grid is shown: a view made then would stay hooked to the hosted grid.
+            if (mInitCount == 0 && (mMainView != null || mShownOnce))
             {
                 MainView.OnDataSourceChanged();
             }

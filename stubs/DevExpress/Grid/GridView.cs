@@ -1069,7 +1069,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
             List<GridColumn> aColumns = Columns.Where(c => c.GroupIndex >= 0).OrderBy(c => c.GroupIndex).ToList();
             aColumns.AddRange(VisibleColumns.Where(c => c.GroupIndex < 0));
-            bool aSame = aColumns.Count == mDisplayColumns.Count && aColumns.SequenceEqual(mDisplayColumns) && aGrid.Columns.Count == aColumns.Count;
+            // The field types (check box or text) are known once the data source is: the shown columns follow them.
+            bool aSame = aColumns.Count == mDisplayColumns.Count && aColumns.SequenceEqual(mDisplayColumns) && aGrid.Columns.Count == aColumns.Count
+                && aColumns.Select((c, i) => IsCheckColumn(c) == aGrid.Columns[i] is DataGridViewCheckBoxColumn).All(b => b);
             mSyncing = true;
             try
             {
@@ -1084,10 +1086,9 @@ namespace DevExpress.XtraGrid.Views.Grid
                     foreach (GridColumn aColumn in aColumns)
                     {
                         DataGridViewColumn aGridColumn;
-                        Type aType = GridDataHelper.GetFieldType(mProps, aColumn.FieldName);
-                        if (aColumn.ColumnEdit is RepositoryItemCheckEdit || ((aType == typeof(bool) || aType == typeof(bool?)) && aColumn.ColumnEdit == null))
+                        if (IsCheckColumn(aColumn))
                         {
-                            aGridColumn = new DataGridViewCheckBoxColumn { ThreeState = aType == typeof(bool?) };
+                            aGridColumn = new DataGridViewCheckBoxColumn { ThreeState = GridDataHelper.GetFieldType(mProps, aColumn.FieldName) == typeof(bool?) };
                         }
                         else
                         {
@@ -1130,6 +1131,13 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 mSyncing = false;
             }
+        }
+
+        /// <summary>True for a column shown as a check box: a check editor, or a yes/no field with no editor of its own.</summary>
+        private bool IsCheckColumn(GridColumn pColumn)
+        {
+            Type aType = GridDataHelper.GetFieldType(mProps, pColumn.FieldName);
+            return pColumn.ColumnEdit is RepositoryItemCheckEdit || ((aType == typeof(bool) || aType == typeof(bool?)) && pColumn.ColumnEdit == null);
         }
 
         /// <summary>Sets the hosted grid's row count and focus/selection to the shown rows.</summary>

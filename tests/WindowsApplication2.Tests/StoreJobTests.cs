@@ -142,7 +142,7 @@ namespace WindowsApplication2.Tests
             aEstimate.Id = ReportTests2.Store.Temp();
             aEstimate.CompanyCode = TestDatabase.CompanyCode;
             aEstimate.EstimateNum_Wkst = "E" + aShop.Tag;
-            aEstimate.Total = 10m;
+            aEstimate.Total = 39m;
             aEstimate.AddToManager();
             EstimateDetail aLine = aPersMgr.CreateEntity<EstimateDetail>();
             aLine.Id = ReportTests2.Store.Temp();
@@ -151,8 +151,15 @@ namespace WindowsApplication2.Tests
             aLine.ItemNum = aShop.Item.ItemNum;
             aLine.Description = aShop.Item.Description;
             aLine.Quantity = 2;
-            aLine.ExtPrice = 10m;
+            aLine.ExtPrice = 24m;
             aLine.AddToManager();
+            EstimateWork aWork = aPersMgr.CreateEntity<EstimateWork>();
+            aWork.Id = ReportTests2.Store.Temp();
+            aWork.CompanyCode = TestDatabase.CompanyCode;
+            aWork.EstimateHeaderId = aEstimate.Id;
+            aWork.Description = "Labour";
+            aWork.ExtPrice = 15m;
+            aWork.AddToManager();
             Assert.Null(aPersMgr.SaveChanges().EntitiesWithErrors);
 
             Answer(() => xEstimateList.ShowForm(aPersMgr), f => f is xEstimateList && Later(f, () =>
@@ -167,7 +174,8 @@ namespace WindowsApplication2.Tests
 
             Assert.Contains("E" + aShop.Tag, aText);
             Assert.Contains(aShop.Item.Description, aText);
-            Assert.Contains("10.00", aText);
+            Assert.Matches(@"Total Items +24\.00", aText);
+            Assert.Matches(@"Total Services +15\.00", aText);
         }
     }
 }

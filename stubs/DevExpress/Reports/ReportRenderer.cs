@@ -22,6 +22,9 @@ namespace DevExpress.XtraReports.UI
 
         private readonly TextDocument mDocument = new TextDocument();
 
+        /// <summary>The walks of the reports being printed, outermost first.</summary>
+        private readonly List<Walk> mWalks = new List<Walk>();
+
         #region Per-walk state
 
         private class GroupLevel
@@ -131,6 +134,7 @@ namespace DevExpress.XtraReports.UI
                 }
             }
             ResetSummaries(lWalk, cReportScope);
+            mWalks.Add(lWalk);
 
             if (pWithPage)
             {
@@ -153,10 +157,13 @@ namespace DevExpress.XtraReports.UI
                     RenderBand(lWalk, lWalk.Levels[k].Header, lWalk.Levels[k].Level);
                 }
 
-                foreach (XRLabel lLabel in lWalk.Summaries)
+                foreach (Walk lOuter in mWalks)
                 {
-                    lWalk.Values[lLabel].Add(BindingValue(lLabel, "Text"));
-                    lLabel.RaiseSummaryRowChanged();
+                    foreach (XRLabel lLabel in lOuter.Summaries.Where(l => SumsRowsOf(l, pReport, lOuter == lWalk)))
+                    {
+                        lOuter.Values[lLabel].Add(BindingValue(lLabel, "Text", pReport));
+                        lLabel.RaiseSummaryRowChanged();
+                    }
                 }
 
                 RenderBand(lWalk, lDetail, cReportScope);
@@ -182,6 +189,7 @@ namespace DevExpress.XtraReports.UI
                 RenderBand(lWalk, lBands.FirstOrDefault(b => b is BottomMarginBand), cReportScope);
             }
             ResolvePending(lWalk, cReportScope);
+            mWalks.Remove(lWalk);
         }
 
         private void RenderDetailReport(DetailReportBand pBand, object pMasterRow)
@@ -319,6 +327,18 @@ namespace DevExpress.XtraReports.UI
             return cReportScope;
         }
 
+        /// <summary>
+        /// True when pLabel's summary takes a value from each row pReport prints: a summary bound to
+        /// one of its report's detail reports sums that detail report's rows, any other its own report's.
+        /// </summary>
+        private static bool SumsRowsOf(XRLabel pLabel, XtraReportBase pReport, bool pOwn)
+        {
+            object lSource = pLabel.DataBindings["Text"]?.DataSource;
+            bool lDetail = lSource != null && !ReferenceEquals(lSource, pLabel.Report.DataSource)
+                && pLabel.Report.Bands.OfType<DetailReportBand>().Any(d => ReferenceEquals(d.DataSource, lSource));
+            return pOwn ? !lDetail : lDetail && ReferenceEquals(pReport.DataSource, lSource);
+        }
+
         private static void ResetSummaries(Walk pWalk, int pScope)
         {
             foreach (XRLabel lLabel in pWalk.Summaries)
@@ -394,16 +414,17 @@ namespace DevExpress.XtraReports.UI
 
         /// <summary>
         /// The bound value of a control's property for the current row of the report that owns
-        /// the binding's data source (or of the nearest report).
+        /// the binding's data source (or of the nearest report), looked for from pFrom (the control's
+        /// report when not given) outwards.
         /// </summary>
-        private static object BindingValue(XRControl pControl, string pProperty)
+        private static object BindingValue(XRControl pControl, string pProperty, XtraReportBase pFrom = null)
         {
             XRBinding lBinding = pControl.DataBindings[pProperty];
             if (lBinding == null)
             {
                 return null;
             }
-            XtraReportBase lReport = pControl.Report;
+            XtraReportBase lReport = pFrom ?? pControl.Report;
             XtraReportBase lOwner = lReport;
             for (XtraReportBase r = lReport; r != null; r = r.Report)
             {

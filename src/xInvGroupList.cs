@@ -83,7 +83,7 @@ namespace WindowsApplication2
             mBS.Position = mBS.IndexOf(vGroup);
         }
 
-        /// <summary>Opens the workstation editor on the first workstation of the store.</summary>
+        /// <summary>Opens the workstation editor on the first workstation of the store, if it has one.</summary>
         private void mGridView_DoubleClick(object sender, EventArgs e)
         {
             InvGroup vGroup = mBS.Current as InvGroup;
@@ -91,7 +91,12 @@ namespace WindowsApplication2
             {
                 EntityList<CompanyLocation> vStations = cPersistenceHelper.GetCompanyLocation_IsWarehouse(mPersMgr, mWarehouse, false);
                 List<CompanyLocation> vOwn = vStations.FindAll(l => l.InvGroupId == vGroup.InvGroupId);
-                xCompanyAddressEditForm.CompAddressEdit(mPersMgr, vOwn.Count > 0 ? vStations.IndexOf(vOwn[0]) : 0, false, mWarehouse, false);
+                if (vOwn.Count == 0)
+                {
+                    XtraMessageBox.Show(vGroup.DisplayName + " has no workstation.", Text);
+                    return;
+                }
+                xCompanyAddressEditForm.CompAddressEdit(mPersMgr, vStations.IndexOf(vOwn[0]), false, mWarehouse, false);
             }
         }
 

@@ -134,6 +134,35 @@ namespace WindowsApplication2.Tests
         }
 
         [Fact]
+        public void StoreSetupDoubleClickOnAStoreWithoutWorkstationOpensNoEditor()
+        {
+            PersistenceManager aPersMgr = Start();
+            Shop aShop = new Shop(aPersMgr);
+            InvGroup aEast = InvGroup.CreateDemo(aPersMgr, TestDatabase.CompanyCode, null, null);
+            aEast.DisplayName = "East " + aShop.Tag;
+            Assert.Null(aPersMgr.SaveChanges().EntitiesWithErrors);
+
+            bool aOpened = false;
+            List<string> aTexts = Answer(() => SetupTests.Press(new User_Controls.xSetupOptions_UC(aPersMgr), "buttonStoreSetup_Click"), f =>
+            {
+                if (f is xCompanyAddressEditForm)
+                {
+                    aOpened = true;
+                    return Click(f, "mCancelButton");
+                }
+                return f is xInvGroupList && Later(f, () =>
+                {
+                    FocusRow(f, "mGridView", aEast);
+                    SetupTests.Press(f, "mGridView_DoubleClick");
+                    Click(f, "mCancelButton");
+                });
+            });
+
+            Assert.False(aOpened);
+            Assert.Contains("East " + aShop.Tag + " has no workstation.", aTexts);
+        }
+
+        [Fact]
         public void EstimateListPrintsTheFocusedEstimate()
         {
             PersistenceManager aPersMgr = Start();

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using IdeaBlade.Persistence;
@@ -98,11 +99,11 @@ namespace WindowsApplication2
             {
                 return;
             }
-            foreach (SaleCouponItems aItem in new EntityList<SaleCouponItems>(aHeader.SaleCouponItemses))
+            foreach (SaleCouponItems aItem in new List<SaleCouponItems>(aHeader.SaleCouponItemses))
             {
                 aItem.Delete();
             }
-            foreach (SaleCouponFilter aFilter in new EntityList<SaleCouponFilter>(aHeader.SaleCouponFilters))
+            foreach (SaleCouponFilter aFilter in new List<SaleCouponFilter>(aHeader.SaleCouponFilters))
             {
                 aFilter.Delete();
             }

@@ -101,6 +101,22 @@ namespace WindowsApplication2.Tests
         }
 
         [Fact]
+        public void CouponWithAFilterIsDeleted()
+        {
+            var aPersMgr = TestDatabase.Login();
+            SaleCouponHeader aHeader = Add<SaleCouponHeader>(aPersMgr, SaleCouponHeaderDataRow.IdEntityColumn, h => { h.CompanyCode = Co; h.DisplayName = Unique("C"); h.IsAutoApply = false; h.StartDate = DateTime.Today; });
+            Add<SaleCouponFilter>(aPersMgr, SaleCouponFilterDataRow.IdEntityColumn, c => { c.CouponId = aHeader.Id; c.FilterField = "Department"; c.FilterDescription = "Bakery"; });
+            Run(() => Press(new xSetupOptions_UC(aPersMgr), "buttonManageCoupons_Click"),
+                When<xSaleCouponList>(f =>
+                {
+                    Focus<SaleCouponHeader>(f, "mSaleCouponHeaderGV", h => h.Id == aHeader.Id);
+                    Press(f, "mDeleteButton_Click");
+                }));
+            Assert.Empty(Read<SaleCouponHeader>(SaleCouponHeaderDataRow.IdEntityColumn, aHeader.Id));
+            Assert.Empty(Read<SaleCouponFilter>(SaleCouponFilterDataRow.CouponIdEntityColumn, aHeader.Id));
+        }
+
+        [Fact]
         public void SpeedMenuPageAndButtonAreMadeThroughTheEditors()
         {
             var aPersMgr = TestDatabase.Login();

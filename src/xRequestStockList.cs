@@ -76,7 +76,8 @@ namespace WindowsApplication2
 
         /// <summary>
         /// One new purchase order per vendor, at the current store, with the order quantities.
-        /// The requests ordered are then removed.
+        /// The requests ordered are then removed. POHeader.Create fills each order's company and full
+        /// number, and its totals follow its lines (POHeader.SumLines).
         /// </summary>
         private void mCreatePOButton_Click(object sender, EventArgs e)
         {
@@ -97,10 +98,8 @@ namespace WindowsApplication2
                 if (!aOrders.TryGetValue(aVendor, out aHeader))
                 {
                     aHeader = POHeader.Create(mPersMgr, aLocation, aNextNum, CompanySettings.Default.CurrentStoreAddressId, CommonUser.CurrentUser.EmployeeId, aVendor);
-                    aHeader.CompanyCode = CommonUser.CurrentUser.CompanyCode;
                     aHeader.Status = cPoHelper.Status_Open;
                     aHeader.Paid = false;
-                    aHeader.PoNumFull = (aLocation ?? "").Trim() + "-" + aNextNum.ToString();
                     aHeader.SOFromText = "Requested stock";
                     aNextNum++;
                     aOrders.Add(aVendor, aHeader);
@@ -121,10 +120,6 @@ namespace WindowsApplication2
                 aLine.ItemNumber = aRequest.ItemNumber;
                 aLine.QtyFullfiled = 0;
                 aLine.InvGroupId = CompanySettings.Default.InvGroupId;
-                aHeader.ItemCost = cConvert.ToDecimal(aHeader.ItemCost) + cConvert.ToDecimal(aLine.ExtCost);
-                aHeader.Total = aHeader.ItemCost;
-                aHeader.QtyTotal = cConvert.ToDecimal(aHeader.QtyTotal) + aRequest.QtyOrder;
-                aHeader.QtyDue = aHeader.QtyTotal;
                 RemoveRequest(aRequest.ItemNum);
             }
             if (aOrders.Count == 0)

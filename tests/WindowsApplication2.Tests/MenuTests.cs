@@ -139,6 +139,7 @@ namespace WindowsApplication2.Tests
             POHeader aHeader = aShop.Fresh<POHeader>("LocationId", aShop.StoreA.LocationId).Single();
             Assert.Equal(aShop.Vendor.VendorCode, aHeader.VendorCode);
             Assert.Equal(2m, aShop.Fresh<PODetail>("POId", aHeader.Id).Single().Quantity);
+            Assert.Equal(new decimal?[] { 2m, 4m }, new[] { aHeader.QtyTotal, aHeader.Total });
             Assert.Empty(aShop.Fresh<RequestStockDetail>("ItemNum", aShop.Item.ItemNum));
         }
 

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using IdeaBlade.Persistence;
@@ -102,7 +103,7 @@ namespace WindowsApplication2
             {
                 return;
             }
-            foreach (PayTemplateDetail aDetail in new EntityList<PayTemplateDetail>(mPayTemplateDetail))
+            foreach (PayTemplateDetail aDetail in new List<PayTemplateDetail>(mPayTemplateDetail))
             {
                 aDetail.Delete();
             }

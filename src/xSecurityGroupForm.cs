@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using IdeaBlade.Persistence;
@@ -107,7 +108,7 @@ namespace WindowsApplication2
                 XtraMessageBox.Show("Employees are still assigned to this security group.");
                 return;
             }
-            foreach (RoleRights aRoleRight in new EntityList<RoleRights>(aRole.RoleRightses))
+            foreach (RoleRights aRoleRight in new List<RoleRights>(aRole.RoleRightses))
             {
                 aRoleRight.Delete();
             }

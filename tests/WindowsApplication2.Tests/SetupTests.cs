@@ -157,6 +157,36 @@ namespace WindowsApplication2.Tests
         }
 
         [Fact]
+        public void SecurityGroupAndPayTemplateAreDeletedWithTheirRows()
+        {
+            var aPersMgr = TestDatabase.Login();
+            Add<SecurityRights>(aPersMgr, SecurityRightsDataRow.IdEntityColumn, r => { r.RightsId = 1; r.RightsDescription = "Items"; });
+            xSetupOptions_UC aSetup = new xSetupOptions_UC(aPersMgr);
+            string aName = Unique("Group");
+            Run(() => Press(aSetup, "buttonSecurityGroupSetup_Click"), When<xSecurityGroupForm>(f =>
+            {
+                Press(f, "mNewButton_Click");
+                SetCell(f, "mRoleGV", "Name", aName);
+                Press(f, "mSaveButton_Click");
+                Press(f, "mDeleteButton_Click");
+                Press(f, "mSaveButton_Click");
+            }));
+            Assert.Empty(Read<Role>(RoleDataRow.NameEntityColumn, aName));
+            xPayTemplateForm aForm = new xPayTemplateForm(aPersMgr, Co, 800, 600, 0, 0);
+            Run(() =>
+            {
+                aForm.Show();
+                Press(aForm, "mNewButton_Click");
+                Press(aForm, "mAddLevelButton_Click");
+                Press(aForm, "mSaveButton_Click");
+                Press(aForm, "mDeleteButton_Click");
+                Press(aForm, "mSaveButton_Click");
+                aForm.Close();
+            });
+            Assert.Empty(TestDatabase.Connect().GetEntities<PayTemplateDetail>(new RdbQuery(typeof(PayTemplateDetail))));
+        }
+
+        [Fact]
         public void EmailSetupKeepsTheMailServer()
         {
             TestDatabase.Login();

@@ -212,7 +212,6 @@ namespace WindowsApplication2
                     aLine.ItemNumber = aDetail.ItemNumber;
                     aLine.InvGroupId = pGroup.InvGroupId;
                     aLine.RetailPrice = aAllocate.Price;
-                    aLine.QtyFullfiled = 0;
                     InvStoreQuantity aQty = mStoreQty[aAllocate];
                     aQty.OnOrderQty = cConvert.ToInt64(aQty.OnOrderQty) + aAllocate.OrdQty;
                 }

@@ -279,7 +279,6 @@ namespace WindowsApplication2
             aDetail.ItemNumber = mFoundItem.Sku;
             aDetail.Description2 = mFoundItem.Description2;
             aDetail.RetailPrice = cConvert.ToDecimal(mFoundItem.Price);
-            aDetail.QtyFullfiled = 0;
             aDetail.QtyReceiveTemp = 0;
             CompanyLocation aLoc = bHeader.CompanyLocation;
             if (aLoc != null)

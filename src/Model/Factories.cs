@@ -110,6 +110,8 @@ namespace Model
             Customer aCustomer = cTempIds.NewEntity<Customer>(pPersMgr);
             aCustomer.CustomerCode = cTempIds.Next();
             aCustomer.CompanyCode = pCompanyCode;
+            aCustomer.TotalSales = 0;
+            aCustomer.TotalItemsSold = 0;
             aCustomer.CreateDate = System.DateTime.Now;
             aCustomer.ModifyDate = System.DateTime.Now;
             aCustomer.AddToManager();
@@ -410,6 +412,7 @@ namespace Model
             aItem.ItemNum = cTempIds.Next();
             aItem.Description = pDescription;
             aItem.Sku = pSku;
+            aItem.ItemNumber = pSku;
             aItem.CompanyCode = pCompanyCode;
             aItem.Min = pMin;
             aItem.IsPackage = pIsPackage;
@@ -471,6 +474,7 @@ namespace Model
             aDetail.AvgCost = pAvgCost;
             aDetail.Quantity = pQuantity;
             aDetail.QtyDue = pQuantity;
+            aDetail.QtyFullfiled = 0;
             aDetail.ExtCost = pCost * pQuantity;
             aDetail.POId = pPOId;
             aDetail.CreateDate = System.DateTime.Now;

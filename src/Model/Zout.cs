@@ -41,7 +41,7 @@ namespace Model
         public static readonly EntityColumn MasterTotalEntityColumn = new EntityColumn(typeof(ZoutDataRow), "MasterTotal", typeof(decimal?), false);
         public static readonly EntityColumn ModifyDateEntityColumn = new EntityColumn(typeof(ZoutDataRow), "ModifyDate", typeof(System.DateTime?), false);
         public static readonly EntityColumn OneCentCountEntityColumn = new EntityColumn(typeof(ZoutDataRow), "OneCentCount", typeof(byte?), false);
-        public static readonly EntityColumn OneDollarCountEntityColumn = new EntityColumn(typeof(ZoutDataRow), "OneDollarCount", typeof(ushort?), false);
+        public static readonly EntityColumn OneDollarCountEntityColumn = new EntityColumn(typeof(ZoutDataRow), "OneDollarCount", typeof(int?), false);
         public static readonly EntityColumn OneHundredDollarCountEntityColumn = new EntityColumn(typeof(ZoutDataRow), "OneHundredDollarCount", typeof(byte?), false);
         public static readonly EntityColumn OtherDenomCountEntityColumn = new EntityColumn(typeof(ZoutDataRow), "OtherDenomCount", typeof(decimal?), false);
         public static readonly EntityColumn PaidInEntityColumn = new EntityColumn(typeof(ZoutDataRow), "PaidIn", typeof(decimal?), false);
@@ -243,9 +243,9 @@ namespace Model
             set { SetColumnValue(OneCentCountEntityColumn, value); }
         }
 
-        public virtual ushort? OneDollarCount
+        public virtual int? OneDollarCount
         {
-            get { return GetColumnValue<ushort?>(OneDollarCountEntityColumn); }
+            get { return GetColumnValue<int?>(OneDollarCountEntityColumn); }
             set { SetColumnValue(OneDollarCountEntityColumn, value); }
         }
 

@@ -95,7 +95,7 @@ namespace WindowsApplication2.Tests
 
         #region Referral reports
 
-        /// <summary>A customer of today with 2 items bought for 21.00, referred by a new type pType.</summary>
+        /// <summary>A customer of today, referred by a new type pType.</summary>
         private static void Referred(PersistenceManager pPersMgr, string pType, string pLastName)
         {
             ReferalType aType = pPersMgr.CreateEntity<ReferalType>();
@@ -110,8 +110,6 @@ namespace WindowsApplication2.Tests
             aCustomer.LastName = pLastName;
             aCustomer.ReferalTypeId = aType.Id;
             aCustomer.ReferalName = pType;
-            aCustomer.TotalSales = 21m;
-            aCustomer.TotalItemsSold = 2m;
             Assert.Null(pPersMgr.SaveChanges().EntitiesWithErrors);
         }
 

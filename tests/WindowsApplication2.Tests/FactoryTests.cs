@@ -7,7 +7,8 @@ namespace WindowsApplication2.Tests
 {
     /// <summary>
     /// Rows the model's factories make, found again where the program's own windows look for them:
-    /// promotions, imported receipts, sub-categories, and purchase orders made and received.
+    /// promotions, imported receipts, items and Z-outs, sub-categories, customers, and purchase orders
+    /// made and received.
     /// </summary>
     public class FactoryTests : PurchasingTestBase
     {
@@ -153,6 +154,101 @@ namespace WindowsApplication2.Tests
             Assert.Equal(0m, aShop.Fresh<POHeader>("Id", aHeader.Id).Single().QtyDue);
             ReceiveAgainstPO(aPersMgr, aShop.StoreA, aHeader, f => Click(f, "mSaveCloseButton"), DialogResult.Yes);
             Assert.Equal("Closed", aShop.Fresh<POHeader>("Id", aHeader.Id).Single().Status.Trim());
+        }
+
+        [Fact]
+        public void CustomersAddedInTheCustomerListAreListedByTheirReferralType()
+        {
+            User_Controls.xReportList_UC aList;
+            ReportTests2.Store aStore = ReportTests2.Start(out aList);
+            PersistenceManager aPersMgr = aStore.Item.PersistenceManager;
+            string[] aTypes = { "Radio " + aStore.Tag, "Web " + aStore.Tag };
+            foreach (string aType in aTypes)
+            {
+                ReferalType aRef = SetupTests.Add<ReferalType>(aPersMgr, ReferalTypeDataRow.IdEntityColumn, r => { r.CompanyCode = TestDatabase.CompanyCode; r.ReferalName = aType; });
+                SetupTests.Run(() => xCustomerList.ShowForm(aPersMgr),
+                    SetupTests.When<xCustomerList>(f => SetupTests.Press(f, "mNewButton_Click")),
+                    SetupTests.When<xCustomerEdit>(f =>
+                    {
+                        SetupTests.Set(f, "mCustomerId_TE", Unique("C"));
+                        SetupTests.Set(f, "mLastName_TE", "Of" + aType);
+                        SetupTests.Pick(f, "lookupReferalType", aRef.Id);
+                        SetupTests.Press(f, "mSaveButton_Click");
+                    }));
+            }
+
+            string aText = string.Join("\n", ReportTests2.Press(aList, "btnCustomerByRef", f => f is xFilterForm6 && Later(f, () =>
+            {
+                ListBox aBox = Field<ListBox>(f, "mReferalTypeLB");
+                Array.ForEach(aTypes, t => aBox.SetSelected(aBox.FindStringExact(t), true));
+                Click(f, "mUseFiltersButton");
+            })));
+
+            Assert.Contains("OfRadio " + aStore.Tag, aText);
+            Assert.Contains("OfWeb " + aStore.Tag, aText);
+        }
+
+        [Fact]
+        public void AutoPOReceivedPrintsTheReceivedQuantityOfItsLine()
+        {
+            PersistenceManager aPersMgr = Start();
+            Shop aShop = new Shop(aPersMgr);
+            AutoPOForStoreB(aPersMgr, aShop, f => Field<DevExpress.XtraEditors.CheckEdit>(f, "mFillMaxCB").Checked = true);
+            POHeader aHeader = aShop.Fresh<POHeader>("LocationId", aShop.StoreB.LocationId).Single();
+            ReceiveAgainstPO(aPersMgr, aShop.StoreB, aHeader, f =>
+            {
+                Click(f, "mReceiveDueButton");
+                Click(f, "mAcceptButton");
+            }, DialogResult.Yes);
+
+            // Purchasing > Purchase Orders: the order's row, then Print.
+            xPurchaseOrderForm aOrders = new xPurchaseOrderForm(aPersMgr, 0, 0, 0, 0, false);
+            aOrders.Show();
+            FocusRow(aOrders, "mPOHeaderGV", ((IEnumerable<POHeader>)Field<object>(aOrders, "mPOHeader")).Single(h => h.Id == aHeader.Id));
+            Answer(() => Click(aOrders, "mPrintButton"), f => false);
+            DevExpress.XtraPrinting.Preview.PrintPreviewFormEx aPreview = Application.OpenForms.OfType<DevExpress.XtraPrinting.Preview.PrintPreviewFormEx>().Last();
+            string aLine = ReportTests2.PlainLine(new List<string> { aPreview.PreviewText }, aShop.Item.Description);
+            aPreview.Close();
+            aOrders.Close();
+
+            // Qty, Received, Cost, Ext Cost.
+            Assert.EndsWith(aShop.Item.Description + " 6 6 2.00 12.00", aLine);
+        }
+
+        [Fact]
+        public void InventoryImportedAgainFindsItsItemAndAddsTheNewOne()
+        {
+            PersistenceManager aPersMgr = Start();
+            string aNum = Unique("IMP");
+            string aFolder = Path.Combine(Path.GetTempPath(), aNum);
+            Directory.CreateDirectory(aFolder);
+            File.WriteAllText(Path.Combine(aFolder, "first.csv"), "Item Number,Description\r\n" +
+                string.Concat(Enumerable.Range(1, 4).Select(i => aNum + "-00" + i + ",Item " + i + " " + aNum + "\r\n")));
+            File.WriteAllText(Path.Combine(aFolder, "second.csv"), "Item Number,Description\r\n" +
+                aNum + "-001,Renamed " + aNum + "\r\n" + aNum + "-005,Item 5 " + aNum + "\r\n");
+
+            ImportExportTests.RunImport("buttonInventoryImport", Path.Combine(aFolder, "first.csv"), aPersMgr);
+            List<string> aShown = ImportExportTests.RunImport("buttonInventoryImport", Path.Combine(aFolder, "second.csv"), aPersMgr);
+
+            Assert.Single(Read<Inventory>(Inventory.SkuEntityColumn, aNum + "-001"));
+            Assert.True(Read<Inventory>(Inventory.SkuEntityColumn, aNum + "-005").Count == 1, Dialogs.Text(aShown));
+        }
+
+        [Fact]
+        public void ZoutInAnImportedJournalIsSavedWithItsCounts()
+        {
+            PersistenceManager aPersMgr = Start();
+            CompanyLocation aStation = SetupTests.AddStation(aPersMgr, null);
+            string aFile = Path.Combine(Path.GetTempPath(), Unique("zout") + ".xml");
+            File.WriteAllText(aFile, "<Z-out StoreName=\"" + aStation.InvGroup.DisplayName + "\" WkstName=\"" + aStation.StoreNum + "\"><StartTime>" + DateTime.Now.AddHours(-8).ToString("s") +
+                "</StartTime><EndTime>" + DateTime.Now.ToString("s") + "</EndTime><EmployeeName>" + ((Employee)CommonUser.CurrentUser).UserName +
+                "</EmployeeName><CashTotal>37</CashTotal><OneDollarCount>7</OneDollarCount><FiveDollarCount>6</FiveDollarCount></Z-out>");
+
+            // Technician's Toolkit > Journal Import: "1 Zout found. Import?" answered Yes.
+            ImportExportTests.ImportJournal(aPersMgr, aFile);
+
+            Zout aZout = Assert.Single(Read<Zout>("LocationId", aStation.LocationId));
+            Assert.Equal(new object[] { 37m, 7, (byte)6 }, new object[] { aZout.CashTotal, aZout.OneDollarCount, aZout.FiveDollarCount });
         }
     }
 }

@@ -60,7 +60,8 @@ namespace WindowsApplication2
 
         /// <summary>
         /// A new order for the same vendor and store takes every due quantity; the old lines are
-        /// left with nothing due.
+        /// left with nothing due. POHeader.Create fills the order's company and full number, and its
+        /// totals follow its lines (POHeader.SumLines).
         /// </summary>
         private void mNewPOButton_Click(object sender, EventArgs e)
         {
@@ -70,10 +71,8 @@ namespace WindowsApplication2
             CompanySettings.Default.mNewPOLocation = aOldLocation;
 
             POHeader aNew = POHeader.Create(mPersMgr, mHeader.LocationId, aNextNum, cConvert.ToInt64(mHeader.AddressId), CommonUser.CurrentUser.EmployeeId, mHeader.VendorCode);
-            aNew.CompanyCode = mCompanyCode;
             aNew.Status = cPoHelper.Status_Open;
             aNew.Paid = false;
-            aNew.PoNumFull = (mHeader.LocationId ?? "").Trim() + "-" + aNextNum.ToString();
             aNew.VendorName = mHeader.VendorName;
             aNew.VendorAbvName = mHeader.VendorAbvName;
             aNew.StoreName = mHeader.StoreName;
@@ -85,8 +84,6 @@ namespace WindowsApplication2
             aNew.Terms = mHeader.Terms;
             aNew.SOFromText = "Back order of PO " + mHeader.PoNumFull;
 
-            decimal aTotal = 0;
-            decimal aQtyTotal = 0;
             foreach (PODetail aOld in mBackOrderDetail)
             {
                 decimal aDue = cConvert.ToDecimal(aOld.QtyDue);
@@ -98,19 +95,12 @@ namespace WindowsApplication2
                 aLine.Description2 = aOld.Description2;
                 aLine.InvGroupId = aOld.InvGroupId;
                 aLine.RetailPrice = aOld.RetailPrice;
-                aLine.QtyFullfiled = 0;
                 aLine.QtyReceiveTemp = 0;
-                aTotal += cConvert.ToDecimal(aLine.ExtCost);
-                aQtyTotal += aDue;
                 // The quantity now belongs to the new order.
                 aOld.Quantity = cConvert.ToDecimal(aOld.Quantity) - aDue;
                 aOld.ExtCost = cConvert.ToDecimal(aOld.Cost) * aOld.Quantity;
                 aOld.QtyDue = 0;
             }
-            aNew.ItemCost = aTotal;
-            aNew.Total = aTotal;
-            aNew.QtyTotal = aQtyTotal;
-            aNew.QtyDue = aQtyTotal;
             if (aNew.RowState == DataRowState.Added)
                 cPersistenceHelper.WritePoToJournal(mPersMgr, aNew);
 

@@ -118,7 +118,6 @@ namespace WindowsApplication2
                 PODetail aLine = PODetail.Create(mPersMgr, aLocation, aHeader.PONum, aRequest.ItemNum, aRequest.Description, aCost, aCost,
                     aItem == null ? 0 : cConvert.ToDecimal(aItem.AvgCost), aRequest.QtyOrder, aHeader.Id);
                 aLine.ItemNumber = aRequest.ItemNumber;
-                aLine.QtyFullfiled = 0;
                 aLine.InvGroupId = CompanySettings.Default.InvGroupId;
                 RemoveRequest(aRequest.ItemNum);
             }

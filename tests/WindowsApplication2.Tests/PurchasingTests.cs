@@ -72,7 +72,6 @@ namespace WindowsApplication2.Tests
                 aHeader.QtyDue = pQty;
                 PODetail aLine = PODetail.Create(pPersMgr, StoreA.LocationId, 1, Item.ItemNum, Item.Description, 2m, 2m, 2m, pQty, aHeader.Id);
                 aLine.ItemNumber = Item.Sku;
-                aLine.QtyFullfiled = 0;
                 aLine.QtyReceiveTemp = 0;
                 aLine.InvGroupId = StoreA.InvGroupId;
                 Item.GetStoreQtyRecord(pPersMgr, null, StoreA.InvGroupId.Value).OnOrderQty = (long)pQty;

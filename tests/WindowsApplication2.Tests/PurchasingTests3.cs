@@ -61,6 +61,7 @@ namespace WindowsApplication2.Tests
             Assert.Equal(2m, aOld.Quantity);
             POHeader aNew = aShop.Fresh<POHeader>("LocationId", aShop.StoreA.LocationId).Single(h => h.Id != aHeader.Id);
             Assert.Equal(cPoHelper.Status_Open, aNew.Status);
+            Assert.Equal(new decimal?[] { 3m, 3m, 6m }, new[] { aNew.QtyTotal, aNew.QtyDue, aNew.Total });
             Assert.Equal(aShop.Item.ItemNum, aShop.CheckOrder(aNew, aShop.StoreA, 3m).ItemNum);
         }
 

@@ -138,11 +138,15 @@ namespace WindowsApplication2.Tests
                 {
                     WhenLoaded(f, () =>
                     {
+                        // Each box is left (validated) before the next entry, as tabbing on does: the
+                        // boxes follow the item, which the lookups and the boxes left change.
                         Find<DevExpress.XtraEditors.TextEdit>(f, "reqDescription_TE").EditValue = aDesc;
+                        f.ValidateChildren();
                         Find<DevExpress.XtraEditors.LookUpEdit>(f, "reqDepartment_LUE").EditValue = aDepartment.DepartmentCode;
                         Find<DevExpress.XtraEditors.LookUpEdit>(f, "reqCategory_CE").EditValue = aCategory.CategoryCode;
                         Find<DevExpress.XtraEditors.LookUpEdit>(f, "reqVendor_CE").EditValue = aVendor.VendorCode;
                         Find<DevExpress.XtraEditors.TextEdit>(f, "reqCost_TE").EditValue = 4m;
+                        f.ValidateChildren();
                         Find<DevExpress.XtraEditors.TextEdit>(f, "reqPrice_TE").EditValue = 10m;
                         f.ValidateChildren();
                         ClickNamed(f, "SaveChanges");
@@ -154,6 +158,8 @@ namespace WindowsApplication2.Tests
                     {
                         ClickNamed(f, "mEditButton");
                         ShowTab(f, "tabPricing");
+                        // The boxes passed on the way to the price are left (validated) first.
+                        f.ValidateChildren();
                         Find<DevExpress.XtraEditors.TextEdit>(f, "mPriceTextEdit").EditValue = 12.5m;
                         f.ValidateChildren();
                         ShowTab(f, "tabGeneral");

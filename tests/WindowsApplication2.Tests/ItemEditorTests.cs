@@ -81,6 +81,32 @@ namespace WindowsApplication2.Tests
         }
 
         [Fact]
+        public void PriceLevelsSetInTheirWindowShowOnThePricingTabAndAreSaved()
+        {
+            PersistenceManager aPersMgr = TestDatabase.Login();
+            Inventory aItem = NewItem(aPersMgr);
+            string[] aBoxes = null;
+            EditItem(aPersMgr, aItem, f =>
+            {
+                ShowTab(f, "tabPricing");
+                ClickNamed(f, "mPriceLevelButton");
+                aBoxes = new[] { Find<Control>(f, "mPriceLevel1_TE").Text, Find<Control>(f, "mPriceLevel2_TE").Text };
+                // Tabbing through the boxes validates them, which writes what they show back.
+                f.ValidateChildren();
+            }, f =>
+            {
+                if (!(f is xInventoryPriceLevel)) return false;
+                Find<Control>(f, "mPriceLevel1_TE").Text = "45";
+                Find<Control>(f, "mPriceLevel2_TE").Text = "40";
+                ClickNamed(f, "mSaveButton");
+                return true;
+            });
+            Assert.Equal(new[] { "45", "40" }, aBoxes);
+            Inventory aSaved = Read<Inventory>("ItemNum", aItem.ItemNum).Single();
+            Assert.Equal(new decimal?[] { 45m, 40m }, new[] { aSaved.PriceLevel1, aSaved.PriceLevel2 });
+        }
+
+        [Fact]
         public void StoreQuantitiesAreShownAndOpenTheirHistory()
         {
             PersistenceManager aPersMgr = TestDatabase.Login();

@@ -11,6 +11,12 @@ namespace IdeaBlade.Persistence
     /// </summary>
     public abstract class Entity : DataRow
     {
+        /// <summary>
+        /// The entity lists the entity was put in, held weakly (a closed form's lists are not
+        /// cleared): each is told of a column change, so that controls bound through it follow.
+        /// </summary>
+        private List<WeakReference> mLists;
+
         protected Entity(DataRowBuilder pRowBuilder) : base(pRowBuilder)
         {
         }
@@ -85,6 +91,31 @@ namespace IdeaBlade.Persistence
                 return;
             }
             this[column] = value;
+            if (mLists != null)
+            {
+                foreach (WeakReference list in mLists.ToArray())
+                {
+                    IEntityRemovalListener listener = list.Target as IEntityRemovalListener;
+                    if (listener != null)
+                    {
+                        listener.OnEntityChanged(this);
+                    }
+                }
+            }
+        }
+
+        /// <summary>Tells the list of the entity's column changes (once, however often it is put in).</summary>
+        internal void AddList(IEntityRemovalListener pList)
+        {
+            if (mLists == null)
+            {
+                mLists = new List<WeakReference>();
+            }
+            mLists.RemoveAll(w => !w.IsAlive);
+            if (!mLists.Exists(w => w.Target == pList))
+            {
+                mLists.Add(new WeakReference(pList));
+            }
         }
 
         internal static object ToStorage(object pValue, Type pDataType)

@@ -5,14 +5,18 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using IdeaBlade.Util;
 
 namespace IdeaBlade.Persistence
 {
-    /// <summary>Something told when an entity leaves its manager's current rows.</summary>
+    /// <summary>Something told when an entity leaves its manager's current rows or a column of it changes.</summary>
     internal interface IEntityRemovalListener
     {
         void OnEntityRemoved(Entity pEntity);
+
+        void OnEntityChanged(Entity pEntity);
     }
 
     /// <summary>
@@ -22,6 +26,10 @@ namespace IdeaBlade.Persistence
     public class EntityList<T> : BindableList<T>, IEntityRemovalListener where T : Entity
     {
         private readonly List<PersistenceManager> mWatched = new List<PersistenceManager>();
+        private int mLastChanged;
+
+        /// <summary>The list's ListChanged handlers (Mono's BindingList keeps them in this field).</summary>
+        private static readonly FieldInfo sListChanged = typeof(BindingList<T>).GetField("_onListChanged", BindingFlags.NonPublic | BindingFlags.Instance);
 
         public EntityList()
         {
@@ -48,6 +56,10 @@ namespace IdeaBlade.Persistence
         protected override void InsertItem(int pIndex, T pItem)
         {
             base.InsertItem(pIndex, pItem);
+            if (pItem != null)
+            {
+                pItem.AddList(this);
+            }
             PersistenceManager mgr = pItem == null ? null : pItem.PersistenceManager;
             if (mgr != null && !mWatched.Contains(mgr))
             {
@@ -75,6 +87,52 @@ namespace IdeaBlade.Persistence
             else if (RaiseListChangedEvents)
             {
                 OnListChanged(new ListChangedEventArgs(ListChangedType.ItemDeleted, index));
+            }
+        }
+
+        /// <summary>
+        /// A column of an entity changed: while the list holds it, it raises ItemChanged, which its
+        /// binding sources pass on to the bound controls. The search goes out from the item changed
+        /// last (last, last - 1, last + 1, ...), as code changes one item's columns, or the items in
+        /// order either way.
+        /// </summary>
+        void IEntityRemovalListener.OnEntityChanged(Entity pEntity)
+        {
+            for (int i = 0; i < Count && RaiseListChangedEvents; i++)
+            {
+                int index = ((mLastChanged + (i % 2 == 0 ? i / 2 : -(i + 1) / 2)) % Count + Count) % Count;
+                if (Items[index] == pEntity)
+                {
+                    mLastChanged = index;
+                    OnListChanged(new ListChangedEventArgs(ListChangedType.ItemChanged, index));
+                    ReadBindings(index);
+                    return;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Mono's CurrencyManager passes ItemChanged on to the bound controls only while it adds a row:
+        /// the controls bound to the changed row (through a binding source on the list, or the list
+        /// itself) read it here, as the CurrencyManager has them do on Windows. A closed window's
+        /// controls (their handles gone; Mono's binding sources stay on the list) are left alone.
+        /// </summary>
+        private void ReadBindings(int pIndex)
+        {
+            Delegate handlers = (Delegate)sListChanged.GetValue(this);
+            foreach (Delegate handler in handlers == null ? new Delegate[0] : handlers.GetInvocationList())
+            {
+                BindingManagerBase manager = handler.Target is BindingSource ? ((BindingSource)handler.Target).CurrencyManager : handler.Target as BindingManagerBase;
+                if (manager != null && manager.Position == pIndex)
+                {
+                    foreach (Binding binding in manager.Bindings)
+                    {
+                        if (binding.Control == null || binding.Control.IsHandleCreated)
+                        {
+                            binding.ReadValue();
+                        }
+                    }
+                }
             }
         }
     }

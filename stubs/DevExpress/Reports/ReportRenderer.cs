@@ -49,6 +49,8 @@ namespace DevExpress.XtraReports.UI
             public List<XRLabel> Summaries = new List<XRLabel>();
             public Dictionary<XRLabel, List<object>> Values = new Dictionary<XRLabel, List<object>>();
             public Dictionary<XRLabel, int> Scopes = new Dictionary<XRLabel, int>();
+            /// <summary>For a summary bound to one of the report's detail reports, that report's data source; else null.</summary>
+            public Dictionary<XRLabel, object> DetailSources = new Dictionary<XRLabel, object>();
             public List<Pending> Pending = new List<Pending>();
         }
 
@@ -131,6 +133,7 @@ namespace DevExpress.XtraReports.UI
                     lWalk.Summaries.Add(lLabel);
                     lWalk.Values[lLabel] = new List<object>();
                     lWalk.Scopes[lLabel] = ScopeOf(lLabel, lBand, lWalk.Levels);
+                    lWalk.DetailSources[lLabel] = DetailSourceOf(lLabel, pReport, lBands);
                 }
             }
             ResetSummaries(lWalk, cReportScope);
@@ -159,7 +162,9 @@ namespace DevExpress.XtraReports.UI
 
                 foreach (Walk lOuter in mWalks)
                 {
-                    foreach (XRLabel lLabel in lOuter.Summaries.Where(l => SumsRowsOf(l, pReport, lOuter == lWalk)))
+                    // A summary sums its own report's rows, or those of the detail report it is bound to.
+                    foreach (XRLabel lLabel in lOuter.Summaries.Where(l => lOuter == lWalk ? lOuter.DetailSources[l] == null
+                        : lOuter.DetailSources[l] != null && ReferenceEquals(lOuter.DetailSources[l], pReport.DataSource)))
                     {
                         lOuter.Values[lLabel].Add(BindingValue(lLabel, "Text", pReport));
                         lLabel.RaiseSummaryRowChanged();
@@ -328,15 +333,15 @@ namespace DevExpress.XtraReports.UI
         }
 
         /// <summary>
-        /// True when pLabel's summary takes a value from each row pReport prints: a summary bound to
-        /// one of its report's detail reports sums that detail report's rows, any other its own report's.
+        /// The data source of the detail report of pReport that pLabel's summary is bound to, whose rows
+        /// it sums; null when it sums pReport's own rows.
         /// </summary>
-        private static bool SumsRowsOf(XRLabel pLabel, XtraReportBase pReport, bool pOwn)
+        private static object DetailSourceOf(XRLabel pLabel, XtraReportBase pReport, IEnumerable<Band> pBands)
         {
             object lSource = pLabel.DataBindings["Text"]?.DataSource;
-            bool lDetail = lSource != null && !ReferenceEquals(lSource, pLabel.Report.DataSource)
-                && pLabel.Report.Bands.OfType<DetailReportBand>().Any(d => ReferenceEquals(d.DataSource, lSource));
-            return pOwn ? !lDetail : lDetail && ReferenceEquals(pReport.DataSource, lSource);
+            bool lDetail = lSource != null && !ReferenceEquals(lSource, pReport.DataSource)
+                && pBands.OfType<DetailReportBand>().Any(d => ReferenceEquals(d.DataSource, lSource));
+            return lDetail ? lSource : null;
         }
 
         private static void ResetSummaries(Walk pWalk, int pScope)

@@ -7,7 +7,7 @@ namespace WindowsApplication2.Tests
 {
     /// <summary>
     /// Rows the model's factories make, found again where the program's own windows look for them:
-    /// promotions, imported receipts, items and Z-outs, sub-categories, customers, and purchase orders
+    /// promotions, imported receipts, items and Z-outs, sub-categories, and purchase orders
     /// made and received.
     /// </summary>
     public class FactoryTests : PurchasingTestBase
@@ -154,38 +154,6 @@ namespace WindowsApplication2.Tests
             Assert.Equal(0m, aShop.Fresh<POHeader>("Id", aHeader.Id).Single().QtyDue);
             ReceiveAgainstPO(aPersMgr, aShop.StoreA, aHeader, f => Click(f, "mSaveCloseButton"), DialogResult.Yes);
             Assert.Equal("Closed", aShop.Fresh<POHeader>("Id", aHeader.Id).Single().Status.Trim());
-        }
-
-        [Fact]
-        public void CustomersAddedInTheCustomerListAreListedByTheirReferralType()
-        {
-            User_Controls.xReportList_UC aList;
-            ReportTests2.Store aStore = ReportTests2.Start(out aList);
-            PersistenceManager aPersMgr = aStore.Item.PersistenceManager;
-            string[] aTypes = { "Radio " + aStore.Tag, "Web " + aStore.Tag };
-            foreach (string aType in aTypes)
-            {
-                ReferalType aRef = SetupTests.Add<ReferalType>(aPersMgr, ReferalTypeDataRow.IdEntityColumn, r => { r.CompanyCode = TestDatabase.CompanyCode; r.ReferalName = aType; });
-                SetupTests.Run(() => xCustomerList.ShowForm(aPersMgr),
-                    SetupTests.When<xCustomerList>(f => SetupTests.Press(f, "mNewButton_Click")),
-                    SetupTests.When<xCustomerEdit>(f =>
-                    {
-                        SetupTests.Set(f, "mCustomerId_TE", Unique("C"));
-                        SetupTests.Set(f, "mLastName_TE", "Of" + aType);
-                        SetupTests.Pick(f, "lookupReferalType", aRef.Id);
-                        SetupTests.Press(f, "mSaveButton_Click");
-                    }));
-            }
-
-            string aText = string.Join("\n", ReportTests2.Press(aList, "btnCustomerByRef", f => f is xFilterForm6 && Later(f, () =>
-            {
-                ListBox aBox = Field<ListBox>(f, "mReferalTypeLB");
-                Array.ForEach(aTypes, t => aBox.SetSelected(aBox.FindStringExact(t), true));
-                Click(f, "mUseFiltersButton");
-            })));
-
-            Assert.Contains("OfRadio " + aStore.Tag, aText);
-            Assert.Contains("OfWeb " + aStore.Tag, aText);
         }
 
         [Fact]

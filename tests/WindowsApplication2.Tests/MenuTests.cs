@@ -108,26 +108,31 @@ namespace WindowsApplication2.Tests
             Assert.Equal(aShop.StoreA.LocationId, aShown.LocationId);
         }
 
+        /// <summary>A saved request for 2 of the shop's item.</summary>
+        private static void AddRequest(PersistenceManager pPersMgr, Shop pShop)
+        {
+            RequestStockHeader aRequest = pPersMgr.CreateEntity<RequestStockHeader>();
+            aRequest.Id = -1;
+            aRequest.CompanyCode = TestDatabase.CompanyCode;
+            aRequest.ModifyDate = DateTime.Now;
+            aRequest.AddToManager();
+            RequestStockDetail aDetail = pPersMgr.CreateEntity<RequestStockDetail>();
+            aDetail.Id = -2;
+            aDetail.RequestHeaderId = aRequest.Id;
+            aDetail.ItemNum = pShop.Item.ItemNum;
+            aDetail.ItemNumber = pShop.Item.Sku;
+            aDetail.Description = pShop.Item.Description;
+            aDetail.Quantity = 2;
+            aDetail.AddToManager();
+            Assert.Null(pPersMgr.SaveChanges().EntitiesWithErrors);
+        }
+
         [Fact]
         public void ReviewRequestStockOrdersTheRequestedItemFromItsVendor()
         {
             PersistenceManager aPersMgr = Start();
             Shop aShop = new Shop(aPersMgr);
-            RequestStockHeader aRequest = aPersMgr.CreateEntity<RequestStockHeader>();
-            aRequest.Id = -1;
-            aRequest.CompanyCode = TestDatabase.CompanyCode;
-            aRequest.ModifyDate = DateTime.Now;
-            aRequest.AddToManager();
-            RequestStockDetail aDetail = aPersMgr.CreateEntity<RequestStockDetail>();
-            aDetail.Id = -2;
-            aDetail.RequestHeaderId = aRequest.Id;
-            aDetail.ItemNum = aShop.Item.ItemNum;
-            aDetail.ItemNumber = aShop.Item.Sku;
-            aDetail.Description = aShop.Item.Description;
-            aDetail.Quantity = 2;
-            aDetail.AddToManager();
-            Assert.Null(aPersMgr.SaveChanges().EntitiesWithErrors);
-
+            AddRequest(aPersMgr, aShop);
             xMainForm aForm = OpenAt(aShop.StoreA);
             List<string> aShown = Answer(Pick(aForm, "barRequestStock"), f => f is xRequestStockList && Later(f, () =>
             {
@@ -141,6 +146,54 @@ namespace WindowsApplication2.Tests
             Assert.Equal(2m, aShop.Fresh<PODetail>("POId", aHeader.Id).Single().Quantity);
             Assert.Equal(new decimal?[] { 2m, 4m }, new[] { aHeader.QtyTotal, aHeader.Total });
             Assert.Empty(aShop.Fresh<RequestStockDetail>("ItemNum", aShop.Item.ItemNum));
+        }
+
+        /// <summary>Keeps what is posted to it until the test runs it.</summary>
+        private sealed class Held : System.Threading.SynchronizationContext
+        {
+            public Action Posted;
+
+            public override void Post(System.Threading.SendOrPostCallback d, object state)
+            {
+                Posted = () => d(state);
+            }
+        }
+
+        [Fact]
+        public void RequestsOrderedWhileTheMainWindowFetchesThemStayGone()
+        {
+            PersistenceManager aPersMgr = Start();
+            Shop aShop = new Shop(aPersMgr);
+            AddRequest(aPersMgr, aShop);
+            xMainForm aForm = OpenAt(aShop.StoreA);
+            // The main window's fetch reads the request now; its result comes in after the order is saved.
+            Held aHeld = new Held();
+            System.Threading.SynchronizationContext aOwn = System.Threading.SynchronizationContext.Current;
+            System.Threading.SynchronizationContext.SetSynchronizationContext(aHeld);
+            Call(aForm, "RunAsyncRequestStockQuery");
+            System.Threading.SynchronizationContext.SetSynchronizationContext(aOwn);
+            DashboardTests.WaitFor(() => aHeld.Posted != null);
+
+            List<string> aShown = Answer(Pick(aForm, "barRequestStock"), f =>
+            {
+                if (f is xRequestStockList)
+                {
+                    return Later(f, () =>
+                    {
+                        Click(f, "mCreatePOButton");
+                        Click(f, "mCreatePOButton");
+                        f.Close();
+                    });
+                }
+                Action aComplete = aHeld.Posted;
+                aHeld.Posted = delegate { };
+                aComplete();
+                return false;
+            });
+            Call(aForm, "AsyncQueriesStopAll");
+
+            Assert.Equal(new[] { "1 purchase order(s) created.", "Nothing to order." }, aShown.Skip(1));
+            Assert.Single(aShop.Fresh<POHeader>("LocationId", aShop.StoreA.LocationId));
         }
 
         #endregion

@@ -1,6 +1,8 @@
 // Stand-in for IdeaBlade DevForce asynchronous fetches (written from the program's calls only).
 using System;
 using System.Collections.Generic;
+using System.Data;
+using System.Linq;
 using System.Threading;
 
 namespace IdeaBlade.Persistence
@@ -18,6 +20,8 @@ namespace IdeaBlade.Persistence
             public bool Cancelled;
             public bool Running;
             public Timer Timer;
+            /// <summary>Keys of the rows saves deleted since the fetch started.</summary>
+            public HashSet<string> Deleted = new HashSet<string>();
         }
 
         private readonly Dictionary<object, AsyncRequest> mAsync = new Dictionary<object, AsyncRequest>();
@@ -96,6 +100,7 @@ namespace IdeaBlade.Persistence
             lock (mAsync)
             {
                 pRequest.Running = true;
+                pRequest.Deleted.Clear();
             }
             ThreadPool.QueueUserWorkItem(s =>
             {
@@ -130,6 +135,7 @@ namespace IdeaBlade.Persistence
                 {
                     if (pFetched != null)
                     {
+                        DropDeleted(pFetched, pRequest.Deleted);
                         entities.AddRange(Merge(pFetched, MergeStrategy.PreserveChanges));
                     }
                     else
@@ -179,6 +185,40 @@ namespace IdeaBlade.Persistence
                     Start(pRequest);
                 }, null, args.TimerInterval, Timeout.Infinite);
             }
+        }
+
+        /// <summary>A save deleted these rows: the fetches under way may have read them before and leave them out.</summary>
+        private void NoteDeleted(List<Entity> pRows)
+        {
+            lock (mAsync)
+            {
+                foreach (AsyncRequest request in mAsync.Values.Where(r => r.Running))
+                {
+                    foreach (Entity row in pRows.Where(r => r.RowState == DataRowState.Deleted && r.Table.PrimaryKey.Length > 0))
+                    {
+                        request.Deleted.Add(RowKey(row.Table, c => row[c, DataRowVersion.Original]));
+                    }
+                }
+            }
+        }
+
+        /// <summary>Leaves out of the fetched rows those a save deleted after the fetch read them.</summary>
+        private void DropDeleted(FetchResult pFetched, HashSet<string> pDeleted)
+        {
+            if (pDeleted.Count == 0)
+            {
+                return;
+            }
+            foreach (FetchedRows rows in pFetched.Spans.Concat(new[] { pFetched.Main }))
+            {
+                DataTable table = GetTable(rows.Info.EntityType);
+                rows.Rows.RemoveAll(v => pDeleted.Contains(RowKey(table, c => Entity.ToStorage(v[c.Ordinal], c.DataType))));
+            }
+        }
+
+        private static string RowKey(DataTable pTable, Func<DataColumn, object> pValue)
+        {
+            return pTable.TableName + "\u0001" + string.Join("\u0001", pTable.PrimaryKey.Select(pValue));
         }
 
         #endregion

@@ -92,6 +92,7 @@ namespace IdeaBlade.Persistence
                 }
                 if (errors.Count == 0)
                 {
+                    NoteDeleted(ordered);
                     lock (mLock)
                     {
                         foreach (Entity row in ordered)

@@ -41,7 +41,7 @@ namespace WindowsApplication2.Tests
         }
 
         /// <summary>The text of the first PDF the printer wrote since pStart (it may take a moment).</summary>
-        private static string PrintedText(DateTime pStart)
+        internal static string PrintedText(DateTime pStart)
         {
             string aFolder = Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF");
             for (int i = 0; i < 100; i++)

@@ -129,6 +129,26 @@ namespace WindowsApplication2.Tests
             Assert.Equal("Total 1", ReportTests4.Below(ReportTests2.Press(tList, "mReceiveSum_BE"), tStore.Tag, 2));
         }
 
+        [Fact]
+        public void PrintedPurchaseOrderKeepsItsCostColumns()
+        {
+            xReportList_UC tList;
+            ReportTests2.Store tStore = ReportTests2.Start(out tList);
+            // Purchasing > Purchase Orders: the order's row, Print, then the preview's Print... to the PDF printer.
+            xPurchaseOrderForm tOrders = new xPurchaseOrderForm(tStore.Group.PersistenceManager, 0, 0, 0, 0, false);
+            tOrders.Show();
+            SetupTests.Focus<POHeader>(tOrders, "mPOHeaderGV", h => h.PoNumFull == tStore.Tag + "-1");
+            Answer(() => Click(tOrders, "mPrintButton"), f => false);
+            DevExpress.XtraPrinting.Preview.PrintPreviewFormEx tPreview = Application.OpenForms.OfType<DevExpress.XtraPrinting.Preview.PrintPreviewFormEx>().Last();
+            DateTime tStart = DateTime.Now;
+            Answer(() => tPreview.Controls.OfType<ToolStrip>().Single().Items[0].PerformClick(), f => false);
+            tPreview.Close();
+            tOrders.Close();
+            // The right-hand columns, Cost and Ext Cost, with the line's and the report's amounts.
+            string tPrinted = LabelTests.PrintedText(tStart);
+            Assert.All(new[] { "Ext Cost", "\u00a42.00", "\u00a48.00" }, t => Assert.Contains(t, tPrinted));
+        }
+
         #endregion
     }
 }

@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.Globalization;
 using System.IO;
+using System.Linq;
 using System.Text;
 
 namespace DevExpress.XtraPrinting
@@ -221,13 +222,25 @@ namespace DevExpress.XtraPrinting
                 lDoc.DocumentName = string.IsNullOrEmpty(pDocumentName) ? "Document" : pDocumentName;
                 int lNext = 0;
                 var lFont = new Font(FontFamily.GenericMonospace, 9f);
+                string lWidest = lLines.OrderByDescending(l => l.Length).FirstOrDefault() ?? "";
                 lDoc.PrintPage += (s, e) =>
                 {
-                    float lY = e.MarginBounds.Top;
-                    float lLineHeight = lFont.GetHeight(e.Graphics);
-                    while (lNext < lLines.Count && lY + lLineHeight <= e.MarginBounds.Bottom)
+                    // In points, as the text is measured and drawn in them; the font shrinks until the widest line
+                    // fits the page, so a line prints whole as the preview shows it.
+                    e.Graphics.PageUnit = GraphicsUnit.Point;
+                    var lBounds = new RectangleF(e.MarginBounds.X * 0.72f, e.MarginBounds.Y * 0.72f, e.MarginBounds.Width * 0.72f, e.MarginBounds.Height * 0.72f);
+                    float lWidth;
+                    while ((lWidth = e.Graphics.MeasureString(lWidest, lFont).Width) > lBounds.Width)
                     {
-                        e.Graphics.DrawString(lLines[lNext], lFont, Brushes.Black, e.MarginBounds.Left, lY);
+                        Font lFitted = new Font(lFont.FontFamily, lFont.Size * lBounds.Width / lWidth);
+                        lFont.Dispose();
+                        lFont = lFitted;
+                    }
+                    float lY = lBounds.Top;
+                    float lLineHeight = lFont.GetHeight(e.Graphics);
+                    while (lNext < lLines.Count && lY + lLineHeight <= lBounds.Bottom)
+                    {
+                        e.Graphics.DrawString(lLines[lNext], lFont, Brushes.Black, lBounds.Left, lY);
                         lY += lLineHeight;
                         lNext++;
                     }

@@ -80,6 +80,24 @@ namespace WindowsApplication2.Tests
             Assert.Equal(10L, aShop.Qty(aShop.StoreA).LocationOHQty);
         }
 
+        [Fact]
+        public void TheReceiveWindowShowsTheOrdersWorkstationAndShipAddress()
+        {
+            PersistenceManager aPersMgr = Start();
+            Shop aShop = new Shop(aPersMgr);
+            POHeader aHeader = aShop.MakePO(aPersMgr, 5);
+            string aStation = null, aAddress = null;
+            ReceiveAgainstPO(aPersMgr, aShop.StoreA, aHeader, f =>
+            {
+                aStation = Field<Control>(f, "mCompanyAddressStoreNumTextEdit").Text;
+                aAddress = Field<Control>(f, "mAddressesAddress1TextEdit").Text;
+                Click(f, "mCloseButton");
+            });
+
+            Assert.Equal(aShop.StoreA.StoreNum, aStation);
+            Assert.Equal("1 Main St", aAddress);
+        }
+
         #endregion
 
         #region Receiving without an order

@@ -165,6 +165,13 @@ namespace IdeaBlade.UI.WinForms
                         SetProperty(target, "ValueMember", list.ValueMember);
                     }
                 }
+                if (pDescriptor.PropertyPath.Contains("."))
+                {
+                    RelatedValue related = new RelatedValue(BindingSource, pDescriptor.BoundType, pDescriptor.PropertyPath);
+                    related.Binding = control.DataBindings.Add(property, related, "Value", true, DataSourceUpdateMode.OnPropertyChanged);
+                    pDescriptor.Binding = related.Binding;
+                    return;
+                }
                 pDescriptor.Binding = control.DataBindings.Add(property, BindingSource, pDescriptor.PropertyPath, true,
                     DataSourceUpdateMode.OnPropertyChanged);
             }
@@ -200,6 +207,118 @@ namespace IdeaBlade.UI.WinForms
             if (p != null && p.CanWrite)
             {
                 p.SetValue(pTarget, pValue, null);
+            }
+        }
+    }
+
+    /// <summary>
+    /// The column at the end of a dotted path (Relation.Relation.Column) of a BindingSource's current
+    /// entity, bindable as the property "Value" (Mono binds no path through a property that is not a
+    /// list). The relations are followed at each read and write; the binding reads again when the
+    /// BindingSource moves or its list changes.
+    /// </summary>
+    internal sealed class RelatedValue : CustomTypeDescriptor
+    {
+        private readonly BindingSource mSource;
+        private readonly PropertyDescriptor[] mPath;
+
+        internal RelatedValue(BindingSource pSource, Type pBoundType, string pPath)
+        {
+            mSource = pSource;
+            string[] names = pPath.Split('.');
+            mPath = new PropertyDescriptor[names.Length];
+            for (int i = 0; i < names.Length; i++)
+            {
+                mPath[i] = TypeDescriptor.GetProperties(i == 0 ? pBoundType : mPath[i - 1].PropertyType)[names[i]];
+            }
+            mSource.CurrentChanged += SourceChanged;
+            mSource.ListChanged += SourceChanged;
+        }
+
+        internal Binding Binding { get; set; }
+
+        public override PropertyDescriptorCollection GetProperties()
+        {
+            return new PropertyDescriptorCollection(new PropertyDescriptor[] { new ValueDescriptor(this) });
+        }
+
+        public override PropertyDescriptorCollection GetProperties(Attribute[] pAttributes)
+        {
+            return GetProperties();
+        }
+
+        /// <summary>The entity the path's relations lead to; null when there is no current row or a relation finds none.</summary>
+        private object Owner()
+        {
+            object owner = mSource.Current;
+            for (int i = 0; i < mPath.Length - 1 && owner != null; i++)
+            {
+                owner = mPath[i].GetValue(owner);
+            }
+            return owner;
+        }
+
+        private void SourceChanged(object sender, EventArgs e)
+        {
+            if (Binding != null && Binding.IsBinding)
+            {
+                Binding.ReadValue();
+            }
+        }
+
+        private sealed class ValueDescriptor : PropertyDescriptor
+        {
+            private readonly RelatedValue mValue;
+            private readonly PropertyDescriptor mColumn;
+
+            internal ValueDescriptor(RelatedValue pValue) : base("Value", null)
+            {
+                mValue = pValue;
+                mColumn = pValue.mPath[pValue.mPath.Length - 1];
+            }
+
+            public override Type ComponentType
+            {
+                get { return typeof(RelatedValue); }
+            }
+
+            public override bool IsReadOnly
+            {
+                get { return mColumn.IsReadOnly; }
+            }
+
+            public override Type PropertyType
+            {
+                get { return mColumn.PropertyType; }
+            }
+
+            public override object GetValue(object pComponent)
+            {
+                object owner = mValue.Owner();
+                return owner == null ? null : mColumn.GetValue(owner);
+            }
+
+            public override void SetValue(object pComponent, object pValue)
+            {
+                object owner = mValue.Owner();
+                if (owner != null)
+                {
+                    mColumn.SetValue(owner, pValue);
+                }
+            }
+
+            public override bool CanResetValue(object pComponent)
+            {
+                return false;
+            }
+
+            public override void ResetValue(object pComponent)
+            {
+            }
+
+            public override bool ShouldSerializeValue(object pComponent)
+            {
+                return false;
             }
         }
     }

@@ -60,8 +60,8 @@ namespace WindowsApplication2
 
         /// <summary>
         /// A new order for the same vendor and store takes every due quantity; the old lines are
-        /// left with nothing due. POHeader.Create fills the order's company and full number, and its
-        /// totals follow its lines (POHeader.SumLines).
+        /// left with nothing due. POHeader.Create fills the order's company, full number and
+        /// ship-to address, and its totals follow its lines (POHeader.SumLines).
         /// </summary>
         private void mNewPOButton_Click(object sender, EventArgs e)
         {
@@ -76,11 +76,6 @@ namespace WindowsApplication2
             aNew.VendorName = mHeader.VendorName;
             aNew.VendorAbvName = mHeader.VendorAbvName;
             aNew.StoreName = mHeader.StoreName;
-            aNew.Address1 = mHeader.Address1;
-            aNew.Address2 = mHeader.Address2;
-            aNew.City = mHeader.City;
-            aNew.State = mHeader.State;
-            aNew.Zip = mHeader.Zip;
             aNew.Terms = mHeader.Terms;
             aNew.SOFromText = "Back order of PO " + mHeader.PoNumFull;
 

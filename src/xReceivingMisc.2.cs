@@ -280,6 +280,7 @@ namespace WindowsApplication2
                     //aItem is the inventory item
                     if (aItem != null)
                     {
+                        mFoundItem = aItem;
                         // Stock is updated only for items of the current company. Other items are
                         // left out and not marked as processed.
                         if (aItem.CompanyCode == cCompany.CompanyCode)

@@ -522,6 +522,16 @@ namespace Model
                 aHeader.VendorName = aVendor.VendorName;
                 aHeader.VendorAbvName = aVendor.VendorAbvName;
             }
+            // The ship-to address is the one AddressId points to, as the PO form fills it.
+            Addresses aAddress = aHeader.Addresses;
+            if (aAddress != null)
+            {
+                aHeader.Address1 = aAddress.Address1;
+                aHeader.Address2 = aAddress.Address2;
+                aHeader.City = aAddress.City;
+                aHeader.State = aAddress.State;
+                aHeader.Zip = aAddress.Zip;
+            }
             return aHeader;
         }
     }
@@ -695,6 +705,12 @@ namespace Model
             aDetail.IsReversed = false;
             aDetail.ReceiveDateTime = System.DateTime.Now;
             aDetail.AddToManager();
+            // The line shows the item's number (its sku), as a PO line does.
+            Inventory aItem = aDetail.Inventory;
+            if (aItem != null)
+            {
+                aDetail.ItemNumber = aItem.Sku;
+            }
             return aDetail;
         }
 
@@ -730,6 +746,23 @@ namespace Model
             aHeader.CreateDate = System.DateTime.Now;
             aHeader.ModifyDate = System.DateTime.Now;
             aHeader.AddToManager();
+            // The receiving shows its store and the ship-to address AddressId points to, as a PO does.
+            CompanyLocation aStore = aHeader.CompanyLocation;
+            if (aStore != null)
+            {
+                aHeader.StoreName = aStore.StoreName;
+            }
+            EntityQuery aQuery = new EntityQuery(typeof(Addresses));
+            aQuery.AddClause(AddressesDataRow.AddressIdEntityColumn, EntityQueryOp.EQ, pAddressId);
+            Addresses aAddress = pPersMgr.GetEntity<Addresses>(aQuery);
+            if (aAddress != null)
+            {
+                aHeader.Address1 = aAddress.Address1;
+                aHeader.Address2 = aAddress.Address2;
+                aHeader.City = aAddress.City;
+                aHeader.State = aAddress.State;
+                aHeader.Zip = aAddress.Zip;
+            }
             return aHeader;
         }
     }

@@ -182,8 +182,8 @@ namespace WindowsApplication2.Tests
             aMain.Close();
         }
 
-        /// <summary>Receives 4 of the item from the shop's vendor at store A, without an order, from the purchasing page's Receive Misc.</summary>
-        protected static void ReceiveMisc(PersistenceManager pPersMgr, Shop pShop)
+        /// <summary>Receives 4 of the item (or the lines pLines adds) from the shop's vendor at store A, without an order, from the purchasing page's Receive Misc.</summary>
+        protected static void ReceiveMisc(PersistenceManager pPersMgr, Shop pShop, Action<Form> pLines = null)
         {
             cPurchaseOptionsTabPage aPage = new cPurchaseOptionsTabPage(pPersMgr);
             Form aMain = ShowPage(aPage);
@@ -193,13 +193,19 @@ namespace WindowsApplication2.Tests
                 return f is xReceivingMisc && Later(f, () =>
                 {
                     Field<DevExpress.XtraEditors.LookUpEdit>(f, "mVendorLookUpEdit").EditValue = pShop.Vendor.VendorCode;
-                    Field<Control>(f, "textBarcode").Text = pShop.Item.Sku;
-                    Field<Control>(f, "textQuantity").Text = "4";
-                    Click(f, "buttonAddItem2");
+                    (pLines ?? (g => AddMiscLine(g, pShop.Item, 4)))(f);
                     Click(f, "mAcceptButton");
                 });
             });
             aMain.Close();
+        }
+
+        /// <summary>Adds pQty of pItem on the Receive Misc window by its barcode box.</summary>
+        protected static void AddMiscLine(Form pForm, Inventory pItem, int pQty)
+        {
+            Field<Control>(pForm, "textBarcode").Text = pItem.Sku;
+            Field<Control>(pForm, "textQuantity").Text = pQty.ToString();
+            Click(pForm, "buttonAddItem2");
         }
 
         /// <summary>

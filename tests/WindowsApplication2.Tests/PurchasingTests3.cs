@@ -118,8 +118,14 @@ namespace WindowsApplication2.Tests
                 return f is xPOWizard && Later(f, () =>
                 {
                     Field<DevExpress.XtraEditors.LookUpEdit>(f, "mVendorLookUp").EditValue = pShop.Vendor.VendorCode;
-                    Field<ListBox>(f, "mInvGroupLB").ClearSelected();
-                    Field<ListBox>(f, "mInvGroupLB").SelectedItem = pShop.StoreB.InvGroup;
+                    // Store B is picked before the others are dropped: Mono's list picks its first
+                    // row when its last pick is dropped.
+                    ListBox aStores = Field<ListBox>(f, "mInvGroupLB");
+                    aStores.SetSelected(aStores.Items.IndexOf(pShop.StoreB.InvGroup), true);
+                    for (int i = 0; i < aStores.Items.Count; i++)
+                    {
+                        aStores.SetSelected(i, aStores.Items[i] == pShop.StoreB.InvGroup);
+                    }
                     Click(f, "mCreateButton");
                 });
             });
@@ -148,6 +154,69 @@ namespace WindowsApplication2.Tests
 
             Assert.Empty(aShop.Fresh<POHeader>("LocationId", aShop.StoreB.LocationId));
             Assert.Equal(0L, aShop.Qty(aShop.StoreB).OnOrderQty);
+        }
+
+        #endregion
+
+        #region Receiving documents
+
+        /// <summary>Prints pHeader from pList (Print) and returns the preview's text.</summary>
+        private static string PrintFromList<T>(Form pList, string pView, string pRows, Func<T, bool> pHeader)
+        {
+            FocusRow(pList, pView, ((IEnumerable<T>)Field<object>(pList, pRows)).Single(pHeader));
+            Answer(() => Click(pList, "mPrintButton"), f => false);
+            DevExpress.XtraPrinting.Preview.PrintPreviewFormEx aPreview = Application.OpenForms.OfType<DevExpress.XtraPrinting.Preview.PrintPreviewFormEx>().Last();
+            string aText = aPreview.PreviewText;
+            aPreview.Close();
+            pList.Close();
+            return aText;
+        }
+
+        [Fact]
+        public void ReceiveMiscCostsEachLineAtItsOwnItemShowsItsSkuAndPrintsTheStoreAddress()
+        {
+            PersistenceManager aPersMgr = Start();
+            Shop aShop = new Shop(aPersMgr);
+            aShop.Item.Cost = 2.5m;
+            Inventory aOther = Inventory.Create(aPersMgr, "Other " + aShop.Tag, "T" + aShop.Tag, TestDatabase.CompanyCode, 0, false, 0);
+            aOther.VendorCode = aShop.Vendor.VendorCode;
+            aOther.Cost = 4m;
+            InvStoreQuantity.Create(aPersMgr, aShop.StoreA.LocationId, aShop.StoreA.InvGroupId.Value, aOther.ItemNum, 0, TestDatabase.CompanyCode, 0, 0, true).Barcode = aOther.Sku;
+            Assert.Null(aPersMgr.SaveChanges().EntitiesWithErrors);
+            WorkAt(aShop.StoreA);
+            CompanySettings.Default.Connected = true;
+            List<object> aSkus = null;
+            ReceiveMisc(aPersMgr, aShop, f =>
+            {
+                AddMiscLine(f, aShop.Item, 4);
+                AddMiscLine(f, aOther, 2);
+                DevExpress.XtraGrid.Views.Grid.GridView aView = Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridView1");
+                aSkus = Enumerable.Range(0, aView.RowCount).Select(i => aView.GetRowCellValue(i, Field<DevExpress.XtraGrid.Columns.GridColumn>(f, "colItemNum"))).ToList();
+            });
+
+            Assert.Equal(new object[] { aShop.Item.Sku, aOther.Sku }, aSkus);
+            Assert.Equal(2.5m, aShop.Fresh<Inventory>("ItemNum", aShop.Item.ItemNum).Single().LastCost);
+            Assert.Equal(4m, aShop.Fresh<Inventory>("ItemNum", aOther.ItemNum).Single().LastCost);
+            long aId = aShop.Fresh<ReceivingHeader>("LocationId", aShop.StoreA.LocationId).Single().Id;
+            xReceiveList aList = new xReceiveList(aPersMgr);
+            aList.Show();
+            string aText = PrintFromList<ReceivingHeader>(aList, "mReceiveHeaderGV", "mReceiveHeader", h => h.Id == aId);
+            Assert.Contains(aShop.StoreA.StoreName, aText);
+            Assert.Contains("\n1 Main St", aText);
+        }
+
+        [Fact]
+        public void AutoPOPrintsTheStoreAddressItShipsTo()
+        {
+            PersistenceManager aPersMgr = Start();
+            Shop aShop = new Shop(aPersMgr);
+            AutoPOForStoreB(aPersMgr, aShop);
+            long aId = aShop.Fresh<POHeader>("LocationId", aShop.StoreB.LocationId).Single().Id;
+            xPurchaseOrderForm aOrders = new xPurchaseOrderForm(aPersMgr, 0, 0, 0, 0, false);
+            aOrders.Show();
+            string aText = PrintFromList<POHeader>(aOrders, "mPOHeaderGV", "mPOHeader", h => h.Id == aId);
+            Assert.Contains(aShop.StoreB.StoreName, aText);
+            Assert.Contains("\n1 Main St", aText);
         }
 
         #endregion

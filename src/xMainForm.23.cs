@@ -391,15 +391,27 @@ namespace WindowsApplication2
         #region Window helpers
 
         /// <summary>
-        /// Makes a module form a child of the main window (the form is already an MDI child; the
-        /// window-handle re-parenting of the original is not available off Windows).
+        /// Makes a module form a child window of the main window, drawn over its page at the place
+        /// it was given, as the window-handle re-parenting of the original does. The form is already
+        /// an MDI child and Mono cannot take a shown one out of its MDI client, so the MDI client,
+        /// which lies behind the page, comes over it at that place until the form closes.
         /// </summary>
         private int SetParent(int pChildHandle, int pParentHandle)
         {
-            Control child = Control.FromHandle(new IntPtr(pChildHandle));
-            if (child is Form && ((Form)child).MdiParent == null && IsMdiContainer)
+            Form child = Control.FromHandle(new IntPtr(pChildHandle)) as Form;
+            if (child != null && child.IsMdiChild)
             {
-                ((Form)child).MdiParent = this;
+                Control client = child.Parent;
+                int index = Controls.GetChildIndex(client);
+                client.Dock = DockStyle.None;
+                client.Bounds = child.Bounds;
+                child.Location = System.Drawing.Point.Empty;
+                client.BringToFront();
+                child.FormClosed += delegate
+                {
+                    client.Dock = DockStyle.Fill;
+                    Controls.SetChildIndex(client, index);
+                };
             }
             return pParentHandle;
         }

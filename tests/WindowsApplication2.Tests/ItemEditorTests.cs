@@ -107,6 +107,25 @@ namespace WindowsApplication2.Tests
         }
 
         [Fact]
+        public void PricingTabShowsEveryFieldApartAndSavesTheMarkupPercent()
+        {
+            PersistenceManager aPersMgr = TestDatabase.Login();
+            Inventory aItem = NewItem(aPersMgr);
+            List<string> aHidden = new List<string>();
+            EditItem(aPersMgr, aItem, f =>
+            {
+                ShowTab(f, "tabPricing");
+                Control aPage = Find<Control>(f, "tabPricing");
+                List<Control> aShown = aPage.Controls.Cast<Control>().Where(c => c.Visible).ToList();
+                // Each control lies inside the page and on no other (the store-price tabs included).
+                aHidden.AddRange(aShown.Where(c => !aPage.ClientRectangle.Contains(c.Bounds) || aShown.Any(o => o != c && o.Bounds.IntersectsWith(c.Bounds))).Select(c => c.Name + " " + c.Text));
+                Find<Control>(f, "textMarkupCostPerc").Text = "35";
+            });
+            Assert.Empty(aHidden);
+            Assert.Equal(35m, Read<Inventory>("ItemNum", aItem.ItemNum).Single().MarkupCostPerc);
+        }
+
+        [Fact]
         public void StoreQuantitiesAreShownAndOpenTheirHistory()
         {
             PersistenceManager aPersMgr = TestDatabase.Login();

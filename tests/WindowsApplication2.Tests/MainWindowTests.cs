@@ -1,3 +1,4 @@
+using System.Drawing;
 using System.Reflection;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
@@ -141,6 +142,27 @@ namespace WindowsApplication2.Tests
             Assert.NotSame(aPage, Selected(aForm));
             Assert.True(Field<BarItem>(aForm, "LogoutBarButton").Enabled);
             Assert.False(Field<BarItem>(aForm, "popReviewZouts").Enabled);
+        }
+
+        [Fact]
+        public void EmployeesFromTheMenuShowOverThePageUntilClosed()
+        {
+            xMainForm aForm = OpenMainWindow();
+            // Shown as the program shows it, without its Load (the licence check, which the tests pass by).
+            aForm.Load -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), aForm, "xMainForm_Load");
+            aForm.Show();
+            Click(aForm, "popEmployee");
+            xEmployeeForm aEmployees = Field<xEmployeeForm>(aForm, "OpenForm");
+            // Drawn over the page, at the place in the main window that GetOpenFormLocation gave.
+            Point aAt = new Point(Field<int>(aForm, "mX") + 20, Field<int>(aForm, "mY") + 20);
+            Assert.True(aForm.GetChildAtPoint(aAt).Contains(aEmployees));
+            Assert.True(aEmployees.Parent.RectangleToScreen(aEmployees.Bounds).Contains(aForm.PointToScreen(aAt)));
+            Assert.Contains(Rows(aEmployees, "mEmployeeGV").Cast<Employee>(), x => x.EmployeeId == CommonUser.CurrentUser.EmployeeId);
+
+            Dialogs.Run(() => Press(aEmployees, "mCloseButton"));
+            Assert.True(aEmployees.IsDisposed);
+            Assert.Same(Field<Control>(aForm, "panelControl2"), aForm.GetChildAtPoint(aAt));
+            aForm.Dispose();
         }
 
         [Fact]

@@ -75,9 +75,9 @@ namespace WindowsApplication2
         }
 
         /// <summary>
-        /// One new purchase order per vendor, at the current store, with the order quantities.
-        /// The requests ordered are then removed. POHeader.Create fills each order's company and full
-        /// number, and its totals follow its lines (POHeader.SumLines).
+        /// One new purchase order per vendor, at the current store, with the order quantities, which
+        /// go on order at the store. The requests ordered are then removed. POHeader.Create fills
+        /// each order's company and full number, and its totals follow its lines (POHeader.SumLines).
         /// </summary>
         private void mCreatePOButton_Click(object sender, EventArgs e)
         {
@@ -119,6 +119,9 @@ namespace WindowsApplication2
                     aItem == null ? 0 : cConvert.ToDecimal(aItem.AvgCost), aRequest.QtyOrder, aHeader.Id);
                 aLine.ItemNumber = aRequest.ItemNumber;
                 aLine.InvGroupId = CompanySettings.Default.InvGroupId;
+                InvStoreQuantity aQty = aItem == null ? null : aItem.GetStoreQtyRecord(mPersMgr, cCompany.CompanyCode, CompanySettings.Default.InvGroupId);
+                if (aQty != null)
+                    aQty.OnOrderQty = cConvert.ToInt64(aQty.OnOrderQty) + cConvert.ToInt64(aRequest.QtyOrder);
                 RemoveRequest(aRequest.ItemNum);
             }
             if (aOrders.Count == 0)

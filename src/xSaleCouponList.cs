@@ -99,11 +99,15 @@ namespace WindowsApplication2
             {
                 return;
             }
-            foreach (SaleCouponItems aItem in new List<SaleCouponItems>(aHeader.SaleCouponItemses))
+            List<SaleCouponItems> aItems = new List<SaleCouponItems>(aHeader.SaleCouponItemses);
+            aItems.AddRange(aHeader.SaleCouponItemses_1);
+            foreach (SaleCouponItems aItem in aItems)
             {
                 aItem.Delete();
             }
-            foreach (SaleCouponFilter aFilter in new List<SaleCouponFilter>(aHeader.SaleCouponFilters))
+            List<SaleCouponFilter> aFilters = new List<SaleCouponFilter>(aHeader.SaleCouponFilters);
+            aFilters.AddRange(aHeader.SaleCouponFilters_1);
+            foreach (SaleCouponFilter aFilter in aFilters)
             {
                 aFilter.Delete();
             }

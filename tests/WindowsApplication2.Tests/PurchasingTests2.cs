@@ -8,7 +8,7 @@ namespace WindowsApplication2.Tests
     /// </summary>
     public class PurchasingTests2 : PurchasingTestBase
     {
-        #region Auto PO
+        #region Auto PO and requested stock
 
         [Fact]
         public void AutoPOWizardOrdersAStoreUpToItsMinimumOnceTheReviewIsClosed()
@@ -21,6 +21,22 @@ namespace WindowsApplication2.Tests
             Assert.Equal(aShop.Vendor.VendorCode, aHeader.VendorCode);
             Assert.Equal(4m, aShop.Fresh<PODetail>("POId", aHeader.Id).Single().Quantity);
             Assert.Equal(4L, aShop.Qty(aShop.StoreB).OnOrderQty);
+        }
+
+        [Fact]
+        public void RequestedStockOrderedGoesOnOrderAndReceivingItTakesItOff()
+        {
+            PersistenceManager aPersMgr = Start();
+            Shop aShop = new Shop(aPersMgr);
+            RequestStockHeader aRequest = SetupTests.Add<RequestStockHeader>(aPersMgr, null, r => { r.Id = -1; r.CompanyCode = TestDatabase.CompanyCode; r.ModifyDate = DateTime.Now; });
+            SetupTests.Add<RequestStockDetail>(aPersMgr, null, d => { d.Id = -2; d.RequestHeaderId = aRequest.Id; d.ItemNum = aShop.Item.ItemNum; d.ItemNumber = aShop.Item.Sku; d.Description = aShop.Item.Description; d.Quantity = 3; });
+            xMainForm aMain = MenuTests.OpenAt(aShop.StoreA);
+            Answer(MenuTests.Pick(aMain, "barRequestStock"), f => f is xRequestStockList && Later(f, () => { Click(f, "mCreatePOButton"); f.Close(); }));
+            Assert.Equal(3L, aShop.Qty(aShop.StoreA).OnOrderQty);
+
+            POHeader aHeader = aShop.Fresh<POHeader>("LocationId", aShop.StoreA.LocationId).Single();
+            ReceiveAgainstPO(Field<PersistenceManager>(aMain, "mPersMgr"), aShop.StoreA, aHeader, f => { Click(f, "mReceiveDueButton"); Click(f, "mAcceptButton"); });
+            Assert.Equal(0L, aShop.Qty(aShop.StoreA).OnOrderQty);
         }
 
         #endregion

@@ -117,6 +117,23 @@ namespace WindowsApplication2.Tests
         }
 
         [Fact]
+        public void CombinationCouponIsDeletedWithItsComboFilterAndItems()
+        {
+            var aPersMgr = TestDatabase.Login();
+            long aId = Add<SaleCouponHeader>(aPersMgr, SaleCouponHeaderDataRow.IdEntityColumn, h => { h.CompanyCode = Co; h.DisplayName = Unique("C"); h.IsAutoApply = false; h.StartDate = DateTime.Today; }).Id;
+            Add<SaleCouponFilter>(aPersMgr, SaleCouponFilterDataRow.IdEntityColumn, c => { c.ComboCouponId = aId; c.FilterField = "Department"; c.FilterDescription = "Dairy"; });
+            Add<SaleCouponItems>(aPersMgr, SaleCouponItemsDataRow.IdEntityColumn, c => { c.ComboCouponId = aId; c.ItemNum = 1; });
+            Run(() => Press(new xSetupOptions_UC(aPersMgr), "buttonManageCoupons_Click"),
+                When<xSaleCouponList>(f =>
+                {
+                    Focus<SaleCouponHeader>(f, "mSaleCouponHeaderGV", h => h.Id == aId);
+                    Press(f, "mDeleteButton_Click");
+                }));
+            Assert.Empty(Read<SaleCouponFilter>(SaleCouponFilterDataRow.ComboCouponIdEntityColumn, aId));
+            Assert.Empty(Read<SaleCouponItems>(SaleCouponItemsDataRow.ComboCouponIdEntityColumn, aId));
+        }
+
+        [Fact]
         public void SpeedMenuPageAndButtonAreMadeThroughTheEditors()
         {
             var aPersMgr = TestDatabase.Login();

@@ -168,6 +168,7 @@ namespace WindowsApplication2.Tests
                 Press(f, "mNewButton_Click");
                 SetCell(f, "mRoleGV", "Name", aName);
                 Press(f, "mSaveButton_Click");
+                Focus<Role>(f, "mRoleGV", r => r.Name == aName);
                 Press(f, "mDeleteButton_Click");
                 Press(f, "mSaveButton_Click");
             }));

@@ -101,26 +101,11 @@ namespace WindowsApplication2.Tests
         }
 
         [Fact]
-        public void CouponWithAFilterIsDeleted()
-        {
-            var aPersMgr = TestDatabase.Login();
-            SaleCouponHeader aHeader = Add<SaleCouponHeader>(aPersMgr, SaleCouponHeaderDataRow.IdEntityColumn, h => { h.CompanyCode = Co; h.DisplayName = Unique("C"); h.IsAutoApply = false; h.StartDate = DateTime.Today; });
-            Add<SaleCouponFilter>(aPersMgr, SaleCouponFilterDataRow.IdEntityColumn, c => { c.CouponId = aHeader.Id; c.FilterField = "Department"; c.FilterDescription = "Bakery"; });
-            Run(() => Press(new xSetupOptions_UC(aPersMgr), "buttonManageCoupons_Click"),
-                When<xSaleCouponList>(f =>
-                {
-                    Focus<SaleCouponHeader>(f, "mSaleCouponHeaderGV", h => h.Id == aHeader.Id);
-                    Press(f, "mDeleteButton_Click");
-                }));
-            Assert.Empty(Read<SaleCouponHeader>(SaleCouponHeaderDataRow.IdEntityColumn, aHeader.Id));
-            Assert.Empty(Read<SaleCouponFilter>(SaleCouponFilterDataRow.CouponIdEntityColumn, aHeader.Id));
-        }
-
-        [Fact]
-        public void CombinationCouponIsDeletedWithItsComboFilterAndItems()
+        public void CouponIsDeletedWithItsFiltersAndCombinationRows()
         {
             var aPersMgr = TestDatabase.Login();
             long aId = Add<SaleCouponHeader>(aPersMgr, SaleCouponHeaderDataRow.IdEntityColumn, h => { h.CompanyCode = Co; h.DisplayName = Unique("C"); h.IsAutoApply = false; h.StartDate = DateTime.Today; }).Id;
+            Add<SaleCouponFilter>(aPersMgr, SaleCouponFilterDataRow.IdEntityColumn, c => { c.CouponId = aId; c.FilterField = "Department"; c.FilterDescription = "Bakery"; });
             Add<SaleCouponFilter>(aPersMgr, SaleCouponFilterDataRow.IdEntityColumn, c => { c.ComboCouponId = aId; c.FilterField = "Department"; c.FilterDescription = "Dairy"; });
             Add<SaleCouponItems>(aPersMgr, SaleCouponItemsDataRow.IdEntityColumn, c => { c.ComboCouponId = aId; c.ItemNum = 1; });
             Run(() => Press(new xSetupOptions_UC(aPersMgr), "buttonManageCoupons_Click"),
@@ -129,6 +114,8 @@ namespace WindowsApplication2.Tests
                     Focus<SaleCouponHeader>(f, "mSaleCouponHeaderGV", h => h.Id == aId);
                     Press(f, "mDeleteButton_Click");
                 }));
+            Assert.Empty(Read<SaleCouponHeader>(SaleCouponHeaderDataRow.IdEntityColumn, aId));
+            Assert.Empty(Read<SaleCouponFilter>(SaleCouponFilterDataRow.CouponIdEntityColumn, aId));
             Assert.Empty(Read<SaleCouponFilter>(SaleCouponFilterDataRow.ComboCouponIdEntityColumn, aId));
             Assert.Empty(Read<SaleCouponItems>(SaleCouponItemsDataRow.ComboCouponIdEntityColumn, aId));
         }

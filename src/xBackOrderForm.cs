@@ -60,8 +60,8 @@ namespace WindowsApplication2
 
         /// <summary>
         /// A new order for the same vendor and store takes every due quantity; the old lines are
-        /// left with nothing due. POHeader.Create fills the order's company, full number and
-        /// ship-to address, and its totals follow its lines (POHeader.SumLines).
+        /// left with nothing due. POHeader.Create fills the order's company, full number, store and
+        /// vendor names and ship-to address, and its totals follow its lines (POHeader.SumLines).
         /// </summary>
         private void mNewPOButton_Click(object sender, EventArgs e)
         {
@@ -73,9 +73,6 @@ namespace WindowsApplication2
             POHeader aNew = POHeader.Create(mPersMgr, mHeader.LocationId, aNextNum, cConvert.ToInt64(mHeader.AddressId), CommonUser.CurrentUser.EmployeeId, mHeader.VendorCode);
             aNew.Status = cPoHelper.Status_Open;
             aNew.Paid = false;
-            aNew.VendorName = mHeader.VendorName;
-            aNew.VendorAbvName = mHeader.VendorAbvName;
-            aNew.StoreName = mHeader.StoreName;
             aNew.Terms = mHeader.Terms;
             aNew.SOFromText = "Back order of PO " + mHeader.PoNumFull;
 

@@ -109,13 +109,9 @@ namespace WindowsApplication2
             if (mNewPO)
             {
                 bHeader = POHeader.Create(mPersMgr, CompanySettings.Default.mNewPOLocation, cPoHelper.GetNextPoNum(mPersMgr), CompanySettings.Default.mNewPOAddressID, CommonUser.CurrentUser.EmployeeId, "");
-                bHeader.CompanyCode = CommonUser.CurrentUser.CompanyCode;
+                // POHeader.Create fills the company, full PO number, store name and ship-to address.
                 bHeader.Status = cPoHelper.Status_Open;
                 bHeader.Paid = false;
-                bHeader.PoNumFull = (bHeader.LocationId ?? "").Trim() + "-" + bHeader.PONum.ToString();
-                CompanyLocation aLoc = bHeader.CompanyLocation;
-                if (aLoc != null)
-                    bHeader.StoreName = aLoc.StoreName;
                 isUpdateOnOrder = true;
             }
             else

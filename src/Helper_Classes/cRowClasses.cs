@@ -153,13 +153,13 @@ namespace WindowsApplication2
     }
 
     /// <summary>
-    /// Sorts sales-by-item rows by quantity sold, largest first.
+    /// Sorts sales-by-item rows by quantity sold, smallest first.
     /// </summary>
     public class cSalesItemCompQuantity : IComparer<cSalesByItem>
     {
         public int Compare(cSalesByItem x, cSalesByItem y)
         {
-            return y.Quantity.CompareTo(x.Quantity);
+            return x.Quantity.CompareTo(y.Quantity);
         }
     }
 }

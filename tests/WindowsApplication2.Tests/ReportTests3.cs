@@ -52,6 +52,38 @@ namespace WindowsApplication2.Tests
         }
 
         [Fact]
+        public void TopSellersListsTheBestSellerFirstAndATopCountKeepsTheBest()
+        {
+            xReportList_UC tList;
+            ReportTests2.Store tThree = ReportTests2.Start(out tList);
+            PersistenceManager tPersMgr = tThree.Item.PersistenceManager;
+            ReportTests2.Store tOne = new ReportTests2.Store(tPersMgr), tFour = new ReportTests2.Store(tPersMgr);
+            tPersMgr.GetEntities<ReceiptDetail>(QueryStrategy.CacheOnly).Single(d => d.LocationId == tOne.Location.LocationId).Quantity = 1;
+            tPersMgr.GetEntities<ReceiptDetail>(QueryStrategy.CacheOnly).Single(d => d.LocationId == tFour.Location.LocationId).Quantity = 4;
+            Assert.Null(tPersMgr.SaveChanges().EntitiesWithErrors);
+            ReportTests2.Store[] tStores = { tFour, tThree, tOne };
+            // The three stores only, the past 30 days; the item names in the order the report lists them.
+            Func<List<string>> tRun = () => ReportTests2.Press(tList, "mTopSellers_BE", f => f is Filter_Forms.xFilterForm12b ? Later(f, () =>
+            {
+                DevExpress.XtraGrid.Views.Grid.GridView tView = Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "mInvGroup_GV");
+                for (int i = 0; i < tView.RowCount; i++)
+                    if (tStores.Any(s => s.Group.InvGroupId == ((InvGroup)tView.GetRow(i)).InvGroupId)) tView.SelectRow(i);
+                Click(f, "mUseFiltersButton");
+            }) : Past30Days(f)).SelectMany(t => t.Split('\n')).SelectMany(t => tStores.Where(s => t.Contains("Item " + s.Tag)).Select(s => "Item " + s.Tag)).ToList();
+            Assert.Equal(tStores.Select(s => "Item " + s.Tag), tRun());
+            int tCount = CompanySettings.Default.mFilterTopCountItems;
+            CompanySettings.Default.mFilterTopCountItems = 2;
+            try
+            {
+                Assert.Equal(tStores.Take(2).Select(s => "Item " + s.Tag), tRun());
+            }
+            finally
+            {
+                CompanySettings.Default.mFilterTopCountItems = tCount;
+            }
+        }
+
+        [Fact]
         public void BestSellerMetricByStoreListsTheItemUnderItsStore()
         {
             xReportList_UC tList;

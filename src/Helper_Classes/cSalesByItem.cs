@@ -35,11 +35,12 @@ namespace WindowsApplication2
         public cSalesByItem(ReceiptDetail pDetail, InvStoreQuantity pInvStoreQuantity) : this(pDetail)
         {
             OnHand = cConvert.ToDecimal((decimal?)pInvStoreQuantity.LocationOHQty);
+            OnOrder = cConvert.ToDecimal((decimal?)pInvStoreQuantity.OnOrderQty);
             mCountedStock.Add(pInvStoreQuantity.Id);
         }
         #endregion
 
-        // Stock records already in OnHand, so a group row counts each item's stock once however
+        // Stock records already in OnHand and OnOrder, so a group row counts each item's stock once however
         // many of its lines it adds.
         private readonly HashSet<long> mCountedStock = new HashSet<long>();
 
@@ -77,6 +78,8 @@ namespace WindowsApplication2
         public decimal BeginQty { get; set; }
 
         public decimal OnHand { get; set; }
+
+        public decimal OnOrder { get; set; }
 
         public decimal Margin
         {
@@ -123,7 +126,7 @@ namespace WindowsApplication2
 
         /// <summary>
         /// Adds one receipt line of a group row and, the first time the row meets it, the on-hand
-        /// quantity of the line's stock record.
+        /// and on-order quantities of the line's stock record.
         /// </summary>
         public void Update(ReceiptDetail pDetail, InvStoreQuantity pInvStoreQuantity)
         {
@@ -131,6 +134,7 @@ namespace WindowsApplication2
             if (mCountedStock.Add(pInvStoreQuantity.Id))
             {
                 OnHand += cConvert.ToDecimal((decimal?)pInvStoreQuantity.LocationOHQty);
+                OnOrder += cConvert.ToDecimal((decimal?)pInvStoreQuantity.OnOrderQty);
             }
         }
     }

@@ -9,7 +9,7 @@ using WindowsApplication2.Helper_Classes;
 namespace WindowsApplication2.Reports
 {
     /// <summary>
-    /// Sales of each item against its quantity on hand, grouped by department, category or vendor.
+    /// Sales of each item against its quantities on hand and on order, grouped by department, category or vendor.
     /// </summary>
     public partial class xrSaleOnHand : cListReport
     {
@@ -22,6 +22,7 @@ namespace WindowsApplication2.Reports
             new cReportColumn("Begin Qty", "BeginQty", 55, cReportLayout.cNumber, true),
             new cReportColumn("Sold", "Quantity", 50, cReportLayout.cNumber, true),
             new cReportColumn("On Hand", "OnHand", 55, cReportLayout.cNumber, true),
+            new cReportColumn("On Order", "OnOrder", 55, cReportLayout.cNumber, true),
             new cReportColumn("Sales", "ExtPrice", 75, cReportLayout.cMoney, true),
             new cReportColumn("Cost", "ExtCost", 75, cReportLayout.cMoney, true),
             new cReportColumn("Margin", "Margin", 70, cReportLayout.cMoney, true),

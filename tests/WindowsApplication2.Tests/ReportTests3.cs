@@ -46,7 +46,7 @@ namespace WindowsApplication2.Tests
             xReportList_UC tList;
             ReportTests2.Store tStore = ReportTests2.Start(out tList);
             Assert.Contains("Item " + tStore.Tag + " 3 5.00 15.00 5.00 15.00 0.00 0.00 9.00", ReportTests2.Line(ReportTests2.Press(tList, "mTopSellers_BE", Past30Days), "Item " + tStore.Tag));
-            Assert.EndsWith("Item " + tStore.Tag + " 10 3 10 ¤15.00 ¤6.00 ¤9.00 60.00%", ReportTests2.Line(ReportTests2.Press(tList, "buttonSalesOnHand", Past30Days), "Item " + tStore.Tag));
+            Assert.EndsWith("Item " + tStore.Tag + " 10 3 10 3 ¤15.00 ¤6.00 ¤9.00 60.00%", ReportTests2.Line(ReportTests2.Press(tList, "buttonSalesOnHand", Past30Days), "Item " + tStore.Tag));
             // Cancelling the range prompt runs no report.
             Assert.DoesNotContain(ReportTests2.Press(tList, "mTopSellers_BE", f => f.GetType().Name == "xFilterForm4a" && Click(f, "mCancelButton")), t => t.Contains("Item " + tStore.Tag));
         }

@@ -124,6 +124,15 @@ namespace WindowsApplication2.Tests
         #region sales
 
         [Fact]
+        public void SalesOnHandOnOrderShowsTheStoreRecordsQuantityOnOrder()
+        {
+            xReportList_UC tList;
+            ReportTests2.Store tStore = ReportTests2.Start(out tList);
+            // Begin 10, sold 3, 10 on hand and the store record's 3 on order, then sales, cost and margin.
+            Assert.EndsWith("Item " + tStore.Tag + " 10 3 10 3 ¤15.00 ¤6.00 ¤9.00 60.00%", ReportTests2.Line(ReportTests2.Press(tList, "buttonSalesOnHand"), "Item " + tStore.Tag));
+        }
+
+        [Fact]
         public void SalesComparisonSetsThisYearsTotalsAgainstLastYearsReceipts()
         {
             xReportList_UC tList;

@@ -510,6 +510,21 @@ namespace Model
             new EntityColumn[] { TransferHeaderDataRow.InvGroupIdDestEntityColumn },
             "InvGroup_TransferHeader_1");
 
+        public static readonly EntityRelation InvGroup_WkstDailyTotal = new EntityRelation(
+            new EntityColumn[] { InvGroupDataRow.InvGroupIdEntityColumn },
+            new EntityColumn[] { WkstDailyTotalDataRow.InvGroupIdEntityColumn },
+            "InvGroup_WkstDailyTotal");
+
+        public static readonly EntityRelation InvGroup_WkstMothlyTotal = new EntityRelation(
+            new EntityColumn[] { InvGroupDataRow.InvGroupIdEntityColumn },
+            new EntityColumn[] { WkstMothlyTotalDataRow.InvGroupIdEntityColumn },
+            "InvGroup_WkstMothlyTotal");
+
+        public static readonly EntityRelation InvGroup_WkstWeeklyTotal = new EntityRelation(
+            new EntityColumn[] { InvGroupDataRow.InvGroupIdEntityColumn },
+            new EntityColumn[] { WkstWeeklyTotalDataRow.InvGroupIdEntityColumn },
+            "InvGroup_WkstWeeklyTotal");
+
         public static readonly EntityRelation InvSN_ReceiptDetail = new EntityRelation(
             new EntityColumn[] { InvSNDataRow.InvSNIdEntityColumn },
             new EntityColumn[] { ReceiptDetailDataRow.InvSNIdEntityColumn },

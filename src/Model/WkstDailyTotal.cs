@@ -90,12 +90,28 @@ namespace Model
         public const string DayStartPropertyName = "DayStart";
 
         #endregion
+
+        #region Relations
+
+        public virtual InvGroup InvGroup
+        {
+            get { return GetParent<InvGroup>(EntityRelations.InvGroup_WkstDailyTotal); }
+            set { SetParent(EntityRelations.InvGroup_WkstDailyTotal, value); }
+        }
+
+        #endregion
     }
 
     public partial class WkstDailyTotal : WkstDailyTotalDataRow
     {
         protected WkstDailyTotal(DataRowBuilder pRowBuilder) : base(pRowBuilder)
         {
+        }
+
+        /// <summary>The store's name, from the store group; the dashboard's Store fields and its graph show it.</summary>
+        public string StoreName
+        {
+            get { return InvGroup == null ? null : InvGroup.DisplayName; }
         }
     }
 }

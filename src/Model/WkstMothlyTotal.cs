@@ -84,12 +84,28 @@ namespace Model
         }
 
         #endregion
+
+        #region Relations
+
+        public virtual InvGroup InvGroup
+        {
+            get { return GetParent<InvGroup>(EntityRelations.InvGroup_WkstMothlyTotal); }
+            set { SetParent(EntityRelations.InvGroup_WkstMothlyTotal, value); }
+        }
+
+        #endregion
     }
 
     public partial class WkstMothlyTotal : WkstMothlyTotalDataRow
     {
         protected WkstMothlyTotal(DataRowBuilder pRowBuilder) : base(pRowBuilder)
         {
+        }
+
+        /// <summary>The store's name, from the store group; the dashboard's Store fields and its graph show it.</summary>
+        public string StoreName
+        {
+            get { return InvGroup == null ? null : InvGroup.DisplayName; }
         }
     }
 }

@@ -90,12 +90,28 @@ namespace Model
         public const string WeekStartPropertyName = "WeekStart";
 
         #endregion
+
+        #region Relations
+
+        public virtual InvGroup InvGroup
+        {
+            get { return GetParent<InvGroup>(EntityRelations.InvGroup_WkstWeeklyTotal); }
+            set { SetParent(EntityRelations.InvGroup_WkstWeeklyTotal, value); }
+        }
+
+        #endregion
     }
 
     public partial class WkstWeeklyTotal : WkstWeeklyTotalDataRow
     {
         protected WkstWeeklyTotal(DataRowBuilder pRowBuilder) : base(pRowBuilder)
         {
+        }
+
+        /// <summary>The store's name, from the store group; the dashboard's Store fields and its graph show it.</summary>
+        public string StoreName
+        {
+            get { return InvGroup == null ? null : InvGroup.DisplayName; }
         }
     }
 }

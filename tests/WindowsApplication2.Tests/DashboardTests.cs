@@ -113,6 +113,56 @@ namespace WindowsApplication2.Tests
         }
 
         [Fact]
+        public void TheDashboardTotalsAndTheirGraphShowEachStoresName()
+        {
+            // Today's sales at two stores, as their workstations' daily totals.
+            PersistenceManager aPersMgr = TestDatabase.Connect();
+            string aTag = "T" + DateTime.Now.Ticks % 100000000;
+            string[] aStores = { "North " + aTag, "South " + aTag };
+            for (int i = 0; i < aStores.Length; i++)
+            {
+                InvGroup aGroup = aPersMgr.CreateEntity<InvGroup>();
+                aGroup.InvGroupId = ReportTests2.Store.Temp();
+                aGroup.DisplayName = aStores[i];
+                aGroup.CompanyCode = TestDatabase.CompanyCode;
+                aGroup.AddToManager();
+                Assert.Null(aPersMgr.SaveChanges().EntitiesWithErrors);
+                WkstDailyTotal aTotal = WkstDailyTotal.Create(aPersMgr, "L" + aTag + i, aGroup.InvGroupId);
+                aTotal.CompanyCode = TestDatabase.CompanyCode;
+                aTotal.DayStart = DateTime.Today;
+                aTotal.Total = 10m * (i + 1);
+            }
+            Assert.Null(aPersMgr.SaveChanges().EntitiesWithErrors);
+            CompanySettings.Default.Connected = true;
+            xMainForm aForm = OpenMainWindow();
+            PersistenceManager aMainPersMgr = Dialogs.Field<PersistenceManager>(aForm, "mPersMgr");
+            WaitFor(() => aMainPersMgr.GetEntities<WkstDailyTotal>(QueryStrategy.CacheOnly).Count(t => t.LocationId.StartsWith("L" + aTag)) == 2);
+
+            // The Daily Totals tab, then its graph.
+            string[] aHeaders = null;
+            List<KeyValuePair<string, double>> aBars = null;
+            Click(aForm, "DashboardBarButton", f =>
+            {
+                if (f is xWkstTotalGraph)
+                {
+                    aBars = (List<KeyValuePair<string, double>>)Call(Dialogs.Field<DevExpress.XtraCharts.ChartControl>(f, "chartControl1").Series["Current Year"], "Points");
+                    return false;
+                }
+                Dialogs.Field<XtraTabControl>(f, "xtraTabControl1").SelectedTabPage = Dialogs.Field<XtraTabPage>(f, "tabDailyTotals");
+                aHeaders = Dialogs.Field<PivotGridControl>(f, "pivotDailyTotals").GetPrintHeaders();
+                Dialogs.Press(f, "mGraphButton");
+                return false;
+            });
+            Call(aForm, "AsyncQueriesStopAll");
+            CompanySettings.Default.Connected = false;
+
+            Assert.Contains(aHeaders, h => h.StartsWith(aStores[0]));
+            Assert.Contains(aHeaders, h => h.StartsWith(aStores[1]));
+            Assert.Equal(10d, aBars.Single(b => b.Key == aStores[0]).Value);
+            Assert.Equal(20d, aBars.Single(b => b.Key == aStores[1]).Value);
+        }
+
+        [Fact]
         public void TheSalesPivotSumsTheReceiptsOfAStore()
         {
             string aStore = AddStoreWithReceipts(12.50m, 7.25m);

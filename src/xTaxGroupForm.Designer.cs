@@ -31,6 +31,7 @@ namespace WindowsApplication2
             this.colTaxGroup = new DevExpress.XtraGrid.Columns.GridColumn();
             this.mTaxGroupItemsGC = new DevExpress.XtraGrid.GridControl();
             this.mTaxGroupItemsGV = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.colLabel = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colRate = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colTaxDetailId = new DevExpress.XtraGrid.Columns.GridColumn();
             this.mNewButton = new DevExpress.XtraEditors.SimpleButton();
@@ -83,11 +84,20 @@ namespace WindowsApplication2
             // mTaxGroupItemsGV
             // 
             this.mTaxGroupItemsGV.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+                this.colLabel,
                 this.colRate,
                 this.colTaxDetailId});
             this.mTaxGroupItemsGV.GridControl = this.mTaxGroupItemsGC;
             this.mTaxGroupItemsGV.Name = "mTaxGroupItemsGV";
             this.mTaxGroupItemsGV.OptionsView.ShowGroupPanel = false;
+            // 
+            // colLabel
+            // 
+            this.colLabel.Caption = "Label";
+            this.colLabel.FieldName = "Label";
+            this.colLabel.Name = "colLabel";
+            this.colLabel.Visible = true;
+            this.colLabel.VisibleIndex = 0;
             // 
             // colRate
             // 
@@ -95,7 +105,7 @@ namespace WindowsApplication2
             this.colRate.FieldName = "Rate";
             this.colRate.Name = "colRate";
             this.colRate.Visible = true;
-            this.colRate.VisibleIndex = 0;
+            this.colRate.VisibleIndex = 1;
             // 
             // colTaxDetailId
             // 
@@ -103,7 +113,7 @@ namespace WindowsApplication2
             this.colTaxDetailId.FieldName = "TaxDetailId";
             this.colTaxDetailId.Name = "colTaxDetailId";
             this.colTaxDetailId.Visible = true;
-            this.colTaxDetailId.VisibleIndex = 1;
+            this.colTaxDetailId.VisibleIndex = 2;
             // 
             // mNewButton
             // 
@@ -186,6 +196,7 @@ namespace WindowsApplication2
         private DevExpress.XtraGrid.Columns.GridColumn colTaxGroup;
         private DevExpress.XtraGrid.GridControl mTaxGroupItemsGC;
         private DevExpress.XtraGrid.Views.Grid.GridView mTaxGroupItemsGV;
+        private DevExpress.XtraGrid.Columns.GridColumn colLabel;
         private DevExpress.XtraGrid.Columns.GridColumn colRate;
         private DevExpress.XtraGrid.Columns.GridColumn colTaxDetailId;
         private DevExpress.XtraEditors.SimpleButton mNewButton;

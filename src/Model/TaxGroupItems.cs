@@ -17,6 +17,7 @@ namespace Model
         public static readonly EntityColumn TaxDetailIdEntityColumn = new EntityColumn(typeof(TaxGroupItemsDataRow), "TaxDetailId", typeof(long?), false);
         public static readonly EntityColumn TaxGroupIdEntityColumn = new EntityColumn(typeof(TaxGroupItemsDataRow), "TaxGroupId", typeof(long?), false);
         public static readonly EntityColumn CompanyCodeEntityColumn = new EntityColumn(typeof(TaxGroupItemsDataRow), "CompanyCode", typeof(long?), false);
+        public static readonly EntityColumn LabelEntityColumn = new EntityColumn(typeof(TaxGroupItemsDataRow), "Label", typeof(string), false);
 
         public virtual long Id
         {
@@ -46,6 +47,12 @@ namespace Model
         {
             get { return GetColumnValue<long?>(CompanyCodeEntityColumn); }
             set { SetColumnValue(CompanyCodeEntityColumn, value); }
+        }
+
+        public virtual string Label
+        {
+            get { return GetColumnValue<string>(LabelEntityColumn); }
+            set { SetColumnValue(LabelEntityColumn, value); }
         }
 
         #endregion

@@ -1532,6 +1532,7 @@ CREATE TABLE "TaxGroupItems" (
     "TaxDetailId" bigint,
     "TaxGroupId" bigint,
     "CompanyCode" bigint,
+    "Label" text,
     CONSTRAINT "PK_TaxGroupItems" PRIMARY KEY ("Id")
 );
 

@@ -288,6 +288,41 @@ namespace WindowsApplication2.Tests
         }
 
         [Fact]
+        public void WorkstationEditorShowsTheTaxNamesEnteredInTaxGroupSetup()
+        {
+            var aPersMgr = TestDatabase.Login();
+            xSetupOptions_UC aSetup = new xSetupOptions_UC(aPersMgr);
+            string aName = Unique("NY Sales");
+            Run(() => Press(aSetup, "buttonTaxGroupSetup_Click"), When<xTaxGroupForm>(f =>
+            {
+                Press(f, "mNewButton_Click");
+                SetCell(f, "mTaxGroupsGV", "TaxGroup", aName);
+                Press(f, "mAddRateButton_Click");
+                SetCell(f, "mTaxGroupItemsGV", "Label", "NY State");
+                SetCell(f, "mTaxGroupItemsGV", "Rate", 4.0m);
+                Press(f, "mAddRateButton_Click");
+                Focus<TaxGroupItems>(f, "mTaxGroupItemsGV", i => i.Rate == 0m);
+                SetCell(f, "mTaxGroupItemsGV", "Label", "NYC");
+                SetCell(f, "mTaxGroupItemsGV", "Rate", 4.875m);
+                Press(f, "mSaveButton_Click");
+            }));
+            long aStoreId = AddStation(aPersMgr, Assert.Single(Read<TaxGroups>(TaxGroupsDataRow.TaxGroupEntityColumn, aName)).TaxGroupId).InvGroupId.Value;
+            List<object[]> aShown = null;
+            Run(() => Press(aSetup, "buttonStoreSetup_Click"),
+                When<xInvGroupList>(f =>
+                {
+                    Focus<InvGroup>(f, "mGridView", g => g.InvGroupId == aStoreId);
+                    Press(f, "mGridView_DoubleClick");
+                }),
+                When<xCompanyAddressEditForm>(f =>
+                {
+                    DevExpress.XtraGrid.Views.Grid.GridView aView = Dialogs.Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridView2");
+                    aShown = Enumerable.Range(0, aView.RowCount).Select(i => new[] { aView.GetRowCellValue(i, "Label"), aView.GetRowCellValue(i, "Rate") }).ToList();
+                }));
+            Assert.Equal(new[] { new object[] { "NY State", 4.0m }, new object[] { "NYC", 4.875m } }, aShown.OrderBy(r => (decimal)r[1]));
+        }
+
+        [Fact]
         public void BackupWithoutASqlServerShowsTheFailure()
         {
             xSetupOptions_UC aSetup = new xSetupOptions_UC(TestDatabase.Login());

@@ -1297,6 +1297,7 @@ namespace WindowsApplication2
             this.mInventoryStoreQtyDGV.DataSource = this.mInventoryStoreQtyBS;
             this.mInventoryStoreQtyDGV.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tabQuantities.Controls.Add(this.mInventoryStoreQtyDGV);
+            this.mInventoryStoreQtyDGV.BringToFront();
             DevExpress.XtraGrid.Columns.GridColumn col_gridView2_StoreName = new DevExpress.XtraGrid.Columns.GridColumn();
             col_gridView2_StoreName.FieldName = "StoreName";
             col_gridView2_StoreName.Caption = "Store";
@@ -1406,6 +1407,7 @@ namespace WindowsApplication2
             this.gridControl1.DataSource = this.mInvVendBS;
             this.gridControl1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tabVendors.Controls.Add(this.gridControl1);
+            this.gridControl1.BringToFront();
             this.colVendorCode.FieldName = "VendorCode";
             this.colVendorCode.Caption = "Vendor Code";
             this.colVendorCode.Name = "colVendorCode";
@@ -1491,6 +1493,7 @@ namespace WindowsApplication2
             this.mInvSnGC.DataSource = this.mInvSnBS;
             this.mInvSnGC.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tabSerialNum.Controls.Add(this.mInvSnGC);
+            this.mInvSnGC.BringToFront();
             DevExpress.XtraGrid.Columns.GridColumn col_mInvSnGV_Sn = new DevExpress.XtraGrid.Columns.GridColumn();
             col_mInvSnGV_Sn.FieldName = "Sn";
             col_mInvSnGV_Sn.Caption = "Serial Number";

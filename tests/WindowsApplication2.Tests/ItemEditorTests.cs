@@ -126,6 +126,32 @@ namespace WindowsApplication2.Tests
         }
 
         [Fact]
+        public void QuantitiesVendorsAndSerialNumbersShowTheirGridBelowTheTabsPanel()
+        {
+            PersistenceManager aPersMgr = TestDatabase.Login();
+            Inventory aItem = NewItem(aPersMgr);
+            InvGroup aStore = InvGroup.CreateDemo(aPersMgr, TestDatabase.CompanyCode, null, null);
+            CompanyLocation aLocation = CompanyLocation.CreateDemo(aPersMgr, TestDatabase.CompanyCode, null, aStore.InvGroupId);
+            InvStoreQuantity aQty = InvStoreQuantity.Create(aPersMgr, aLocation.LocationId, aStore.InvGroupId, aItem.ItemNum, 2, TestDatabase.CompanyCode, 0, 0, false);
+            InvVend.Create(aPersMgr, TestDatabase.CompanyCode, aItem.ItemNum, aItem.VendorCode);
+            Assert.Null(aPersMgr.SaveChanges().EntitiesWithErrors);
+            SetupTests.Add<InvSN>(aPersMgr, InvSN.InvSNIdEntityColumn, s => { s.Sn = Unique("SN"); s.ItemNum = aItem.ItemNum; s.InvQtyId = aQty.Id; s.CompanyCode = TestDatabase.CompanyCode; });
+            List<string> aHidden = new List<string>();
+            EditItem(aPersMgr, aItem, f =>
+            {
+                foreach (string[] aTab in new[] { new[] { "tabQuantities", "mInventoryStoreQtyDGV" }, new[] { "tabVendors", "gridControl1" }, new[] { "tabSerialNum", "mInvSnGC" } })
+                {
+                    ShowTab(f, aTab[0]);
+                    Control aPanel = Find<Control>(f, aTab[0]).Controls.OfType<DevExpress.XtraEditors.PanelControl>().Single();
+                    Control aGrid = Find<Control>(f, aTab[1]);
+                    // The grid's header and first row lie below the tab's top panel, and the item's rows are in it.
+                    if (aGrid.Top < aPanel.Bottom || Rows(View(f, aTab[1])).Count != 1) aHidden.Add(aTab[1] + " at " + aGrid.Top + " under " + aPanel.Bottom);
+                }
+            }, null, false);
+            Assert.Empty(aHidden);
+        }
+
+        [Fact]
         public void StoreQuantitiesAreShownAndOpenTheirHistory()
         {
             PersistenceManager aPersMgr = TestDatabase.Login();

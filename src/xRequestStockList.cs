@@ -118,8 +118,9 @@ namespace WindowsApplication2
                 PODetail aLine = PODetail.Create(mPersMgr, aLocation, aHeader.PONum, aRequest.ItemNum, aRequest.Description, aCost, aCost,
                     aItem == null ? 0 : cConvert.ToDecimal(aItem.AvgCost), aRequest.QtyOrder, aHeader.Id);
                 aLine.ItemNumber = aRequest.ItemNumber;
-                aLine.InvGroupId = CompanySettings.Default.InvGroupId;
-                InvStoreQuantity aQty = aItem == null ? null : aItem.GetStoreQtyRecord(mPersMgr, cCompany.CompanyCode, CompanySettings.Default.InvGroupId);
+                long aGroupId = cConvert.ToInt64(aHeader.CompanyLocation.InvGroupId);
+                aLine.InvGroupId = aGroupId;
+                InvStoreQuantity aQty = aItem == null ? null : aItem.GetStoreQtyRecord(mPersMgr, cCompany.CompanyCode, aGroupId);
                 if (aQty != null)
                     aQty.OnOrderQty = cConvert.ToInt64(aQty.OnOrderQty) + cConvert.ToInt64(aRequest.QtyOrder);
                 RemoveRequest(aRequest.ItemNum);

@@ -356,6 +356,7 @@ namespace Model
             aQty.Description = aQty.Inventory == null ? null : aQty.Inventory.Description;
             aQty.StoreName = aQty.InvGroup == null ? null : aQty.InvGroup.DisplayName;
             aQty.LocationOHQty = pLocationOHQty;
+            aQty.OnOrderQty = 0;
             aQty.CompanyCode = pCompanyCode;
             aQty.Min = pMin;
             aQty.Max = pMax;

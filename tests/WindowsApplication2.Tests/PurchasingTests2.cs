@@ -39,6 +39,31 @@ namespace WindowsApplication2.Tests
             Assert.Equal(0L, aShop.Qty(aShop.StoreA).OnOrderQty);
         }
 
+        [Fact]
+        public void RequestedStockOfANewStoreRowGoesOnOrderWholeAtTheWorkstationsStore()
+        {
+            PersistenceManager aPersMgr = Start();
+            Shop aShop = new Shop(aPersMgr);
+            Inventory aNew = Inventory.Create(aPersMgr, "New " + aShop.Tag, "N" + aShop.Tag, TestDatabase.CompanyCode, 0, false, 0);
+            aNew.VendorCode = aShop.Vendor.VendorCode;
+            aNew.LastCost = 2m;
+            Assert.Null(aPersMgr.SaveChanges().EntitiesWithErrors);
+            // Receive Misc makes the item's row at store A; then a store prompt leaves the settings at store B.
+            WorkAt(aShop.StoreA);
+            CompanySettings.Default.Connected = true;
+            ReceiveMisc(aPersMgr, aShop, f => AddMiscLine(f, aNew, 1));
+            xMainForm aMain = MenuTests.OpenAt(aShop.StoreA);
+            CompanySettings.Default.InvGroupId = aShop.StoreB.InvGroupId.Value;
+            RequestStockHeader aRequest = SetupTests.Add<RequestStockHeader>(aPersMgr, null, r => { r.Id = -1; r.CompanyCode = TestDatabase.CompanyCode; r.ModifyDate = DateTime.Now; });
+            SetupTests.Add<RequestStockDetail>(aPersMgr, null, d => { d.Id = -2; d.RequestHeaderId = aRequest.Id; d.ItemNum = aNew.ItemNum; d.ItemNumber = aNew.Sku; d.Description = aNew.Description; d.Quantity = 6; });
+            Answer(MenuTests.Pick(aMain, "barRequestStock"), f => f is xRequestStockList && Later(f, () => { Click(f, "mCreatePOButton"); f.Close(); }));
+
+            InvStoreQuantity aQty = TestDatabase.Read<InvStoreQuantity>("ItemNum", aNew.ItemNum).Single();
+            Assert.Equal(aShop.StoreA.InvGroupId, aQty.InvGroupId);
+            Assert.Equal(6L, aQty.OnOrderQty);
+            Assert.Equal(aShop.StoreA.InvGroupId, aShop.Fresh<PODetail>("ItemNum", aNew.ItemNum).Single().InvGroupId);
+        }
+
         #endregion
 
         #region In transit

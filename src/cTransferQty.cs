@@ -43,8 +43,8 @@ namespace WindowsApplication2
             {
                 if (aHeader.IsReceived == true || aHeader.IsCanceled == true)
                     continue;
-                string aSource = StoreName(aHeader.InvGroup, aHeader.StoreNameSource);
-                string aDest = StoreName(aHeader.InvGroup_1, aHeader.StoreNameDestination);
+                string aSource = aHeader.StoreNameSource ?? "";
+                string aDest = aHeader.StoreNameDestination ?? "";
                 foreach (TransferDetail aDetail in aHeader.TransferDetails)
                 {
                     decimal aQty = cConvert.ToDecimal(aDetail.Quantity);
@@ -64,17 +64,6 @@ namespace WindowsApplication2
                 }
             }
             return aRows;
-        }
-
-        #endregion
-
-        #region Helpers
-
-        private static string StoreName(InvGroup pGroup, string pFallback)
-        {
-            if (pGroup != null && !String.IsNullOrEmpty(pGroup.DisplayName))
-                return pGroup.DisplayName;
-            return pFallback ?? "";
         }
 
         #endregion

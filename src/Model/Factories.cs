@@ -1034,6 +1034,8 @@ namespace Model
             aHeader.CreatedBy = pEmployeeId;
             aHeader.InvGroupIdSource = pInvGroupIdSource;
             aHeader.InvGroupIdDest = pInvGroupIdDest;
+            aHeader.StoreNameSource = aHeader.InvGroup == null ? null : aHeader.InvGroup.DisplayName;
+            aHeader.StoreNameDestination = aHeader.InvGroup_1 == null ? null : aHeader.InvGroup_1.DisplayName;
             aHeader.IsCanceled = false;
             aHeader.IsPOHold = false;
             aHeader.IsReceived = false;

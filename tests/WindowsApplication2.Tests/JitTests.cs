@@ -91,5 +91,23 @@ namespace WindowsApplication2.Tests
             Assert.Equal(aWarehouse.InvGroupId, aHeader.InvGroupIdSource);
             Assert.Equal(5L, aShop.Fresh<TransferDetail>("TransferId", aHeader.TransferId).Single().Quantity);
         }
+
+        [Fact]
+        public void FillToMinTransferIsListedAndReportedWithBothStoreNames()
+        {
+            PersistenceManager aPersMgr = Start();
+            Shop aShop = NeedInB(aPersMgr);
+            FillAndAccept(aPersMgr, "mFillMinButton", false);
+
+            TransferHeader aListed = null;
+            Answer(() => xTransferList.ShowForm(aPersMgr), f => f is xTransferList && Later(f, () =>
+            {
+                aListed = Rows(f, "mTransferHeaderGV").Cast<TransferHeader>().Single(t => t.InvGroupIdDest == aShop.StoreB.InvGroupId);
+                f.Close();
+            }));
+            Assert.Equal("A" + aShop.Tag + " B" + aShop.Tag, aListed.StoreNameSource + " " + aListed.StoreNameDestination);
+            List<string> aShown = ReportTests2.Press(new User_Controls.xReportList_UC(aPersMgr), "mTransferSummary_BE");
+            Assert.Contains("A" + aShop.Tag + " B" + aShop.Tag, ReportTests2.Line(aShown, aListed.TransferNum + " "));
+        }
     }
 }

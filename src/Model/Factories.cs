@@ -1139,6 +1139,11 @@ namespace Model
             aZout.Id = cTempIds.Next();
             aZout.LocationId = pLocationId;
             aZout.EmployeeId = pEmployeeId;
+            // The Z-out names its employee by user name, the name the register's journal gives it.
+            EntityQuery aQuery = new EntityQuery(typeof(Employee));
+            aQuery.AddClause(EmployeeDataRow.EmployeeIdEntityColumn, EntityQueryOp.EQ, pEmployeeId);
+            Employee aEmployee = pPersMgr.GetEntity<Employee>(aQuery);
+            aZout.EmployeeName = aEmployee == null ? null : aEmployee.UserName;
             aZout.TimeStamp = System.DateTime.Now;
             aZout.ModifyDate = System.DateTime.Now;
             aZout.AddToManager();

@@ -203,13 +203,14 @@ namespace WindowsApplication2.Tests
         }
 
         [Fact]
-        public void ZoutInAnImportedJournalIsSavedWithItsCounts()
+        public void ZoutInAnImportedJournalIsSavedWithItsCountsAndPrintsItsEmployee()
         {
             PersistenceManager aPersMgr = Start();
             CompanyLocation aStation = SetupTests.AddStation(aPersMgr, null);
+            string aUser = ((Employee)CommonUser.CurrentUser).UserName;
             string aFile = Path.Combine(Path.GetTempPath(), Unique("zout") + ".xml");
             File.WriteAllText(aFile, "<Z-out StoreName=\"" + aStation.InvGroup.DisplayName + "\" WkstName=\"" + aStation.StoreNum + "\"><StartTime>" + DateTime.Now.AddHours(-8).ToString("s") +
-                "</StartTime><EndTime>" + DateTime.Now.ToString("s") + "</EndTime><EmployeeName>" + ((Employee)CommonUser.CurrentUser).UserName +
+                "</StartTime><EndTime>" + DateTime.Now.ToString("s") + "</EndTime><EmployeeName>" + aUser +
                 "</EmployeeName><CashTotal>37</CashTotal><OneDollarCount>7</OneDollarCount><FiveDollarCount>6</FiveDollarCount></Z-out>");
 
             // Technician's Toolkit > Journal Import: "1 Zout found. Import?" answered Yes.
@@ -217,6 +218,15 @@ namespace WindowsApplication2.Tests
 
             Zout aZout = Assert.Single(Read<Zout>("LocationId", aStation.LocationId));
             Assert.Equal(new object[] { 37m, 7, (byte)6 }, new object[] { aZout.CashTotal, aZout.OneDollarCount, aZout.FiveDollarCount });
+
+            // Reports > Review Zouts: the Z-out's row, then Print.
+            string aPreview = null;
+            SetupTests.Run(() => xZoutList.ShowForm(aPersMgr), SetupTests.When<xZoutList>(f =>
+            {
+                SetupTests.Focus<Zout>(f, "mZoutGV", z => z.Id == aZout.Id);
+                SetupTests.Press(f, "mPrintButton_Click");
+            }), SetupTests.When<DevExpress.XtraPrinting.Preview.PrintPreviewFormEx>(p => aPreview = p.PreviewText));
+            Assert.Equal("Employee: " + aUser, ReportTests2.Line(new List<string> { aPreview ?? "" }, "Employee:"));
         }
     }
 }

@@ -177,10 +177,6 @@ namespace WindowsApplication2
             }
             TransferDetail aDetail = TransferDetail.Create(mPersMgr, cConvert.ToInt64(CommonUser.CurrentUser.CompanyCode), aItem.ItemNum, aQty);
             aDetail.TransferId = mHeader.TransferId;
-            aDetail.Sku = aItem.Sku;
-            aDetail.Description = aItem.Description;
-            aDetail.Size = aItem.Size;
-            aDetail.Attribute = aItem.Attribute;
             aDetail.Cost = cConvert.ToDecimal(aItem.AvgCost);
             aDetail.Price = cConvert.ToDecimal(aItem.Price);
             aDetail.ExtCost = aDetail.Cost * aQty;

@@ -1016,6 +1016,14 @@ namespace Model
             aDetail.Id = cTempIds.Next();
             aDetail.CompanyCode = pCompanyCode;
             aDetail.ItemNum = pItemNum;
+            Inventory aItem = aDetail.Inventory;
+            if (aItem != null)
+            {
+                aDetail.Sku = aItem.Sku;
+                aDetail.Description = aItem.Description;
+                aDetail.Size = aItem.Size;
+                aDetail.Attribute = aItem.Attribute;
+            }
             aDetail.Quantity = pQuantity;
             aDetail.OrigQuantity = pQuantity;
             aDetail.CreateDate = System.DateTime.Now;

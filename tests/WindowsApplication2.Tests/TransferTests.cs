@@ -177,6 +177,40 @@ namespace WindowsApplication2.Tests
         }
 
         [Fact]
+        public void JournalImportedTransferShowsItsLinesSkuAndDescription()
+        {
+            PersistenceManager aPersMgr = Start();
+            Shop aShop = new Shop(aPersMgr);
+            string aFile = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "transfer" + aShop.Tag + ".xml");
+            System.IO.File.WriteAllText(aFile, "<TransferOrder StoreNameSource=\"" + aShop.StoreA.InvGroup.DisplayName + "\" StoreNameDestination=\"" + aShop.StoreB.InvGroup.DisplayName +
+                "\" TransferNum=\"T" + aShop.Tag + "\" TransferDateTime=\"" + DateTime.Now.ToString("s") + "\" CreateDate=\"" + DateTime.Now.ToString("s") + "\" CreatedBy=\"" + aShop.StoreA.LocationId +
+                "\" CreatedByUser=\"" + ((Employee)CommonUser.CurrentUser).UserName + "\"><Details><Detail ItemNumber=\"" + aShop.Item.Sku + "\" Quantity=\"3\" Cost=\"2\" /></Details></TransferOrder>");
+
+            // Technician's Toolkit > Journal Import: "1 Transfer found. Import?" answered Yes; then View Transfer.
+            ImportExportTests.ImportJournal(aPersMgr, aFile);
+            TransferDetail aLine = null;
+            Answer(() => xTransferList.ShowForm(aPersMgr), f =>
+            {
+                if (f is xTransferList)
+                {
+                    return Later(f, () =>
+                    {
+                        FocusRow(f, "mTransferHeaderGV", Rows(f, "mTransferHeaderGV").Cast<TransferHeader>().Single(t => t.InvGroupIdSource == aShop.StoreA.InvGroupId));
+                        Click(f, "mEditButton");
+                        Click(f, "mCloseButton");
+                    });
+                }
+                return f is xTransferEdit && Later(f, () =>
+                {
+                    aLine = Rows(f, "mTransferDetailGV").Cast<TransferDetail>().Single();
+                    Click(f, "mCloseButton");
+                });
+            });
+
+            Assert.Equal(new object[] { aShop.Item.Sku, aShop.Item.Description, 3m }, new object[] { aLine.Sku, aLine.Description, aLine.Quantity });
+        }
+
+        [Fact]
         public void ReviewedReturnSavedAgainLeavesTheStockAndAsksBeforePrinting()
         {
             PersistenceManager aPersMgr = Start();

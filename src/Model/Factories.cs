@@ -653,6 +653,15 @@ namespace Model
             aHeader.CreateDate = System.DateTime.Now;
             aHeader.ModifyDate = System.DateTime.Now;
             aHeader.AddToManager();
+            // The receipt shows its workstation, its store and its full number (workstation-number),
+            // as the journal import names and lists them.
+            CompanyLocation aStation = aHeader.CompanyLocation;
+            if (aStation != null)
+            {
+                aHeader.WkstName = aStation.StoreNum;
+                aHeader.StoreName = aStation.InvGroup == null ? null : aStation.InvGroup.DisplayName;
+                aHeader.ReceiptNumFull = (aStation.StoreNum ?? "").Trim() + "-" + pReceiptNum.ToString();
+            }
             return aHeader;
         }
     }

@@ -28,6 +28,14 @@ namespace Model
             aDetail.CreateDate = System.DateTime.Now;
             aDetail.ModifyDate = System.DateTime.Now;
             aDetail.AddToManager();
+            // The line carries its receipt's workstation, store and full number.
+            ReceiptHeader aHeader = aDetail.ReceiptHeader;
+            if (aHeader != null)
+            {
+                aDetail.WkstName = aHeader.WkstName;
+                aDetail.StoreName = aHeader.StoreName;
+                aDetail.ReceiptNumFull = aHeader.ReceiptNumFull;
+            }
             return aDetail;
         }
     }

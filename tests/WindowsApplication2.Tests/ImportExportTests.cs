@@ -284,6 +284,33 @@ namespace WindowsApplication2.Tests
             Assert.Equal(5m, aListed[0].Total);
         }
 
+        [Fact]
+        public void JournalReceiptsShowTheirFullNumberInReviewSalesAndTheStockAudit()
+        {
+            PersistenceManager aPersMgr = TestDatabase.Login();
+            CompanyLocation aStation = SetupTests.AddStation(aPersMgr, null);
+            Inventory aItem = Inventory.Create(aPersMgr, "Journal item", TestDatabase.Unique("J"), TestDatabase.CompanyCode, 0, false, 0);
+            InvStoreQuantity aQty = InvStoreQuantity.Create(aPersMgr, aStation.LocationId, aStation.InvGroupId.Value, aItem.ItemNum, 10, TestDatabase.CompanyCode, 0, 0, true);
+            Assert.Null(aPersMgr.SaveChanges().EntitiesWithErrors);
+            string aReceipts = "";
+            foreach (int aNum in new[] { 501, 502 })
+            {
+                aReceipts += "<Receipt StoreName=\"" + aStation.InvGroup.DisplayName + "\" WkstName=\"" + aStation.StoreNum + "\" ReceiptNum=\"" + aNum + "\"><ReceiptType>Sale</ReceiptType>" +
+                    "<ReceiptTime>" + DateTime.Now.ToString("s") + "</ReceiptTime><CashierUsername>" + ((Employee)CommonUser.CurrentUser).UserName + "</CashierUsername><Sales_Associates></Sales_Associates>" +
+                    "<Details><Detail Barcode=\"NB" + aItem.Sku + "\" ItemNum=\"" + aItem.ItemNum + "\" Description=\"Journal item\" OrigPrice=\"5\" Price=\"5\" Quantity=\"1\" ExtPrice=\"5\" EmployeeId=\"\" /></Details>" +
+                    "<SubTotal>5</SubTotal><SubTotalAdj>0</SubTotalAdj><Tax>0</Tax><Total>5</Total><Tenders></Tenders></Receipt>";
+            }
+
+            ImportJournal(aPersMgr, WriteFile(aStation.StoreNum + ".xml", aReceipts));
+
+            List<string> aShown = null;
+            SetupTests.Run(() => xSalesReviewForm.ShowForm(aPersMgr), SetupTests.When<xSalesReviewForm>(f =>
+                aShown = Rows(f, "mReceiptHeaderGV").Cast<ReceiptHeader>().Where(h => h.LocationId == aStation.LocationId).Select(h => h.ReceiptNumFull).OrderBy(n => n).ToList()));
+            Assert.Equal(new[] { aStation.StoreNum + "-501", aStation.StoreNum + "-502" }, aShown);
+            Assert.Equal(new[] { "Receipt: " + aStation.StoreNum + "-501", "Receipt: " + aStation.StoreNum + "-502" },
+                TestDatabase.Read<InvQtyAudit>(InvQtyAuditDataRow.InvQtyIdEntityColumn, aQty.Id).Select(a => a.DocumentNumFull).OrderBy(d => d));
+        }
+
         #endregion
 
         #region Help page

@@ -93,7 +93,7 @@ namespace WindowsApplication2.Tests
         }
 
         [Fact]
-        public void FillToMinTransferIsListedAndReportedWithBothStoreNames()
+        public void FillToMinTransferIsListedAndReportedWithBothStoreNamesAndItsItemsLines()
         {
             PersistenceManager aPersMgr = Start();
             Shop aShop = NeedInB(aPersMgr);
@@ -106,6 +106,8 @@ namespace WindowsApplication2.Tests
                 f.Close();
             }));
             Assert.Equal("A" + aShop.Tag + " B" + aShop.Tag, aListed.StoreNameSource + " " + aListed.StoreNameDestination);
+            TransferDetail aLine = aShop.Fresh<TransferDetail>("TransferId", aListed.TransferId).Single();
+            Assert.Equal(new[] { aShop.Item.Sku, aShop.Item.Description }, new[] { aLine.Sku, aLine.Description });
             List<string> aShown = ReportTests2.Press(new User_Controls.xReportList_UC(aPersMgr), "mTransferSummary_BE");
             Assert.Contains("A" + aShop.Tag + " B" + aShop.Tag, ReportTests2.Line(aShown, aListed.TransferNum + " "));
         }

@@ -177,7 +177,7 @@ namespace WindowsApplication2.Tests
         }
 
         [Fact]
-        public void JournalImportedTransferShowsItsLinesSkuAndDescription()
+        public void JournalImportedTransferShowsItsStoresAndItsLinesSkuAndDescription()
         {
             PersistenceManager aPersMgr = Start();
             Shop aShop = new Shop(aPersMgr);
@@ -188,6 +188,7 @@ namespace WindowsApplication2.Tests
 
             // Technician's Toolkit > Journal Import: "1 Transfer found. Import?" answered Yes; then View Transfer.
             ImportExportTests.ImportJournal(aPersMgr, aFile);
+            TransferHeader aHeader = null;
             TransferDetail aLine = null;
             Answer(() => xTransferList.ShowForm(aPersMgr), f =>
             {
@@ -195,7 +196,8 @@ namespace WindowsApplication2.Tests
                 {
                     return Later(f, () =>
                     {
-                        FocusRow(f, "mTransferHeaderGV", Rows(f, "mTransferHeaderGV").Cast<TransferHeader>().Single(t => t.InvGroupIdSource == aShop.StoreA.InvGroupId));
+                        aHeader = Rows(f, "mTransferHeaderGV").Cast<TransferHeader>().Single(t => t.InvGroupIdSource == aShop.StoreA.InvGroupId);
+                        FocusRow(f, "mTransferHeaderGV", aHeader);
                         Click(f, "mEditButton");
                         Click(f, "mCloseButton");
                     });
@@ -207,7 +209,8 @@ namespace WindowsApplication2.Tests
                 });
             });
 
-            Assert.Equal(new object[] { aShop.Item.Sku, aShop.Item.Description, 3m }, new object[] { aLine.Sku, aLine.Description, aLine.Quantity });
+            Assert.Equal(new object[] { aShop.StoreA.InvGroup.DisplayName, aShop.StoreB.InvGroup.DisplayName, aShop.Item.Sku, aShop.Item.Description, 3m },
+                new object[] { aHeader.StoreNameSource, aHeader.StoreNameDestination, aLine.Sku, aLine.Description, aLine.Quantity });
         }
 
         [Fact]

@@ -511,10 +511,11 @@ namespace Model
             aHeader.ModifyDate = System.DateTime.Now;
             aHeader.Inactive = false;
             aHeader.AddToManager();
-            // The order shows its store and vendor by name, as the PO wizard fills them.
+            // The order shows its workstation, its store and vendor by name, as the PO wizard fills them.
             CompanyLocation aStore = aHeader.CompanyLocation;
             if (aStore != null)
             {
+                aHeader.StationName = aStore.StoreNum;
                 aHeader.StoreName = aStore.StoreName;
             }
             Vendor aVendor = aHeader.Vendor;
@@ -756,10 +757,11 @@ namespace Model
             aHeader.CreateDate = System.DateTime.Now;
             aHeader.ModifyDate = System.DateTime.Now;
             aHeader.AddToManager();
-            // The receiving shows its store and the ship-to address AddressId points to, as a PO does.
+            // The receiving shows its workstation, its store and the ship-to address AddressId points to, as a PO does.
             CompanyLocation aStore = aHeader.CompanyLocation;
             if (aStore != null)
             {
+                aHeader.StationName = aStore.StoreNum;
                 aHeader.StoreName = aStore.StoreName;
             }
             EntityQuery aQuery = new EntityQuery(typeof(Addresses));

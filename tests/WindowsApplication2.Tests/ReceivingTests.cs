@@ -10,7 +10,7 @@ namespace WindowsApplication2.Tests
         #region Receiving against a purchase order
 
         [Fact]
-        public void ReceivingAllDueAgainstAnOrderPutsTheStockOnHandAndTakesItOffOrder()
+        public void ReceivingAllDueAgainstAnOrderPutsTheStockOnHandTakesItOffOrderAndAuditsItUnderTheWorkstation()
         {
             PersistenceManager aPersMgr = Start();
             Shop aShop = new Shop(aPersMgr);
@@ -29,6 +29,8 @@ namespace WindowsApplication2.Tests
             ReceivingHeader aReceiving = aShop.Fresh<ReceivingHeader>("LocationId", aShop.StoreA.LocationId).Single();
             Assert.Equal(aHeader.Id, aReceiving.POId);
             Assert.Equal(5, aShop.Fresh<ReceivingDetail>("LocationId", aShop.StoreA.LocationId).Single().Quantity);
+            Assert.Equal("Receiving: " + aShop.StoreA.StoreNum + "-" + aReceiving.ReceivingNum,
+                aShop.Fresh<InvQtyAudit>("InvQtyId", aShop.Qty(aShop.StoreA).Id).Single().DocumentNumFull);
         }
 
         [Fact]
@@ -103,7 +105,7 @@ namespace WindowsApplication2.Tests
         #region Receiving without an order
 
         [Fact]
-        public void MiscReceivingFromTheVendorPutsTheStockOnHand()
+        public void MiscReceivingFromTheVendorPutsTheStockOnHandAndAuditsItUnderTheWorkstation()
         {
             PersistenceManager aPersMgr = Start();
             Shop aShop = new Shop(aPersMgr);
@@ -117,6 +119,8 @@ namespace WindowsApplication2.Tests
             Assert.Equal(aShop.Vendor.VendorCode, aReceiving.VendorCode);
             Assert.Null(aReceiving.POId);
             Assert.Equal(4, aShop.Fresh<ReceivingDetail>("LocationId", aShop.StoreA.LocationId).Single().Quantity);
+            Assert.Equal("ReceiveMisc: " + aShop.StoreA.StoreNum + "-" + aReceiving.ReceivingNum,
+                aShop.Fresh<InvQtyAudit>("InvQtyId", aShop.Qty(aShop.StoreA).Id).Single().DocumentNumFull);
         }
 
         #endregion

@@ -659,6 +659,7 @@ namespace Model
             if (aStation != null)
             {
                 aHeader.WkstName = aStation.StoreNum;
+                aHeader.StationName = aStation.StoreNum;
                 aHeader.StoreName = aStation.InvGroup == null ? null : aStation.InvGroup.DisplayName;
                 aHeader.ReceiptNumFull = (aStation.StoreNum ?? "").Trim() + "-" + pReceiptNum.ToString();
             }

@@ -285,7 +285,7 @@ namespace WindowsApplication2.Tests
         }
 
         [Fact]
-        public void JournalReceiptsShowTheirFullNumberInReviewSalesAndTheStockAudit()
+        public void JournalReceiptsShowTheirStationAndFullNumberInReviewSalesAndTheStockAudit()
         {
             PersistenceManager aPersMgr = TestDatabase.Login();
             CompanyLocation aStation = SetupTests.AddStation(aPersMgr, null);
@@ -305,8 +305,12 @@ namespace WindowsApplication2.Tests
 
             List<string> aShown = null;
             SetupTests.Run(() => xSalesReviewForm.ShowForm(aPersMgr), SetupTests.When<xSalesReviewForm>(f =>
-                aShown = Rows(f, "mReceiptHeaderGV").Cast<ReceiptHeader>().Where(h => h.LocationId == aStation.LocationId).Select(h => h.ReceiptNumFull).OrderBy(n => n).ToList()));
-            Assert.Equal(new[] { aStation.StoreNum + "-501", aStation.StoreNum + "-502" }, aShown);
+            {
+                GridView aView = Field<GridView>(f, "mReceiptHeaderGV");
+                aShown = Enumerable.Range(0, aView.RowCount).Where(i => ((ReceiptHeader)aView.GetRow(i)).LocationId == aStation.LocationId)
+                    .Select(i => ((ReceiptHeader)aView.GetRow(i)).ReceiptNumFull + " at " + aView.GetRowCellValue(i, Field<DevExpress.XtraGrid.Columns.GridColumn>(f, "colStationName"))).OrderBy(n => n).ToList();
+            }));
+            Assert.Equal(new[] { aStation.StoreNum + "-501 at " + aStation.StoreNum, aStation.StoreNum + "-502 at " + aStation.StoreNum }, aShown);
             Assert.Equal(new[] { "Receipt: " + aStation.StoreNum + "-501", "Receipt: " + aStation.StoreNum + "-502" },
                 TestDatabase.Read<InvQtyAudit>(InvQtyAuditDataRow.InvQtyIdEntityColumn, aQty.Id).Select(a => a.DocumentNumFull).OrderBy(d => d));
         }

@@ -207,7 +207,7 @@ namespace WindowsApplication2
                 return;
             if (XtraMessageBox.Show("Ship this transfer? Its quantities leave " + mSourceLookUp.Text + ".", "Ship Transfer", MessageBoxButtons.YesNo) != DialogResult.Yes)
                 return;
-            MoveStock(cConvert.ToInt64(mHeader.InvGroupIdSource), -1);
+            MoveStock(cConvert.ToInt64(mHeader.InvGroupIdSource), -1, "HO Transfer Ship");
             mHeader.IsShipped = true;
             mHeader.ShipTimeStamp = DateTime.Now;
             mHeader.ShipUserName = CommonUser.CurrentUser.UserName;
@@ -218,7 +218,7 @@ namespace WindowsApplication2
         {
             if (XtraMessageBox.Show("Receive this transfer into " + mDestLookUp.Text + "?", "Receive Transfer", MessageBoxButtons.YesNo) != DialogResult.Yes)
                 return;
-            MoveStock(cConvert.ToInt64(mHeader.InvGroupIdDest), 1);
+            MoveStock(cConvert.ToInt64(mHeader.InvGroupIdDest), 1, "HO Transfer Receive");
             mHeader.IsReceived = true;
             mHeader.ReceiveTimeStamp = DateTime.Now;
             mHeader.ReceiveUserName = CommonUser.CurrentUser.UserName;
@@ -231,7 +231,7 @@ namespace WindowsApplication2
                 return;
             // Stock that already left the source goes back to it.
             if (mHeader.IsShipped == true)
-                MoveStock(cConvert.ToInt64(mHeader.InvGroupIdSource), 1);
+                MoveStock(cConvert.ToInt64(mHeader.InvGroupIdSource), 1, "HO Transfer Cancel");
             mHeader.IsCanceled = true;
             SaveAndClose();
         }
@@ -271,20 +271,23 @@ namespace WindowsApplication2
         }
 
         /// <summary>
-        /// Adds (pSign 1) or takes (pSign -1) every line's quantity on hand in the given group.
+        /// Adds (pSign 1) or takes (pSign -1) every line's quantity on hand in the given group. Each
+        /// change is audited (pSource, the transfer number) before it is made; a group without the
+        /// item gets a store row at 0 first.
         /// </summary>
-        private void MoveStock(long pInvGroupId, int pSign)
+        private void MoveStock(long pInvGroupId, int pSign, string pSource)
         {
             foreach (TransferDetail aDetail in mTransferDetail)
             {
                 EntityList<InvStoreQuantity> aQty = new EntityList<InvStoreQuantity>();
                 aQty.ReplaceRange(cPersistenceHelper.GetInvStoreQuantity_ItemStore(mPersMgr, aDetail.ItemNum, pInvGroupId, QueryStrategy.Normal));
-                if (aQty.Count > 0)
-                    aQty[0].LocationOHQty = cConvert.ToInt64(aQty[0].LocationOHQty) + pSign * cConvert.ToInt64(aDetail.Quantity);
-                else
-                    InvStoreQuantity.Create(mPersMgr, CompanySettings.Default.CurrentStoreNum, pInvGroupId, cConvert.ToInt64(aDetail.ItemNum)
-                        , pSign * cConvert.ToInt64(aDetail.Quantity), cConvert.ToInt64(cCompany.CompanyCode)
-                        , cConvert.ToInt(aDetail.Inventory.Min), cConvert.ToInt(aDetail.Inventory.Max), false);
+                if (aQty.Count == 0)
+                    aQty.Add(InvStoreQuantity.Create(mPersMgr, CompanySettings.Default.CurrentStoreNum, pInvGroupId, cConvert.ToInt64(aDetail.ItemNum)
+                        , 0, cConvert.ToInt64(cCompany.CompanyCode)
+                        , cConvert.ToInt(aDetail.Inventory.Min), cConvert.ToInt(aDetail.Inventory.Max), false));
+                long aMoved = pSign * cConvert.ToInt64(aDetail.Quantity);
+                cInvQtyAudit.CreateNewInvQtyAudit(mPersMgr, aQty[0].Id, cConvert.ToInt64(aQty[0].LocationOHQty), aMoved, pSource, pSource, "Transfer: " + mHeader.TransferNum);
+                aQty[0].LocationOHQty = cConvert.ToInt64(aQty[0].LocationOHQty) + aMoved;
             }
         }
 

@@ -278,8 +278,8 @@ namespace WindowsApplication2.Tests
             });
         }
 
-        /// <summary>Opens the transfer list, edits pTransfer from it and receives it (answered Yes).</summary>
-        protected static void ReceiveTransfer(PersistenceManager pPersMgr, TransferHeader pTransfer)
+        /// <summary>Opens the transfer list, edits pTransfer from it and receives it (or presses pButton; answered Yes).</summary>
+        protected static void ReceiveTransfer(PersistenceManager pPersMgr, TransferHeader pTransfer, string pButton = "mReceiveButton")
         {
             Answer(() => xTransferList.ShowForm(pPersMgr), f =>
             {
@@ -292,7 +292,7 @@ namespace WindowsApplication2.Tests
                         Click(f, "mCloseButton");
                     });
                 }
-                return f is xTransferEdit && Later(f, () => Click(f, "mReceiveButton"));
+                return f is xTransferEdit && Later(f, () => Click(f, pButton));
             }, DialogResult.Yes);
         }
 
@@ -346,12 +346,24 @@ namespace WindowsApplication2.Tests
 
         #region Transfers
 
+        /// <summary>pQty's Quantities > History, newest first: source, document, old, change and new quantity.</summary>
+        private static List<string> History(PersistenceManager pPersMgr, InvStoreQuantity pQty)
+        {
+            List<string> aRows = null;
+            Answer(() => xInvQtyAuditHistory.ShowForm(pPersMgr, pQty), f => f is xInvQtyAuditHistory && Later(f, () =>
+            {
+                aRows = Rows(f, "mGridView").Cast<InvQtyAudit>().Select(a => string.Join(" ", a.Source, a.DocumentNumFull, a.QtyOld, a.QtyDelta, a.QtyNew)).ToList();
+                f.Close();
+            }));
+            return aRows;
+        }
+
         [Fact]
-        public void TransferShippedFromOneStoreAndReceivedInAnotherMovesTheStock()
+        public void TransferShippedReceivedOrCancelledMovesTheStockAndEachStoresHistoryEndsThere()
         {
             PersistenceManager aPersMgr = Start();
             Shop aShop = new Shop(aPersMgr);
-            CompanySettings.Default.InvGroupId = aShop.StoreA.InvGroupId.Value;
+            WorkAt(aShop.StoreA);
             List<string> aShown = Answer(() => xTransferEdit.CreateTransfer(aPersMgr), f => f is xTransferEdit && Later(f, () =>
             {
                 Field<DevExpress.XtraEditors.LookUpEdit>(f, "mSourceLookUp").EditValue = aShop.StoreA.InvGroupId;
@@ -372,6 +384,20 @@ namespace WindowsApplication2.Tests
             Assert.Equal(6L, aShop.Qty(aShop.StoreA).LocationOHQty);
             Assert.Equal(4L, aShop.Qty(aShop.StoreB).LocationOHQty);
             Assert.True(aShop.Fresh<TransferHeader>("TransferId", aTransfer.TransferId).Single().IsReceived == true);
+
+            // A second transfer of 1, shipped, then cancelled from the list: the 1 goes back to A.
+            Answer(() => xTransferEdit.CreateTransfer(aPersMgr), f => f is xTransferEdit && Later(f, () =>
+            {
+                Field<Control>(f, "mSkuTE").Text = aShop.Item.Sku;
+                Click(f, "mAddButton");
+                Click(f, "mShipButton");
+            }), DialogResult.Yes);
+            TransferHeader aCancelled = aShop.Fresh<TransferHeader>("InvGroupIdSource", aShop.StoreA.InvGroupId.Value).Single(t => t.TransferId != aTransfer.TransferId);
+            ReceiveTransfer(aPersMgr, aCancelled, "mVoidButton");
+            Assert.Equal(6L, aShop.Qty(aShop.StoreA).LocationOHQty);
+            Assert.Equal(new[] { "HO Transfer Cancel Transfer: " + aCancelled.TransferNum + " 5 1 6", "HO Transfer Ship Transfer: " + aCancelled.TransferNum + " 6 -1 5",
+                "HO Transfer Ship Transfer: " + aTransfer.TransferNum + " 10 -4 6" }, History(aPersMgr, aShop.Qty(aShop.StoreA)));
+            Assert.Equal(new[] { "HO Transfer Receive Transfer: " + aTransfer.TransferNum + " 0 4 4" }, History(aPersMgr, aShop.Qty(aShop.StoreB)));
         }
 
         #endregion

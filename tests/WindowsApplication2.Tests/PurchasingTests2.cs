@@ -73,7 +73,7 @@ namespace WindowsApplication2.Tests
         {
             PersistenceManager aPersMgr = Start();
             Shop aShop = new Shop(aPersMgr);
-            CompanySettings.Default.InvGroupId = aShop.StoreA.InvGroupId.Value;
+            WorkAt(aShop.StoreA);
             Answer(() => xTransferEdit.CreateTransfer(aPersMgr), f => f is xTransferEdit && Later(f, () =>
             {
                 Field<DevExpress.XtraEditors.LookUpEdit>(f, "mSourceLookUp").EditValue = aShop.StoreA.InvGroupId;

@@ -17,7 +17,7 @@ namespace WindowsApplication2
         {
             try
             {
-                string aBody = "Company: " + CompanySettings.Default.CompanyName + Environment.NewLine
+                string aBody = "Company: " + Helper_Classes.cCompany.CompanyName + Environment.NewLine
                              + "Store: " + (pStoreName ?? "") + Environment.NewLine
                              + "Workstation: " + (pWkstName ?? "") + Environment.NewLine
                              + "From: " + pFromAddress + Environment.NewLine

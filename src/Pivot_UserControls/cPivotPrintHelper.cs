@@ -22,7 +22,7 @@ namespace WindowsApplication2.Pivot_UserControls
             Font loFont = new Font("Tahoma", pFontSize, FontStyle.Bold);
 
             PageHeaderArea loHeader = new PageHeaderArea(
-                new string[] { CompanySettings.Default.CompanyName, pTitle ?? "", "" },
+                new string[] { Helper_Classes.cCompany.CompanyName, pTitle ?? "", "" },
                 loFont, BrickAlignment.Near);
             PageFooterArea loFooter = new PageFooterArea(
                 new string[] { "[Date Printed] [Time Printed]", "", "[Page # of Pages #]" },

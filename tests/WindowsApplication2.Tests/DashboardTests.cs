@@ -80,7 +80,7 @@ namespace WindowsApplication2.Tests
         }
 
         [Fact]
-        public void TheDashboardSumsTodaysSalesOfAStoreByCategory()
+        public void TheDashboardSumsTodaysSalesOfAStoreByCategoryAndPrintsThemUnderTheCompanyName()
         {
             // A store without a stock group, its receipt lines without an item.
             string aStore = AddStoreWithReceipts(null, 12.50m, 7.25m);
@@ -93,13 +93,20 @@ namespace WindowsApplication2.Tests
 
             string[] aHeaders = null;
             List<string[]> aRows = null;
+            string aPreview = null;
             List<string> aShown = Click(aForm, "DashboardBarButton", f =>
             {
+                if (f is DevExpress.XtraPrinting.Preview.PrintPreviewFormEx aPreviewForm)
+                {
+                    aPreview = aPreviewForm.PreviewText;
+                    return false;
+                }
                 // The category figures are computed on a thread; the form's timer shows them.
                 WaitFor(() => !Dialogs.Field<System.Windows.Forms.Timer>(f, "timer1").Enabled);
                 PivotGridControl aPivot = Dialogs.Field<PivotGridControl>(f, "pivotGridControl1");
                 aHeaders = aPivot.GetPrintHeaders();
                 aRows = aPivot.GetPrintRows().ToList();
+                Dialogs.Press(f, "simpleButton1");
                 return false;
             });
             Call(aForm, "AsyncQueriesStopAll");
@@ -110,6 +117,9 @@ namespace WindowsApplication2.Tests
             int aColumn = Array.FindIndex(aHeaders, h => h.StartsWith(aStore) && h.EndsWith("Sales"));
             Assert.True(aColumn >= 0);
             Assert.Equal(19.75m.ToString("c2"), aRows.Last()[aColumn]);
+            // The print names the company the user logged in to.
+            Assert.Equal(CommonUser.CurrentUser.CompanyInfo.CompanyName.Trim() + " Dashboard Category Sales Totals",
+                ReportTests2.Line(new List<string> { aPreview ?? "" }, "Dashboard Category Sales Totals"));
         }
 
         [Fact]
@@ -163,7 +173,7 @@ namespace WindowsApplication2.Tests
         }
 
         [Fact]
-        public void TheSalesPivotSumsTheReceiptsOfAStore()
+        public void TheSalesPivotSumsTheReceiptsOfAStoreAndPrintsThemUnderTheCompanyName()
         {
             string aStore = AddStoreWithReceipts(12.50m, 7.25m);
             xMainForm aForm = OpenMainWindow();
@@ -182,6 +192,17 @@ namespace WindowsApplication2.Tests
             int aColumn = Array.IndexOf(aPivot.GetPrintHeaders(), Dialogs.Field<PivotGridField>(aPivotUC, "fieldExtPrice").Caption);
             string[] aRow = aPivot.GetPrintRows().Single(r => r[0] == aStore);
             Assert.Equal(19.75m.ToString("c2"), aRow[aColumn]);
+
+            // Print Preview heads the page with the company the user logged in to and the layout's name.
+            string aPreview = null;
+            Dialogs.Run(() => Call(aBi, "mPrintPreviewButton_Click", null, EventArgs.Empty), DialogResult.Cancel, f =>
+            {
+                aPreview = aPreview ?? (f as DevExpress.XtraPrinting.Preview.PrintPreviewFormEx)?.PreviewText;
+                return false;
+            });
+            string aLayout = Dialogs.Field<Control>(aPivotUC, "mLayoutName").Text;
+            Assert.Contains(aStore, aPreview);
+            Assert.Equal((CommonUser.CurrentUser.CompanyInfo.CompanyName.Trim() + " " + aLayout).Trim(), ReportTests2.Line(new List<string> { aPreview }, aLayout));
         }
 
         [Theory]

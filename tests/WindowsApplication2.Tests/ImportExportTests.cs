@@ -383,7 +383,7 @@ namespace WindowsApplication2.Tests
         }
 
         [Fact]
-        public void SupportEmailIsSentToTheMailServer()
+        public void SupportEmailIsSentToTheMailServerNamingTheCompany()
         {
             Task<string> aServer = ListenForOneMail(out int aPort);
             CompanySettings.Default.SmtpHost = "127.0.0.1";
@@ -395,6 +395,8 @@ namespace WindowsApplication2.Tests
             Assert.True(aServer.Wait(10000) && aServer.Result != null, Said(aShown));
             Assert.Contains(aSubject, aServer.Result);
             Assert.Contains("The till does not open.", aServer.Result);
+            // The body names the company the user logged in to.
+            Assert.Contains("Company: " + CommonUser.CurrentUser.CompanyInfo.CompanyName.Trim() + "\n", aServer.Result);
         }
 
         [Fact]

@@ -19,17 +19,19 @@ mkdir -p "$HOME/Desktop"
 # session at a time: the main window, the logged-in user, the settings and the rows a class leaves
 # behind don't reach the next one.
 # Arguments (for example -class Name or -method Name) run just those tests in one process.
+# A class counts by the results it wrote: a crash of Mono or libgdiplus while the finished process
+# shuts down doesn't fail it, and one that wrote no results does.
 rm -f "$out"/TestResults*.xml
 set +e
-rc=0
 if [ $# -gt 0 ]; then
-    xvfb-run -a mono "$runner" "$out/WindowsApplication2.Tests.dll" -noappdomain -parallel none "$@" -xml "$out/TestResults.xml" || rc=1
+    xvfb-run -a mono "$runner" "$out/WindowsApplication2.Tests.dll" -noappdomain -parallel none "$@" -xml "$out/TestResults.run.xml"
+    classes=run
 else
     classes=$(grep -l '\[Fact' tests/WindowsApplication2.Tests/*.cs | xargs grep -ohP '^\s*public class \K\w+' | sort -u)
     for class in $classes; do
         create_database "$TEST_DB" fresh
         XDG_CONFIG_HOME="$(mktemp -d)" XDG_DATA_HOME="$(mktemp -d)" timeout 900 xvfb-run -a mono "$runner" "$out/WindowsApplication2.Tests.dll" -noappdomain -parallel none \
-            -class "WindowsApplication2.Tests.$class" -xml "$out/TestResults.$class.xml" || rc=1
+            -class "WindowsApplication2.Tests.$class" -xml "$out/TestResults.$class.xml"
     done
 fi
 set -e
@@ -44,5 +46,5 @@ for c in sys.argv[2:]:
         print(f"{c}: the test process stopped before it reported (crash or time-out)")
         failed += 1
 print(f"{passed} passed, {failed} failed, {skipped} skipped")
+sys.exit(1 if failed else 0)
 PY
-exit $rc

@@ -758,12 +758,18 @@ namespace Model
             aHeader.CreateDate = System.DateTime.Now;
             aHeader.ModifyDate = System.DateTime.Now;
             aHeader.AddToManager();
-            // The receiving shows its workstation, its store and the ship-to address AddressId points to, as a PO does.
+            // The receiving shows its workstation, its store, vendor by name and the ship-to address AddressId points to, as a PO does.
             CompanyLocation aStore = aHeader.CompanyLocation;
             if (aStore != null)
             {
                 aHeader.StationName = aStore.StoreNum;
                 aHeader.StoreName = aStore.StoreName;
+            }
+            Vendor aVendor = aHeader.Vendor;
+            if (aVendor != null)
+            {
+                aHeader.VendorName = aVendor.VendorName;
+                aHeader.VendorAbvName = aVendor.VendorAbvName;
             }
             EntityQuery aQuery = new EntityQuery(typeof(Addresses));
             aQuery.AddClause(AddressesDataRow.AddressIdEntityColumn, EntityQueryOp.EQ, pAddressId);

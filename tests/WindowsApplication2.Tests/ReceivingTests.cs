@@ -31,6 +31,10 @@ namespace WindowsApplication2.Tests
             Assert.Equal(5, aShop.Fresh<ReceivingDetail>("LocationId", aShop.StoreA.LocationId).Single().Quantity);
             Assert.Equal("Receiving: " + aShop.StoreA.StoreNum + "-" + aReceiving.ReceivingNum,
                 aShop.Fresh<InvQtyAudit>("InvQtyId", aShop.Qty(aShop.StoreA).Id).Single().DocumentNumFull);
+            // Reports > Receiving By Vendor lists the lines under the order's vendor, whose name the receiving keeps.
+            Assert.Equal(aShop.Vendor.VendorName + " 5 10.00", ReportTests2.Line(ReportTests2.Press(
+                new WindowsApplication2.User_Controls.xReportList_UC(aPersMgr), "buttonReceiveVendor"), aShop.Vendor.VendorName));
+            Assert.Equal(aShop.Vendor.VendorName, aReceiving.VendorName);
         }
 
         [Fact]

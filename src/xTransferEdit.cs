@@ -273,7 +273,7 @@ namespace WindowsApplication2
         /// <summary>
         /// Adds (pSign 1) or takes (pSign -1) every line's quantity on hand in the given group. Each
         /// change is audited (pSource, the transfer number) before it is made; a group without the
-        /// item gets a store row at 0 first.
+        /// item gets a store row at 0 first, at the group's (first) workstation.
         /// </summary>
         private void MoveStock(long pInvGroupId, int pSign, string pSource)
         {
@@ -282,7 +282,7 @@ namespace WindowsApplication2
                 EntityList<InvStoreQuantity> aQty = new EntityList<InvStoreQuantity>();
                 aQty.ReplaceRange(cPersistenceHelper.GetInvStoreQuantity_ItemStore(mPersMgr, aDetail.ItemNum, pInvGroupId, QueryStrategy.Normal));
                 if (aQty.Count == 0)
-                    aQty.Add(InvStoreQuantity.Create(mPersMgr, CompanySettings.Default.CurrentStoreNum, pInvGroupId, cConvert.ToInt64(aDetail.ItemNum)
+                    aQty.Add(InvStoreQuantity.Create(mPersMgr, cPersistenceHelper.GetCompanyLocation(mPersMgr, pInvGroupId)[0].LocationId, pInvGroupId, cConvert.ToInt64(aDetail.ItemNum)
                         , 0, cConvert.ToInt64(cCompany.CompanyCode)
                         , cConvert.ToInt(aDetail.Inventory.Min), cConvert.ToInt(aDetail.Inventory.Max), false));
                 long aMoved = pSign * cConvert.ToInt64(aDetail.Quantity);

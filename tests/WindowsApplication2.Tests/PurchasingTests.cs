@@ -278,10 +278,13 @@ namespace WindowsApplication2.Tests
             });
         }
 
-        /// <summary>Opens the transfer list, edits pTransfer from it and receives it (or presses pButton; answered Yes).</summary>
-        protected static void ReceiveTransfer(PersistenceManager pPersMgr, TransferHeader pTransfer, string pButton = "mReceiveButton")
+        /// <summary>
+        /// Opens the transfer list, edits pTransfer from it and receives it (or presses pButton; answered Yes),
+        /// closing the transfer if it stays open; returns the texts shown.
+        /// </summary>
+        protected static List<string> ReceiveTransfer(PersistenceManager pPersMgr, TransferHeader pTransfer, string pButton = "mReceiveButton")
         {
-            Answer(() => xTransferList.ShowForm(pPersMgr), f =>
+            return Answer(() => xTransferList.ShowForm(pPersMgr), f =>
             {
                 if (f is xTransferList)
                 {
@@ -292,7 +295,7 @@ namespace WindowsApplication2.Tests
                         Click(f, "mCloseButton");
                     });
                 }
-                return f is xTransferEdit && Later(f, () => Click(f, pButton));
+                return f is xTransferEdit && Later(f, () => { Click(f, pButton); if (f.Visible) Click(f, "mCloseButton"); });
             }, DialogResult.Yes);
         }
 
@@ -363,6 +366,9 @@ namespace WindowsApplication2.Tests
         {
             PersistenceManager aPersMgr = Start();
             Shop aShop = new Shop(aPersMgr);
+            // Store B has never stocked the item, while A (the workstation the program runs at) holds it.
+            aShop.Item.GetStoreQtyRecord(aPersMgr, null, aShop.StoreB.InvGroupId.Value).Delete();
+            Assert.Null(aPersMgr.SaveChanges().EntitiesWithErrors);
             WorkAt(aShop.StoreA);
             List<string> aShown = Answer(() => xTransferEdit.CreateTransfer(aPersMgr), f => f is xTransferEdit && Later(f, () =>
             {
@@ -377,12 +383,16 @@ namespace WindowsApplication2.Tests
             }), DialogResult.Yes);
             Assert.Contains("The source and destination must be different stores.", aShown);
             Assert.Equal(6L, aShop.Qty(aShop.StoreA).LocationOHQty);
-            Assert.Equal(0L, aShop.Qty(aShop.StoreB).LocationOHQty);
+            Assert.Empty(aShop.Fresh<InvStoreQuantity>("InvGroupId", aShop.StoreB.InvGroupId.Value));
             TransferHeader aTransfer = aShop.Fresh<TransferHeader>("InvGroupIdSource", aShop.StoreA.InvGroupId.Value).Single();
 
-            ReceiveTransfer(aPersMgr, aTransfer);
+            List<string> aReceived = ReceiveTransfer(aPersMgr, aTransfer);
+            Assert.False(aReceived.Any(t => t.StartsWith("Errors saving")), string.Join(" | ", aReceived));
             Assert.Equal(6L, aShop.Qty(aShop.StoreA).LocationOHQty);
-            Assert.Equal(4L, aShop.Qty(aShop.StoreB).LocationOHQty);
+            // Receiving makes B's row, at B's workstation, with the 4 received.
+            InvStoreQuantity aNewRow = aShop.Fresh<InvStoreQuantity>("InvGroupId", aShop.StoreB.InvGroupId.Value).Single();
+            Assert.Equal(aShop.StoreB.LocationId, aNewRow.LocationId);
+            Assert.Equal(4L, aNewRow.LocationOHQty);
             Assert.True(aShop.Fresh<TransferHeader>("TransferId", aTransfer.TransferId).Single().IsReceived == true);
 
             // A second transfer of 1, shipped, then cancelled from the list: the 1 goes back to A.

@@ -79,6 +79,12 @@ namespace WindowsApplication2
             }
             InvGroup vGroup = InvGroup.CreateDemo(mPersMgr, CommonUser.CurrentUser.CompanyCode, null, null);
             vGroup.IsWarehouse = mWarehouse;
+            // Its first workstation, at the current workstation's address and tax group (the user
+            // changes them in the workstation editor).
+            CompanyLocation vWkst = cCompany.CurrentWkst(mPersMgr);
+            CompanyLocation vStation = CompanyLocation.CreateDemo(mPersMgr, CommonUser.CurrentUser.CompanyCode, vWkst.AddressId, vGroup.InvGroupId);
+            vStation.IsWarehouse = mWarehouse;
+            vStation.TaxGroupId = vWkst.TaxGroupId;
             mGroups.Add(vGroup);
             mBS.Position = mBS.IndexOf(vGroup);
         }
@@ -104,6 +110,11 @@ namespace WindowsApplication2
         {
             Validate();
             mBS.EndEdit();
+            foreach (InvGroup vGroup in mGroups.FindAll(g => g.RowState == System.Data.DataRowState.Added))
+            {
+                // A new store's workstation is named as the store.
+                vGroup.CompanyLocations[0].StoreName = vGroup.CompanyLocations[0].StoreNum = vGroup.DisplayName;
+            }
             if (cPersMgrSave.SaveAllChanges(mPersMgr))
             {
                 DialogResult = DialogResult.OK;

@@ -104,17 +104,20 @@ namespace WindowsApplication2.Tests
             aStation.IsWarehouse = true;
             aStation.TaxGroupId = TaxGroups.Create(aPersMgr, "Tax " + aShop.Tag, TestDatabase.CompanyCode).TaxGroupId;
             aStation.InvGroup.IsWarehouse = true;
+            Inventory aOther = Inventory.Create(aPersMgr, "Other " + aShop.Tag, "O" + aShop.Tag, TestDatabase.CompanyCode, 0, false, 0);
+            InvStoreQuantity.Create(aPersMgr, aShop.StoreA.LocationId, aShop.StoreA.InvGroupId.Value, aOther.ItemNum, 5, TestDatabase.CompanyCode, 0, 0, true);
             Assert.Null(aPersMgr.SaveChanges().EntitiesWithErrors);
             // The licence read at login leaves its maximums on the company row: room for one more.
             CommonUser.CurrentUser.CompanyInfo.MaxWarehouses = TestDatabase.Read<InvGroup>("IsWarehouse", true).Count + 1;
             Assert.Null(aPersMgr.SaveChanges().EntitiesWithErrors);
+            WorkAt(aStation);
 
-            CompanyLocation aShown = null;
+            List<CompanyLocation> aShown = new List<CompanyLocation>();
             List<string> aTexts = Answer(() => SetupTests.Press(new User_Controls.xSetupOptions_UC(aPersMgr), "buttonWarehouseSetup_Click"), f =>
             {
                 if (f is xCompanyAddressEditForm)
                 {
-                    aShown = (CompanyLocation)Field<BindingSource>(f, "mCompanyAddressBS").Current;
+                    aShown.Add((CompanyLocation)Field<BindingSource>(f, "mCompanyAddressBS").Current);
                     return Click(f, "mCancelButton");
                 }
                 return f is xInvGroupList && Later(f, () =>
@@ -124,13 +127,33 @@ namespace WindowsApplication2.Tests
                     Click(f, "mNewButton");
                     ((InvGroup)Field<BindingSource>(f, "mBS").Current).DisplayName = "New W" + aShop.Tag;
                     Click(f, "mNewButton");
+                    SetupTests.Press(f, "mGridView_DoubleClick");
                     Click(f, "mSaveButton");
                 });
             });
 
-            Assert.Same(aStation, aShown);
+            Assert.Same(aStation, aShown[0]);
             Assert.Contains("Your licence allows " + CommonUser.CurrentUser.CompanyInfo.MaxWarehouses + " warehouse(s).", aTexts);
-            Assert.True(aShop.Fresh<InvGroup>("DisplayName", "New W" + aShop.Tag).Single().IsWarehouse);
+            InvGroup aNew = aShop.Fresh<InvGroup>("DisplayName", "New W" + aShop.Tag).Single();
+            Assert.True(aNew.IsWarehouse);
+            // Store A, the main store, ships 4 and 1 of two items to the new warehouse, which receives them from View Transfer.
+            Answer(() => xTransferEdit.CreateTransfer(aPersMgr), f => f is xTransferEdit && Later(f, () =>
+            {
+                Field<DevExpress.XtraEditors.LookUpEdit>(f, "mSourceLookUp").EditValue = aShop.StoreA.InvGroupId;
+                Field<DevExpress.XtraEditors.LookUpEdit>(f, "mDestLookUp").EditValue = aNew.InvGroupId;
+                Field<Control>(f, "mSkuTE").Text = aShop.Item.Sku;
+                Field<Control>(f, "mQtyTE").Text = "4";
+                Click(f, "mAddButton");
+                Field<Control>(f, "mSkuTE").Text = aOther.Sku;
+                Click(f, "mAddButton");
+                Click(f, "mShipButton");
+            }), DialogResult.Yes);
+            ReceiveTransfer(aPersMgr, aShop.Fresh<TransferHeader>("InvGroupIdDest", aNew.InvGroupId).Single());
+            // The rows are at the warehouse's own workstation, which the double-click opened.
+            CompanyLocation aOwn = aShop.Fresh<CompanyLocation>("InvGroupId", aNew.InvGroupId).Single();
+            Assert.Equal(new[] { aOwn.LocationId + " " + aShop.Item.ItemNum + " 4", aOwn.LocationId + " " + aOther.ItemNum + " 1" },
+                aShop.Fresh<InvStoreQuantity>("InvGroupId", aNew.InvGroupId).OrderBy(q => q.ItemNum).Select(q => q.LocationId + " " + q.ItemNum + " " + q.LocationOHQty));
+            Assert.Equal(aOwn.LocationId + " New W" + aShop.Tag + " " + aStation.TaxGroupId, aShown[1].LocationId + " " + aOwn.StoreNum + " " + aOwn.TaxGroupId);
         }
 
         [Fact]

@@ -63,6 +63,15 @@ namespace WindowsApplication2
             mBS.Position = mBS.IndexOf(vVendor);
         }
 
+        protected override void BeforeSave()
+        {
+            foreach (Vendor vVendor in mVendors)
+            {
+                // The vendor name follows the company the user edits.
+                vVendor.VendorName = vVendor.Company;
+            }
+        }
+
         protected override void CloseList()
         {
             if (TopLevel)

@@ -1081,6 +1081,7 @@ namespace Model
             Vendor aVendor = cTempIds.NewEntity<Vendor>(pPersMgr);
             aVendor.VendorCode = cTempIds.Next().ToString();
             aVendor.Company = pCompany;
+            aVendor.VendorName = pCompany;
             aVendor.Name = pName;
             aVendor.CompanyCode = pCompanyCode;
             aVendor.Inactive = false;

@@ -208,7 +208,6 @@ namespace WindowsApplication2.Wizards
                         vend = Vendor.Create(mPersMgr, vData.Description, name, cConvert.ToInt64(cCompany.CompanyCode));
                         tempCount++;
                         vend.Inactive = false;
-                        vend.VendorName = vData.Description;
                         if (vData.AbvName != "") vend.VendorAbvName = vData.AbvName;
                         if (vData.City != "") vend.City = vData.City;
                         if (vData.State != "") vend.State = vData.State;

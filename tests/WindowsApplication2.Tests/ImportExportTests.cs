@@ -168,14 +168,17 @@ namespace WindowsApplication2.Tests
         [Fact]
         public void InventoryImportCreatesTheFileItems()
         {
-            string aDesc = "ImpItem" + sStamp;
+            PersistenceManager aPersMgr = TestDatabase.Login();
+            string aDesc = "ImpItem" + sStamp, aVend = "InvVend" + sStamp;
             List<string> aShown = RunImport("buttonInventoryImport", WriteFile("inv.csv",
-                "Barcode,Description,Price\r\n" +
-                "9" + sStamp + "1," + aDesc + ",4.50\r\n"));
+                "Barcode,Description,Price,Vendor\r\n" +
+                "9" + sStamp + "1," + aDesc + ",4.50," + aVend + "\r\n"), aPersMgr);
 
             Inventory aItem = FindOne<Inventory>(Inventory.DescriptionEntityColumn, aDesc);
             Assert.True(aItem != null, Said(aShown));
             Assert.Equal(4.50m, aItem.Price);
+            // New PO lists the vendor the import made by its name.
+            Assert.Equal(aVend, PurchasingTestBase.NewPOVendorName(aPersMgr, SetupTests.AddStation(aPersMgr, null), aItem.VendorCode));
         }
 
         [Fact]

@@ -8,7 +8,7 @@ namespace WindowsApplication2.Tests
     /// The inventory menu's jobs: item lists and the item editor, departments, categories,
     /// sub-categories, vendors, inventory groups, physical inventory review and the histories.
     /// </summary>
-    public class InventoryTests
+    public class InventoryTests : PurchasingTestBase
     {
         #region Helpers
 
@@ -95,7 +95,14 @@ namespace WindowsApplication2.Tests
                 ClickNamed(f, "mCloseButton");
                 return true;
             });
-            Assert.Single(Read<Vendor>("Company", aVend));
+            // New PO lists the vendor by its name, and a Receive Misc from it goes under that name in Receiving By Vendor.
+            Shop aShop = new Shop(aPersMgr);
+            aShop.Vendor = Read<Vendor>("Company", aVend).Single();
+            Assert.Equal(aVend, NewPOVendorName(aPersMgr, aShop.StoreA, aShop.Vendor.VendorCode));
+            WorkAt(aShop.StoreA);
+            ReceiveMisc(aPersMgr, aShop);
+            Assert.Equal(aVend + " 4 8.00", ReportTests2.Line(ReportTests2.Press(
+                new WindowsApplication2.User_Controls.xReportList_UC(aPersMgr), "buttonReceiveVendor"), aVend));
         }
 
         #endregion

@@ -182,6 +182,29 @@ namespace WindowsApplication2.Tests
             aMain.Close();
         }
 
+        /// <summary>The name New PO's vendor box shows for the vendor pVendorCode, the order begun at pStore and cancelled.</summary>
+        internal static string NewPOVendorName(PersistenceManager pPersMgr, CompanyLocation pStore, string pVendorCode)
+        {
+            string aName = null;
+            // The main window's first ping takes the program online (New PO is refused offline).
+            CompanySettings.Default.Connected = true;
+            cPurchaseOptionsTabPage aPage = new cPurchaseOptionsTabPage(pPersMgr);
+            Form aMain = ShowPage(aPage);
+            Answer(() => Click(aPage, "buttonNewPO"), f =>
+            {
+                if (PickStore(f, pStore)) return true;
+                return f is xPurchaseOrderEditForm && Later(f, () =>
+                {
+                    DevExpress.XtraEditors.LookUpEdit aBox = Field<DevExpress.XtraEditors.LookUpEdit>(f, "mVendorLookUpEdit");
+                    aBox.EditValue = pVendorCode;
+                    aName = aBox.Text;
+                    Click(f, "mCancelButton");
+                });
+            });
+            aMain.Close();
+            return aName;
+        }
+
         /// <summary>Receives 4 of the item (or the lines pLines adds) from the shop's vendor at store A, without an order, from the purchasing page's Receive Misc.</summary>
         protected static void ReceiveMisc(PersistenceManager pPersMgr, Shop pShop, Action<Form> pLines = null)
         {

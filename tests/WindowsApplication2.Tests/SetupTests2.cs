@@ -18,7 +18,27 @@ namespace WindowsApplication2.Tests
             DevExpress.XtraWizard.WizardControl aWizard = (DevExpress.XtraWizard.WizardControl)Dialogs.Field(pWizard, "wizardControl1");
             object aPage = aWizard.SelectedPage;
             ((Button)aWizard.GetType().GetField("mNextButton", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(aWizard)).PerformClick();
-            Assert.True(aPage != aWizard.SelectedPage || pWizard.IsDisposed || !pWizard.Visible, "The wizard stayed on " + aWizard.SelectedPage.Name);
+            Assert.True(aPage != aWizard.SelectedPage || pWizard.IsDisposed || !pWizard.Visible, "The wizard stayed on " + PageName(pWizard, aPage));
+        }
+
+        /// <summary>The name of the wizard's field that holds pPage (its pages have no Name).</summary>
+        private static string PageName(Form pWizard, object pPage)
+        {
+            return pWizard.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance).First(x => x.GetValue(pWizard) == pPage).Name;
+        }
+
+        /// <summary>The wizard's control pName, which must stand on the page on show.</summary>
+        private static T On<T>(Form pWizard, string pName) where T : Control
+        {
+            Control aPage = Dialogs.Field<DevExpress.XtraWizard.WizardControl>(pWizard, "wizardControl1").SelectedPage;
+            T aControl = Dialogs.Field<T>(pWizard, pName);
+            Control aParent = aControl;
+            while (aParent != null && aParent != aPage)
+            {
+                aParent = aParent.Parent;
+            }
+            Assert.True(aParent != null, pName + " is not on the page on show, " + PageName(pWizard, aPage));
+            return aControl;
         }
 
         /// <summary>Types a text a key at a time, so handlers that watch each change see it as a user's typing.</summary>
@@ -46,58 +66,91 @@ namespace WindowsApplication2.Tests
             long aStoreId = AddStation(aPersMgr, null).InvGroupId.Value;
             CompanySettings.Default.InvGroupId = aStoreId;
             Departments aDept = Add<Departments>(aPersMgr, DepartmentsDataRow.DepartmentCodeEntityColumn, d => { d.CompanyCode = Co; d.DepartmentName = d.Description = Unique("Dept"); d.Inactive = false; });
+            Departments aDept2 = Add<Departments>(aPersMgr, DepartmentsDataRow.DepartmentCodeEntityColumn, d => { d.CompanyCode = Co; d.DepartmentName = d.Description = Unique("Dept"); d.Inactive = false; });
             xSetupOptions_UC aSetup = new xSetupOptions_UC(aPersMgr);
-            string aSale = Unique("S"), aCoupon = Unique("C");
+            string aSale = Unique("S"), aCoupon = Unique("C"), aCombo = Unique("M");
 
-            // A sale: 10 percent off a whole receipt of 50 or more.
-            Run(() => Press(aSetup, "buttonManageSales_Click"),
-                When<xSaleCouponList>(f => Press(f, "mNewButton_Click")),
-                When<Wizards.xSaleCouponWizardV2>(f =>
-                {
-                    Next(f);
-                    Next(f);
-                    ((CheckBox)Dialogs.Field(f, "checkTypeWholeRec")).Checked = true;
-                    Next(f);
-                    ((DevExpress.XtraEditors.SpinEdit)Dialogs.Field(f, "spinMinAmt")).Value = 50m;
-                    Set(f, "comboWholeDiscAmtType", "Percent");
-                    ((DevExpress.XtraEditors.SpinEdit)Dialogs.Field(f, "spinWholeDiscAmt")).Value = 10m;
-                    Next(f);
-                    Focus<InvGroup>(f, "mInvGroupGV", g => g.InvGroupId == aStoreId);
-                    Next(f);
-                    Type(f, "textPromoName", aSale);
-                    Next(f);
-                    Next(f);
-                }));
+            // Through the wizard as shown: the dates as they come, the type ticked on the type page,
+            // pFill on the type's pages, the store and the name.
+            void Make(string pList, string pType, string pName, Action<Form> pFill)
+            {
+                Run(() => Press(aSetup, pList),
+                    When<xSaleCouponList>(f => Press(f, "mNewButton_Click")),
+                    When<Wizards.xSaleCouponWizardV2>(f =>
+                    {
+                        Next(f);
+                        Next(f);
+                        On<CheckBox>(f, pType).Checked = true;
+                        Next(f);
+                        pFill(f);
+                        On<Control>(f, "mInvGroupGC");
+                        Focus<InvGroup>(f, "mInvGroupGV", g => g.InvGroupId == aStoreId);
+                        Next(f);
+                        On<Control>(f, "textPromoName");
+                        Type(f, "textPromoName", pName);
+                        Next(f);
+                        // Each page has a title; the welcome, dates and type pages name the kind, no page the other kind.
+                        string aWord = pList.Contains("Coupons") ? "coupon" : "sale";
+                        var aPages = Dialogs.Field<DevExpress.XtraWizard.WizardControl>(f, "wizardControl1").Pages;
+                        foreach (DevExpress.XtraWizard.BaseWizardPage aPage in aPages)
+                        {
+                            string aText = (aPage.Text + " " + (aPage as DevExpress.XtraWizard.WizardPage)?.DescriptionText + (aPage as DevExpress.XtraWizard.WelcomeWizardPage)?.IntroductionText).ToLower();
+                            Assert.True(aPage.Text != "" && !aText.Contains(aWord == "sale" ? "coupon" : "sale") && (aPages.IndexOf(aPage) > 2 || aText.Contains(aWord)), PageName(f, aPage) + " reads: " + aText);
+                        }
+                        Next(f);
+                    }));
+            }
+            void Filter(Form f, string pAdd, string pGrid, string pDept)
+            {
+                On<Button>(f, pAdd).PerformClick();
+                On<Control>(f, pGrid + "GC");
+                SetCell(f, pGrid + "GV", "FilterField", "Department");
+                SetCell(f, pGrid + "GV", "FilterDescription", pDept);
+            }
+
+            // A sale: 15 percent off a whole receipt over 20.00.
+            Make("buttonManageSales_Click", "checkTypeWholeRec", aSale, f =>
+            {
+                On<DevExpress.XtraEditors.SpinEdit>(f, "spinMinAmt").Value = 20m;
+                On<Control>(f, "comboWholeDiscAmtType").Text = "Percent";
+                On<DevExpress.XtraEditors.SpinEdit>(f, "spinWholeDiscAmt").Value = 15m;
+                Next(f);
+            });
             SaleCouponHeader aHeader = Assert.Single(Read<SaleCouponHeader>(SaleCouponHeaderDataRow.DisplayNameEntityColumn, aSale));
-            Assert.Equal(new object[] { true, true, aStoreId, 10m, true, 50m }, new object[] { aHeader.IsAutoApply, aHeader.IsWholeReceipt, aHeader.InvGroupId, aHeader.Amount, aHeader.IsPerc, aHeader.MinAmt });
+            Assert.Equal(new object[] { true, true, aStoreId, 15m, true, 20m }, new object[] { aHeader.IsAutoApply, aHeader.IsWholeReceipt, aHeader.InvGroupId, aHeader.Amount, aHeader.IsPerc, aHeader.MinAmt });
             Assert.Equal(DateTime.Today.AddDays(1).AddSeconds(-1), aHeader.EndDate);
 
             // A coupon: 2 off items of a department.
-            Run(() => Press(aSetup, "buttonManageCoupons_Click"),
-                When<xSaleCouponList>(f => Press(f, "mNewButton_Click")),
-                When<Wizards.xSaleCouponWizardV2>(f =>
-                {
-                    Next(f);
-                    Next(f);
-                    Next(f);
-                    Press(f, "buttonQtyFilterAdd_Click");
-                    SetCell(f, "qtySaleFilterGV", "FilterField", "Department");
-                    SetCell(f, "qtySaleFilterGV", "FilterDescription", aDept.Description);
-                    Next(f);
-                    Set(f, "comboQtyDiscAmtType", "Amount");
-                    ((DevExpress.XtraEditors.SpinEdit)Dialogs.Field(f, "spinQtyDiscAmt")).Value = 2m;
-                    Next(f);
-                    Focus<InvGroup>(f, "mInvGroupGV", g => g.InvGroupId == aStoreId);
-                    Next(f);
-                    Type(f, "textPromoName", aCoupon);
-                    Next(f);
-                    Next(f);
-                }));
+            Make("buttonManageCoupons_Click", "checkTypeSimpleQty", aCoupon, f =>
+            {
+                Filter(f, "buttonQtyFilterAdd", "qtySaleFilter", aDept.Description);
+                Next(f);
+                On<Control>(f, "comboQtyDiscAmtType").Text = "Amount";
+                On<DevExpress.XtraEditors.SpinEdit>(f, "spinQtyDiscAmt").Value = 2m;
+                Next(f);
+            });
             aHeader = Assert.Single(Read<SaleCouponHeader>(SaleCouponHeaderDataRow.DisplayNameEntityColumn, aCoupon));
-            Assert.Equal(new object[] { false, false, 2m, false }, new object[] { aHeader.IsAutoApply, aHeader.IsWholeReceipt, aHeader.Amount, aHeader.IsPerc });
+            Assert.Equal(new object[] { false, false, false, 2m, false }, new object[] { aHeader.IsAutoApply, aHeader.IsWholeReceipt, aHeader.IsMixAndMatch, aHeader.Amount, aHeader.IsPerc });
             SaleCouponFilter aFilter = Assert.Single(Read<SaleCouponFilter>(SaleCouponFilterDataRow.CouponIdEntityColumn, aHeader.Id));
-            Assert.Equal("Department", aFilter.FilterField);
-            Assert.Equal(aDept.Description, aFilter.FilterDescription);
+            Assert.Equal(new[] { "Department", aDept.Description }, new[] { aFilter.FilterField, aFilter.FilterDescription });
+
+            // A combination coupon: buy 2 of one department, 3 off at most 1 item of another.
+            Make("buttonManageCoupons_Click", "checkTypeCombo", aCombo, f =>
+            {
+                Filter(f, "buttonComboFilterAdd1", "comboSaleFilter", aDept.Description);
+                On<DevExpress.XtraEditors.SpinEdit>(f, "spinComboMinItems").Value = 2m;
+                Next(f);
+                Filter(f, "buttonComboFilterAdd2", "comboSaleComboFilter", aDept2.Description);
+                On<DevExpress.XtraEditors.SpinEdit>(f, "spinComboMaxDiscItems").Value = 1m;
+                Next(f);
+                On<Control>(f, "comboQtyDiscAmtType").Text = "Amount";
+                On<DevExpress.XtraEditors.SpinEdit>(f, "spinQtyDiscAmt").Value = 3m;
+                Next(f);
+            });
+            aHeader = Assert.Single(Read<SaleCouponHeader>(SaleCouponHeaderDataRow.DisplayNameEntityColumn, aCombo));
+            Assert.Equal(new object[] { false, false, true, 2L, 1L, 3m, false }, new object[] { aHeader.IsAutoApply, aHeader.IsWholeReceipt, aHeader.IsMixAndMatch, aHeader.MinQty, aHeader.ComboDiscQty, aHeader.Amount, aHeader.IsPerc });
+            Assert.Equal(aDept.Description, Assert.Single(Read<SaleCouponFilter>(SaleCouponFilterDataRow.CouponIdEntityColumn, aHeader.Id)).FilterDescription);
+            Assert.Equal(aDept2.Description, Assert.Single(Read<SaleCouponFilter>(SaleCouponFilterDataRow.ComboCouponIdEntityColumn, aHeader.Id)).FilterDescription);
         }
 
         [Fact]

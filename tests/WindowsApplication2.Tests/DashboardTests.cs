@@ -173,10 +173,13 @@ namespace WindowsApplication2.Tests
         }
 
         [Fact]
-        public void TheSalesPivotSumsTheReceiptsOfAStoreAndPrintsThemUnderTheCompanyName()
+        public void TheSalesPivotSumsTheReceiptsOfAStoreAndPrintsThemUnderTheCompanyNameAndPurchasingLoadsAgainWhileOnShow()
         {
             string aStore = AddStoreWithReceipts(12.50m, 7.25m);
             xMainForm aForm = OpenMainWindow();
+            // Shown as the program shows it, without its Load (the licence check, which the tests pass by).
+            aForm.Load -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), aForm, "xMainForm_Load");
+            aForm.Show();
 
             Click(aForm, "barBetaReports");
             xReportPivot_UC aBi = (xReportPivot_UC)Dialogs.Field<XtraTabPage>(aForm, "mBetaReports").Controls[0];
@@ -203,6 +206,42 @@ namespace WindowsApplication2.Tests
             string aLayout = Dialogs.Field<Control>(aPivotUC, "mLayoutName").Text;
             Assert.Contains(aStore, aPreview);
             Assert.Equal((CommonUser.CurrentUser.CompanyInfo.CompanyName.Trim() + " " + aLayout).Trim(), ReportTests2.Line(new List<string> { aPreview }, aLayout));
+
+            // Purchasing for last year, then loaded again to today while its page is on show.
+            ReportTests2.Store aOrdered = new ReportTests2.Store(TestDatabase.Connect());
+            XtraTabControl aTabs = Dialogs.Field<XtraTabControl>(aBi, "mTabs");
+            Dialogs.Field<ListBoxControl>(aBi, "mReports_LBC").SelectedItem = "Purchasing";
+            Dialogs.Field<DateEdit>(aBi, "mStart_DE").EditValue = DateTime.Today.AddYears(-1);
+            Dialogs.Field<DateEdit>(aBi, "mEnd_DE").EditValue = DateTime.Today.AddYears(-1);
+            Assert.Empty(Dialogs.Run(() => Call(aBi, "mLoadButton_Click", null, EventArgs.Empty)));
+            Dialogs.Field<DateEdit>(aBi, "mEnd_DE").EditValue = DateTime.Today;
+            // Mono answers an exception that reaches the message loop (a paint, a click) with Application.Exit,
+            // which closes every window: caught here to be seen.
+            List<Exception> aUnhandled = new List<Exception>();
+            System.Threading.ThreadExceptionEventHandler aCatch = (s, e) => aUnhandled.Add(e.Exception);
+            System.Windows.Forms.Application.ThreadException += aCatch;
+            List<string> aShown = Dialogs.Run(() => Call(aBi, "mLoadButton_Click", null, EventArgs.Empty));
+            aTabs.Refresh();
+            System.Windows.Forms.Application.ThreadException -= aCatch;
+            Assert.Empty(aShown);
+            Assert.Empty(aUnhandled);
+            Assert.True(aForm.Visible);
+            Assert.Equal(new[] { "Sales", "Purchasing" }, aTabs.TabPages.Cast<XtraTabPage>().Select(p => p.Text));
+            Assert.Same(Dialogs.Field<XtraTabPage>(aBi, "mPurchasingTP"), aTabs.SelectedTabPage);
+            PivotGridControl aOrders = Dialogs.Field<PivotGridControl>(Dialogs.Field<object>(aTabs.SelectedTabPage, "mPivotUC"), "pivotGridControl1");
+            string[] aOrderRow = aOrders.GetPrintRows().Single(r => r[0] == aOrdered.Vendor.VendorName);
+            Assert.Equal("4", aOrderRow[Array.IndexOf(aOrders.GetPrintHeaders(), "Grand Total | Qty Ordered")]);
+            aPreview = null;
+            Dialogs.Run(() => Call(aBi, "mPrintPreviewButton_Click", null, EventArgs.Empty), DialogResult.Cancel, f =>
+            {
+                aPreview = aPreview ?? (f as DevExpress.XtraPrinting.Preview.PrintPreviewFormEx)?.PreviewText;
+                return false;
+            });
+            Assert.Contains(aOrdered.Vendor.VendorName, aPreview);
+            // Sales loads afterwards.
+            Dialogs.Field<ListBoxControl>(aBi, "mReports_LBC").SelectedItem = "Sales";
+            Assert.Empty(Dialogs.Run(() => Call(aBi, "mLoadButton_Click", null, EventArgs.Empty)));
+            Assert.Same(Dialogs.Field<XtraTabPage>(aBi, "mSalesTP"), aTabs.SelectedTabPage);
         }
 
         [Theory]

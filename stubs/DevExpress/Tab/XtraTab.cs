@@ -165,7 +165,8 @@ namespace DevExpress.XtraTab
 
         private void RaiseChangedIfNew()
         {
-            XtraTabPage aNow = SelectedTab as XtraTabPage;
+            // Mono leaves the selected index past the end while the selected last page is taken out.
+            XtraTabPage aNow = SelectedIndex < TabCount ? SelectedTab as XtraTabPage : null;
             if (aNow == mCurrent)
             {
                 return;

@@ -163,23 +163,15 @@ namespace WindowsApplication2.Tests
         /// </summary>
         protected static void NewPO(PersistenceManager pPersMgr, Shop pShop, params string[] pSkus)
         {
-            cPurchaseOptionsTabPage aPage = new cPurchaseOptionsTabPage(pPersMgr);
-            Form aMain = ShowPage(aPage);
-            Answer(() => Click(aPage, "buttonNewPO"), f =>
+            NewPO(pPersMgr, pShop.StoreA, pShop.Vendor.VendorCode, f =>
             {
-                if (PickStore(f, pShop.StoreA)) return true;
-                return f is xPurchaseOrderEditForm && Later(f, () =>
+                foreach (string aSku in pSkus)
                 {
-                    Field<DevExpress.XtraEditors.LookUpEdit>(f, "mVendorLookUpEdit").EditValue = pShop.Vendor.VendorCode;
-                    foreach (string aSku in pSkus)
-                    {
-                        Field<Control>(f, "mAddSkuTB").Text = aSku;
-                        Click(f, "mAddItemButton");
-                    }
-                    Click(f, "mSaveButton");
-                });
+                    Field<Control>(f, "mAddSkuTB").Text = aSku;
+                    Click(f, "mAddItemButton");
+                }
+                Click(f, "mSaveButton");
             });
-            aMain.Close();
         }
 
         /// <summary>The name New PO's vendor box shows for the vendor pVendorCode, the order begun at pStore and cancelled.</summary>
@@ -188,6 +180,17 @@ namespace WindowsApplication2.Tests
             string aName = null;
             // The main window's first ping takes the program online (New PO is refused offline).
             CompanySettings.Default.Connected = true;
+            NewPO(pPersMgr, pStore, pVendorCode, f =>
+            {
+                aName = Field<DevExpress.XtraEditors.LookUpEdit>(f, "mVendorLookUpEdit").Text;
+                Click(f, "mCancelButton");
+            });
+            return aName;
+        }
+
+        /// <summary>Opens New PO from the purchasing page at pStore with the vendor pVendorCode, and hands the order window to pThen.</summary>
+        private static void NewPO(PersistenceManager pPersMgr, CompanyLocation pStore, string pVendorCode, Action<Form> pThen)
+        {
             cPurchaseOptionsTabPage aPage = new cPurchaseOptionsTabPage(pPersMgr);
             Form aMain = ShowPage(aPage);
             Answer(() => Click(aPage, "buttonNewPO"), f =>
@@ -195,14 +198,11 @@ namespace WindowsApplication2.Tests
                 if (PickStore(f, pStore)) return true;
                 return f is xPurchaseOrderEditForm && Later(f, () =>
                 {
-                    DevExpress.XtraEditors.LookUpEdit aBox = Field<DevExpress.XtraEditors.LookUpEdit>(f, "mVendorLookUpEdit");
-                    aBox.EditValue = pVendorCode;
-                    aName = aBox.Text;
-                    Click(f, "mCancelButton");
+                    Field<DevExpress.XtraEditors.LookUpEdit>(f, "mVendorLookUpEdit").EditValue = pVendorCode;
+                    pThen(f);
                 });
             });
             aMain.Close();
-            return aName;
         }
 
         /// <summary>Receives 4 of the item (or the lines pLines adds) from the shop's vendor at store A, without an order, from the purchasing page's Receive Misc.</summary>

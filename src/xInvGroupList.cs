@@ -79,10 +79,11 @@ namespace WindowsApplication2
             }
             InvGroup vGroup = InvGroup.CreateDemo(mPersMgr, CommonUser.CurrentUser.CompanyCode, null, null);
             vGroup.IsWarehouse = mWarehouse;
-            // Its first workstation, at the current workstation's address and tax group (the user
-            // changes them in the workstation editor).
+            // Its first workstation, at a copy of the current workstation's address (a row of its own,
+            // which the workstation editor edits in place) and its tax group (the user changes them there).
             CompanyLocation vWkst = cCompany.CurrentWkst(mPersMgr);
-            CompanyLocation vStation = CompanyLocation.CreateDemo(mPersMgr, CommonUser.CurrentUser.CompanyCode, vWkst.AddressId, vGroup.InvGroupId);
+            Addresses vAddress = vWkst.Addresses;
+            CompanyLocation vStation = CompanyLocation.CreateDemo(mPersMgr, CommonUser.CurrentUser.CompanyCode, Addresses.Create(mPersMgr, vAddress.Address1, vAddress.Address2, vAddress.ZipId).AddressId, vGroup.InvGroupId);
             vStation.IsWarehouse = mWarehouse;
             vStation.TaxGroupId = vWkst.TaxGroupId;
             mGroups.Add(vGroup);

@@ -136,6 +136,21 @@ namespace WindowsApplication2.Tests
             Assert.Contains("Your licence allows " + CommonUser.CurrentUser.CompanyInfo.MaxWarehouses + " warehouse(s).", aTexts);
             InvGroup aNew = aShop.Fresh<InvGroup>("DisplayName", "New W" + aShop.Tag).Single();
             Assert.True(aNew.IsWarehouse);
+            // Setup opened again: a double-click on the new warehouse opens its workstation, where the user types a street and saves.
+            Answer(() => SetupTests.Press(new User_Controls.xSetupOptions_UC(aPersMgr), "buttonWarehouseSetup_Click"), f =>
+            {
+                if (f is xCompanyAddressEditForm)
+                {
+                    Field<Control>(f, "mAddressesAddress1TextEdit").Text = "77 East Rd";
+                    return Click(f, "mSaveButton");
+                }
+                return f is xInvGroupList && Later(f, () =>
+                {
+                    FocusRow(f, "mGridView", Rows(f, "mGridView").Cast<InvGroup>().Single(g => g.InvGroupId == aNew.InvGroupId));
+                    SetupTests.Press(f, "mGridView_DoubleClick");
+                    Click(f, "mCancelButton");
+                });
+            });
             // Store A, the main store, ships 4 and 1 of two items to the new warehouse, which receives them from View Transfer.
             Answer(() => xTransferEdit.CreateTransfer(aPersMgr), f => f is xTransferEdit && Later(f, () =>
             {
@@ -151,6 +166,8 @@ namespace WindowsApplication2.Tests
             ReceiveTransfer(aPersMgr, aShop.Fresh<TransferHeader>("InvGroupIdDest", aNew.InvGroupId).Single());
             // The rows are at the warehouse's own workstation, which the double-click opened.
             CompanyLocation aOwn = aShop.Fresh<CompanyLocation>("InvGroupId", aNew.InvGroupId).Single();
+            // Its street is its own: the current workstation keeps "1 Main St".
+            Assert.Equal("77 East Rd 1 Main St", aShop.Fresh<Addresses>("AddressId", aOwn.AddressId).Single().Address1 + " " + aShop.Fresh<Addresses>("AddressId", aStation.AddressId).Single().Address1);
             Assert.Equal(new[] { aOwn.LocationId + " " + aShop.Item.ItemNum + " 4", aOwn.LocationId + " " + aOther.ItemNum + " 1" },
                 aShop.Fresh<InvStoreQuantity>("InvGroupId", aNew.InvGroupId).OrderBy(q => q.ItemNum).Select(q => q.LocationId + " " + q.ItemNum + " " + q.LocationOHQty));
             Assert.Equal(aOwn.LocationId + " New W" + aShop.Tag + " " + aStation.TaxGroupId, aShown[1].LocationId + " " + aOwn.StoreNum + " " + aOwn.TaxGroupId);

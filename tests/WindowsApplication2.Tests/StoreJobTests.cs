@@ -154,6 +154,15 @@ namespace WindowsApplication2.Tests
             Assert.Equal(new[] { aOwn.LocationId + " " + aShop.Item.ItemNum + " 4", aOwn.LocationId + " " + aOther.ItemNum + " 1" },
                 aShop.Fresh<InvStoreQuantity>("InvGroupId", aNew.InvGroupId).OrderBy(q => q.ItemNum).Select(q => q.LocationId + " " + q.ItemNum + " " + q.LocationOHQty));
             Assert.Equal(aOwn.LocationId + " New W" + aShop.Tag + " " + aStation.TaxGroupId, aShown[1].LocationId + " " + aOwn.StoreNum + " " + aOwn.TaxGroupId);
+            // Its id is ten characters wide, as the reports compare ids: an order made there with New PO (the
+            // shop's store A is the new warehouse here) and received is listed under it in PO Summary and Receiving Summary.
+            Assert.Equal(10, aOwn.LocationId.Length);
+            aShop.StoreA = aOwn;
+            CompanySettings.Default.Connected = true;
+            NewPO(aPersMgr, aShop, aShop.Item.Sku);
+            ReceiveAgainstPO(aPersMgr, aOwn, aShop.Fresh<POHeader>("LocationId", aOwn.LocationId).Single(), f => { Click(f, "mReceiveDueButton"); Click(f, "mAcceptButton"); });
+            Assert.Equal("Total 1 0 ¤2.00", ReportTests4.Below(ReportTests2.Press(new User_Controls.xReportList_UC(aPersMgr), "mPoSummary_BE"), "New W" + aShop.Tag, 2));
+            Assert.Equal("Total 1", ReportTests4.Below(ReportTests2.Press(new User_Controls.xReportList_UC(aPersMgr), "mReceiveSum_BE"), "New W" + aShop.Tag, 2));
         }
 
         [Fact]

@@ -464,7 +464,9 @@ namespace IdeaBlade.Persistence
             object newValue;
             if (mConnected)
             {
-                newValue = Entity.ToStorage(NextId(table.Info, column), column.DataType);
+                long id = NextId(table.Info, column);
+                // Location ids are ten characters wide (leading zeros), as the program's reports compare them.
+                newValue = Entity.ToStorage(table.Info.TableName == "CompanyLocation" ? (object)id.ToString("D10") : id, column.DataType);
             }
             else
             {

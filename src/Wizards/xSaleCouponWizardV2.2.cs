@@ -153,13 +153,13 @@ namespace WindowsApplication2.Wizards
             {
                 decimal tAmt = spinWholeDiscAmt.Value;
                 if (tAmt > 0)
-                    page02Question1.AllowNext = true;
+                    pageWhole01.AllowNext = true;
                 else
-                    page02Question1.AllowNext = false;
+                    pageWhole01.AllowNext = false;
             }
             catch
             {
-                page02Question1.AllowNext = false;
+                pageWhole01.AllowNext = false;
             }
         }
         
@@ -584,6 +584,10 @@ namespace WindowsApplication2.Wizards
         
         private void buttonComboFilterRemove1_Click(object sender, EventArgs e)
         {
+            if (comboSaleFilter.Count > 0)
+                comboSaleFilter.RemoveAt(comboSaleFilterGV.GetDataSourceRowIndex(comboSaleFilterGV.FocusedRowHandle));
+            comboSaleFilterGV.RefreshData();
+            CheckComboSaleFilterList1();
         }
         
         private void comboSaleComboFilterGV_CustomRowCellEdit(object sender, DevExpress.XtraGrid.Views.Grid.CustomRowCellEditEventArgs e)
@@ -638,6 +642,10 @@ namespace WindowsApplication2.Wizards
         
         private void buttonComboFilterRemove2_Click(object sender, EventArgs e)
         {
+            if (comboSaleComboFilter.Count > 0)
+                comboSaleComboFilter.RemoveAt(comboSaleComboFilterGV.GetDataSourceRowIndex(comboSaleComboFilterGV.FocusedRowHandle));
+            comboSaleComboFilterGV.RefreshData();
+            CheckComboSaleFilterList2();
         }
         
         private void textPromoName_EditValueChanging(object sender, DevExpress.XtraEditors.Controls.ChangingEventArgs e)

@@ -344,6 +344,7 @@ namespace WindowsApplication2.Wizards
                     if (checkTypeWholeRec.Checked)
                     {
                         e.Page = pageWhole01;
+                        CheckWholeDiscAmt();
                     }
                     else if (checkTypeSimpleQty.Checked)
                     {

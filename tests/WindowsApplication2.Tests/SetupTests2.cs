@@ -12,13 +12,13 @@ namespace WindowsApplication2.Tests
 
         #region Helpers
 
-        /// <summary>Presses the wizard's Next (Finish on the last page) button.</summary>
-        private static void Next(Form pWizard)
+        /// <summary>Presses the wizard's Next (Finish on the last page) button; it goes on, or with pGoesOn false stays.</summary>
+        private static void Next(Form pWizard, bool pGoesOn = true)
         {
             DevExpress.XtraWizard.WizardControl aWizard = (DevExpress.XtraWizard.WizardControl)Dialogs.Field(pWizard, "wizardControl1");
             object aPage = aWizard.SelectedPage;
             ((Button)aWizard.GetType().GetField("mNextButton", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(aWizard)).PerformClick();
-            Assert.True(aPage != aWizard.SelectedPage || pWizard.IsDisposed || !pWizard.Visible, "The wizard stayed on " + PageName(pWizard, aPage));
+            Assert.True((aPage != aWizard.SelectedPage || pWizard.IsDisposed || !pWizard.Visible) == pGoesOn, "The wizard " + (pGoesOn ? "stayed on " : "went on from ") + PageName(pWizard, aPage));
         }
 
         /// <summary>The name of the wizard's field that holds pPage (its pages have no Name).</summary>
@@ -104,13 +104,28 @@ namespace WindowsApplication2.Tests
             {
                 On<Button>(f, pAdd).PerformClick();
                 On<Control>(f, pGrid + "GC");
+                Focus<Wizards.cSaleCouponFilter>(f, pGrid + "GV", x => x.FilterField == "");
                 SetCell(f, pGrid + "GV", "FilterField", "Department");
                 SetCell(f, pGrid + "GV", "FilterDescription", pDept);
+            }
+            // Remove takes the focused filter off a combination page's grid and leaves the other.
+            void Remove(Form f, string pRemove, string pGrid, string pGone, string pKept)
+            {
+                Focus<Wizards.cSaleCouponFilter>(f, pGrid + "GV", x => x.FilterDescription == pGone);
+                On<Button>(f, pRemove).PerformClick();
+                Assert.Equal(new[] { pKept }, Dialogs.Rows(f, pGrid + "GV").Cast<Wizards.cSaleCouponFilter>().Select(x => x.FilterDescription));
             }
 
             // A sale: 15 percent off a whole receipt over 20.00.
             Make("buttonManageSales_Click", "checkTypeWholeRec", aSale, f =>
             {
+                // A discount of 0, as the page comes and typed again after 15, holds the sale on its
+                // discount page and leaves the dates page's Next as the dates make it.
+                Next(f, false);
+                On<DevExpress.XtraEditors.SpinEdit>(f, "spinWholeDiscAmt").Value = 15m;
+                On<DevExpress.XtraEditors.SpinEdit>(f, "spinWholeDiscAmt").Value = 0m;
+                Next(f, false);
+                Assert.True(Dialogs.Field<DevExpress.XtraWizard.WizardPage>(f, "page02Question1").AllowNext, "A discount of 0 locked Next on the dates page");
                 On<DevExpress.XtraEditors.SpinEdit>(f, "spinMinAmt").Value = 20m;
                 On<Control>(f, "comboWholeDiscAmtType").Text = "Percent";
                 On<DevExpress.XtraEditors.SpinEdit>(f, "spinWholeDiscAmt").Value = 15m;
@@ -137,10 +152,14 @@ namespace WindowsApplication2.Tests
             // A combination coupon: buy 2 of one department, 3 off at most 1 item of another.
             Make("buttonManageCoupons_Click", "checkTypeCombo", aCombo, f =>
             {
+                Filter(f, "buttonComboFilterAdd1", "comboSaleFilter", aDept2.Description);
                 Filter(f, "buttonComboFilterAdd1", "comboSaleFilter", aDept.Description);
+                Remove(f, "buttonComboFilterRemove1", "comboSaleFilter", aDept2.Description, aDept.Description);
                 On<DevExpress.XtraEditors.SpinEdit>(f, "spinComboMinItems").Value = 2m;
                 Next(f);
                 Filter(f, "buttonComboFilterAdd2", "comboSaleComboFilter", aDept2.Description);
+                Filter(f, "buttonComboFilterAdd2", "comboSaleComboFilter", aDept.Description);
+                Remove(f, "buttonComboFilterRemove2", "comboSaleComboFilter", aDept.Description, aDept2.Description);
                 On<DevExpress.XtraEditors.SpinEdit>(f, "spinComboMaxDiscItems").Value = 1m;
                 Next(f);
                 On<Control>(f, "comboQtyDiscAmtType").Text = "Amount";

@@ -96,6 +96,17 @@ namespace WindowsApplication2.Tests
                         {
                             string aText = (aPage.Text + " " + (aPage as DevExpress.XtraWizard.WizardPage)?.DescriptionText + (aPage as DevExpress.XtraWizard.WelcomeWizardPage)?.IntroductionText).ToLower();
                             Assert.True(aPage.Text != "" && !aText.Contains(aWord == "sale" ? "coupon" : "sale") && (aPages.IndexOf(aPage) > 2 || aText.Contains(aWord)), PageName(f, aPage) + " reads: " + aText);
+                            // No box or button reads as its name less its lower-case prefix (the dates page's days are named in plain words).
+                            foreach (Control aBox in Dialogs.Controls(aPage).Where(c => (c is CheckBox || c is Button) && aPages.IndexOf(aPage) != 1))
+                            {
+                                Assert.True(!string.Equals(aBox.Text.Replace(" ", ""), new string(aBox.Name.SkipWhile(char.IsLower).ToArray()), StringComparison.OrdinalIgnoreCase), aBox.Name + " reads: " + aBox.Text);
+                            }
+                        }
+                        // Each filter grid shows just its two columns.
+                        foreach (string aGrid in new[] { "qtySaleFilterGV", "comboSaleFilterGV", "comboSaleComboFilterGV" })
+                        {
+                            IList<DevExpress.XtraGrid.Columns.GridColumn> aColumns = Dialogs.Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, aGrid).VisibleColumns;
+                            Assert.True(aColumns.Count == 2, aGrid + " shows " + string.Join(", ", aColumns.Select(c => c.Caption)));
                         }
                         Next(f);
                     }));

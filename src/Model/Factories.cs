@@ -354,6 +354,7 @@ namespace Model
             aQty.ItemNum = pItemNum;
             aQty.Barcode = aQty.Inventory == null ? null : aQty.Inventory.Sku;
             aQty.Description = aQty.Inventory == null ? null : aQty.Inventory.Description;
+            aQty.ItemNum_Description = aQty.Inventory == null ? null : aQty.Inventory.ItemNum + " " + aQty.Inventory.Description;
             aQty.StoreName = aQty.InvGroup == null ? null : aQty.InvGroup.DisplayName;
             aQty.LocationOHQty = pLocationOHQty;
             aQty.OnOrderQty = 0;

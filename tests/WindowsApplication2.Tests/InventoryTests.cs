@@ -143,21 +143,7 @@ namespace WindowsApplication2.Tests
                 }
                 else if (f is xEditItem && aEdits++ == 0)
                 {
-                    WhenLoaded(f, () =>
-                    {
-                        // Each box is left (validated) before the next entry, as tabbing on does: the
-                        // boxes follow the item, which the lookups and the boxes left change.
-                        Find<DevExpress.XtraEditors.TextEdit>(f, "reqDescription_TE").EditValue = aDesc;
-                        f.ValidateChildren();
-                        Find<DevExpress.XtraEditors.LookUpEdit>(f, "reqDepartment_LUE").EditValue = aDepartment.DepartmentCode;
-                        Find<DevExpress.XtraEditors.LookUpEdit>(f, "reqCategory_CE").EditValue = aCategory.CategoryCode;
-                        Find<DevExpress.XtraEditors.LookUpEdit>(f, "reqVendor_CE").EditValue = aVendor.VendorCode;
-                        Find<DevExpress.XtraEditors.TextEdit>(f, "reqCost_TE").EditValue = 4m;
-                        f.ValidateChildren();
-                        Find<DevExpress.XtraEditors.TextEdit>(f, "reqPrice_TE").EditValue = 10m;
-                        f.ValidateChildren();
-                        ClickNamed(f, "SaveChanges");
-                    });
+                    WhenLoaded(f, () => SaveNewItem(f, aDesc, aDepartment, aCategory, aVendor.VendorCode, 4m, 10m));
                 }
                 else if (f is xEditItem)
                 {
@@ -530,11 +516,28 @@ namespace WindowsApplication2.Tests
             }
         }
 
+        /// <summary>Fills a new item's boxes in the item editor and saves it.</summary>
+        internal static void SaveNewItem(Form pForm, string pDesc, Departments pDepartment, Categories pCategory, string pVendorCode, decimal pCost, decimal pPrice)
+        {
+            // Each box is left (validated) before the next entry, as tabbing on does: the
+            // boxes follow the item, which the lookups and the boxes left change.
+            Find<DevExpress.XtraEditors.TextEdit>(pForm, "reqDescription_TE").EditValue = pDesc;
+            pForm.ValidateChildren();
+            Find<DevExpress.XtraEditors.LookUpEdit>(pForm, "reqDepartment_LUE").EditValue = pDepartment.DepartmentCode;
+            Find<DevExpress.XtraEditors.LookUpEdit>(pForm, "reqCategory_CE").EditValue = pCategory.CategoryCode;
+            Find<DevExpress.XtraEditors.LookUpEdit>(pForm, "reqVendor_CE").EditValue = pVendorCode;
+            Find<DevExpress.XtraEditors.TextEdit>(pForm, "reqCost_TE").EditValue = pCost;
+            pForm.ValidateChildren();
+            Find<DevExpress.XtraEditors.TextEdit>(pForm, "reqPrice_TE").EditValue = pPrice;
+            pForm.ValidateChildren();
+            ClickNamed(pForm, "SaveChanges");
+        }
+
         /// <summary>
         /// Runs pAction once the item editor has finished loading (it is seen as open while its
         /// load still asks for the new item number).
         /// </summary>
-        private static void WhenLoaded(Form pForm, Action pAction)
+        internal static void WhenLoaded(Form pForm, Action pAction)
         {
             System.Reflection.FieldInfo aDone = typeof(xEditItem).GetField("setupDone", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
             Timer aTimer = new Timer { Interval = 50 };

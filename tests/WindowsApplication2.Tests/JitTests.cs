@@ -27,9 +27,9 @@ namespace WindowsApplication2.Tests
 
         /// <summary>
         /// Opens the viewer as its menu entry does, sets the warehouse box, presses pFillButton and
-        /// accepts the proposal once it has loaded.
+        /// accepts the proposal once it has loaded (handed to pSeen first, when given).
         /// </summary>
-        private void FillAndAccept(PersistenceManager pPersMgr, string pFillButton, bool pWarehousesOnly)
+        private void FillAndAccept(PersistenceManager pPersMgr, string pFillButton, bool pWarehousesOnly, Action<Form> pSeen = null)
         {
             Answer(() => xJITViewer.ShowForm(pPersMgr), f =>
             {
@@ -52,12 +52,30 @@ namespace WindowsApplication2.Tests
                     if (Field<Control>(f, "mAcceptButton").Enabled)
                     {
                         aWait.Stop();
+                        pSeen?.Invoke(f);
                         Click(f, "mAcceptButton");
                     }
                 };
                 aWait.Start();
                 return true;
             }, DialogResult.Yes);
+        }
+
+        /// <summary>An item made with the inventory list's New Item: pVendor's, of a new department and category, cost 2 and price 5.</summary>
+        private static Inventory NewItem(PersistenceManager pPersMgr, Vendor pVendor)
+        {
+            InventoryTests.AddCatalog(pPersMgr, out Departments aDepartment, out Categories aCategory, out _);
+            string aDesc = TestDatabase.Unique("Item");
+            CompanySettings.Default.Connected = true;
+            Answer(() => new xInventoryList(pPersMgr, CommonUser.CurrentUser.CompanyInfo, 800, 600, 0, 0).ShowDialog(), f =>
+            {
+                if (f is xInventoryList) return Later(f, () => { ClickNamed(f, "mNewButton"); ClickNamed(f, "mCloseButton"); });
+                if (f is xNewItemNum) return Later(f, () => ClickNamed(f, "mOkButton"));
+                if (!(f is xEditItem)) return false;
+                InventoryTests.WhenLoaded(f, () => InventoryTests.SaveNewItem(f, aDesc, aDepartment, aCategory, pVendor.VendorCode, 2m, 5m));
+                return true;
+            });
+            return TestDatabase.Read<Inventory>("Description", aDesc).Single();
         }
 
         #endregion
@@ -110,6 +128,28 @@ namespace WindowsApplication2.Tests
             Assert.Equal(new[] { aShop.Item.Sku, aShop.Item.Description }, new[] { aLine.Sku, aLine.Description });
             List<string> aShown = ReportTests2.Press(new User_Controls.xReportList_UC(aPersMgr), "mTransferSummary_BE");
             Assert.Contains("A" + aShop.Tag + " B" + aShop.Tag, ReportTests2.Line(aShown, aListed.TransferNum + " "));
+
+            // An item made with Inventory > New Item, received at A and 1 of it sent to B by a transfer
+            // received there (B's minimum then 5), is listed under its number and description with its
+            // total over both stores (the last but one cell, the grand total's OH Qty).
+            Inventory aItem = NewItem(aPersMgr, aShop.Vendor);
+            WorkAt(aShop.StoreA);
+            ReceiveMisc(aPersMgr, aShop, f => AddMiscLine(f, aItem, 10));
+            Answer(() => xTransferEdit.CreateTransfer(aPersMgr), f => f is xTransferEdit && Later(f, () =>
+            {
+                Field<DevExpress.XtraEditors.LookUpEdit>(f, "mDestLookUp").EditValue = aShop.StoreB.InvGroupId;
+                Field<Control>(f, "mSkuTE").Text = aItem.Sku;
+                Click(f, "mAddButton");
+                Click(f, "mShipButton");
+            }), DialogResult.Yes);
+            ReceiveTransfer(aPersMgr, aShop.Fresh<TransferHeader>("TransferId", aShop.Fresh<TransferDetail>("ItemNum", aItem.ItemNum).Single().TransferId).Single());
+            aPersMgr.GetEntities<InvStoreQuantity>().Single(q => q.ItemNum == aItem.ItemNum && q.InvGroupId == aShop.StoreB.InvGroupId).Min = 5;
+            Assert.Null(aPersMgr.SaveChanges().EntitiesWithErrors);
+            WorkAt(aShop.StoreB);
+            List<string> aTotals = null;
+            FillAndAccept(aPersMgr, "mFillMinButton", false, f => aTotals = Field<DevExpress.XtraPivotGrid.PivotGridControl>(f, "mInvStoreQty_Pivot")
+                .GetPrintRows().Select(r => r[0] + ": " + r[r.Length - 2]).ToList());
+            Assert.Contains(aItem.ItemNum + " " + aItem.Description + ": 10", aTotals);
         }
     }
 }

@@ -135,13 +135,7 @@ namespace WindowsApplication2.Tests
             Inventory aItem = NewItem(aPersMgr, aShop.Vendor);
             WorkAt(aShop.StoreA);
             ReceiveMisc(aPersMgr, aShop, f => AddMiscLine(f, aItem, 10));
-            Answer(() => xTransferEdit.CreateTransfer(aPersMgr), f => f is xTransferEdit && Later(f, () =>
-            {
-                Field<DevExpress.XtraEditors.LookUpEdit>(f, "mDestLookUp").EditValue = aShop.StoreB.InvGroupId;
-                Field<Control>(f, "mSkuTE").Text = aItem.Sku;
-                Click(f, "mAddButton");
-                Click(f, "mShipButton");
-            }), DialogResult.Yes);
+            ShipTransfer(aPersMgr, null, aShop.StoreB.InvGroupId, (aItem.Sku, null));
             ReceiveTransfer(aPersMgr, aShop.Fresh<TransferHeader>("TransferId", aShop.Fresh<TransferDetail>("ItemNum", aItem.ItemNum).Single().TransferId).Single());
             aPersMgr.GetEntities<InvStoreQuantity>().Single(q => q.ItemNum == aItem.ItemNum && q.InvGroupId == aShop.StoreB.InvGroupId).Min = 5;
             Assert.Null(aPersMgr.SaveChanges().EntitiesWithErrors);

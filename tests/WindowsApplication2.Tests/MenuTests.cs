@@ -41,14 +41,7 @@ namespace WindowsApplication2.Tests
             PersistenceManager aPersMgr = Start();
             Shop aShop = new Shop(aPersMgr);
             xMainForm aForm = OpenAt(aShop.StoreA);
-            Answer(() => xTransferEdit.CreateTransfer(aPersMgr), f => f is xTransferEdit && Later(f, () =>
-            {
-                Field<DevExpress.XtraEditors.LookUpEdit>(f, "mDestLookUp").EditValue = aShop.StoreB.InvGroupId;
-                Field<Control>(f, "mSkuTE").Text = aShop.Item.Sku;
-                Field<Control>(f, "mQtyTE").Text = "4";
-                Click(f, "mAddButton");
-                Click(f, "mShipButton");
-            }), DialogResult.Yes);
+            ShipTransfer(aPersMgr, null, aShop.StoreB.InvGroupId, (aShop.Item.Sku, "4"));
             TransferHeader aTransfer = aShop.Fresh<TransferHeader>("InvGroupIdSource", aShop.StoreA.InvGroupId.Value).Single();
 
             // Store A sent it: not one of its transfers to receive.

@@ -302,6 +302,26 @@ namespace WindowsApplication2.Tests
         }
 
         /// <summary>
+        /// Creates a transfer in the transfer window from pSource to pDest (null leaves the window's own), adds each
+        /// line's sku (with its quantity; null leaves the window's 1) and ships it (answered Yes).
+        /// </summary>
+        protected static void ShipTransfer(PersistenceManager pPersMgr, long? pSource, long? pDest, params (string Sku, string Qty)[] pLines)
+        {
+            Answer(() => xTransferEdit.CreateTransfer(pPersMgr), f => f is xTransferEdit && Later(f, () =>
+            {
+                if (pSource != null) Field<DevExpress.XtraEditors.LookUpEdit>(f, "mSourceLookUp").EditValue = pSource;
+                if (pDest != null) Field<DevExpress.XtraEditors.LookUpEdit>(f, "mDestLookUp").EditValue = pDest;
+                foreach ((string Sku, string Qty) aLine in pLines)
+                {
+                    Field<Control>(f, "mSkuTE").Text = aLine.Sku;
+                    if (aLine.Qty != null) Field<Control>(f, "mQtyTE").Text = aLine.Qty;
+                    Click(f, "mAddButton");
+                }
+                Click(f, "mShipButton");
+            }), DialogResult.Yes);
+        }
+
+        /// <summary>
         /// Opens the transfer list, edits pTransfer from it and receives it (or presses pButton; answered Yes),
         /// closing the transfer if it stays open; returns the texts shown.
         /// </summary>
@@ -419,12 +439,7 @@ namespace WindowsApplication2.Tests
             Assert.True(aShop.Fresh<TransferHeader>("TransferId", aTransfer.TransferId).Single().IsReceived == true);
 
             // A second transfer of 1, shipped, then cancelled from the list: the 1 goes back to A.
-            Answer(() => xTransferEdit.CreateTransfer(aPersMgr), f => f is xTransferEdit && Later(f, () =>
-            {
-                Field<Control>(f, "mSkuTE").Text = aShop.Item.Sku;
-                Click(f, "mAddButton");
-                Click(f, "mShipButton");
-            }), DialogResult.Yes);
+            ShipTransfer(aPersMgr, null, null, (aShop.Item.Sku, null));
             TransferHeader aCancelled = aShop.Fresh<TransferHeader>("InvGroupIdSource", aShop.StoreA.InvGroupId.Value).Single(t => t.TransferId != aTransfer.TransferId);
             ReceiveTransfer(aPersMgr, aCancelled, "mVoidButton");
             Assert.Equal(6L, aShop.Qty(aShop.StoreA).LocationOHQty);

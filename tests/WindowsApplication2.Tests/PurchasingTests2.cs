@@ -74,15 +74,7 @@ namespace WindowsApplication2.Tests
             PersistenceManager aPersMgr = Start();
             Shop aShop = new Shop(aPersMgr);
             WorkAt(aShop.StoreA);
-            Answer(() => xTransferEdit.CreateTransfer(aPersMgr), f => f is xTransferEdit && Later(f, () =>
-            {
-                Field<DevExpress.XtraEditors.LookUpEdit>(f, "mSourceLookUp").EditValue = aShop.StoreA.InvGroupId;
-                Field<DevExpress.XtraEditors.LookUpEdit>(f, "mDestLookUp").EditValue = aShop.StoreB.InvGroupId;
-                Field<Control>(f, "mSkuTE").Text = aShop.Item.Sku;
-                Field<Control>(f, "mQtyTE").Text = "4";
-                Click(f, "mAddButton");
-                Click(f, "mShipButton");
-            }), DialogResult.Yes);
+            ShipTransfer(aPersMgr, aShop.StoreA.InvGroupId, aShop.StoreB.InvGroupId, (aShop.Item.Sku, "4"));
 
             List<TransferQty> aRows = null;
             Answer(() => cTransferQty.CreateQtyWindow(aPersMgr), f => f is xInTransForm && Later(f, () =>

@@ -152,17 +152,7 @@ namespace WindowsApplication2.Tests
                 });
             });
             // Store A, the main store, ships 4 and 1 of two items to the new warehouse, which receives them from View Transfer.
-            Answer(() => xTransferEdit.CreateTransfer(aPersMgr), f => f is xTransferEdit && Later(f, () =>
-            {
-                Field<DevExpress.XtraEditors.LookUpEdit>(f, "mSourceLookUp").EditValue = aShop.StoreA.InvGroupId;
-                Field<DevExpress.XtraEditors.LookUpEdit>(f, "mDestLookUp").EditValue = aNew.InvGroupId;
-                Field<Control>(f, "mSkuTE").Text = aShop.Item.Sku;
-                Field<Control>(f, "mQtyTE").Text = "4";
-                Click(f, "mAddButton");
-                Field<Control>(f, "mSkuTE").Text = aOther.Sku;
-                Click(f, "mAddButton");
-                Click(f, "mShipButton");
-            }), DialogResult.Yes);
+            ShipTransfer(aPersMgr, aShop.StoreA.InvGroupId, aNew.InvGroupId, (aShop.Item.Sku, "4"), (aOther.Sku, null));
             ReceiveTransfer(aPersMgr, aShop.Fresh<TransferHeader>("InvGroupIdDest", aNew.InvGroupId).Single());
             // The rows are at the warehouse's own workstation, which the double-click opened.
             CompanyLocation aOwn = aShop.Fresh<CompanyLocation>("InvGroupId", aNew.InvGroupId).Single();

@@ -338,6 +338,7 @@ namespace WindowsApplication2.Wizards
                 qtySaleFilter.Remove(filter);
                 filter = null;
             }
+            qtySaleFilterGV.RefreshData();
             CheckQtyFilterList();
         }
         

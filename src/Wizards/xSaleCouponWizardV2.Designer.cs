@@ -209,8 +209,6 @@ namespace WindowsApplication2.Wizards
             this.mInvGroupGC.MainView = this.mInvGroupGV;
             this.mInvGroupGC.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.mInvGroupGV });
             this.mInvGroupGV.GridControl = this.mInvGroupGC;
-            this.mInvGroupGC.DataSource = this.mInvGroupBS;
-            this.mInvGroupGC.DataSource = this.mInvGroupBS;
             this.comboSaleFilterGC.MainView = this.comboSaleFilterGV;
             this.comboSaleFilterGC.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.comboSaleFilterGV });
             this.comboSaleFilterGV.GridControl = this.comboSaleFilterGC;
@@ -624,6 +622,7 @@ namespace WindowsApplication2.Wizards
             this.colPhone.VisibleIndex = 6;
             this.colPhone.OptionsColumn.AllowEdit = false;
             this.mInvGroupGV.Columns.Add(this.colPhone);
+            this.mInvGroupGC.DataSource = this.mInvGroupBS;
             this.labelControl14.Text = "Items discounted";
             this.labelControl14.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.Default;
             this.labelControl12.Text = "Start date";

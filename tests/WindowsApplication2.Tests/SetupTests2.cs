@@ -84,6 +84,8 @@ namespace WindowsApplication2.Tests
                         Next(f);
                         pFill(f);
                         On<Control>(f, "mInvGroupGC");
+                        // The Stores page's grid shows just the Designer's columns.
+                        Assert.Equal(new[] { "Display Name", "Store Abv Name", "Region Name", "Address1", "Address", "City State Zip", "Phone" }, Dialogs.Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "mInvGroupGV").VisibleColumns.Select(c => c.Caption));
                         Focus<InvGroup>(f, "mInvGroupGV", g => g.InvGroupId == aStoreId);
                         Next(f);
                         On<Control>(f, "textPromoName");
@@ -119,12 +121,12 @@ namespace WindowsApplication2.Tests
                 SetCell(f, pGrid + "GV", "FilterField", "Department");
                 SetCell(f, pGrid + "GV", "FilterDescription", pDept);
             }
-            // Remove takes the focused filter off a combination page's grid and leaves the other.
+            // Remove takes the focused filter off a filter grid and leaves the other.
             void Remove(Form f, string pRemove, string pGrid, string pGone, string pKept)
             {
                 Focus<Wizards.cSaleCouponFilter>(f, pGrid + "GV", x => x.FilterDescription == pGone);
                 On<Button>(f, pRemove).PerformClick();
-                Assert.Equal(new[] { pKept }, Dialogs.Rows(f, pGrid + "GV").Cast<Wizards.cSaleCouponFilter>().Select(x => x.FilterDescription));
+                Assert.Equal(new[] { pKept }, Dialogs.Rows(f, pGrid + "GV").Cast<Wizards.cSaleCouponFilter>().Select(x => x?.FilterDescription));
             }
 
             // A sale: 15 percent off a whole receipt over 20.00.
@@ -146,10 +148,12 @@ namespace WindowsApplication2.Tests
             Assert.Equal(new object[] { true, true, aStoreId, 15m, true, 20m }, new object[] { aHeader.IsAutoApply, aHeader.IsWholeReceipt, aHeader.InvGroupId, aHeader.Amount, aHeader.IsPerc, aHeader.MinAmt });
             Assert.Equal(DateTime.Today.AddDays(1).AddSeconds(-1), aHeader.EndDate);
 
-            // A coupon: 2 off items of a department.
+            // A coupon: 2 off items of a department (a second filter added and removed).
             Make("buttonManageCoupons_Click", "checkTypeSimpleQty", aCoupon, f =>
             {
+                Filter(f, "buttonQtyFilterAdd", "qtySaleFilter", aDept2.Description);
                 Filter(f, "buttonQtyFilterAdd", "qtySaleFilter", aDept.Description);
+                Remove(f, "buttonQtyFilterRemove", "qtySaleFilter", aDept2.Description, aDept.Description);
                 Next(f);
                 On<Control>(f, "comboQtyDiscAmtType").Text = "Amount";
                 On<DevExpress.XtraEditors.SpinEdit>(f, "spinQtyDiscAmt").Value = 2m;

@@ -79,11 +79,15 @@ namespace WindowsApplication2
             }
             InvGroup vGroup = InvGroup.CreateDemo(mPersMgr, CommonUser.CurrentUser.CompanyCode, null, null);
             vGroup.IsWarehouse = mWarehouse;
-            // Its first workstation, at a copy of the current workstation's address (a row of its own,
-            // which the workstation editor edits in place) and its tax group (the user changes them there).
+            // The store and its first workstation, at a copy of the current workstation's address (a row of their own,
+            // which the workstation editor edits in place), and the workstation at its tax group (the user changes them there).
             CompanyLocation vWkst = cCompany.CurrentWkst(mPersMgr);
             Addresses vAddress = vWkst.Addresses;
-            CompanyLocation vStation = CompanyLocation.CreateDemo(mPersMgr, CommonUser.CurrentUser.CompanyCode, Addresses.Create(mPersMgr, vAddress.Address1, vAddress.Address2, vAddress.ZipId).AddressId, vGroup.InvGroupId);
+            Addresses vCopy = Addresses.Create(mPersMgr, vAddress.Address1, vAddress.Address2, vAddress.ZipId);
+            vCopy.Zip = vAddress.Zip;
+            vCopy.CompanyCode = vAddress.CompanyCode;
+            vGroup.AddressId = vCopy.AddressId;
+            CompanyLocation vStation = CompanyLocation.CreateDemo(mPersMgr, CommonUser.CurrentUser.CompanyCode, vGroup.AddressId, vGroup.InvGroupId);
             vStation.IsWarehouse = mWarehouse;
             vStation.TaxGroupId = vWkst.TaxGroupId;
             mGroups.Add(vGroup);

@@ -23,8 +23,25 @@ namespace WindowsApplication2.Tests
                 aQty.Max = 15;
                 aStore.InvGroup.AddressId = aStore.AddressId;
             }
+            // Store A's address has a zip on file; the licence read at login has room for one more store.
+            Addresses aAddress = aShop.StoreA.Addresses;
+            aAddress.ZipId = SetupTests.Add<ZipCodes>(aPersMgr, ZipCodesDataRow.IdEntityColumn, z => { z.City = "Town"; z.State = "NY"; z.Zip = "10001"; }).Id;
+            aAddress.Zip = "10001";
+            aAddress.CompanyCode = TestDatabase.CompanyCode;
             Assert.Null(aPersMgr.SaveChanges().EntitiesWithErrors);
             xMainForm aForm = MenuTests.OpenAt(aShop.StoreA);
+            CommonUser.CurrentUser.CompanyInfo.MaxStores = TestDatabase.Read<InvGroup>("CompanyCode", TestDatabase.CompanyCode).Count(g => g.IsWarehouse != true) + 1;
+            // At store A, Setup > Store Setup > New adds store "East", which with its workstation gets a copy of store A's address.
+            Answer(() => SetupTests.Press(new User_Controls.xSetupOptions_UC(aPersMgr), "buttonStoreSetup_Click"), f => f is xInvGroupList && Later(f, () =>
+            {
+                Click(f, "mNewButton");
+                ((InvGroup)Field<BindingSource>(f, "mBS").Current).DisplayName = "East " + aShop.Tag;
+                Click(f, "mSaveButton");
+            }));
+            InvGroup aEast = aShop.Fresh<InvGroup>("DisplayName", "East " + aShop.Tag).Single();
+            CompanyLocation aEastStation = aShop.Fresh<CompanyLocation>("InvGroupId", aEast.InvGroupId).Single();
+            InvStoreQuantity.Create(aPersMgr, aEastStation.LocationId, aEast.InvGroupId, aShop.Item.ItemNum, 0, TestDatabase.CompanyCode, 12, 15, true);
+            Assert.Null(aPersMgr.SaveChanges().EntitiesWithErrors);
             // The vendors the main window's initial load (behind the licence check) keeps in its cache.
             Field<PersistenceManager>(aForm, "mPersMgr").GetEntities<Vendor>();
             Answer(MenuTests.Pick(aForm, "barNewMultiPo"), f =>
@@ -41,11 +58,11 @@ namespace WindowsApplication2.Tests
                     for (int i = 0; i < aStores.Items.Count; i++)
                     {
                         long aId = ((InvGroup)aStores.Items[i]).InvGroupId;
-                        aStores.SetSelected(i, aId == aShop.StoreA.InvGroupId || aId == aShop.StoreB.InvGroupId);
+                        aStores.SetSelected(i, aId == aShop.StoreA.InvGroupId || aId == aShop.StoreB.InvGroupId || aId == aEast.InvGroupId);
                     }
                     Click(f, "mAllocateButton");
                     List<object> aRows = Rows(f, "mGridView");
-                    Assert.Equal(new long[] { 5, 15 }, aRows.Select(r => ((cPOAllocateTemp)r).OrdQty).ToArray());
+                    Assert.Equal(new long[] { 5, 15, 15 }, aRows.Select(r => ((cPOAllocateTemp)r).OrdQty).ToArray());
                     ((cPOAllocateTemp)aRows[1]).OrdQty = 9;
                     Click(f, "mCreateButton");
                 });
@@ -53,6 +70,14 @@ namespace WindowsApplication2.Tests
 
             aShop.CheckOrder(aShop.Fresh<POHeader>("LocationId", aShop.StoreA.LocationId).Single(), aShop.StoreA, 5m);
             aShop.CheckOrder(aShop.Fresh<POHeader>("LocationId", aShop.StoreB.LocationId).Single(), aShop.StoreB, 9m);
+            aShop.CheckOrder(aShop.Fresh<POHeader>("LocationId", aEastStation.LocationId).Single(), aEastStation, 15m);
+            // East's order ships to the address row of its store and workstation, printed with its street and zip.
+            Addresses aCopy = aShop.Fresh<Addresses>("AddressId", aEastStation.AddressId).Single();
+            Assert.Equal(aEastStation.AddressId + " " + TestDatabase.CompanyCode, aEast.AddressId + " " + aCopy.CompanyCode);
+            xPurchaseOrderForm aOrders = new xPurchaseOrderForm(Field<PersistenceManager>(aForm, "mPersMgr"), 0, 0, 0, 0, false);
+            aOrders.Show();
+            string aText = PurchasingTests3.PrintFromList<POHeader>(aOrders, "mPOHeaderGV", "mPOHeader", h => h.LocationId == aEastStation.LocationId);
+            Assert.Contains("\n1 Main St\nTown, NY 10001\n", aText);
         }
 
         #endregion

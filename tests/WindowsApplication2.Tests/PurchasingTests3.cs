@@ -161,7 +161,7 @@ namespace WindowsApplication2.Tests
         #region Receiving documents
 
         /// <summary>Prints pHeader from pList (Print) and returns the preview's text.</summary>
-        private static string PrintFromList<T>(Form pList, string pView, string pRows, Func<T, bool> pHeader)
+        internal static string PrintFromList<T>(Form pList, string pView, string pRows, Func<T, bool> pHeader)
         {
             FocusRow(pList, pView, ((IEnumerable<T>)Field<object>(pList, pRows)).Single(pHeader));
             Answer(() => Click(pList, "mPrintButton"), f => false);

@@ -169,6 +169,13 @@ namespace WindowsApplication2
                 mEditItem.MarkupCost = cConvert.ToDecimalVar(textMarkupCost.Text);
                 mEditItem.MarkupCostPerc = cConvert.ToDecimalVar(textMarkupCostPerc.Text);
                 mEditItem.MarkupCostMaintain = checkMarkupCostMaintain.Checked;
+                // The store rows keep the item's text (the JIT window groups them by it), so
+                // they follow a renamed item.
+                foreach (InvStoreQuantity vQty in mEditItem.InvStoreQuantities)
+                {
+                    vQty.Description = mEditItem.Description;
+                    vQty.ItemNum_Description = mEditItem.ItemNum + " " + mEditItem.Description;
+                }
             }
             // Always written, whatever the debug settings.
             TraceFns.WriteLineIf(true, "Save General Fields Time: " + cConvert.ToTimeDuration(DateTime.Now.Subtract(dTime)));

@@ -292,7 +292,7 @@ namespace WindowsApplication2.Tests
         /// Opens the item in the item editor as the inventory list's Edit button does; pEdit runs in
         /// edit mode, then Save is pressed. pOther answers the windows pEdit opens.
         /// </summary>
-        private static List<string> EditItem(PersistenceManager pPersMgr, Inventory pItem, Action<Form> pEdit, Func<Form, bool> pOther = null)
+        internal static List<string> EditItem(PersistenceManager pPersMgr, Inventory pItem, Action<Form> pEdit, Func<Form, bool> pOther = null)
         {
             CompanySettings.Default.Connected = true;
             List<string> aShown = Dialogs.Run(() => xEditItem.InventoryEdit(pPersMgr, CommonUser.CurrentUser.CompanyInfo, pItem, false, false, ""), DialogResult.OK, f =>

@@ -130,20 +130,28 @@ namespace WindowsApplication2.Tests
             Assert.Contains("A" + aShop.Tag + " B" + aShop.Tag, ReportTests2.Line(aShown, aListed.TransferNum + " "));
 
             // An item made with Inventory > New Item, received at A and 1 of it sent to B by a transfer
-            // received there (B's minimum then 5), is listed under its number and description with its
-            // total over both stores (the last but one cell, the grand total's OH Qty).
+            // received there (B's minimum then 5), then renamed in the item editor and 2 sent from A to
+            // a new store C by a transfer received there, is listed once, under its number and new
+            // description, with its total over the three stores (the last but one cell, the grand
+            // total's OH Qty).
             Inventory aItem = NewItem(aPersMgr, aShop.Vendor);
             WorkAt(aShop.StoreA);
             ReceiveMisc(aPersMgr, aShop, f => AddMiscLine(f, aItem, 10));
             ShipTransfer(aPersMgr, null, aShop.StoreB.InvGroupId, (aItem.Sku, null));
             ReceiveTransfer(aPersMgr, aShop.Fresh<TransferHeader>("TransferId", aShop.Fresh<TransferDetail>("ItemNum", aItem.ItemNum).Single().TransferId).Single());
             aPersMgr.GetEntities<InvStoreQuantity>().Single(q => q.ItemNum == aItem.ItemNum && q.InvGroupId == aShop.StoreB.InvGroupId).Min = 5;
+            CompanyLocation aStoreC = aShop.MakeStore(aPersMgr, "C");
             Assert.Null(aPersMgr.SaveChanges().EntitiesWithErrors);
+            string aRenamed = aItem.Description + " Red";
+            InventoryTests.EditItem(aPersMgr, aPersMgr.GetEntities<Inventory>().Single(i => i.ItemNum == aItem.ItemNum), f => { Find<DevExpress.XtraEditors.TextEdit>(f, "mDescriptionTextEdit").EditValue = aRenamed; f.ValidateChildren(); });
+            ShipTransfer(aPersMgr, null, aStoreC.InvGroupId, (aItem.Sku, "2"));
+            ReceiveTransfer(aPersMgr, aShop.Fresh<TransferHeader>("InvGroupIdDest", aStoreC.InvGroupId.Value).Single());
             WorkAt(aShop.StoreB);
             List<string> aTotals = null;
             FillAndAccept(aPersMgr, "mFillMinButton", false, f => aTotals = Field<DevExpress.XtraPivotGrid.PivotGridControl>(f, "mInvStoreQty_Pivot")
                 .GetPrintRows().Select(r => r[0] + ": " + r[r.Length - 2]).ToList());
-            Assert.Contains(aItem.ItemNum + " " + aItem.Description + ": 10", aTotals);
+            Assert.Contains(aItem.ItemNum + " " + aRenamed + ": 10", aTotals);
+            Assert.Single(aTotals, r => r.StartsWith(aItem.ItemNum + " "));
         }
     }
 }

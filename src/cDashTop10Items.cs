@@ -34,7 +34,7 @@ namespace WindowsApplication2
             Dictionary<long, Inventory> aItems = new Dictionary<long, Inventory>();
             foreach (ReceiptDetail aDetail in TodaysDetails(pPersMgr))
             {
-                if (aDetail.ItemNum == null || aDetail.Inventory == null)
+                if (aDetail.ItemNum == null || aDetail.Inventory.IsNullEntity)
                     continue;
                 long aNum = (long)aDetail.ItemNum;
                 decimal aSold;

@@ -45,7 +45,7 @@ namespace WindowsApplication2.Helper_Classes
             List<cCreditTotalsRow> tRows = new List<cCreditTotalsRow>();
             foreach (ReceiptTender tTender in tTenders)
             {
-                string tStore = tTender.ReceiptHeader != null ? tTender.ReceiptHeader.StoreName : tTender.LocationId;
+                string tStore = tTender.ReceiptHeader.IsNullEntity ? tTender.LocationId : tTender.ReceiptHeader.StoreName;
                 string tType = string.IsNullOrEmpty(tTender.TenderType) ? "(none)" : tTender.TenderType;
                 string tKey = tStore + "|" + tType;
                 cCreditTotalsRow tRow;

@@ -261,7 +261,7 @@ namespace WindowsApplication2.Helper_Classes
             foreach (ReceiptDetail line in mPersMgr.GetEntities<ReceiptDetail>(rq))
             {
                 Customer cust = line.ReceiptHeader.Customer;
-                if (cust == null) continue;
+                if (cust.IsNullEntity) continue;
                 if (!mCustomer.Contains(cust))
                 {
                     cust.TempTotal = 0;

@@ -46,7 +46,7 @@ namespace WindowsApplication2.Helper_Classes
             foreach (InvStoreQuantity tQty in tQuantities)
             {
                 Inventory tItem = tQty.Inventory;
-                if (tItem == null || tItem.Inactive == true) continue;
+                if (tItem.IsNullEntity || tItem.Inactive == true) continue;
                 cStockStyleRow tRow = new cStockStyleRow();
                 tRow.Style = string.IsNullOrEmpty(tItem.StyleDescription) ? tItem.Description : tItem.StyleDescription;
                 tRow.StoreName = tQty.StoreName;

@@ -33,7 +33,7 @@ namespace WindowsApplication2.Helper_Classes
             EntityList<InvStoreQuantity> tRows = new EntityList<InvStoreQuantity>();
             foreach (InvStoreQuantity tQty in tAll)
             {
-                if (tQty.Inventory == null) continue;
+                if (tQty.Inventory.IsNullEntity) continue;
                 if (tDepts.Count > 0 && !tDepts.Contains(Convert.ToString(tQty.Inventory.DepartmentCode))) continue;
                 if (!pKeep(tQty)) continue;
                 tRows.Add(tQty);

@@ -143,7 +143,7 @@ namespace Model
 
         public override string RMANumFull
         {
-            get { return base.RMANumFull ?? (CompanyLocation == null ? null : (CompanyLocation.StoreNum ?? "").Trim() + "-R" + RMANum); }
+            get { return base.RMANumFull ?? (CompanyLocation.IsNullEntity ? null : (CompanyLocation.StoreNum ?? "").Trim() + "-R" + RMANum); }
             set { base.RMANumFull = value; }
         }
 

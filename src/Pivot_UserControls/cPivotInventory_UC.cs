@@ -116,7 +116,7 @@ namespace WindowsApplication2.Pivot_UserControls
                 aCount++;
                 try
                 {
-                    if (aQty.Inventory == null)
+                    if (aQty.Inventory.IsNullEntity)
                         continue;
                     if (pPassItem)
                         mReportData.Add(new cPivotDataInventory(aQty, aQty.Inventory));

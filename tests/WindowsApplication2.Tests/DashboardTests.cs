@@ -82,8 +82,17 @@ namespace WindowsApplication2.Tests
         [Fact]
         public void TheDashboardSumsTodaysSalesOfAStoreByCategoryAndPrintsThemUnderTheCompanyName()
         {
-            // A store without a stock group, its receipt lines without an item.
+            // A store without a stock group; its receipt lines sell an item with a department and
+            // no category (the item editor asks for the department alone), in stock under the
+            // default stock group: the dashboard reads every item's category and department.
             string aStore = AddStoreWithReceipts(null, 12.50m, 7.25m);
+            PersistenceManager aPersMgr = TestDatabase.Connect();
+            Inventory aItem = Inventory.Create(aPersMgr, TestDatabase.Unique("Item"), TestDatabase.Unique("S"), TestDatabase.CompanyCode, 0, false, 0);
+            aItem.DepartmentCode = Departments.Create(aPersMgr, TestDatabase.Unique("Dept"), TestDatabase.CompanyCode).DepartmentCode;
+            List<ReceiptDetail> aSold = aPersMgr.GetEntities<ReceiptDetail>().Where(d => d.StoreName == aStore).ToList();
+            aSold.ForEach(d => d.ItemNum = aItem.ItemNum);
+            InvStoreQuantity.Create(aPersMgr, aSold[0].LocationId, CompanySettings.Default.InvGroupId, aItem.ItemNum, 5, TestDatabase.CompanyCode, 0, 0, false);
+            Assert.Null(aPersMgr.SaveChanges().EntitiesWithErrors);
             // Set by the main window's start (its Load), which the tests pass by.
             CompanySettings.Default.Connected = true;
             xMainForm aForm = OpenMainWindow();
@@ -91,8 +100,8 @@ namespace WindowsApplication2.Tests
             PersistenceManager aMainPersMgr = Dialogs.Field<PersistenceManager>(aForm, "mPersMgr");
             WaitFor(() => aMainPersMgr.GetEntities<ReceiptDetail>(QueryStrategy.CacheOnly).Count(d => d.StoreName == aStore) == 2);
 
-            string[] aHeaders = null;
-            List<string[]> aRows = null;
+            string[] aHeaders = null, aYearHeaders = null;
+            List<string[]> aRows = null, aYearRows = null;
             string aPreview = null;
             List<string> aShown = Click(aForm, "DashboardBarButton", f =>
             {
@@ -106,6 +115,10 @@ namespace WindowsApplication2.Tests
                 PivotGridControl aPivot = Dialogs.Field<PivotGridControl>(f, "pivotGridControl1");
                 aHeaders = aPivot.GetPrintHeaders();
                 aRows = aPivot.GetPrintRows().ToList();
+                Dialogs.Press(f, "mCatgYTD_Button");
+                WaitFor(() => !Dialogs.Field<System.Windows.Forms.Timer>(f, "timer1").Enabled);
+                aYearHeaders = aPivot.GetPrintHeaders();
+                aYearRows = aPivot.GetPrintRows().ToList();
                 Dialogs.Press(f, "simpleButton1");
                 return false;
             });
@@ -114,9 +127,12 @@ namespace WindowsApplication2.Tests
 
             Assert.Contains(aShown, s => s.Contains("User Dashboard"));
             // The store's column of sales, in the grand-total row.
-            int aColumn = Array.FindIndex(aHeaders, h => h.StartsWith(aStore) && h.EndsWith("Sales"));
+            Predicate<string> aStoreSales = h => h.StartsWith(aStore) && h.EndsWith("Sales");
+            int aColumn = Array.FindIndex(aHeaders, aStoreSales);
             Assert.True(aColumn >= 0);
             Assert.Equal(19.75m.ToString("c2"), aRows.Last()[aColumn]);
+            // Year to Date lists them too (beside the other stores' sales of the year).
+            Assert.Equal(19.75m.ToString("c2"), aYearRows.Last()[Array.FindIndex(aYearHeaders, aStoreSales)]);
             // The print names the company the user logged in to.
             Assert.Equal(CommonUser.CurrentUser.CompanyInfo.CompanyName.Trim() + " Dashboard Category Sales Totals",
                 ReportTests2.Line(new List<string> { aPreview ?? "" }, "Dashboard Category Sales Totals"));

@@ -459,7 +459,9 @@ namespace WindowsApplication2.Tests
         public void OpenSalesOrderIsListedAndPrinted()
         {
             var aPersMgr = TestDatabase.Login();
-            SOHeader aOrder = Add<SOHeader>(aPersMgr, SOHeaderDataRow.IdEntityColumn, h => { h.CompanyCode = Co; h.OrderDate = DateTime.Now.AddDays(-1); h.OrderComplete = false; });
+            // An order is taken at a store (its print heads the page with the store's address).
+            long? aStoreId = AddStation(aPersMgr, null).InvGroupId;
+            SOHeader aOrder = Add<SOHeader>(aPersMgr, SOHeaderDataRow.IdEntityColumn, h => { h.CompanyCode = Co; h.OrderDate = DateTime.Now.AddDays(-1); h.OrderComplete = false; h.InvGroupId = aStoreId; });
             List<string> aShown = Run(() => xSalesOrderReviewForm.ShowForm(aPersMgr), When<xSalesOrderReviewForm>(f =>
             {
                 Focus<SOHeader>(f, "mSOHeaderGV", h => h.Id == aOrder.Id);

@@ -32,6 +32,9 @@ namespace IdeaBlade.Persistence
             }
         }
 
+        /// <summary>True for the empty entity that stands for a missing parent (GetNullEntity).</summary>
+        public bool IsNullEntity { get; internal set; }
+
         internal EntityTable EntityTable
         {
             get { return (EntityTable)Table; }
@@ -168,7 +171,8 @@ namespace IdeaBlade.Persistence
             {
                 return null;
             }
-            return mgr.FindParent(this, pRelation) as T;
+            // A parent that does not exist is the null entity of its type, as in the library.
+            return mgr.FindParent(this, pRelation) as T ?? (T)mgr.GetNullEntity(typeof(T));
         }
 
         protected void SetParent(EntityRelation pRelation, Entity pParent)

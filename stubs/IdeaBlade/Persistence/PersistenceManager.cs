@@ -417,7 +417,9 @@ namespace IdeaBlade.Persistence
         /// <summary>An empty detached entity of the type; makes sure the type's table exists.</summary>
         public Entity GetNullEntity(Type pType)
         {
-            return (Entity)GetTable(pType).NewRow();
+            Entity entity = (Entity)GetTable(pType).NewRow();
+            entity.IsNullEntity = true;
+            return entity;
         }
 
         internal void AttachEntity(Entity pEntity)

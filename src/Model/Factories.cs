@@ -158,7 +158,7 @@ namespace Model
                 EntityList<Role> aRoles = new EntityList<Role>();
                 foreach (EmployeeRole aLink in EmployeeRoles)
                 {
-                    if (aLink.Role != null) aRoles.Add(aLink.Role);
+                    if (!aLink.Role.IsNullEntity) aRoles.Add(aLink.Role);
                 }
                 return aRoles;
             }
@@ -354,7 +354,7 @@ namespace Model
             aQty.ItemNum = pItemNum;
             aQty.Barcode = aQty.Inventory == null ? null : aQty.Inventory.Sku;
             aQty.Description = aQty.Inventory == null ? null : aQty.Inventory.Description;
-            aQty.ItemNum_Description = aQty.Inventory == null ? null : aQty.Inventory.ItemNum + " " + aQty.Inventory.Description;
+            aQty.ItemNum_Description = aQty.Inventory.IsNullEntity ? null : aQty.Inventory.ItemNum + " " + aQty.Inventory.Description;
             aQty.StoreName = aQty.InvGroup == null ? null : aQty.InvGroup.DisplayName;
             aQty.LocationOHQty = pLocationOHQty;
             aQty.OnOrderQty = 0;
@@ -658,7 +658,7 @@ namespace Model
             // The receipt shows its workstation, its store and its full number (workstation-number),
             // as the journal import names and lists them.
             CompanyLocation aStation = aHeader.CompanyLocation;
-            if (aStation != null)
+            if (!aStation.IsNullEntity)
             {
                 aHeader.WkstName = aStation.StoreNum;
                 aHeader.StationName = aStation.StoreNum;

@@ -291,7 +291,7 @@ namespace Model
         {
             // A missing original gives an empty entity rather than null: cJournal reads its
             // CompanyCode (null) to clear a link to a receipt that is not there.
-            get { return GetParent<ReceiptHeader>(EntityRelations.ReceiptHeader_ReceiptHeader) ?? (PersistenceManager == null ? null : (ReceiptHeader)PersistenceManager.GetNullEntity(typeof(ReceiptHeader))); }
+            get { return GetParent<ReceiptHeader>(EntityRelations.ReceiptHeader_ReceiptHeader); }
         }
 
         public virtual ReadOnlyEntityList<ReceiptStaff> ReceiptStaffs

@@ -139,7 +139,7 @@ namespace Model
         {
             // A missing parent gives an empty entity rather than null: the customer form reads
             // ReferalType.ReferalName also for customers without a referral.
-            get { return GetParent<ReferalType>(cSetupRelations.ReferalType_Customer) ?? (PersistenceManager == null ? null : (ReferalType)PersistenceManager.GetNullEntity(typeof(ReferalType))); }
+            get { return GetParent<ReferalType>(cSetupRelations.ReferalType_Customer); }
             set { SetParent(cSetupRelations.ReferalType_Customer, value); }
         }
 

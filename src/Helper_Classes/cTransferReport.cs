@@ -34,7 +34,7 @@ namespace WindowsApplication2.Helper_Classes
 
         private static readonly cReportColumn[] mSummaryColumns = new cReportColumn[]
         {
-            new cReportColumn("Transfer", "TransferNum", 80),
+            new cReportColumn("Transfer", "TransferNum", 120),
             new cReportColumn("Date", "TransferDate", 80, cReportLayout.cDate, false),
             new cReportColumn("From", "StoreFrom", 150),
             new cReportColumn("To", "StoreTo", 150),

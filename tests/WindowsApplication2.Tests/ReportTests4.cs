@@ -7,7 +7,7 @@ namespace WindowsApplication2.Tests
     /// Report-list buttons whose helpers read rows the other report tests don't make: each runs from
     /// its button on a store of its own (ReportTests2.Store) plus the rows that helper reads.
     /// </summary>
-    public class ReportTests4
+    public class ReportTests4 : PurchasingTestBase
     {
         #region helpers
 
@@ -84,7 +84,23 @@ namespace WindowsApplication2.Tests
             ReportTests2.Store tStore = ReportTests2.Start(out tList);
             Transfer(tStore.Group.PersistenceManager, tStore);
             Assert.Equal("S" + tStore.Tag + " Item " + tStore.Tag + " 2 ¤2.00 ¤4.00", ReportTests2.Line(ReportTests2.Press(tList, "mTransferDetail_BE"), "Item " + tStore.Tag));
-            Assert.EndsWith("Store " + tStore.Tag + " Store " + tStore.Tag + " 2 ¤4.00", ReportTests2.Line(ReportTests2.Press(tList, "mTransferSummary_BE"), "T" + tStore.Tag + " "));
+            // One shipped in the transfer window to another store at the store's workstation, whose location id has
+            // ten characters (as Setup gives a new store), is numbered from it: fifteen characters with its number.
+            ReportTests2.Store tOther = new ReportTests2.Store(tStore.Group.PersistenceManager);
+            tStore.Location.AddressId = CompanySettings.Default.CurrentStoreAddressId;
+            WorkAt(tStore.Location);
+            ShipTransfer(tStore.Group.PersistenceManager, null, tOther.Group.InvGroupId, (tStore.Item.Sku, null));
+            List<string> tSummary = ReportTests2.Press(tList, "mTransferSummary_BE");
+            Assert.EndsWith("Store " + tStore.Tag + " Store " + tStore.Tag + " 2 ¤4.00", ReportTests2.Line(tSummary, "T" + tStore.Tag + " "));
+            // Its number, date, From and To each start under their caption, the number ending before the date.
+            string[] tLines = tSummary.SelectMany(t => t.Split('\n')).ToArray();
+            string tCaptions = " " + tLines.First(t => t.Contains(" Date ") && t.Contains(" From ")) + " ";
+            string tRow = tLines.Single(t => t.StartsWith(tStore.Location.LocationId + " 1001 "));
+            foreach (string[] tCell in new[] { new[] { "Transfer", tStore.Location.LocationId + " 1001" }, new[] { "Date", DateTime.Today.ToShortDateString() },
+                new[] { "From", "Store " + tStore.Tag }, new[] { "To", "Store " + tOther.Tag } })
+            {
+                Assert.True(tRow.Substring(tCaptions.IndexOf(" " + tCell[0] + " ")).StartsWith(tCell[1]), tCell[0] + " is out of its column:\n" + tCaptions + "\n" + tRow);
+            }
         }
 
         #endregion

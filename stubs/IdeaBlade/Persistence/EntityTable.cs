@@ -34,6 +34,9 @@ namespace IdeaBlade.Persistence
 
         public EntityTypeInfo Info { get; private set; }
 
+        /// <summary>The type's null entity, made once (PersistenceManager.GetNullEntity).</summary>
+        public Entity NullEntity { get; set; }
+
         public PersistenceManager Manager { get; private set; }
 
         protected override Type GetRowType()

@@ -414,12 +414,22 @@ namespace IdeaBlade.Persistence
             return entity;
         }
 
-        /// <summary>An empty detached entity of the type; makes sure the type's table exists.</summary>
+        /// <summary>
+        /// The type's null entity: an empty detached entity, one per type as in the library (a navigation
+        /// to a missing parent reads it each time); makes sure the type's table exists.
+        /// </summary>
         public Entity GetNullEntity(Type pType)
         {
-            Entity entity = (Entity)GetTable(pType).NewRow();
-            entity.IsNullEntity = true;
-            return entity;
+            EntityTable table = GetTable(pType);
+            lock (mLock)
+            {
+                if (table.NullEntity == null)
+                {
+                    table.NullEntity = (Entity)table.NewRow();
+                    table.NullEntity.IsNullEntity = true;
+                }
+                return table.NullEntity;
+            }
         }
 
         internal void AttachEntity(Entity pEntity)

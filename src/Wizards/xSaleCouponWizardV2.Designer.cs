@@ -581,7 +581,7 @@ namespace WindowsApplication2.Wizards
             this.colDisplayName.OptionsColumn.AllowEdit = false;
             this.mInvGroupGV.Columns.Add(this.colDisplayName);
             this.colStoreAbvName.Caption = "Store Abv Name";
-            this.colStoreAbvName.FieldName = "StoreAbvName";
+            this.colStoreAbvName.FieldName = "InvGroupCode";
             this.colStoreAbvName.Name = "colStoreAbvName";
             this.colStoreAbvName.Visible = true;
             this.colStoreAbvName.VisibleIndex = 1;
@@ -602,7 +602,7 @@ namespace WindowsApplication2.Wizards
             this.colAddress1.OptionsColumn.AllowEdit = false;
             this.mInvGroupGV.Columns.Add(this.colAddress1);
             this.colAddress2.Caption = "Address";
-            this.colAddress2.FieldName = "Address";
+            this.colAddress2.FieldName = "Address2";
             this.colAddress2.Name = "colAddress2";
             this.colAddress2.Visible = true;
             this.colAddress2.VisibleIndex = 4;

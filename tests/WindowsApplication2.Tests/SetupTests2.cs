@@ -63,8 +63,13 @@ namespace WindowsApplication2.Tests
         {
             var aPersMgr = TestDatabase.Login();
             aPersMgr.GetEntities<CompanyInfo>();
-            long aStoreId = AddStation(aPersMgr, null).InvGroupId.Value;
+            CompanyLocation aStation = AddStation(aPersMgr, null);
+            long aStoreId = aStation.InvGroupId.Value;
             CompanySettings.Default.InvGroupId = aStoreId;
+            // The store with a code, both address lines, a region, a city/state/zip and a phone: its row on the Stores page.
+            InvGroup aStore = aStation.InvGroup;
+            string[] aStoreRow = { aStore.DisplayName, aStore.InvGroupCode = Unique("C"), aStore.RegionName = "North", aStore.Address1 = "1 Main St", aStore.Address2 = "Suite 2", aStore.CityStateZip = "Springfield, IL 62701", aStore.Phone = "555-0100" };
+            Assert.Null(aPersMgr.SaveChanges().EntitiesWithErrors);
             Departments aDept = Add<Departments>(aPersMgr, DepartmentsDataRow.DepartmentCodeEntityColumn, d => { d.CompanyCode = Co; d.DepartmentName = d.Description = Unique("Dept"); d.Inactive = false; });
             Departments aDept2 = Add<Departments>(aPersMgr, DepartmentsDataRow.DepartmentCodeEntityColumn, d => { d.CompanyCode = Co; d.DepartmentName = d.Description = Unique("Dept"); d.Inactive = false; });
             xSetupOptions_UC aSetup = new xSetupOptions_UC(aPersMgr);
@@ -87,6 +92,9 @@ namespace WindowsApplication2.Tests
                         // The Stores page's grid shows just the Designer's columns.
                         Assert.Equal(new[] { "Display Name", "Store Abv Name", "Region Name", "Address1", "Address", "City State Zip", "Phone" }, Dialogs.Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "mInvGroupGV").VisibleColumns.Select(c => c.Caption));
                         Focus<InvGroup>(f, "mInvGroupGV", g => g.InvGroupId == aStoreId);
+                        // The store's row shows its value under each column.
+                        var aStores = Dialogs.Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "mInvGroupGV");
+                        Assert.Equal(aStoreRow, aStores.VisibleColumns.Select(c => aStores.GetRowCellValue(aStores.FocusedRowHandle, c) as string));
                         Next(f);
                         On<Control>(f, "textPromoName");
                         Type(f, "textPromoName", pName);

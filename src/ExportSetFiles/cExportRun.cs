@@ -766,7 +766,7 @@ namespace WindowsApplication2.ExportSetFiles
                     lineData.AccountNum = COAExport.GLAccountNumber;
                     lineData.AccountName = COAExport.AccountName;
 
-                    if (COAExport.COAImport != null)
+                    if (!COAExport.COAImport.IsNullEntity)
                     {
                         lineData.QBAccountName = COAExport.COAImport.AccountName;
                     }
@@ -1157,7 +1157,7 @@ namespace WindowsApplication2.ExportSetFiles
                     {
                         accountName1 = COAExport.ChartOfAccounts.Name;
 
-                        if (COAExport.COAImport != null)
+                        if (!COAExport.COAImport.IsNullEntity)
                         {
                             account1 = COAExport.COAImport.AccountNumber;
                             account1QB = COAExport.COAImport.AccountName;
@@ -1167,7 +1167,7 @@ namespace WindowsApplication2.ExportSetFiles
                     {
                         accountName2 = COAExport.ChartOfAccounts.Name;
 
-                        if (COAExport.COAImport != null)
+                        if (!COAExport.COAImport.IsNullEntity)
                         {
                             account2 = COAExport.COAImport.AccountNumber;
                             account2QB = COAExport.COAImport.AccountName;
@@ -1183,7 +1183,7 @@ namespace WindowsApplication2.ExportSetFiles
                 // Loop through all vendor account line items.
                 foreach (ReceivingHeader header in mReceiveHeader)
                 {
-                    if (header.Vendor != null)
+                    if (!header.Vendor.IsNullEntity)
                     {
                         // Receivings without a vendor, with an empty vendor abbreviation, or with
                         // no total cost are skipped.
@@ -1375,7 +1375,7 @@ namespace WindowsApplication2.ExportSetFiles
                     lineData.AccountNum = COAExport2.GLAccountNumber;
                     lineData.AccountName = COAExport2.AccountName;
 
-                    if (COAExport2.COAImport != null)
+                    if (!COAExport2.COAImport.IsNullEntity)
                     {
                         lineData.QBAccountName = COAExport2.COAImport.AccountName;
                     }

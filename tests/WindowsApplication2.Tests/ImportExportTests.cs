@@ -540,28 +540,48 @@ namespace WindowsApplication2.Tests
             PersistenceManager aPersMgr = TestDatabase.Login();
             ChartOfAccounts aAccount = aPersMgr.CreateEntity<ChartOfAccounts>();
             aAccount.Id = long.Parse(sStamp) + 7000000000L;
-            aAccount.Name = "Sales " + sStamp;
+            aAccount.Name = "Merchandise Sales";
+            aAccount.ExportType = 1;
             aAccount.AddToManager();
+            // A second POS account, linked to a QuickBooks account, and a store with a sale of 15 at a cost of 6.
+            ChartOfAccounts aLinked = aPersMgr.CreateEntity<ChartOfAccounts>();
+            aLinked.Id = aAccount.Id + 1;
+            aLinked.Name = "Cost of Goods Sold";
+            aLinked.ExportType = 1;
+            aLinked.AddToManager();
+            COAImport aQB = aPersMgr.CreateEntity<COAImport>();
+            aQB.Id = aAccount.Id;
+            aQB.AccountName = "QB Cost " + sStamp;
+            aQB.AddToManager();
+            new ReportTests2.Store(aPersMgr);
             ExportSet aSet = ExportSet.Create(aPersMgr);
             aSet.Name = "Coa" + sStamp;
             Assert.True(aPersMgr.SaveChanges().Ok);
+            ExportSettings.Default.ExportDirectory = Path.GetDirectoryName(WriteFile("coa.txt", ""));
 
             Answer(() => ExportSetFiles.xExportSetEdit.ShowForm(aPersMgr, aSet), f =>
             {
                 if (f is ExportSetFiles.xExportSetEdit)
                 {
-                    return Later(f, () => { Press(f, "mCOAEditButton"); Press(f, "mCloseButton"); });
+                    return Later(f, () => { Press(f, "mCOAEditButton"); TypeInto(f, "mFieldDelimCB", ".iif File"); Press(f, "mIncludeAllButton"); Press(f, "mSaveButton"); });
                 }
                 return f is ExportSetFiles.xExportCOAForm && Later(f, () =>
                 {
                     IList<COAExport> aRows = (IList<COAExport>)Field(f, "mCOAExport");
                     aRows.First(r => r.COAId == aAccount.Id).GLAccountNumber = "4000-" + sStamp;
+                    aRows.First(r => r.COAId == aLinked.Id).GLAccountNumber = "5000-" + sStamp;
+                    aRows.First(r => r.COAId == aLinked.Id).COAImportId = aQB.Id;
                     Press(f, "mSaveButton");
                 });
             });
+            Answer(() => new ExportSetFiles.cExportRun().StartExport(aPersMgr, aSet), f => f is ExportSetFiles.xExportDateFilter && Later(f, () => Press(f, "mUseFiltersButton")));
 
             COAExport aSaved = TestDatabase.Read<COAExport>(COAExport.ExportSetIdEntityColumn, aSet.Id).Single(r => r.COAId == aAccount.Id);
             Assert.Equal("4000-" + sStamp, aSaved.GLAccountNumber);
+            // The .iif file's ACCNT is the linked account's QuickBooks name, else the account's own name.
+            string aFile = Directory.GetFiles(ExportSettings.Default.ExportDirectory, aSet.Name + "_POS_*.iif").Single();
+            string[] aAccnt = File.ReadAllLines(aFile).Where(l => l.StartsWith("TRNS\t") || l.StartsWith("SPL\t")).Select(l => l.Split('\t')[4]).ToArray();
+            Assert.Equal(new[] { "Merchandise Sales", "QB Cost " + sStamp }, aAccnt.OrderBy(a => a));
         }
 
         #endregion

@@ -73,6 +73,11 @@ namespace WindowsApplication2.Tests
             PersistenceManager aPersMgr = TestDatabase.Login();
             string aName = "Exp" + sStamp;
             string aFolder = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
+            // A receiving from the store's vendor and one whose vendor code names no vendor.
+            ReportTests2.Store aStore = new ReportTests2.Store(aPersMgr);
+            aStore.Vendor.Company = "Co " + aStore.Tag;
+            ReceivingHeader.CreateMisc(aPersMgr, aStore.Location.LocationId, 2, 0, CommonUser.CurrentUser.EmployeeId, "None" + aStore.Tag).TotalCost = 3m;
+            Assert.Null(aPersMgr.SaveChanges().EntitiesWithErrors);
             try
             {
                 ImportExportTests.RunNewExportSet(aPersMgr, aName, "mUseFiltersButton", "simpleButton1");
@@ -81,7 +86,7 @@ namespace WindowsApplication2.Tests
                 List<ExportLog> aLog = TestDatabase.Read<ExportLog>("ExportSetId", aSet.Id);
                 Assert.DoesNotContain(aLog, l => l.IsError == true);
                 Assert.Single(Directory.GetFiles(aFolder, aName + "_POS_*.csv"));
-                Assert.Single(Directory.GetFiles(aFolder, aName + "_AP_*.csv"));
+                Assert.Single(File.ReadAllLines(Directory.GetFiles(aFolder, aName + "_AP_*.csv").Single()), l => l.Contains(",Co " + aStore.Tag + ","));
                 Assert.Single(TestDatabase.Read<ExportHistory>("ExportSetId", aSet.Id));
                 Assert.Contains(aLog, l => l.Event == "No cutoff date selected, or export canceled by user.");
             }

@@ -356,6 +356,9 @@ namespace Model
             aQty.Description = aQty.Inventory == null ? null : aQty.Inventory.Description;
             aQty.ItemNum_Description = aQty.Inventory.IsNullEntity ? null : aQty.Inventory.ItemNum + " " + aQty.Inventory.Description;
             aQty.StoreName = aQty.InvGroup == null ? null : aQty.InvGroup.DisplayName;
+            aQty.Size = aQty.Inventory.Size;
+            aQty.Attribute = aQty.Inventory.Attribute;
+            aQty.Category = aQty.Inventory.Categories.IsNullEntity ? null : aQty.Inventory.Categories.Description;
             aQty.LocationOHQty = pLocationOHQty;
             aQty.OnOrderQty = 0;
             aQty.CompanyCode = pCompanyCode;

@@ -260,6 +260,40 @@ namespace WindowsApplication2.Tests
             Assert.Same(Dialogs.Field<XtraTabPage>(aBi, "mSalesTP"), aTabs.SelectedTabPage);
         }
 
+        [Fact]
+        public void TheInventoryPageListsAStockedItemUnderItsCategorySizeAndAttributeAndUnderTheCategoryGivenInTheItemEditor()
+        {
+            // An item of a department and category, size XL and attribute Red, in stock at a store.
+            PersistenceManager aPersMgr = TestDatabase.Login();
+            Inventory aItem = InventoryTests.NewItem(aPersMgr);
+            aItem.Size = "XL";
+            aItem.Attribute = "Red";
+            InvGroup aStore = InvGroup.CreateDemo(aPersMgr, TestDatabase.CompanyCode, null, null);
+            CompanyLocation aLocation = CompanyLocation.CreateDemo(aPersMgr, TestDatabase.CompanyCode, null, aStore.InvGroupId);
+            InvStoreQuantity.Create(aPersMgr, aLocation.LocationId, aStore.InvGroupId, aItem.ItemNum, 5, TestDatabase.CompanyCode, 0, 0, false);
+            Categories aNewCategory = Categories.Create(aPersMgr, TestDatabase.Unique("Catg"), 0, aItem.DepartmentCode.Value, TestDatabase.CompanyCode);
+            Assert.Null(aPersMgr.SaveChanges().EntitiesWithErrors);
+
+            xMainForm aForm = OpenMainWindow();
+            Click(aForm, "barBetaReports");
+            xReportPivot_UC aBi = (xReportPivot_UC)Dialogs.Field<XtraTabPage>(aForm, "mBetaReports").Controls[0];
+            Dialogs.Field<ListBoxControl>(aBi, "mReports_LBC").SelectedItem = "Inventory";
+            // Loads the page and reads the item's row among the rows the pivot grid is bound to.
+            Func<string> aListed = () =>
+            {
+                Assert.Empty(Dialogs.Run(() => Call(aBi, "mLoadButton_Click", null, EventArgs.Empty)));
+                object aPivotUC = Dialogs.Field<object>(Dialogs.Field<object>(aBi, "mInventoryTP"), "mPivotUC");
+                BindingSource aSource = (BindingSource)Dialogs.Field<PivotGridControl>(aPivotUC, "pivotGridControl1").DataSource;
+                return ((System.Collections.IEnumerable)aSource.DataSource).Cast<Helper_Classes.cPivotDataInventory>()
+                    .Where(r => r.Sku == aItem.Sku).Select(r => r.Category + " " + r.Size + " " + r.Attribute).Single();
+            };
+            Assert.Equal(aItem.Categories.Description + " XL Red", aListed());
+
+            // The item's category changed in the item editor: listed under the new one.
+            InventoryTests.EditItem(aPersMgr, aItem, f => Dialogs.Find<LookUpEdit>(f, "mCategoriesLookUpEdit").EditValue = aNewCategory.CategoryCode);
+            Assert.Equal(aNewCategory.Description + " XL Red", aListed());
+        }
+
         [Theory]
         [InlineData("Inventory")]
         [InlineData("Employees")]

@@ -120,7 +120,7 @@ namespace WindowsApplication2.Tests
             aStore.DisplayName = Unique("Store");
             CompanyLocation.CreateDemo(aPersMgr, TestDatabase.CompanyCode, null, aStore.InvGroupId);
             Assert.Null(aPersMgr.SaveChanges().EntitiesWithErrors);
-            string aDesc = Unique("Item"), aBarcode = Unique("BC");
+            string aDesc = Unique("Item"), aBarcode = Unique("BC"), aListed = null;
             int aEdits = 0;
 
             xInventoryList aList = new xInventoryList(aPersMgr, CommonUser.CurrentUser.CompanyInfo, 800, 600, 0, 0);
@@ -134,6 +134,9 @@ namespace WindowsApplication2.Tests
                         Find<Control>(f, "mSearchTE").Text = aDesc;
                         ClickNamed(f, "mRefreshButton");
                         ClickNamed(f, "mEditButton");
+                        ClickNamed(f, "mRefreshButton");
+                        GridView aView = View(f, "mGridControl");
+                        aListed = (string)aView.GetRowCellValue(aView.FocusedRowHandle, "DeptName");
                         ClickNamed(f, "mCloseButton");
                     });
                 }
@@ -187,6 +190,9 @@ namespace WindowsApplication2.Tests
             Inventory aItem = Read<Inventory>("Description", aDesc).Single();
             Assert.Equal(12.5m, aItem.Price);
             Assert.Equal(aDepartment.DepartmentCode, aItem.DepartmentCode);
+            // The item of a category keeps its department's name on its row and in the list.
+            Assert.Equal(aDepartment.Description, aItem["DeptName"]);
+            Assert.Equal(aDepartment.Description, aListed);
             Assert.Equal(aVendor.VendorCode, aItem.VendorCode);
             List<string> aBarcodes = Read<Barcodes>("ItemNum", aItem.ItemNum).Select(b => b.Barcode.Trim()).ToList();
             Assert.Contains(aItem.Sku.Trim(), aBarcodes);

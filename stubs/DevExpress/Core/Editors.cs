@@ -684,6 +684,7 @@ namespace DevExpress.XtraEditors
     {
         protected object mEditValue;
         protected bool mSyncing;
+        private string mShownText = string.Empty;
 
         protected abstract RepositoryItemPopupBase PopupProperties { get; }
 
@@ -765,6 +766,17 @@ namespace DevExpress.XtraEditors
 
         /// <summary>Shows the current EditValue without raising value events.</summary>
         protected abstract void ShowValue();
+
+        /// <summary>A list-only box raises no TextChanged for the row it shows: raised here, after EditValueChanged, as the editors do.</summary>
+        protected override void OnSelectedIndexChanged(EventArgs e)
+        {
+            base.OnSelectedIndexChanged(e);
+            if (DropDownStyle == ComboBoxStyle.DropDownList && Text != mShownText)
+            {
+                mShownText = Text;
+                OnTextChanged(e);
+            }
+        }
 
         protected override void OnDropDownClosed(EventArgs e)
         {

@@ -177,14 +177,15 @@ namespace WindowsApplication2.Helper_Classes
         }
 
         /// <summary>
-        /// Builds one query rooted at the current company. Its subqueries and spans load inventory
-        /// with store quantities, the filtered groups, their locations, and the receipts, POs and
-        /// receivings in the date range, all in one round trip. The returned CompanyInfo becomes
-        /// mCompany, and the related entities stay in the manager's cache.
+        /// Loads the current company with its inventory and store quantities, the filtered groups
+        /// with their locations, and those locations' receipts, POs and receivings in the date range
+        /// with their lines. A subquery only keeps the rows that have such related rows, so these are
+        /// spans and queries of their own. The returned CompanyInfo becomes mCompany, and the related
+        /// entities stay in the manager's cache.
         /// </summary>
         private void PreloadData()
         {
-            //Setup SQL Query to load all required data at one time.
+            //Setup SQL Queries to load all required data.
             RdbQuery mLocationQuery;
 
             mLocationQuery = new RdbQuery(typeof(CompanyInfo));
@@ -194,21 +195,21 @@ namespace WindowsApplication2.Helper_Classes
             #region Subqueries
 
             //Inventory Level
-            RdbSubquery mInventorySubQuery = mLocationQuery.AddSubquery(EntityRelations.CompanyInfo_Inventory);
-            mInventorySubQuery.AddSpan(EntityRelations.Inventory_InvStoreQuantity);
+            mLocationQuery.AddSpan(EntityRelations.CompanyInfo_Inventory, EntityRelations.Inventory_InvStoreQuantity);
 
             //Inv Group Level
-            RdbSubquery mInvGroupLevelQuery = mLocationQuery.AddSubquery(EntityRelations.CompanyInfo_InvGroup);
+            RdbQuery mInvGroupLevelQuery = new RdbQuery(typeof(InvGroup));
             // Only groups listed in the group filter are loaded. If the list is empty, the In
             // clause matches no groups, so no locations or documents are loaded under them.
             mInvGroupLevelQuery.AddClause("InvGroupId",
                             EntityQueryOp.In, CompanySettings.Default.mInvGroupFilter);
 
             //Location Level
-            RdbSubquery mLocationLevelQuery = mInvGroupLevelQuery.AddSubquery(EntityRelations.InvGroup_CompanyLocation);
+            mInvGroupLevelQuery.AddSpan(EntityRelations.InvGroup_CompanyLocation);
 
             //Receipt Level
-            RdbSubquery mReceiptsSubQuery = mLocationLevelQuery.AddSubquery(EntityRelations.CompanyLocation_ReceiptHeader);
+            RdbQuery mReceiptsSubQuery = new RdbQuery(typeof(ReceiptHeader));
+            mReceiptsSubQuery.AddSubquery(EntityRelations.CompanyLocation_ReceiptHeader).AddClause("InvGroupId", EntityQueryOp.In, CompanySettings.Default.mInvGroupFilter);
             // Between includes both ends. A receipt stamped exactly at mEndTime is included, and
             // so is one stamped exactly at mStartTime.
             mReceiptsSubQuery.AddClause("ReceiptDateTime",
@@ -218,13 +219,15 @@ namespace WindowsApplication2.Helper_Classes
             mReceiptsSubQuery.AddSpan(EntityRelations.ReceiptHeader_ReceiptDetail);
 
             //PO Level
-            RdbSubquery mPOSubQuery = mLocationLevelQuery.AddSubquery(EntityRelations.CompanyLocation_POHeader);
+            RdbQuery mPOSubQuery = new RdbQuery(typeof(POHeader));
+            mPOSubQuery.AddSubquery(EntityRelations.CompanyLocation_POHeader).AddClause("InvGroupId", EntityQueryOp.In, CompanySettings.Default.mInvGroupFilter);
             mPOSubQuery.AddClause("OrderDateTime",
                                                         EntityQueryOp.Between, new object[] { mStartTime, mEndTime });
             mPOSubQuery.AddSpan(EntityRelations.POHeader_PODetail);
 
             //Receiving Level
-            RdbSubquery mReceivingSubQuery = mLocationLevelQuery.AddSubquery(EntityRelations.CompanyLocation_ReceivingHeader);
+            RdbQuery mReceivingSubQuery = new RdbQuery(typeof(ReceivingHeader));
+            mReceivingSubQuery.AddSubquery(EntityRelations.CompanyLocation_ReceivingHeader).AddClause("InvGroupId", EntityQueryOp.In, CompanySettings.Default.mInvGroupFilter);
             mReceivingSubQuery.AddClause("ReceiveDateTime",
                                                         EntityQueryOp.Between, new object[] { mStartTime, mEndTime });
             mReceivingSubQuery.AddSpan(EntityRelations.ReceivingHeader_ReceivingDetail);
@@ -232,6 +235,10 @@ namespace WindowsApplication2.Helper_Classes
             #endregion
 
             mCompany = mPersMgr.GetEntity<CompanyInfo>(mLocationQuery);
+            foreach (RdbQuery mLevelQuery in new RdbQuery[] { mInvGroupLevelQuery, mReceiptsSubQuery, mPOSubQuery, mReceivingSubQuery })
+            {
+                mPersMgr.GetEntities(mLevelQuery);
+            }
         }
 
         private void LoadInventory()

@@ -93,24 +93,58 @@ namespace WindowsApplication2.Tests
             Assert.EndsWith("S" + tStore.Tag + " Item " + tStore.Tag + " 3 13 10 2.00 5.00 6.00 15.00 60.00% 0.00 23.08", ReportTests2.Line(new List<string> { tSection }, "Item " + tStore.Tag));
         }
 
+        /// <summary>
+        /// Runs Stock/Sales for pStores alone over the day pDay, with no error shown, and gives each store's
+        /// rows the pivot grid is bound to (source, on hand, sold, ordered, back-ordered, received), sorted.
+        /// </summary>
+        private static string[] StockSales(xReportList_UC pList, DateTime pDay, params ReportTests2.Store[] pStores)
+        {
+            List<Helper_Classes.cStockSalesData> tRows = new List<Helper_Classes.cStockSalesData>();
+            List<string> tShown = ReportTests2.Press(pList, "mStockSales_BE", f =>
+            {
+                if (f is xFilterForm9)
+                {
+                    BindingSource tGroups = Field<BindingSource>(f, "mInvGroupBS");
+                    for (int i = 0; i < tGroups.Count; i++) Field<ListBox>(f, "mInvGroupLB").SetSelected(i, pStores.Any(s => s.Group.InvGroupId == ((InvGroup)tGroups[i]).InvGroupId));
+                    Field<DevExpress.XtraEditors.DateEdit>(f, "mDateFilter1start").EditValue = pDay;
+                    Field<DevExpress.XtraEditors.DateEdit>(f, "mDateFilter1end").EditValue = pDay.AddDays(1).AddMilliseconds(-1);
+                    return false;
+                }
+                if (!(f is xStockSalesPivot)) return false;
+                BindingSource tSource = (BindingSource)((DevExpress.XtraPivotGrid.PivotGridControl)Field(f, "pivotGridControl1")).DataSource;
+                if (tSource != null) tRows.AddRange(((System.Collections.IEnumerable)tSource.DataSource).Cast<Helper_Classes.cStockSalesData>());
+                return false;
+            });
+            Assert.DoesNotContain(tShown, t => t.StartsWith("Unable"));
+            return pStores.Select(s => string.Join("|", tRows.Where(r => r.StoreName == "Store " + s.Tag)
+                .Select(r => r.Source + " " + r.QtyOnHand + " " + r.QtySold + " " + r.QtyOrdered + " " + r.QtyBackOrdered + " " + r.QtyReceived).OrderBy(r => r))).ToArray();
+        }
+
         [Fact]
         public void StockSalesPivotHoldsTheStoresStockSaleOrderAndReceipt()
         {
             xReportList_UC tList;
             ReportTests2.Store tStore = ReportTests2.Start(out tList);
-            List<string> tRows = new List<string>();
-            ReportTests2.Press(tList, "mStockSales_BE", f =>
-            {
-                if (!(f is xStockSalesPivot)) return false;
-                // The rows the pivot grid is bound to.
-                BindingSource tSource = (BindingSource)((DevExpress.XtraPivotGrid.PivotGridControl)Field(f, "pivotGridControl1")).DataSource;
-                foreach (Helper_Classes.cStockSalesData tRow in (System.Collections.IEnumerable)tSource.DataSource)
-                {
-                    if (tRow.StoreName == "Store " + tStore.Tag) tRows.Add(tRow.Source + " " + tRow.QtyOnHand + " " + tRow.QtySold + " " + tRow.QtyOrdered + " " + tRow.QtyBackOrdered + " " + tRow.QtyReceived);
-                }
-                return false;
-            });
-            Assert.Equal(new[] { " 10    ", "Purchasing   4 3 ", "Receipt  3   ", "Receiving     1" }, tRows.OrderBy(r => r).ToArray());
+            Assert.Equal(new[] { " 10    |Purchasing   4 3 |Receipt  3   |Receiving     1" }, StockSales(tList, DateTime.Today, tStore));
+
+            // Sales at North and South today, North's order; South's order and both receivings two days ago.
+            PersistenceManager tPersMgr = tStore.Item.PersistenceManager;
+            ReportTests2.Store tNorth = new ReportTests2.Store(tPersMgr), tSouth = new ReportTests2.Store(tPersMgr);
+            tPersMgr.GetEntities<POHeader>(QueryStrategy.CacheOnly).Single(h => h.LocationId == tSouth.Location.LocationId).OrderDateTime = DateTime.Now.AddDays(-2);
+            Func<ReportTests2.Store, ReceivingHeader> tReceiving = s => tPersMgr.GetEntities<ReceivingHeader>(QueryStrategy.CacheOnly).Single(h => h.LocationId == s.Location.LocationId);
+            tReceiving(tNorth).ReceiveDateTime = tReceiving(tSouth).ReceiveDateTime = DateTime.Now.AddDays(-2);
+            Assert.Null(tPersMgr.SaveChanges().EntitiesWithErrors);
+            // The pivot runs on a manager of its own holding just the stores the filter form lists, so it shows what its preload brings in.
+            PersistenceManager tOwn = TestDatabase.Login();
+            tOwn.GetEntities<InvGroup>();
+            xReportList_UC tOwnList = new xReportList_UC(tOwn);
+            Assert.Equal(new[] { " 10    |Purchasing   4 3 |Receipt  3   ", " 10    |Receipt  3   " }, StockSales(tOwnList, DateTime.Today, tNorth, tSouth));
+            // The only receiving of the day at South, which has no order in it.
+            tReceiving(tSouth).ReceiveDateTime = DateTime.Now;
+            Assert.Null(tPersMgr.SaveChanges().EntitiesWithErrors);
+            Assert.Equal(new[] { " 10    |Purchasing   4 3 |Receipt  3   ", " 10    |Receipt  3   |Receiving     1" }, StockSales(tOwnList, DateTime.Today, tNorth, tSouth));
+            // A period with no documents: on hand only.
+            Assert.Equal(new[] { " 10    ", " 10    " }, StockSales(tOwnList, DateTime.Today.AddDays(-10), tNorth, tSouth));
         }
 
         #endregion

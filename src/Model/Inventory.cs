@@ -724,8 +724,8 @@ namespace Model
 
         #region Shown names
 
-        // Nothing stores these when an item is saved (the editor sets only the codes); the lists,
-        // the editor and the reports show them, so an empty column is taken from the related rows.
+        // Only the editor's category stores a department name (otherwise it sets only the codes); the
+        // lists, the editor and the reports show them, so an empty column is taken from the related rows.
 
         public override string DeptName
         {

@@ -169,15 +169,10 @@ namespace WindowsApplication2
                 mEditItem.MarkupCost = cConvert.ToDecimalVar(textMarkupCost.Text);
                 mEditItem.MarkupCostPerc = cConvert.ToDecimalVar(textMarkupCostPerc.Text);
                 mEditItem.MarkupCostMaintain = checkMarkupCostMaintain.Checked;
-                // The store rows keep the item's text (the JIT window groups them by it, the
-                // inventory BI lists their category, size and attribute), so they follow an edited item.
+                // The store rows keep the item's texts, so they follow an edited item.
                 foreach (InvStoreQuantity vQty in mEditItem.InvStoreQuantities)
                 {
-                    vQty.Description = mEditItem.Description;
-                    vQty.ItemNum_Description = mEditItem.ItemNum + " " + mEditItem.Description;
-                    vQty.Size = mEditItem.Size;
-                    vQty.Attribute = mEditItem.Attribute;
-                    vQty.Category = mEditItem.Categories.IsNullEntity ? null : mEditItem.Categories.Description;
+                    vQty.TakeItemTexts(mEditItem);
                 }
             }
             // Always written, whatever the debug settings.

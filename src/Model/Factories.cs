@@ -353,12 +353,8 @@ namespace Model
             aQty.InvGroupId = pInvGroupId;
             aQty.ItemNum = pItemNum;
             aQty.Barcode = aQty.Inventory == null ? null : aQty.Inventory.Sku;
-            aQty.Description = aQty.Inventory == null ? null : aQty.Inventory.Description;
-            aQty.ItemNum_Description = aQty.Inventory.IsNullEntity ? null : aQty.Inventory.ItemNum + " " + aQty.Inventory.Description;
+            aQty.TakeItemTexts(aQty.Inventory);
             aQty.StoreName = aQty.InvGroup == null ? null : aQty.InvGroup.DisplayName;
-            aQty.Size = aQty.Inventory.Size;
-            aQty.Attribute = aQty.Inventory.Attribute;
-            aQty.Category = aQty.Inventory.Categories.IsNullEntity ? null : aQty.Inventory.Categories.Description;
             aQty.LocationOHQty = pLocationOHQty;
             aQty.OnOrderQty = 0;
             aQty.CompanyCode = pCompanyCode;
@@ -368,6 +364,19 @@ namespace Model
             aQty.ModifyDate = System.DateTime.Now;
             aQty.AddToManager();
             return aQty;
+        }
+
+        /// <summary>
+        /// Takes the item's texts that the store row keeps: the JIT window groups the rows by them and the
+        /// inventory BI lists their category, size and attribute (a missing item leaves them empty).
+        /// </summary>
+        public void TakeItemTexts(Inventory pItem)
+        {
+            Description = pItem.Description;
+            ItemNum_Description = pItem.IsNullEntity ? null : pItem.ItemNum + " " + pItem.Description;
+            Size = pItem.Size;
+            Attribute = pItem.Attribute;
+            Category = pItem.CategoryName;
         }
 
         /// <summary>The item's department (through the item).</summary>

@@ -558,6 +558,7 @@ namespace WindowsApplication2.Tests
             aSet.Name = "Coa" + sStamp;
             Assert.True(aPersMgr.SaveChanges().Ok);
             ExportSettings.Default.ExportDirectory = Path.GetDirectoryName(WriteFile("coa.txt", ""));
+            string[] aShown = null;
 
             Answer(() => ExportSetFiles.xExportSetEdit.ShowForm(aPersMgr, aSet), f =>
             {
@@ -571,6 +572,8 @@ namespace WindowsApplication2.Tests
                     aRows.First(r => r.COAId == aAccount.Id).GLAccountNumber = "4000-" + sStamp;
                     aRows.First(r => r.COAId == aLinked.Id).GLAccountNumber = "5000-" + sStamp;
                     aRows.First(r => r.COAId == aLinked.Id).COAImportId = aQB.Id;
+                    // The linked account's row as the grid shows it: Account, GL Account Number, Account Name, Linked Account.
+                    aShown = Field<DevExpress.XtraGrid.GridControl>(f, "gridControl1").GetPrintRows().Single(r => r[1] == "5000-" + sStamp);
                     Press(f, "mSaveButton");
                 });
             });
@@ -578,6 +581,7 @@ namespace WindowsApplication2.Tests
 
             COAExport aSaved = TestDatabase.Read<COAExport>(COAExport.ExportSetIdEntityColumn, aSet.Id).Single(r => r.COAId == aAccount.Id);
             Assert.Equal("4000-" + sStamp, aSaved.GLAccountNumber);
+            Assert.Equal(new[] { "Cost of Goods Sold", "5000-" + sStamp, "Cost of Goods Sold", "QB Cost " + sStamp }, aShown);
             // The .iif file's ACCNT is the linked account's QuickBooks name, else the account's own name.
             string aFile = Directory.GetFiles(ExportSettings.Default.ExportDirectory, aSet.Name + "_POS_*.iif").Single();
             string[] aAccnt = File.ReadAllLines(aFile).Where(l => l.StartsWith("TRNS\t") || l.StartsWith("SPL\t")).Select(l => l.Split('\t')[4]).ToArray();

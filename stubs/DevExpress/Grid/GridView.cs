@@ -972,7 +972,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         private static string FormatValue(GridColumn pColumn, object pValue)
         {
-            if (pColumn.ColumnEdit != null && !(pColumn.ColumnEdit is RepositoryItemTextEdit && pColumn.ColumnEdit.DisplayFormat.FormatType == FormatType.None))
+            if (pColumn.ColumnEdit != null && (pColumn.ColumnEdit is RepositoryItemLookUpEditBase || !(pColumn.ColumnEdit is RepositoryItemTextEdit && pColumn.ColumnEdit.DisplayFormat.FormatType == FormatType.None)))
             {
                 return pColumn.ColumnEdit.GetDisplayText(pValue);
             }

@@ -6,6 +6,7 @@ using DevExpress.XtraEditors;
 using IdeaBlade.Persistence;
 using Model;
 using WindowsApplication2.Helper_Classes;
+using WindowsApplication2.Settings;
 
 namespace WindowsApplication2
 {
@@ -57,7 +58,8 @@ namespace WindowsApplication2
 
         /// <summary>
         /// No selection means every store. The location ids of the chosen stores go to
-        /// mCompanyStoreNums and mLocationFilter, their group ids to mInvGroupFilter.
+        /// mCompanyStoreNums and mLocationFilter, their group ids to mInvGroupFilter. The stores also go
+        /// to FilterSettings, with no grouping, for the Reports page's Bottom Sellers.
         /// </summary>
         private bool SetStoreFilter()
         {
@@ -75,6 +77,11 @@ namespace WindowsApplication2
             CompanySettings.Default.mInvGroupFilter = tGroups;
             CompanySettings.Default.mLocationFilter = tLocations;
             CompanySettings.Default.mCompanyStoreNums = tLocations;
+            FilterSettings.Default.InvGroupList = tSelected;
+            FilterSettings.Default.DepartmentList = new ArrayList();
+            FilterSettings.Default.CategoryList = new ArrayList();
+            FilterSettings.Default.VendorList = new ArrayList();
+            FilterSettings.Default.GroupBy = "None";
             return true;
         }
 
@@ -85,6 +92,7 @@ namespace WindowsApplication2
                 CompanySettings.Default.mFilterTopCountItems = (int)mTopCount.Value;
                 mResult = true;
                 CompanySettings.Default.Save();
+                FilterSettings.Default.Save();
                 this.DialogResult = DialogResult.OK;
             }
         }

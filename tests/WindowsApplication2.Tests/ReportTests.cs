@@ -16,7 +16,8 @@ namespace WindowsApplication2.Tests
 
         /// <summary>
         /// One store of its own with one item (cost 4, price 10, 2 on hand, minimum 5) and one
-        /// cash sale of 3 of it today; the names carry a tag no other run uses.
+        /// cash sale of 3 of it today; the names carry a tag no other run uses. pAnother makes one
+        /// more such store on the first store's persistence manager.
         /// </summary>
         private class Store
         {
@@ -29,13 +30,13 @@ namespace WindowsApplication2.Tests
 
         private static Store sStore;
 
-        private static Store MakeStore()
+        private static Store MakeStore(bool pAnother = false)
         {
-            if (sStore != null)
+            if (sStore != null && !pAnother)
             {
                 return sStore;
             }
-            PersistenceManager aPersMgr = TestDatabase.Login();
+            PersistenceManager aPersMgr = pAnother ? sStore.PersMgr : TestDatabase.Login();
             Store aStore = new Store { PersMgr = aPersMgr, Tag = "R" + DateTime.Now.Ticks % 100000000 };
             aStore.StoreName = "Store " + aStore.Tag;
             // Store ids are ten characters, blank padded, as the program's reports compare them.
@@ -98,7 +99,7 @@ namespace WindowsApplication2.Tests
                 if (!aIds.Contains(aEach.LocationId)) aIds.Add(aEach.LocationId);
             }
             CompanySettings.Default.mCompanyStoreNums = aIds;
-            sStore = aStore;
+            if (!pAnother) sStore = aStore;
             return aStore;
         }
 
@@ -120,12 +121,13 @@ namespace WindowsApplication2.Tests
         }
 
         /// <summary>
-        /// Answers a filter form as a user would: today as the range, every store, a top count
-        /// that keeps every item, then Use Filters.
+        /// Answers a filter form as a user would: today as the range, every store (or what pPick
+        /// chooses), a top count that keeps every item, then Use Filters.
         /// </summary>
-        private static bool AnswerFilter(Form pForm, DateTime pStart, DateTime pEnd)
+        private static bool AnswerFilter(Form pForm, DateTime pStart, DateTime pEnd, Action<Form> pPick = null)
         {
             if (!pForm.GetType().Name.StartsWith("xFilterForm")) return false;
+            if (pPick != null) pPick(pForm);
             SetValue(pForm, "mDateFilter1start", pStart);
             SetValue(pForm, "mDateFilter1end", pEnd);
             SetValue(pForm, "mTopCount", 100000m);
@@ -137,7 +139,7 @@ namespace WindowsApplication2.Tests
         /// Clicks a button of the report list and answers its windows; returns the preview's text
         /// (null when none opened) and the messages shown.
         /// </summary>
-        private static string RunButton(string pButton, out List<string> pShown)
+        private static string RunButton(string pButton, out List<string> pShown, Action<Form> pPick = null)
         {
             Store aStore = MakeStore();
             xReportList_UC aList = new xReportList_UC(aStore.PersMgr);
@@ -169,7 +171,7 @@ namespace WindowsApplication2.Tests
                         aPreview = aPreviewForm.PreviewText;
                         return false;
                     }
-                    return AnswerFilter(aForm, DateTime.Today, DateTime.Today.AddDays(1).AddMilliseconds(-1));
+                    return AnswerFilter(aForm, DateTime.Today, DateTime.Today.AddDays(1).AddMilliseconds(-1), pPick);
                 });
             }
             finally
@@ -180,10 +182,10 @@ namespace WindowsApplication2.Tests
             return aPreview;
         }
 
-        private static string Preview(string pButton)
+        private static string Preview(string pButton, Action<Form> pPick = null)
         {
             List<string> aShown;
-            string aPreview = RunButton(pButton, out aShown);
+            string aPreview = RunButton(pButton, out aShown, pPick);
             Assert.True(aPreview != null, pButton + " showed no preview: " + string.Join(" | ", aShown));
             return aPreview;
         }
@@ -246,7 +248,28 @@ namespace WindowsApplication2.Tests
         public void BottomSellersReportShowsQuantitySalesAndCost()
         {
             Store aStore = MakeStore();
-            Assert.EndsWith("Widget " + aStore.Tag + " 3 30.00 12.00", Line(Preview("mBottomSellers_BE"), "Widget " + aStore.Tag));
+            Store aOther = MakeStore(true);
+            List<string> aShown;
+            // Sales by Item first, for the other store and its department: its filter settings must not
+            // reach Bottom Sellers.
+            RunButton("mSalesByItem_BE", out aShown, f =>
+            {
+                ListBox aStores = (ListBox)Find(f, "mInvGroupLB");
+                aStores.SetSelected(aStores.FindStringExact(aOther.StoreName), true);
+                ListBox aDepts = (ListBox)Find(f, "mGroupLB");
+                aDepts.SetSelected(aDepts.FindStringExact("Dept " + aOther.Tag), true);
+            });
+            string aPreview = Preview("mBottomSellers_BE", f =>
+            {
+                ListBox aStores = (ListBox)Find(f, "mInvGroupLB");
+                aStores.SetSelected(aStores.FindStringExact(aStore.StoreName), true);
+            });
+            Assert.EndsWith("Widget " + aStore.Tag + " 3 30.00 12.00", Line(aPreview, "Widget " + aStore.Tag));
+            Assert.DoesNotContain("Widget " + aOther.Tag, aPreview);
+            // No store picked: every store's items.
+            aPreview = Preview("mBottomSellers_BE");
+            Assert.EndsWith("Widget " + aStore.Tag + " 3 30.00 12.00", Line(aPreview, "Widget " + aStore.Tag));
+            Assert.EndsWith("Widget " + aOther.Tag + " 3 30.00 12.00", Line(aPreview, "Widget " + aOther.Tag));
         }
 
         [Fact]

@@ -144,11 +144,16 @@ namespace WindowsApplication2.Tests
             Assert.Null(tPersMgr.SaveChanges().EntitiesWithErrors);
 
             List<string> tRows = new List<string>();
+            Exception tError = null;
+            DialogResult tFirst = DialogResult.OK;
             ReportTests2.Press(tList, "buttonInvPastStock", f =>
             {
                 if (f is Filter_Forms.xFilterForm6a)
                 {
                     ((DevExpress.XtraEditors.DateEdit)Field(f, "mDateFilter1start")).DateTime = tDay;
+                    // Use Filters with no store picked leaves the form open, with no error and no report.
+                    tError = Record.Exception(() => ((Button)Field(f, "mUseFiltersButton")).PerformClick());
+                    tFirst = f.DialogResult;
                     ((DevExpress.XtraEditors.LookUpEdit)Field(f, "mInvGroup_LUE")).EditValue = tStore.Group.InvGroupId;
                     ((Button)Field(f, "mUseFiltersButton")).PerformClick();
                     return true;
@@ -160,6 +165,8 @@ namespace WindowsApplication2.Tests
                     return tRows.Count > 0;
                 });
             });
+            Assert.Null(tError);
+            Assert.Equal(DialogResult.None, tFirst);
             Assert.Equal(new[] { "B" + tStore.Tag + " Store " + tStore.Tag + " 8", "C" + tStore.Tag + " Store " + tStore.Tag + " 10", "S" + tStore.Tag + " Store " + tStore.Tag + " 7" },
                 tRows.OrderBy(r => r).ToArray());
         }

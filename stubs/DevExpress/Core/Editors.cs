@@ -950,6 +950,12 @@ namespace DevExpress.XtraEditors
             set { mProperties.ReadOnly = value; }
         }
 
+        /// <summary>The shown row's text; with no row for EditValue, Properties.NullText, as the box shows.</summary>
+        public override string Text
+        {
+            get { return ItemIndex < 0 ? mProperties.NullText : base.Text; }
+        }
+
         #endregion
 
         #region Methods
@@ -1051,6 +1057,16 @@ namespace DevExpress.XtraEditors
                 ShowValue();
             }
             base.OnSelectedIndexChanged(e);
+        }
+
+        /// <summary>A box showing no row shows Properties.NullText.</summary>
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            if (SelectedIndex < 0)
+            {
+                TextRenderer.DrawText(e.Graphics, mProperties.NullText, Font, new Rectangle(2, 0, Width - SystemInformation.VerticalScrollBarWidth - 4, Height), ForeColor, TextFormatFlags.VerticalCenter);
+            }
         }
 
         protected override void OnKeyDown(KeyEventArgs e)

@@ -352,9 +352,9 @@ namespace Model
             aQty.LocationId = pLocationId;
             aQty.InvGroupId = pInvGroupId;
             aQty.ItemNum = pItemNum;
-            aQty.Barcode = aQty.Inventory == null ? null : aQty.Inventory.Sku;
+            aQty.Barcode = aQty.Inventory.Sku;
             aQty.TakeItemTexts(aQty.Inventory);
-            aQty.StoreName = aQty.InvGroup == null ? null : aQty.InvGroup.DisplayName;
+            aQty.StoreName = aQty.InvGroup.DisplayName;
             aQty.LocationOHQty = pLocationOHQty;
             aQty.OnOrderQty = 0;
             aQty.CompanyCode = pCompanyCode;
@@ -674,7 +674,7 @@ namespace Model
             {
                 aHeader.WkstName = aStation.StoreNum;
                 aHeader.StationName = aStation.StoreNum;
-                aHeader.StoreName = aStation.InvGroup == null ? null : aStation.InvGroup.DisplayName;
+                aHeader.StoreName = aStation.InvGroup.DisplayName;
                 aHeader.ReceiptNumFull = (aStation.StoreNum ?? "").Trim() + "-" + pReceiptNum.ToString();
             }
             return aHeader;

@@ -130,7 +130,7 @@ namespace Model
         }
     }
 
-    public class ItemSalesStats
+    public class ItemSalesStats : System.IComparable
     {
         public string Description { get; set; }
         public decimal? ExtCost { get; set; }
@@ -138,6 +138,12 @@ namespace Model
         public decimal? Quantity { get; set; }
         public decimal? SaleDollars { get; set; }
         public string Sku { get; set; }
+
+        /// <summary>Entries sort by item number, the order ItemFiltering gives them.</summary>
+        public int CompareTo(object pOther)
+        {
+            return System.Nullable.Compare(ItemNum, ((ItemSalesStats)pOther).ItemNum);
+        }
     }
 
     public class POReport

@@ -26,6 +26,7 @@ namespace WindowsApplication2.Tests
             public string StoreName;
             public string LocationId;
             public Inventory Item;
+            public long GroupId;
         }
 
         private static Store sStore;
@@ -49,6 +50,7 @@ namespace WindowsApplication2.Tests
             aLocation.StoreNum = aStore.Tag;
             aPersMgr.SaveChanges();
             aLocation.InvGroupId = aGroup.InvGroupId;
+            aStore.GroupId = aGroup.InvGroupId;
 
             Departments aDept = Departments.Create(aPersMgr, "Dept " + aStore.Tag, TestDatabase.CompanyCode);
             aPersMgr.SaveChanges();
@@ -101,6 +103,26 @@ namespace WindowsApplication2.Tests
             CompanySettings.Default.mCompanyStoreNums = aIds;
             if (!pAnother) sStore = aStore;
             return aStore;
+        }
+
+        /// <summary>
+        /// One more item per quantity at the store (cost 4, price 10), named "Sold" and the
+        /// quantity, sold today on one more receipt.
+        /// </summary>
+        private static void Sell(Store pStore, params int[] pQuantities)
+        {
+            PersistenceManager aPersMgr = pStore.PersMgr;
+            ReceiptHeader aHeader = ReceiptHeader.Create(aPersMgr, pStore.LocationId, 1002);
+            foreach (int aQuantity in pQuantities)
+            {
+                Inventory aItem = Inventory.Create(aPersMgr, "Sold" + aQuantity + " " + pStore.Tag, "SKU" + aQuantity + pStore.Tag, TestDatabase.CompanyCode, 5, false, 0);
+                aItem.Price = 10m;
+                aItem.Cost = 4m;
+                aPersMgr.SaveChanges();
+                InvStoreQuantity.Create(aPersMgr, pStore.LocationId, pStore.GroupId, aItem.ItemNum, 2, TestDatabase.CompanyCode, 5, 10, true);
+                ReceiptDetail.Create(aPersMgr, aHeader, aItem, pStore.GroupId, aQuantity);
+            }
+            Assert.Null(aPersMgr.SaveChanges().EntitiesWithErrors);
         }
 
         private static Control Find(Control pParent, string pName)
@@ -163,22 +185,37 @@ namespace WindowsApplication2.Tests
                         Application.DoEvents();
                         System.Threading.Thread.Sleep(20);
                     }
-                }, DialogResult.Cancel, aForm =>
-                {
-                    PrintPreviewFormEx aPreviewForm = aForm as PrintPreviewFormEx;
-                    if (aPreviewForm != null)
-                    {
-                        aPreview = aPreviewForm.PreviewText;
-                        return false;
-                    }
-                    return AnswerFilter(aForm, DateTime.Today, DateTime.Today.AddDays(1).AddMilliseconds(-1), pPick);
-                });
+                }, DialogResult.Cancel, Answer(p => aPreview = p, pPick));
             }
             finally
             {
                 aHost.Close();
                 aHost.Dispose();
             }
+            return aPreview;
+        }
+
+        /// <summary>Answers the filter form (AnswerFilter) and hands the preview's text to pPreview.</summary>
+        private static Func<Form, bool> Answer(Action<string> pPreview, Action<Form> pPick)
+        {
+            return aForm =>
+            {
+                PrintPreviewFormEx aPreviewForm = aForm as PrintPreviewFormEx;
+                if (aPreviewForm != null)
+                {
+                    pPreview(aPreviewForm.PreviewText);
+                    return false;
+                }
+                return AnswerFilter(aForm, DateTime.Today, DateTime.Today.AddDays(1).AddMilliseconds(-1), pPick);
+            };
+        }
+
+        /// <summary>A Top / Bottom Sellers button of the main window, answered as RunButton does; returns the preview's text.</summary>
+        private static string MainPreview(xMainForm pMain, string pButton, Action<Form> pPick = null)
+        {
+            string aPreview = null;
+            List<string> aShown = MainWindowTests.Click(pMain, pButton, Answer(p => aPreview = p, pPick));
+            Assert.True(aPreview != null, pButton + " showed no preview: " + string.Join(" | ", aShown));
             return aPreview;
         }
 
@@ -270,6 +307,35 @@ namespace WindowsApplication2.Tests
             aPreview = Preview("mBottomSellers_BE");
             Assert.EndsWith("Widget " + aStore.Tag + " 3 30.00 12.00", Line(aPreview, "Widget " + aStore.Tag));
             Assert.EndsWith("Widget " + aOther.Tag + " 3 30.00 12.00", Line(aPreview, "Widget " + aOther.Tag));
+
+            // The main window's entries: three items sold at one store, two at another.
+            Store aThree = MakeStore(true);
+            Sell(aThree, 5, 1);
+            Sell(aOther, 2);
+            xMainForm aMain = MainWindowTests.OpenMainWindow();
+            // The main window's reports read the items and sales its async queries bring in.
+            PersistenceManager aMainPersMgr = Dialogs.Field<PersistenceManager>(aMain, "mPersMgr");
+            Func<string, int> aCached = t => aMainPersMgr.GetEntities<ReceiptDetail>(QueryStrategy.CacheOnly).Count(d => d.LocationId == t.PadRight(10))
+                + aMainPersMgr.GetEntities<Inventory>(QueryStrategy.CacheOnly).Count(i => (i.Description + "").EndsWith(" " + t));
+            DashboardTests.WaitFor(() => aCached(aThree.Tag) == 6 && aCached(aOther.Tag) == 4);
+            Action<Form> aPickThree = f =>
+            {
+                ListBox aStores = (ListBox)Find(f, "mInvGroupLB");
+                aStores.SetSelected(aStores.FindStringExact(aThree.StoreName), true);
+            };
+            Func<string, int> aAt = t => aPreview.IndexOf(t + " " + aThree.Tag);
+            aPreview = MainPreview(aMain, "TopSellersReportButton", aPickThree);
+            Assert.EndsWith("Sold5 " + aThree.Tag + " 5 50.00 20.00", Line(aPreview, "Sold5 " + aThree.Tag));
+            Assert.EndsWith("Sold1 " + aThree.Tag + " 1 10.00 4.00", Line(aPreview, "Sold1 " + aThree.Tag));
+            Assert.True(aAt("Sold5") < aAt("Widget") && aAt("Widget") < aAt("Sold1"), aPreview);
+            Assert.DoesNotContain(aOther.Tag, aPreview);
+            aPreview = MainPreview(aMain, "BottomSellersReportButton", aPickThree);
+            Assert.True(aAt("Sold1") < aAt("Widget") && aAt("Widget") < aAt("Sold5"), aPreview);
+            // No store picked: both stores' items.
+            aPreview = MainPreview(aMain, "TopSellersReportButton");
+            Assert.EndsWith("Sold5 " + aThree.Tag + " 5 50.00 20.00", Line(aPreview, "Sold5 " + aThree.Tag));
+            Assert.EndsWith("Sold2 " + aOther.Tag + " 2 20.00 8.00", Line(aPreview, "Sold2 " + aOther.Tag));
+            MainWindowTests.Call(aMain, "AsyncQueriesStopAll");
         }
 
         [Fact]

@@ -242,7 +242,7 @@ namespace WindowsApplication2.Wizards
                 }
                 else if (FieldName == "Description")
                 {
-                    colDescription2.Visible = true;
+                    colDescription5.Visible = true;
                 }
                 else if (FieldName == "Size")
                 {

@@ -146,8 +146,11 @@ namespace WindowsApplication2.Tests
 
         #region Imports
 
-        /// <summary>Runs a toolkit import of a file whose first line names the columns, through every wizard page.</summary>
-        internal static List<string> RunImport(string pButton, string pFile, PersistenceManager pPersMgr = null)
+        /// <summary>
+        /// Runs a toolkit import of a file whose first line names the columns, through every wizard
+        /// page; pResults reads the results page before the wizard closes.
+        /// </summary>
+        internal static List<string> RunImport(string pButton, string pFile, PersistenceManager pPersMgr = null, Action<Form> pResults = null)
         {
             return RunToolkit(pPersMgr ?? TestDatabase.Login(), pButton, pFile, f => f.GetType().Name.EndsWith("ImportWizard") && Later(f, () =>
             {
@@ -156,6 +159,7 @@ namespace WindowsApplication2.Tests
                 Press(f, "buttonSelectAll_Preview");
                 Press(f, "buttonNext_Preview");
                 Press(f, "buttonNext_Confirm");
+                pResults?.Invoke(f);
                 f.Close();
             }));
         }
@@ -190,11 +194,16 @@ namespace WindowsApplication2.Tests
             Barcodes.Create(aPersMgr, aBarcode, TestDatabase.CompanyCode, aOld.ItemNum);
             Assert.True(aPersMgr.SaveChanges().Ok);
 
+            // The second row's minimum is no number, so it is not imported: the results page lists it.
+            List<string[]> aResults = null;
             List<string> aShown = RunImport("buttonInventoryImport", WriteFile("invdup.csv",
-                "Item Number,Barcode,Description\r\n" +
-                "N" + sStamp + "," + aBarcode + ",NewItem" + sStamp + "\r\n"), aPersMgr);
+                "Item Number,Barcode,Description,Min\r\n" +
+                "N" + sStamp + "," + aBarcode + ",NewItem" + sStamp + ",1\r\n" +
+                "F" + sStamp + ",,BadItem" + sStamp + ",x\r\n"), aPersMgr,
+                f => aResults = ((DevExpress.XtraGrid.GridControl)Field(f, "mImportedGC")).GetPrintRows().ToList());
 
             Assert.True(FindOne<Inventory>(Inventory.DescriptionEntityColumn, "NewItem" + sStamp) != null, Said(aShown));
+            Assert.Contains(aResults, r => r.Contains("F" + sStamp) && r.Contains("BadItem" + sStamp));
             Barcodes aCode = TestDatabase.Read<Barcodes>(Barcodes.BarcodeEntityColumn, aBarcode).Single();
             Assert.Equal(FindOne<Inventory>(Inventory.SkuEntityColumn, "O" + sStamp).ItemNum, aCode.ItemNum);
         }

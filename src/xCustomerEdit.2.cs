@@ -29,6 +29,7 @@ namespace WindowsApplication2
         private EntityList<TaxGroups> mTaxGroups;
         private EntityList<ReferalType> mReferalTypes;
         private List<cCustomerAddress> lCustAddrDisp;
+        private List<cCustomerAddress> lCustAddrLoaded;
         private cServiceEditReturn aResult;
         private bool isAdd;
         private bool isNewRow;
@@ -185,6 +186,7 @@ namespace WindowsApplication2
             xZipTB_a.Text = aAddress == null ? "" : aAddress.Zip;
 
             lCustAddrDisp = new List<cCustomerAddress>();
+            lCustAddrLoaded = new List<cCustomerAddress>();
             if (!isAdd)
             {
                 RdbQuery aQuery = new RdbQuery(typeof(CustomerAddress));
@@ -192,6 +194,7 @@ namespace WindowsApplication2
                 foreach (CustomerAddress aCustAddress in mPersMgr.GetEntities<CustomerAddress>(aQuery))
                 {
                     lCustAddrDisp.Add(new cCustomerAddress(aCustAddress));
+                    lCustAddrLoaded.Add(new cCustomerAddress(aCustAddress));
                 }
             }
             mSecAddressBS.DataSource = lCustAddrDisp;
@@ -299,17 +302,33 @@ namespace WindowsApplication2
 
             foreach (cCustomerAddress aDisp in lCustAddrDisp)
             {
-                if (!aDisp.CustomerAddressId.HasValue)
+                CustomerAddress aCustAddress = null;
+                if (aDisp.CustomerAddressId.HasValue)
+                {
+                    RdbQuery aQuery = new RdbQuery(typeof(CustomerAddress));
+                    aQuery.AddClause(CustomerAddressDataRow.IdEntityColumn, EntityQueryOp.EQ, aDisp.CustomerAddressId.Value);
+                    aCustAddress = mPersMgr.GetEntity<CustomerAddress>(aQuery, QueryStrategy.CacheOnly);
+                }
+                else if (!string.IsNullOrWhiteSpace(aDisp.Address1))
+                {
+                    // A row typed in the grid's new-item row is added as the Customer Addresses window adds one.
+                    aCustAddress = cSetupForms.NewEntity<CustomerAddress>(mPersMgr, CustomerAddressDataRow.IdEntityColumn);
+                    aCustAddress.CustomerCode = bCustomer.CustomerCode;
+                    aCustAddress.Companycode = CommonUser.CurrentUser.CompanyCode;
+                }
+                if (aCustAddress == null)
                 {
                     continue;
                 }
-                RdbQuery aQuery = new RdbQuery(typeof(CustomerAddress));
-                aQuery.AddClause(CustomerAddressDataRow.IdEntityColumn, EntityQueryOp.EQ, aDisp.CustomerAddressId.Value);
-                CustomerAddress aCustAddress = mPersMgr.GetEntity<CustomerAddress>(aQuery, QueryStrategy.CacheOnly);
-                if (aCustAddress != null && aCustAddress.TaxGroupId != aDisp.TaxGroupId)
-                {
-                    aCustAddress.TaxGroupId = aDisp.TaxGroupId;
-                }
+                // Only the fields changed in the grid are written, so the others keep what the Customer
+                // Addresses window saved meanwhile.
+                cCustomerAddress aLoaded = lCustAddrLoaded.Find(l => l.CustomerAddressId == aDisp.CustomerAddressId) ?? new cCustomerAddress();
+                if (aDisp.Address1 != aLoaded.Address1) aCustAddress.Address1 = aDisp.Address1;
+                if (aDisp.Address2 != aLoaded.Address2) aCustAddress.Address2 = aDisp.Address2;
+                if (aDisp.City != aLoaded.City) aCustAddress.City = aDisp.City;
+                if (aDisp.State != aLoaded.State) aCustAddress.State = aDisp.State;
+                if (aDisp.Zip != aLoaded.Zip) aCustAddress.Zip = aDisp.Zip;
+                if (aDisp.TaxGroupId != aLoaded.TaxGroupId) aCustAddress.TaxGroupId = aDisp.TaxGroupId;
             }
         }
 

@@ -275,6 +275,7 @@ namespace WindowsApplication2
             this.mSecAddress_GV.GridControl = this.mSecAddress_GC;
             this.mSecAddress_GV.Name = "mSecAddress_GV";
             this.mSecAddress_GV.OptionsView.ShowGroupPanel = false;
+            this.mSecAddress_GV.OptionsView.NewItemRowPosition = DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.Bottom;
             this.colTaxGroupName.ColumnEdit = this.repositoryItemLookUpEdit1;
             this.mSecAddress_GV.CellValueChanging += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.mSecAddress_GV_CellValueChanging);
             this.mSecAddress_GV.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.mSecAddress_GV_CellValueChanged);

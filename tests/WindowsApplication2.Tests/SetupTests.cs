@@ -1,6 +1,7 @@
 using System.Reflection;
 using IdeaBlade.Persistence.Rdb;
 using DevExpress.XtraGrid.Views.Grid;
+using WindowsApplication2.Helper_Classes;
 using WindowsApplication2.User_Controls;
 using static WindowsApplication2.Tests.Dialogs;
 using static WindowsApplication2.Tests.TestDatabase;
@@ -371,6 +372,63 @@ namespace WindowsApplication2.Tests
                 }));
             Assert.Contains(aShown, s => s.StartsWith("Customer Id already in use"));
             Assert.Single(Read<Customer>(CustomerDataRow.CustomerIdEntityColumn, aId));
+        }
+
+        [Fact]
+        public void CustomerSaveKeepsTheAddressWindowsChangesAndSavesTheOtherAddressesGridWithItsNewRow()
+        {
+            var aPersMgr = TestDatabase.Login();
+            long? aTroy = Add<TaxGroups>(aPersMgr, TaxGroupsDataRow.TaxGroupIdEntityColumn, t => { t.TaxGroup = Unique("Troy"); t.CompanyCode = Co; }).TaxGroupId;
+            long? aAlbany = Add<TaxGroups>(aPersMgr, TaxGroupsDataRow.TaxGroupIdEntityColumn, t => { t.TaxGroup = Unique("Albany"); t.CompanyCode = Co; }).TaxGroupId;
+            Customer aCustomer = Add<Customer>(aPersMgr, CustomerDataRow.CustomerCodeEntityColumn, c => { c.CompanyCode = Co; c.CustomerId = Unique("C"); c.LastName = "Two"; });
+            Customer aNew = Add<Customer>(aPersMgr, CustomerDataRow.CustomerCodeEntityColumn, c => { c.CompanyCode = Co; c.CustomerId = Unique("C"); c.LastName = "None"; });
+            foreach (var aLine in new[] { Tuple.Create("1 Main St", aTroy), Tuple.Create("2 Hill Rd", aAlbany) })
+            {
+                Add<CustomerAddress>(aPersMgr, CustomerAddressDataRow.IdEntityColumn, a => { a.CustomerCode = aCustomer.CustomerCode; a.Companycode = Co; a.Address1 = aLine.Item1; a.City = "Troy"; a.TaxGroupId = aLine.Item2; });
+            }
+            // (1) 2 Hill Rd changed in the Customer Addresses window; (2) 1 Main St's city typed and tax group picked in the grid;
+            // (3) the new row left empty here, and typed for the customer with no other address.
+            Run(() => xCustomerEdit.ShowForm(aPersMgr, aCustomer),
+                When<xCustomerEdit>(f =>
+                {
+                    Press(f, "mSaveButton_Click");
+                    Press(f, "mCustAddrEditButton_Click");
+                    Focus<cCustomerAddress>(f, "mSecAddress_GV", a => a.Address1 == "1 Main St");
+                    SetCell(f, "mSecAddress_GV", "City", "Cohoes");
+                    SetCell(f, "mSecAddress_GV", "TaxGroupId", aAlbany);
+                    NewRowCell(f, "colAddress1").Value = "";
+                    Press(f, "mSaveButton_Click");
+                }),
+                When<xCustomerAddressEdit>(f =>
+                {
+                    Focus<CustomerAddress>(f, "mCustomerAddressGV", a => a.Address1 == "2 Hill Rd");
+                    SetCell(f, "mCustomerAddressGV", "Address1", "2 Hill Road");
+                    Pick(f, "lookupTaxGroup", aTroy);
+                    Press(f, "mSaveButton_Click");
+                }));
+            Run(() => xCustomerEdit.ShowForm(aPersMgr, aNew), When<xCustomerEdit>(f =>
+            {
+                Press(f, "mSaveButton_Click");
+                NewRowCell(f, "colAddress1").Value = "5 New St";
+                Field<GridView>(f, "mSecAddress_GV").SetRowCellValue(DevExpress.XtraGrid.GridControl.NewItemRowHandle, "TaxGroupId", aTroy);
+                Press(f, "mSaveButton_Click");
+            }));
+            List<string> aShown = null;
+            Run(() => xCustomerEdit.ShowForm(aPersMgr, aNew), When<xCustomerEdit>(f => aShown = Rows(f, "mSecAddress_GV").Cast<cCustomerAddress>().Select(a => a.Address1 + " " + a.TaxGroupId).ToList()));
+            Func<Customer, IEnumerable<string>> aSaved = c => Read<CustomerAddress>(CustomerAddressDataRow.CustomerCodeEntityColumn, c.CustomerCode).OrderBy(a => a.Id).Select(a => a.Address1 + " " + a.City + " " + a.TaxGroupId + " " + a.Companycode);
+            Assert.Equal(new[] { "1 Main St Cohoes " + aAlbany + " " + Co, "2 Hill Road Troy " + aTroy + " " + Co }, aSaved(aCustomer));
+            Assert.Equal(new[] { "5 New St  " + aTroy + " " + Co }, aSaved(aNew));
+            Assert.Equal(new[] { "5 New St " + aTroy }, aShown);
+        }
+
+        /// <summary>
+        /// A cell of the other addresses grid's new-item row. A value set there reaches the view as a typed one does; the view's
+        /// SetRowCellValue can't start the new-item row's data row.
+        /// </summary>
+        private static DataGridViewCell NewRowCell(xCustomerEdit pForm, string pColumn)
+        {
+            DataGridView aGrid = ((Control)Field(pForm, "mSecAddress_GC")).Controls.OfType<DataGridView>().Single();
+            return aGrid.Rows[Rows(pForm, "mSecAddress_GV").Count].Cells[pColumn];
         }
 
         [Fact]

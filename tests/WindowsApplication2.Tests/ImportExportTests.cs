@@ -262,9 +262,11 @@ namespace WindowsApplication2.Tests
             PersistenceManager aPersMgr = TestDatabase.Login();
             string aJournal = WriteFile("journal.xml",
                 "<Receipt StoreName=\"No Store " + sStamp + "\" WkstName=\"1\" ReceiptNum=\"4321\"><ReceiptType>Sale</ReceiptType>" +
-                "<ReceiptTime>" + DateTime.Now.ToString("s") + "</ReceiptTime><CashierUsername>nobody</CashierUsername><Details></Details>" +
+                "<ReceiptTime>" + DateTime.Now.ToString("s") + "</ReceiptTime><CashierUsername>nobody</CashierUsername>" +
+                "<Details><Detail Barcode=\"B" + sStamp + "\" ItemNum=\"1\" Description=\"Line\" OrigPrice=\"5\" Price=\"5\" Quantity=\"1\" ExtPrice=\"5\" EmployeeId=\"\" /></Details>" +
                 "<SubTotal>5</SubTotal><SubTotalAdj>0</SubTotalAdj><Tax>0</Tax><Total>5</Total></Receipt>");
             List<Helper_Classes.JournalReceipt> aListed = null;
+            string[] aLine = null;
             RunToolkit(aPersMgr, "buttonJournalImport", null, f =>
             {
                 if (f is Prompts.xJournalImport)
@@ -278,6 +280,8 @@ namespace WindowsApplication2.Tests
                 return f is Prompts.xJournalImportDetails && Later(f, () =>
                 {
                     aListed = ((BindingSource)Field(f, "journalReceiptListBS")).List.Cast<Helper_Classes.JournalReceipt>().ToList();
+                    // The receipt's database lines show in the grid under its row.
+                    aLine = Controls(Field<Control>(f, "gridControl1")).OfType<DevExpress.XtraGrid.GridControl>().Single().GetPrintRows().Single();
                     Press(f, "buttonClose");
                 });
             });
@@ -285,6 +289,7 @@ namespace WindowsApplication2.Tests
             Assert.Single(aListed);
             Assert.Equal(4321, aListed[0].ReceiptNum);
             Assert.Equal(5m, aListed[0].Total);
+            Assert.Equal(new[] { "B" + sStamp, "Line" }, new[] { aLine[0], aLine[2] });
         }
 
         [Fact]

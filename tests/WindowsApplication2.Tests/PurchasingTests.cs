@@ -258,9 +258,9 @@ namespace WindowsApplication2.Tests
 
         /// <summary>
         /// Gives store B a minimum of 4 and a maximum of 6 of the item and runs the Auto PO wizard for
-        /// store B, closing its review; pOptions (when given) runs on the page after the store page.
+        /// store B, closing its review; pOptions (when given) runs on the page after the store page, pReview on the review.
         /// </summary>
-        protected static void AutoPOForStoreB(PersistenceManager pPersMgr, Shop pShop, Action<Form> pOptions = null)
+        protected static void AutoPOForStoreB(PersistenceManager pPersMgr, Shop pShop, Action<Form> pOptions = null, Action<Form> pReview = null)
         {
             InvStoreQuantity aQtyB = pShop.Item.GetStoreQtyRecord(pPersMgr, null, pShop.StoreB.InvGroupId.Value);
             aQtyB.Min = 4;
@@ -272,7 +272,7 @@ namespace WindowsApplication2.Tests
             {
                 if (f is xAutoPoReview)
                 {
-                    return Later(f, () => Click(f, "buttonClose"));
+                    return Later(f, () => { pReview?.Invoke(f); Click(f, "buttonClose"); });
                 }
                 return f is xAutoPOWizard && Later(f, () =>
                 {

@@ -15,11 +15,38 @@ namespace WindowsApplication2.Tests
         {
             PersistenceManager aPersMgr = Start();
             Shop aShop = new Shop(aPersMgr);
-            AutoPOForStoreB(aPersMgr, aShop);
+            // A second item the vendor sells by the case of 12 only (its minimum 30 orders 36); store B sold 2 of the item and 5 of it this month.
+            Inventory aCased = Inventory.Create(aPersMgr, "Cased " + aShop.Tag, "C" + aShop.Tag, TestDatabase.CompanyCode, 0, false, 0);
+            aCased.VendorCode = aShop.Vendor.VendorCode;
+            aCased.Cost = 2m;
+            InvStoreQuantity.Create(aPersMgr, aShop.StoreB.LocationId, aShop.StoreB.InvGroupId.Value, aCased.ItemNum, 0, TestDatabase.CompanyCode, 30, 30, true);
+            InvVend aByCase = InvVend.Create(aPersMgr, TestDatabase.CompanyCode, aCased.ItemNum, aCased.VendorCode);
+            aByCase.ByCaseOnly = true;
+            aByCase.CaseQty = 12;
+            ReceiptHeader aSale = ReceiptHeader.Create(aPersMgr, aShop.StoreB.LocationId, 1);
+            ReceiptDetail.Create(aPersMgr, aSale, aShop.Item, aShop.StoreB.InvGroupId.Value, 2);
+            ReceiptDetail.Create(aPersMgr, aSale, aCased, aShop.StoreB.InvGroupId.Value, 5);
+            Assert.Null(aPersMgr.SaveChanges().EntitiesWithErrors);
 
+            // The review shows the PO's lines (description, order qty, ext cost, MTD Sold) under its row; 5 of the cased item is typed there.
+            List<string> aShown = new List<string>();
+            AutoPOForStoreB(aPersMgr, aShop, f => Field<DevExpress.XtraEditors.CheckEdit>(f, "checkShowSalesInfo").Checked = true, f =>
+            {
+                DevExpress.XtraGrid.GridControl aLines = Controls(Field<Control>(f, "mPoHeaderGC")).OfType<DevExpress.XtraGrid.GridControl>().Single();
+                Func<string> aRows = () => string.Join("; ", aLines.GetPrintRows().Select(r => r[1] + " " + r[5] + " " + r[6] + " " + r[7]).OrderBy(r => r))
+                    + " | " + string.Join(" ", Field<DevExpress.XtraGrid.GridControl>(f, "mPoHeaderGC").GetPrintRows().Single().Skip(5));
+                aShown.Add(aRows());
+                SetupTests.Focus<PODetail>(f, "mPoDetailGV", d => d.ItemNum == aCased.ItemNum);
+                SetupTests.SetCell(f, "mPoDetailGV", "Quantity", 5m);
+                aShown.Add(aRows());
+            });
+
+            Assert.Equal(new[] { "Cased " + aShop.Tag + " 36 72 5; Item " + aShop.Tag + " 4 8 2 | 80 False 7", "Cased " + aShop.Tag + " 12 24 5; Item " + aShop.Tag + " 4 8 2 | 32 False 7" }, aShown);
             POHeader aHeader = aShop.Fresh<POHeader>("LocationId", aShop.StoreB.LocationId).Single();
             Assert.Equal(aShop.Vendor.VendorCode, aHeader.VendorCode);
-            Assert.Equal(4m, aShop.Fresh<PODetail>("POId", aHeader.Id).Single().Quantity);
+            Assert.Equal(32m, aHeader.Total);
+            Assert.Equal(4m, aShop.Fresh<PODetail>("POId", aHeader.Id).Single(d => d.ItemNum == aShop.Item.ItemNum).Quantity);
+            Assert.Equal(12m, aShop.Fresh<PODetail>("POId", aHeader.Id).Single(d => d.ItemNum == aCased.ItemNum).Quantity);
             Assert.Equal(4L, aShop.Qty(aShop.StoreB).OnOrderQty);
         }
 

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Repository;
@@ -92,7 +93,7 @@ namespace DevExpress.XtraGrid
 
     #region Levels
 
-    /// <summary>A detail level (master-detail relation); kept for the designer, details are not shown.</summary>
+    /// <summary>A detail level (master-detail relation): its template view shows the focused master row's list named RelationName.</summary>
     public class GridLevelNode
     {
         public BaseView LevelTemplate { get; set; }
@@ -138,6 +139,7 @@ namespace DevExpress.XtraGrid
         private string mDataMember = string.Empty;
         private BaseView mMainView;
         private int mInitCount;
+        private GridControl mDetailGrid;
 
         public GridControl()
         {
@@ -238,7 +240,29 @@ namespace DevExpress.XtraGrid
             if (mInitCount == 0)
             {
                 OnDataSourceChanged();
+                AddDetailGrid();
             }
+        }
+
+        /// <summary>
+        /// A level with a template and a relation gets a grid docked under the master rows: its template view
+        /// shows the list in the focused master row's property named by the relation.
+        /// </summary>
+        private void AddDetailGrid()
+        {
+            GridLevelNode aLevel = LevelTree.Nodes.FirstOrDefault(n => n.LevelTemplate != null && !string.IsNullOrEmpty(n.RelationName));
+            if (aLevel == null || mDetailGrid != null || !(mMainView is GridView aMaster))
+            {
+                return;
+            }
+            mDetailGrid = new GridControl { Dock = DockStyle.Bottom, Height = Height / 2 };
+            Controls.Add(mDetailGrid);
+            mDetailGrid.MainView = aLevel.LevelTemplate;
+            aMaster.FocusedRowChanged += (s, e) =>
+            {
+                object aRow = aMaster.GetFocusedRow();
+                mDetailGrid.DataSource = aRow == null ? null : TypeDescriptor.GetProperties(aRow)[aLevel.RelationName]?.GetValue(aRow);
+            };
         }
 
         private void OnDataSourceChanged()

@@ -24,6 +24,16 @@ namespace WindowsApplication2.Tests
             return (GridView)Find<DevExpress.XtraGrid.GridControl>(pParent, pGridName).MainView;
         }
 
+        /// <summary>Types a text into a column's cell of the focused row as a user does: opens the cell in the hosted grid, types, leaves it.</summary>
+        internal static void TypeIntoCell(Control pParent, string pGridName, string pColumn, string pText)
+        {
+            DataGridView aGrid = Find<DevExpress.XtraGrid.GridControl>(pParent, pGridName).Controls.OfType<DataGridView>().Single();
+            aGrid.CurrentCell = aGrid.Rows[aGrid.CurrentCell.RowIndex].Cells[pColumn];
+            Assert.True(aGrid.BeginEdit(true), pColumn + " does not open for typing");
+            aGrid.EditingControl.Text = pText;
+            Assert.True(aGrid.EndEdit(), pColumn + " refuses \"" + pText + "\": " + aGrid.CurrentCell.ErrorText);
+        }
+
         /// <summary>A department, a category of it and a vendor, saved, for the item jobs.</summary>
         internal static void AddCatalog(PersistenceManager pPersMgr, out Departments pDepartment, out Categories pCategory, out Vendor pVendor)
         {
@@ -56,17 +66,18 @@ namespace WindowsApplication2.Tests
             Departments aDepartment = Read<Departments>("Description", aDept).Single();
             Assert.Equal(aDept, aDepartment.DepartmentName);
 
-            Dialogs.Run(() => xCategoriesForm.CategoryForm(aPersMgr, TestDatabase.CompanyCode), DialogResult.OK, f =>
+            Answer(() => xCategoriesForm.CategoryForm(aPersMgr, TestDatabase.CompanyCode), f => f is xCategoriesForm && Dialogs.Later(f, () =>
             {
-                if (!(f is xCategoriesForm)) return false;
                 ClickNamed(f, "mNewButton");
                 GridView aView = View(f, "mGridControl");
                 aView.SetRowCellValue(aView.FocusedRowHandle, "Description", aCatg);
-                aView.SetRowCellValue(aView.FocusedRowHandle, "DepartmentCode", aDepartment.DepartmentCode);
+                // The Department cell takes the department's name as typed; cleared, it holds no department.
+                TypeIntoCell(f, "mGridControl", "colDepartmentCode", "");
+                Assert.Null(aView.GetRowCellValue(aView.FocusedRowHandle, "DepartmentCode"));
+                TypeIntoCell(f, "mGridControl", "colDepartmentCode", aDept);
                 ClickNamed(f, "mSaveButton");
                 ClickNamed(f, "mCloseButton");
-                return true;
-            });
+            }));
             Categories aCategory = Read<Categories>("Description", aCatg).Single();
             Assert.Equal(aDept, aCategory.DepartmentName);
 

@@ -1272,7 +1272,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 aValue = aValue != null && Convert.ToBoolean(aValue);
             }
-            e.Value = aValue;
+            // A lookup cell holds its text, as Mono parses a typed text to the type of the cell's value.
+            e.Value = aColumn.ColumnEdit is RepositoryItemLookUpEditBase ? aColumn.ColumnEdit.GetDisplayText(aValue) : aValue;
         }
 
         private void Grid_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
@@ -1356,6 +1357,16 @@ namespace DevExpress.XtraGrid.Views.Grid
             object aValue = e.FormattedValue;
             Type aType = GridDataHelper.GetFieldType(mProps, aColumn.FieldName);
             string aError = null;
+            var aLookUp = aColumn.ColumnEdit as RepositoryItemLookUpEditBase;
+            if (aLookUp != null)
+            {
+                // A lookup cell takes the text of one of its rows and stores that row's ValueMember; no text stores no value.
+                string aText = Convert.ToString(aValue);
+                bool aEmpty = aText.Length == 0 || aText == aLookUp.NullText;
+                object aRow = aEmpty ? null : aLookUp.GetRows().Cast<object>().FirstOrDefault(r => Convert.ToString(aLookUp.GetRowValue(r, aLookUp.DisplayMember)) == aText);
+                aValue = aLookUp.GetRowValue(aRow, aLookUp.ValueMember);
+                aError = aRow == null && !aEmpty ? "Invalid value" : null;
+            }
             try
             {
                 aValue = GridDataHelper.ConvertTo(aValue, aType);

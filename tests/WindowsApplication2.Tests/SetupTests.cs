@@ -371,6 +371,11 @@ namespace WindowsApplication2.Tests
                 }));
             Assert.Contains(aShown, s => s.StartsWith("Customer Id already in use"));
             Assert.Single(Read<Customer>(CustomerDataRow.CustomerIdEntityColumn, aId));
+
+            // After Edit, the other addresses grid's cells open for typing.
+            Run(() => xCustomerList.ShowForm(aPersMgr),
+                When<xCustomerList>(f => { Focus<Customer>(f, "mCustomerGV", c => c.CustomerId == aId); Press(f, "mEditButton_Click"); }),
+                When<xCustomerEdit>(f => { Press(f, "mSaveButton_Click"); InventoryTests.TypeIntoCell(f, "mSecAddress_GC", "colAddress2", "Suite 2"); }));
         }
 
         [Fact]

@@ -42,8 +42,24 @@ namespace DevExpress.XtraGrid.Columns
 
     public class OptionsColumn
     {
-        public bool AllowEdit { get; set; } = true;
-        public bool ReadOnly { get; set; }
+        private bool mAllowEdit = true;
+        private bool mReadOnly;
+
+        /// <summary>Called when AllowEdit or ReadOnly changes, so that a shown grid opens or closes the column's cells.</summary>
+        internal Action Changed;
+
+        public bool AllowEdit
+        {
+            get { return mAllowEdit; }
+            set { mAllowEdit = value; Changed?.Invoke(); }
+        }
+
+        public bool ReadOnly
+        {
+            get { return mReadOnly; }
+            set { mReadOnly = value; Changed?.Invoke(); }
+        }
+
         public bool AllowShowHide { get; set; } = true;
         public bool ShowInCustomizationForm { get; set; } = true;
         public bool ShowInExpressionEditor { get; set; } = true;
@@ -104,6 +120,7 @@ namespace DevExpress.XtraGrid.Columns
 
         public GridColumn()
         {
+            OptionsColumn.Changed = () => Changed(false);
         }
 
         #region Properties

@@ -585,7 +585,9 @@ namespace WindowsApplication2.Tests
                     IList<COAExport> aRows = (IList<COAExport>)Field(f, "mCOAExport");
                     aRows.First(r => r.COAId == aAccount.Id).GLAccountNumber = "4000-" + sStamp;
                     aRows.First(r => r.COAId == aLinked.Id).GLAccountNumber = "5000-" + sStamp;
-                    aRows.First(r => r.COAId == aLinked.Id).COAImportId = aQB.Id;
+                    // The Linked Account is typed as the QuickBooks account's name.
+                    SetupTests.Focus<COAExport>(f, "gridView1", r => r.COAId == aLinked.Id);
+                    InventoryTests.TypeIntoCell(f, "gridControl1", "colCOAImportId", "QB Cost " + sStamp);
                     // The linked account's row as the grid shows it: Account, GL Account Number, Account Name, Linked Account.
                     aShown = Field<DevExpress.XtraGrid.GridControl>(f, "gridControl1").GetPrintRows().Single(r => r[1] == "5000-" + sStamp);
                     Press(f, "mSaveButton");

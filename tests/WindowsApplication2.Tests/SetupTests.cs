@@ -383,8 +383,9 @@ namespace WindowsApplication2.Tests
         public void CustomerSaveKeepsTheAddressWindowsChangesAndSavesTheOtherAddressesGridWithItsNewRow()
         {
             var aPersMgr = TestDatabase.Login();
-            long? aTroy = Add<TaxGroups>(aPersMgr, TaxGroupsDataRow.TaxGroupIdEntityColumn, t => { t.TaxGroup = Unique("Troy"); t.CompanyCode = Co; }).TaxGroupId;
-            long? aAlbany = Add<TaxGroups>(aPersMgr, TaxGroupsDataRow.TaxGroupIdEntityColumn, t => { t.TaxGroup = Unique("Albany"); t.CompanyCode = Co; }).TaxGroupId;
+            string aTroyName = Unique("Troy"), aAlbanyName = Unique("Albany");
+            long? aTroy = Add<TaxGroups>(aPersMgr, TaxGroupsDataRow.TaxGroupIdEntityColumn, t => { t.TaxGroup = aTroyName; t.CompanyCode = Co; }).TaxGroupId;
+            long? aAlbany = Add<TaxGroups>(aPersMgr, TaxGroupsDataRow.TaxGroupIdEntityColumn, t => { t.TaxGroup = aAlbanyName; t.CompanyCode = Co; }).TaxGroupId;
             Customer aCustomer = Add<Customer>(aPersMgr, CustomerDataRow.CustomerCodeEntityColumn, c => { c.CompanyCode = Co; c.CustomerId = Unique("C"); c.LastName = "Two"; });
             Customer aNew = Add<Customer>(aPersMgr, CustomerDataRow.CustomerCodeEntityColumn, c => { c.CompanyCode = Co; c.CustomerId = Unique("C"); c.LastName = "None"; });
             foreach (var aLine in new[] { Tuple.Create("1 Main St", aTroy), Tuple.Create("2 Hill Rd", aAlbany) })
@@ -399,8 +400,8 @@ namespace WindowsApplication2.Tests
                     Press(f, "mSaveButton_Click");
                     Press(f, "mCustAddrEditButton_Click");
                     Focus<cCustomerAddress>(f, "mSecAddress_GV", a => a.Address1 == "1 Main St");
-                    SetCell(f, "mSecAddress_GV", "City", "Cohoes");
-                    SetCell(f, "mSecAddress_GV", "TaxGroupId", aAlbany);
+                    InventoryTests.TypeIntoCell(f, "mSecAddress_GC", "colCity", "Cohoes");
+                    InventoryTests.TypeIntoCell(f, "mSecAddress_GC", "colTaxGroupName", aAlbanyName);
                     NewRowCell(f, "colAddress1").Value = "";
                     Press(f, "mSaveButton_Click");
                 }),
@@ -414,8 +415,9 @@ namespace WindowsApplication2.Tests
             Run(() => xCustomerEdit.ShowForm(aPersMgr, aNew), When<xCustomerEdit>(f =>
             {
                 Press(f, "mSaveButton_Click");
-                NewRowCell(f, "colAddress1").Value = "5 New St";
-                Field<GridView>(f, "mSecAddress_GV").SetRowCellValue(DevExpress.XtraGrid.GridControl.NewItemRowHandle, "TaxGroupId", aTroy);
+                NewRowCell(f, "colAddress1").DataGridView.CurrentCell = NewRowCell(f, "colAddress1");
+                InventoryTests.TypeIntoCell(f, "mSecAddress_GC", "colAddress1", "5 New St");
+                InventoryTests.TypeIntoCell(f, "mSecAddress_GC", "colTaxGroupName", aTroyName);
                 Press(f, "mSaveButton_Click");
             }));
             List<string> aShown = null;

@@ -24,10 +24,13 @@ namespace WindowsApplication2.Tests
             return (GridView)Find<DevExpress.XtraGrid.GridControl>(pParent, pGridName).MainView;
         }
 
-        /// <summary>Types a text into a column's cell of the focused row as a user does: opens the cell in the hosted grid, types, leaves it.</summary>
+        /// <summary>
+        /// Types a text into a column's cell of the focused row as a user does: opens the cell in the hosted grid, types, leaves it.
+        /// With no grid name, pParent is the grid.
+        /// </summary>
         internal static void TypeIntoCell(Control pParent, string pGridName, string pColumn, string pText)
         {
-            DataGridView aGrid = Find<DevExpress.XtraGrid.GridControl>(pParent, pGridName).Controls.OfType<DataGridView>().Single();
+            DataGridView aGrid = (pGridName == null ? pParent : Find<DevExpress.XtraGrid.GridControl>(pParent, pGridName)).Controls.OfType<DataGridView>().Single();
             aGrid.CurrentCell = aGrid.Rows[aGrid.CurrentCell.RowIndex].Cells[pColumn];
             Assert.True(aGrid.BeginEdit(true), pColumn + " does not open for typing");
             aGrid.EditingControl.Text = pText;

@@ -37,7 +37,7 @@ namespace WindowsApplication2.Tests
                     + " | " + string.Join(" ", Field<DevExpress.XtraGrid.GridControl>(f, "mPoHeaderGC").GetPrintRows().Single().Skip(5));
                 aShown.Add(aRows());
                 SetupTests.Focus<PODetail>(f, "mPoDetailGV", d => d.ItemNum == aCased.ItemNum);
-                SetupTests.SetCell(f, "mPoDetailGV", "Quantity", 5m);
+                InventoryTests.TypeIntoCell(aLines, null, "colQuantity", "5");
                 aShown.Add(aRows());
             });
 

@@ -1236,6 +1236,7 @@ namespace WindowsApplication2
             col_mStorePrice_GV_StoreName.Name = "col_mStorePrice_GV_StoreName";
             col_mStorePrice_GV_StoreName.Visible = true;
             col_mStorePrice_GV_StoreName.Width = 150;
+            col_mStorePrice_GV_StoreName.OptionsColumn.AllowEdit = false;
             this.mStorePrice_GV.Columns.Add(col_mStorePrice_GV_StoreName);
             this.colStorePrice1.FieldName = "StorePrice";
             this.colStorePrice1.Caption = "Store Price";
@@ -1304,6 +1305,7 @@ namespace WindowsApplication2
             col_gridView2_StoreName.Name = "col_gridView2_StoreName";
             col_gridView2_StoreName.Visible = true;
             col_gridView2_StoreName.Width = 100;
+            col_gridView2_StoreName.OptionsColumn.AllowEdit = false;
             this.gridView2.Columns.Add(col_gridView2_StoreName);
             DevExpress.XtraGrid.Columns.GridColumn col_gridView2_LocationOHQty = new DevExpress.XtraGrid.Columns.GridColumn();
             col_gridView2_LocationOHQty.FieldName = "LocationOHQty";
@@ -1311,6 +1313,7 @@ namespace WindowsApplication2
             col_gridView2_LocationOHQty.Name = "col_gridView2_LocationOHQty";
             col_gridView2_LocationOHQty.Visible = true;
             col_gridView2_LocationOHQty.Width = 100;
+            col_gridView2_LocationOHQty.OptionsColumn.AllowEdit = false;
             this.gridView2.Columns.Add(col_gridView2_LocationOHQty);
             DevExpress.XtraGrid.Columns.GridColumn col_gridView2_OnOrderQty = new DevExpress.XtraGrid.Columns.GridColumn();
             col_gridView2_OnOrderQty.FieldName = "OnOrderQty";
@@ -1318,6 +1321,7 @@ namespace WindowsApplication2
             col_gridView2_OnOrderQty.Name = "col_gridView2_OnOrderQty";
             col_gridView2_OnOrderQty.Visible = true;
             col_gridView2_OnOrderQty.Width = 100;
+            col_gridView2_OnOrderQty.OptionsColumn.AllowEdit = false;
             this.gridView2.Columns.Add(col_gridView2_OnOrderQty);
             this.colMin.FieldName = "Min";
             this.colMin.Caption = "Min";
@@ -1343,6 +1347,7 @@ namespace WindowsApplication2
             col_gridView2_LastRcvd.Name = "col_gridView2_LastRcvd";
             col_gridView2_LastRcvd.Visible = true;
             col_gridView2_LastRcvd.Width = 100;
+            col_gridView2_LastRcvd.OptionsColumn.AllowEdit = false;
             this.gridView2.Columns.Add(col_gridView2_LastRcvd);
             DevExpress.XtraGrid.Columns.GridColumn col_gridView2_LastSold = new DevExpress.XtraGrid.Columns.GridColumn();
             col_gridView2_LastSold.FieldName = "LastSold";
@@ -1350,6 +1355,7 @@ namespace WindowsApplication2
             col_gridView2_LastSold.Name = "col_gridView2_LastSold";
             col_gridView2_LastSold.Visible = true;
             col_gridView2_LastSold.Width = 100;
+            col_gridView2_LastSold.OptionsColumn.AllowEdit = false;
             this.gridView2.Columns.Add(col_gridView2_LastSold);
             this.repositoryItemButtonEdit1.Buttons.Add(new DevExpress.XtraEditors.Controls.EditorButton() { Caption = "History" });
             this.repositoryItemButtonEdit1.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.HideTextEditor;

@@ -15,9 +15,9 @@ namespace WindowsApplication2.Tests
 
         /// <summary>
         /// Opens the item in the item editor as the inventory list's Edit button does; pEdit runs in
-        /// edit mode, then Save is pressed when pSave. pOther answers the windows pEdit opens.
+        /// edit mode (pView, if any, before Edit), then Save is pressed when pSave. pOther answers the windows pEdit opens.
         /// </summary>
-        private static List<string> EditItem(PersistenceManager pPersMgr, Inventory pItem, Action<Form> pEdit, Func<Form, bool> pOther = null, bool pSave = true)
+        private static List<string> EditItem(PersistenceManager pPersMgr, Inventory pItem, Action<Form> pEdit, Func<Form, bool> pOther = null, bool pSave = true, Action<Form> pView = null)
         {
             CompanySettings.Default.Connected = true;
             System.Reflection.FieldInfo aDone = typeof(xEditItem).GetField("setupDone", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
@@ -31,6 +31,7 @@ namespace WindowsApplication2.Tests
                     aTimer.Dispose();
                     Later(f, () =>
                     {
+                        pView?.Invoke(f);
                         ClickNamed(f, "mEditButton");
                         pEdit(f);
                         ClickNamed(f, pSave ? "SaveChanges" : "mCloseButton");
@@ -164,20 +165,29 @@ namespace WindowsApplication2.Tests
             }
             Assert.Null(aPersMgr.SaveChanges().EntitiesWithErrors);
             List<object> aQuantities = null, aPrices = null;
+            List<string> aOpen = new List<string>();
+            // The cells of the Pricing and Quantities tabs' grids that open for typing, viewing and after Edit.
+            Action<Form> aOpenCells = f => aOpen.Add(string.Join(" ", new[] { "mStorePriceGC", "mInventoryStoreQtyDGV" }
+                .SelectMany(g => Find<DevExpress.XtraGrid.GridControl>(f, g).Controls.OfType<DataGridView>().Single().Columns.Cast<DataGridViewColumn>())
+                .Where(c => !c.ReadOnly).Select(c => c.Name)));
             List<string> aShown = EditItem(aPersMgr, aItem, f =>
             {
                 ShowTab(f, "tabPricing");
                 aPrices = Rows(View(f, "mStorePriceGC"));
                 ShowTab(f, "tabQuantities");
+                aOpenCells(f);
                 GridView aView = View(f, "mInventoryStoreQtyDGV");
                 aQuantities = Rows(aView);
                 aView.FocusedRowHandle = 1;
+                TypeIntoCell(f, "mInventoryStoreQtyDGV", "colMin", "4");
                 DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit aHistory = Field<DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit>(f, "repositoryItemButtonEdit1");
                 aHistory.RaiseButtonClick(f, aHistory.Buttons[0]);
-            }, null, false);
+            }, null, true, f => { ShowTab(f, "tabPricing"); ShowTab(f, "tabQuantities"); aOpenCells(f); });
             Assert.Equal(new long?[] { 12, 3 }, aQuantities.Select(q => ((InvStoreQuantity)q).LocationOHQty).OrderByDescending(q => q).ToArray());
             Assert.Equal(2, aPrices.Count);
             Assert.Contains(aShown, t => t.Contains("Quantity History"));
+            Assert.Equal(new[] { "", "colStorePrice1 colMin colMax colStorePrice" }, aOpen);
+            Assert.Equal(4m, Read<InvStoreQuantity>("ItemNum", aItem.ItemNum).Single(q => q.Id == ((InvStoreQuantity)aQuantities[1]).Id).Min);
         }
 
         [Fact]

@@ -78,10 +78,7 @@ namespace WindowsApplication2
             {
                 vCategory.CategoryName = vCategory.Description;
                 Departments vDepartment = mDepartments.Find(d => d.DepartmentCode == vCategory.DepartmentCode);
-                if (vDepartment != null)
-                {
-                    vCategory.DepartmentName = vDepartment.Description;
-                }
+                vCategory.DepartmentName = vDepartment == null ? null : vDepartment.Description;
             }
         }
 

@@ -69,6 +69,7 @@ namespace WindowsApplication2.Tests
             Departments aDepartment = Read<Departments>("Description", aDept).Single();
             Assert.Equal(aDept, aDepartment.DepartmentName);
 
+            Categories aCleared = null;
             Answer(() => xCategoriesForm.CategoryForm(aPersMgr, TestDatabase.CompanyCode), f => f is xCategoriesForm && Dialogs.Later(f, () =>
             {
                 ClickNamed(f, "mNewButton");
@@ -79,10 +80,17 @@ namespace WindowsApplication2.Tests
                 Assert.Null(aView.GetRowCellValue(aView.FocusedRowHandle, "DepartmentCode"));
                 TypeIntoCell(f, "mGridControl", "colDepartmentCode", aDept);
                 ClickNamed(f, "mSaveButton");
+                // Cleared and saved, the category keeps neither the department's code nor its name; picked again, both.
+                TypeIntoCell(f, "mGridControl", "colDepartmentCode", "");
+                ClickNamed(f, "mSaveButton");
+                aCleared = Read<Categories>("Description", aCatg).Single();
+                TypeIntoCell(f, "mGridControl", "colDepartmentCode", aDept);
+                ClickNamed(f, "mSaveButton");
                 ClickNamed(f, "mCloseButton");
             }));
+            Assert.Equal(new object[] { null, null }, new object[] { aCleared.DepartmentCode, aCleared.DepartmentName });
             Categories aCategory = Read<Categories>("Description", aCatg).Single();
-            Assert.Equal(aDept, aCategory.DepartmentName);
+            Assert.Equal(new object[] { aDepartment.DepartmentCode, aDept }, new object[] { aCategory.DepartmentCode, aCategory.DepartmentName });
 
             Dialogs.Run(() => xSubCategoryList.ShowForm(aPersMgr), DialogResult.OK, f =>
             {

@@ -157,7 +157,7 @@ namespace WindowsApplication2
             }
             RdbQuery aQuery = new RdbQuery(typeof(CommissionLevels));
             aQuery.AddClause(CommissionLevelsDataRow.EmployeeIdEntityColumn, EntityQueryOp.EQ, aEmployeeId);
-            foreach (CommissionLevels aLevel in mPersMgr.GetEntities<CommissionLevels>(aQuery))
+            foreach (CommissionLevels aLevel in new List<CommissionLevels>(mPersMgr.GetEntities<CommissionLevels>(aQuery)))
             {
                 aLevel.Delete();
             }

@@ -274,8 +274,18 @@ namespace WindowsApplication2.Tests
         public void CommissionTemplateIsAppliedToAnEmployee()
         {
             var aPersMgr = TestDatabase.Login();
-            string aUser = TestDatabase.AddEmployee(aPersMgr, "x");
-            Employee aEmployee = Read<Employee>(EmployeeDataRow.UserNameEntityColumn, aUser)[0];
+            // Employees with no level, one level and two levels; the last one (one level) is not applied to.
+            List<Employee> aEmployees = new[] { 0, 1, 2, 1 }.Select(n =>
+            {
+                Employee aEmployee = Read<Employee>(EmployeeDataRow.UserNameEntityColumn, TestDatabase.AddEmployee(aPersMgr, "x"))[0];
+                for (int i = 0; i < n; i++)
+                {
+                    Add<CommissionLevels>(aPersMgr, CommissionLevelsDataRow.IdEntityColumn, l => { l.EmployeeId = aEmployee.EmployeeId; l.StartAmount = 500 * i; l.EndAmount = 500 * i + 500; l.Percentage = 1; });
+                }
+                return aEmployee;
+            }).ToList();
+            Func<Employee, IEnumerable<Tuple<decimal?, decimal?, decimal?>>> aLevels = e => Read<CommissionLevels>(CommissionLevelsDataRow.EmployeeIdEntityColumn, e.EmployeeId).OrderBy(l => l.StartAmount).Select(l => Tuple.Create(l.StartAmount, l.EndAmount, l.Percentage)).ToList();
+            var aOther = aLevels(aEmployees[3]);
             xPayTemplateForm aForm = new xPayTemplateForm(aPersMgr, Co, 800, 600, 0, 0);
             List<string> aShown = Run(() =>
             {
@@ -284,15 +294,24 @@ namespace WindowsApplication2.Tests
                 Press(aForm, "mAddLevelButton_Click");
                 SetCell(aForm, "mPayTemplateDetailGV", "EndAmount", 1000m);
                 SetCell(aForm, "mPayTemplateDetailGV", "Percentage", 5m);
-                Pick(aForm, "lookupEmployee", aEmployee.EmployeeId);
-                Press(aForm, "mApplyButton_Click");
+                Press(aForm, "mAddLevelButton_Click");
+                Focus<PayTemplateDetail>(aForm, "mPayTemplateDetailGV", d => d.StartAmount == 1000m);
+                SetCell(aForm, "mPayTemplateDetailGV", "EndAmount", 2000m);
+                SetCell(aForm, "mPayTemplateDetailGV", "Percentage", 7m);
+                foreach (Employee aEmployee in aEmployees.Take(3))
+                {
+                    Pick(aForm, "lookupEmployee", aEmployee.EmployeeId);
+                    Press(aForm, "mApplyButton_Click");
+                }
                 aForm.Close();
             });
-            Assert.Contains("Commission levels set for " + aUser + ".", aShown);
-            CommissionLevels aLevel = Assert.Single(Read<CommissionLevels>(CommissionLevelsDataRow.EmployeeIdEntityColumn, aEmployee.EmployeeId));
-            Assert.Equal(5m, aLevel.Percentage);
-            Assert.Equal(1000m, aLevel.EndAmount);
-            Assert.True(Read<Employee>(EmployeeDataRow.UserNameEntityColumn, aUser)[0].UsesCommissionLevels);
+            foreach (Employee aEmployee in aEmployees.Take(3))
+            {
+                Assert.Contains("Commission levels set for " + aEmployee.UserName + ".", aShown);
+                Assert.Equal(new[] { Tuple.Create<decimal?, decimal?, decimal?>(0m, 1000m, 5m), Tuple.Create<decimal?, decimal?, decimal?>(1000m, 2000m, 7m) }, aLevels(aEmployee));
+                Assert.True(Read<Employee>(EmployeeDataRow.UserNameEntityColumn, aEmployee.UserName)[0].UsesCommissionLevels);
+            }
+            Assert.Equal(aOther, aLevels(aEmployees[3]));
         }
 
         /// <summary>Adds a time-clock entry through the time-clock screen; returns the texts shown.</summary>

@@ -25,6 +25,7 @@ namespace WindowsApplication2
             this.Text = CompanySettings.Default.ProgramName + " - Customer Addresses";
             mPersMgr = pPersMgr;
             mCustomerCode = pCustomerCode;
+            mCustomerAddressGV.FocusedRowChanged += (s, e) => ShowTaxGroup();
         }
 
         /// <summary>True when changed addresses were saved.</summary>
@@ -56,12 +57,20 @@ namespace WindowsApplication2
             RdbQuery aQuery = new RdbQuery(typeof(CustomerAddress));
             aQuery.AddClause(CustomerAddressDataRow.CustomerCodeEntityColumn, EntityQueryOp.EQ, mCustomerCode);
             mCustomerAddress.ReplaceRange(mPersMgr.GetEntities<CustomerAddress>(aQuery));
+            ShowTaxGroup();
+        }
+
+        /// <summary>Shows the focused address's tax group in the box; the address stays unchanged.</summary>
+        private void ShowTaxGroup()
+        {
+            CustomerAddress aAddress = cSetupForms.Focused(mCustomerAddressGV, mCustomerAddress);
+            lookupTaxGroup.EditValue = aAddress == null ? null : aAddress.TaxGroupId;
         }
 
         private void lookupTaxGroup_EditValueChanged(object sender, EventArgs e)
         {
             CustomerAddress aAddress = cSetupForms.Focused(mCustomerAddressGV, mCustomerAddress);
-            if (aAddress != null && lookupTaxGroup.EditValue != null)
+            if (aAddress != null && lookupTaxGroup.EditValue != null && aAddress.TaxGroupId != cConvert.ToInt64(lookupTaxGroup.EditValue))
             {
                 aAddress.TaxGroupId = cConvert.ToInt64(lookupTaxGroup.EditValue);
                 mCustomerAddressGC.RefreshDataSource();

@@ -411,6 +411,7 @@ namespace WindowsApplication2.Tests
             {
                 Add<CustomerAddress>(aPersMgr, CustomerAddressDataRow.IdEntityColumn, a => { a.CustomerCode = aCustomer.CustomerCode; a.Companycode = Co; a.Address1 = aLine.Item1; a.City = "Troy"; a.TaxGroupId = aLine.Item2; });
             }
+            Func<Customer, IEnumerable<string>> aSaved = c => Read<CustomerAddress>(CustomerAddressDataRow.CustomerCodeEntityColumn, c.CustomerCode).OrderBy(a => a.Id).Select(a => a.Address1 + " " + a.City + " " + a.TaxGroupId + " " + a.Companycode);
             // (1) 2 Hill Rd changed in the Customer Addresses window; (2) 1 Main St's city typed and tax group picked in the grid;
             // (3) the new row left empty here, and typed for the customer with no other address.
             Run(() => xCustomerEdit.ShowForm(aPersMgr, aCustomer),
@@ -418,6 +419,7 @@ namespace WindowsApplication2.Tests
                 {
                     Press(f, "mSaveButton_Click");
                     Press(f, "mCustAddrEditButton_Click");
+                    Assert.Equal(new[] { "1 Main St Troy " + aAlbany + " " + Co, "2 Hill Road Troy " + aTroy + " " + Co }, aSaved(aCustomer));
                     Focus<cCustomerAddress>(f, "mSecAddress_GV", a => a.Address1 == "1 Main St");
                     InventoryTests.TypeIntoCell(f, "mSecAddress_GC", "colCity", "Cohoes");
                     InventoryTests.TypeIntoCell(f, "mSecAddress_GC", "colTaxGroupName", aAlbanyName);
@@ -426,11 +428,18 @@ namespace WindowsApplication2.Tests
                 }),
                 When<xCustomerAddressEdit>(f =>
                 {
-                    Focus<CustomerAddress>(f, "mCustomerAddressGV", a => a.Address1 == "2 Hill Rd");
+                    // The Tax Group box shows the focused address's group.
+                    Func<string, string> aShows = s => { Focus<CustomerAddress>(f, "mCustomerAddressGV", a => a.Address1 == s); return ((Control)Field(f, "lookupTaxGroup")).Text; };
+                    Assert.Equal(new[] { aTroyName, aAlbanyName }, new[] { aShows("1 Main St"), aShows("2 Hill Rd") });
                     SetCell(f, "mCustomerAddressGV", "Address1", "2 Hill Road");
                     Pick(f, "lookupTaxGroup", aTroy);
+                    Assert.Equal(aTroyName, aShows("1 Main St"));
+                    Pick(f, "lookupTaxGroup", aAlbany);
+                    Assert.Equal(aTroyName, aShows("2 Hill Road"));
                     Press(f, "mSaveButton_Click");
                 }));
+            // Opened and closed without a pick, the window asks nothing.
+            Assert.Single(Run(() => xCustomerAddressEdit.ShowForm(aPersMgr, aCustomer.CustomerCode)));
             Run(() => xCustomerEdit.ShowForm(aPersMgr, aNew), When<xCustomerEdit>(f =>
             {
                 Press(f, "mSaveButton_Click");
@@ -441,7 +450,6 @@ namespace WindowsApplication2.Tests
             }));
             List<string> aShown = null;
             Run(() => xCustomerEdit.ShowForm(aPersMgr, aNew), When<xCustomerEdit>(f => aShown = Rows(f, "mSecAddress_GV").Cast<cCustomerAddress>().Select(a => a.Address1 + " " + a.TaxGroupId).ToList()));
-            Func<Customer, IEnumerable<string>> aSaved = c => Read<CustomerAddress>(CustomerAddressDataRow.CustomerCodeEntityColumn, c.CustomerCode).OrderBy(a => a.Id).Select(a => a.Address1 + " " + a.City + " " + a.TaxGroupId + " " + a.Companycode);
             Assert.Equal(new[] { "1 Main St Cohoes " + aAlbany + " " + Co, "2 Hill Road Troy " + aTroy + " " + Co }, aSaved(aCustomer));
             Assert.Equal(new[] { "5 New St  " + aTroy + " " + Co }, aSaved(aNew));
             Assert.Equal(new[] { "5 New St " + aTroy }, aShown);

@@ -274,8 +274,18 @@ namespace WindowsApplication2.Tests
         public void CommissionTemplateIsAppliedToAnEmployee()
         {
             var aPersMgr = TestDatabase.Login();
-            string aUser = TestDatabase.AddEmployee(aPersMgr, "x");
-            Employee aEmployee = Read<Employee>(EmployeeDataRow.UserNameEntityColumn, aUser)[0];
+            // Employees with no level, one level and two levels; the last one (one level) is not applied to.
+            List<Employee> aEmployees = new[] { 0, 1, 2, 1 }.Select(n =>
+            {
+                Employee aEmployee = Read<Employee>(EmployeeDataRow.UserNameEntityColumn, TestDatabase.AddEmployee(aPersMgr, "x"))[0];
+                for (int i = 0; i < n; i++)
+                {
+                    Add<CommissionLevels>(aPersMgr, CommissionLevelsDataRow.IdEntityColumn, l => { l.EmployeeId = aEmployee.EmployeeId; l.StartAmount = 500 * i; l.EndAmount = 500 * i + 500; l.Percentage = 1; });
+                }
+                return aEmployee;
+            }).ToList();
+            Func<Employee, IEnumerable<Tuple<decimal?, decimal?, decimal?>>> aLevels = e => Read<CommissionLevels>(CommissionLevelsDataRow.EmployeeIdEntityColumn, e.EmployeeId).OrderBy(l => l.StartAmount).Select(l => Tuple.Create(l.StartAmount, l.EndAmount, l.Percentage)).ToList();
+            var aOther = aLevels(aEmployees[3]);
             xPayTemplateForm aForm = new xPayTemplateForm(aPersMgr, Co, 800, 600, 0, 0);
             List<string> aShown = Run(() =>
             {
@@ -284,15 +294,24 @@ namespace WindowsApplication2.Tests
                 Press(aForm, "mAddLevelButton_Click");
                 SetCell(aForm, "mPayTemplateDetailGV", "EndAmount", 1000m);
                 SetCell(aForm, "mPayTemplateDetailGV", "Percentage", 5m);
-                Pick(aForm, "lookupEmployee", aEmployee.EmployeeId);
-                Press(aForm, "mApplyButton_Click");
+                Press(aForm, "mAddLevelButton_Click");
+                Focus<PayTemplateDetail>(aForm, "mPayTemplateDetailGV", d => d.StartAmount == 1000m);
+                SetCell(aForm, "mPayTemplateDetailGV", "EndAmount", 2000m);
+                SetCell(aForm, "mPayTemplateDetailGV", "Percentage", 7m);
+                foreach (Employee aEmployee in aEmployees.Take(3))
+                {
+                    Pick(aForm, "lookupEmployee", aEmployee.EmployeeId);
+                    Press(aForm, "mApplyButton_Click");
+                }
                 aForm.Close();
             });
-            Assert.Contains("Commission levels set for " + aUser + ".", aShown);
-            CommissionLevels aLevel = Assert.Single(Read<CommissionLevels>(CommissionLevelsDataRow.EmployeeIdEntityColumn, aEmployee.EmployeeId));
-            Assert.Equal(5m, aLevel.Percentage);
-            Assert.Equal(1000m, aLevel.EndAmount);
-            Assert.True(Read<Employee>(EmployeeDataRow.UserNameEntityColumn, aUser)[0].UsesCommissionLevels);
+            foreach (Employee aEmployee in aEmployees.Take(3))
+            {
+                Assert.Contains("Commission levels set for " + aEmployee.UserName + ".", aShown);
+                Assert.Equal(new[] { Tuple.Create<decimal?, decimal?, decimal?>(0m, 1000m, 5m), Tuple.Create<decimal?, decimal?, decimal?>(1000m, 2000m, 7m) }, aLevels(aEmployee));
+                Assert.True(Read<Employee>(EmployeeDataRow.UserNameEntityColumn, aEmployee.UserName)[0].UsesCommissionLevels);
+            }
+            Assert.Equal(aOther, aLevels(aEmployees[3]));
         }
 
         /// <summary>Adds a time-clock entry through the time-clock screen; returns the texts shown.</summary>
@@ -392,6 +411,7 @@ namespace WindowsApplication2.Tests
             {
                 Add<CustomerAddress>(aPersMgr, CustomerAddressDataRow.IdEntityColumn, a => { a.CustomerCode = aCustomer.CustomerCode; a.Companycode = Co; a.Address1 = aLine.Item1; a.City = "Troy"; a.TaxGroupId = aLine.Item2; });
             }
+            Func<Customer, IEnumerable<string>> aSaved = c => Read<CustomerAddress>(CustomerAddressDataRow.CustomerCodeEntityColumn, c.CustomerCode).OrderBy(a => a.Id).Select(a => a.Address1 + " " + a.City + " " + a.TaxGroupId + " " + a.Companycode);
             // (1) 2 Hill Rd changed in the Customer Addresses window; (2) 1 Main St's city typed and tax group picked in the grid;
             // (3) the new row left empty here, and typed for the customer with no other address.
             Run(() => xCustomerEdit.ShowForm(aPersMgr, aCustomer),
@@ -399,6 +419,7 @@ namespace WindowsApplication2.Tests
                 {
                     Press(f, "mSaveButton_Click");
                     Press(f, "mCustAddrEditButton_Click");
+                    Assert.Equal(new[] { "1 Main St Troy " + aAlbany + " " + Co, "2 Hill Road Troy " + aTroy + " " + Co }, aSaved(aCustomer));
                     Focus<cCustomerAddress>(f, "mSecAddress_GV", a => a.Address1 == "1 Main St");
                     InventoryTests.TypeIntoCell(f, "mSecAddress_GC", "colCity", "Cohoes");
                     InventoryTests.TypeIntoCell(f, "mSecAddress_GC", "colTaxGroupName", aAlbanyName);
@@ -407,11 +428,18 @@ namespace WindowsApplication2.Tests
                 }),
                 When<xCustomerAddressEdit>(f =>
                 {
-                    Focus<CustomerAddress>(f, "mCustomerAddressGV", a => a.Address1 == "2 Hill Rd");
+                    // The Tax Group box shows the focused address's group.
+                    Func<string, string> aShows = s => { Focus<CustomerAddress>(f, "mCustomerAddressGV", a => a.Address1 == s); return ((Control)Field(f, "lookupTaxGroup")).Text; };
+                    Assert.Equal(new[] { aTroyName, aAlbanyName }, new[] { aShows("1 Main St"), aShows("2 Hill Rd") });
                     SetCell(f, "mCustomerAddressGV", "Address1", "2 Hill Road");
                     Pick(f, "lookupTaxGroup", aTroy);
+                    Assert.Equal(aTroyName, aShows("1 Main St"));
+                    Pick(f, "lookupTaxGroup", aAlbany);
+                    Assert.Equal(aTroyName, aShows("2 Hill Road"));
                     Press(f, "mSaveButton_Click");
                 }));
+            // Opened and closed without a pick, the window asks nothing.
+            Assert.Single(Run(() => xCustomerAddressEdit.ShowForm(aPersMgr, aCustomer.CustomerCode)));
             Run(() => xCustomerEdit.ShowForm(aPersMgr, aNew), When<xCustomerEdit>(f =>
             {
                 Press(f, "mSaveButton_Click");
@@ -422,7 +450,6 @@ namespace WindowsApplication2.Tests
             }));
             List<string> aShown = null;
             Run(() => xCustomerEdit.ShowForm(aPersMgr, aNew), When<xCustomerEdit>(f => aShown = Rows(f, "mSecAddress_GV").Cast<cCustomerAddress>().Select(a => a.Address1 + " " + a.TaxGroupId).ToList()));
-            Func<Customer, IEnumerable<string>> aSaved = c => Read<CustomerAddress>(CustomerAddressDataRow.CustomerCodeEntityColumn, c.CustomerCode).OrderBy(a => a.Id).Select(a => a.Address1 + " " + a.City + " " + a.TaxGroupId + " " + a.Companycode);
             Assert.Equal(new[] { "1 Main St Cohoes " + aAlbany + " " + Co, "2 Hill Road Troy " + aTroy + " " + Co }, aSaved(aCustomer));
             Assert.Equal(new[] { "5 New St  " + aTroy + " " + Co }, aSaved(aNew));
             Assert.Equal(new[] { "5 New St " + aTroy }, aShown);

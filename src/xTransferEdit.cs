@@ -250,13 +250,18 @@ namespace WindowsApplication2
         }
 
         /// <summary>
-        /// Copies the stores and comment onto the header; source and destination must differ.
+        /// Copies the stores and comment onto the header; both stores must be picked and differ.
         /// </summary>
         private bool ApplyHeader()
         {
             mTransferDetailBS.EndEdit();
             long aSource = cConvert.ToInt64(mSourceLookUp.EditValue);
             long aDest = cConvert.ToInt64(mDestLookUp.EditValue);
+            if (aSource == 0 || aDest == 0)
+            {
+                XtraMessageBox.Show("Pick both the source and the destination store.");
+                return false;
+            }
             if (aSource == aDest)
             {
                 XtraMessageBox.Show("The source and destination must be different stores.");
@@ -295,7 +300,10 @@ namespace WindowsApplication2
         {
             decimal aTotal = 0;
             foreach (TransferDetail aDetail in mTransferDetail)
+            {
+                aDetail.ExtCost = cConvert.ToDecimal(aDetail.Cost) * cConvert.ToDecimal(aDetail.Quantity);
                 aTotal += cConvert.ToDecimal(aDetail.Quantity);
+            }
             mHeader.TotalQuantity = aTotal;
             mHeader.ModifyDate = DateTime.Now;
             if (mHeader.RowState == DataRowState.Added)

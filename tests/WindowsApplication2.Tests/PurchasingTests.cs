@@ -446,6 +446,29 @@ namespace WindowsApplication2.Tests
             Assert.Equal(new[] { "HO Transfer Cancel Transfer: " + aCancelled.TransferNum + " 5 1 6", "HO Transfer Ship Transfer: " + aCancelled.TransferNum + " 6 -1 5",
                 "HO Transfer Ship Transfer: " + aTransfer.TransferNum + " 10 -4 6" }, History(aPersMgr, aShop.Qty(aShop.StoreA)));
             Assert.Equal(new[] { "HO Transfer Receive Transfer: " + aTransfer.TransferNum + " 0 4 4" }, History(aPersMgr, aShop.Qty(aShop.StoreB)));
+
+            // A third, its quantities typed into the lines (5 of the item at 2.00, 3 of another at 4.00): refused without a From store, then saved.
+            Inventory aOther = Inventory.Create(aPersMgr, "Other " + aShop.Tag, "T" + aShop.Tag, TestDatabase.CompanyCode, 0, false, 0);
+            aOther.AvgCost = 4m;
+            Assert.Null(aPersMgr.SaveChanges().EntitiesWithErrors);
+            aShown = Answer(() => xTransferEdit.CreateTransfer(aPersMgr), f => f is xTransferEdit && Later(f, () =>
+            {
+                foreach ((string Sku, string Qty) aLine in new[] { (aShop.Item.Sku, "5"), (aOther.Sku, "3") })
+                {
+                    Field<Control>(f, "mSkuTE").Text = aLine.Sku;
+                    Click(f, "mAddButton");
+                    InventoryTests.TypeIntoCell(f, "mTransferDetailGC", "colQuantity", aLine.Qty);
+                }
+                Field<DevExpress.XtraEditors.LookUpEdit>(f, "mSourceLookUp").EditValue = null;
+                Click(f, "mSaveButton");
+                Field<DevExpress.XtraEditors.LookUpEdit>(f, "mSourceLookUp").EditValue = aShop.StoreA.InvGroupId;
+                Click(f, "mSaveButton");
+            }));
+            Assert.Contains("Pick both the source and the destination store.", aShown);
+            TransferHeader aTyped = aShop.Fresh<TransferHeader>("TransferId", aShop.Fresh<TransferDetail>("ItemNum", aOther.ItemNum).Single().TransferId).Single();
+            Assert.Equal(aShop.StoreA.InvGroupId, aTyped.InvGroupIdSource);
+            Assert.Equal(8m, aTyped.TotalQuantity);
+            Assert.Equal(new decimal?[] { 10m, 12m }, aShop.Fresh<TransferDetail>("TransferId", aTyped.TransferId).OrderBy(d => d.Cost).Select(d => d.ExtCost));
         }
 
         #endregion

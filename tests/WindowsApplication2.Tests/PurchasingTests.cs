@@ -189,7 +189,7 @@ namespace WindowsApplication2.Tests
         }
 
         /// <summary>Opens New PO from the purchasing page at pStore with the vendor pVendorCode, and hands the order window to pThen.</summary>
-        private static void NewPO(PersistenceManager pPersMgr, CompanyLocation pStore, string pVendorCode, Action<Form> pThen)
+        protected static void NewPO(PersistenceManager pPersMgr, CompanyLocation pStore, string pVendorCode, Action<Form> pThen)
         {
             cPurchaseOptionsTabPage aPage = new cPurchaseOptionsTabPage(pPersMgr);
             Form aMain = ShowPage(aPage);
@@ -357,13 +357,38 @@ namespace WindowsApplication2.Tests
         {
             PersistenceManager aPersMgr = Start();
             Shop aShop = new Shop(aPersMgr);
+            Inventory aOther = Inventory.Create(aPersMgr, "Other " + aShop.Tag, "O" + aShop.Tag, TestDatabase.CompanyCode, 0, false, 0);
+            aOther.VendorCode = aShop.Vendor.VendorCode;
+            aOther.Cost = 4m;
+            Assert.Null(aPersMgr.SaveChanges().EntitiesWithErrors);
             // The main window's first ping takes the program online (New PO is refused offline).
             CompanySettings.Default.Connected = true;
-            NewPO(aPersMgr, aShop, aShop.Item.Sku, aShop.Item.Sku, aShop.Item.Sku);
+            // Lines of 3 of the item and 1 of the other; quantities and a cost are typed into the lines' cells, ten entries in a row.
+            NewPO(aPersMgr, aShop.StoreA, aShop.Vendor.VendorCode, f =>
+            {
+                foreach (string aSku in new[] { aShop.Item.Sku, aShop.Item.Sku, aShop.Item.Sku, aOther.Sku })
+                {
+                    Field<Control>(f, "mAddSkuTB").Text = aSku;
+                    Click(f, "mAddItemButton");
+                }
+                (Inventory Item, string Column, string Text)[] aEntries = { (aShop.Item, "colQuantity", "6"), (aOther, "colQuantity", "4"), (aShop.Item, "colCost", "2.40") };
+                int aChanges = 0;
+                Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridView1").CellValueChanged += (s, e) => aChanges++;
+                for (int i = 0; i < 10; i++)
+                {
+                    SetupTests.Focus<PODetail>(f, "gridView1", d => d.ItemNum == aEntries[i % 3].Item.ItemNum);
+                    InventoryTests.TypeIntoCell(f, "gridControl1", aEntries[i % 3].Column, aEntries[i % 3].Text);
+                }
+                Assert.Equal(10, aChanges);
+                Click(f, "mSaveButton");
+            });
 
             POHeader aHeader = aShop.Fresh<POHeader>("LocationId", aShop.StoreA.LocationId).Single();
-            aShop.CheckOrder(aHeader, aShop.StoreA, 3m);
-            Assert.Equal(6m, aHeader.Total);
+            Assert.Equal(aShop.Vendor.VendorCode, aHeader.VendorCode);
+            Assert.Equal(new[] { "6 6 2.40 14.40", "4 4 4.00 16.00" }, aShop.Fresh<PODetail>("POId", aHeader.Id).OrderBy(d => d.ItemNum != aShop.Item.ItemNum)
+                .Select(d => string.Format("{0:0.##} {1:0.##} {2:0.00} {3:0.00}", d.Quantity, d.QtyDue, d.Cost, d.ExtCost)));
+            Assert.Equal(6L, aShop.Qty(aShop.StoreA).OnOrderQty);
+            Assert.Equal(30.40m, aHeader.Total);
         }
 
         [Fact]

@@ -132,6 +132,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         private bool mSyncing;
         private bool mInternalChange;
         private bool mRowDirty;
+        private bool mPushing;
         private bool mHasEditOverride;
         private object mEditOverride;
         private GridHostView mHookedGrid;
@@ -395,13 +396,16 @@ namespace DevExpress.XtraGrid.Views.Grid
             ShowData();
         }
 
-        /// <summary>The focused row follows the binding source's current row (code moving Position).</summary>
+        /// <summary>
+        /// The focused row follows the binding source's current row (code moving Position); while a typed
+        /// value is pushed into its row, the hosted grid's current cell stays, so its edit isn't ended again.
+        /// </summary>
         private void BindingSource_PositionChanged(object sender, EventArgs e)
         {
             int aHandle = mShown.IndexOf(mPositionSource.Position);
             if (!mInternalChange && aHandle >= 0 && aHandle != mFocused)
             {
-                SetFocusedRow(aHandle, true);
+                SetFocusedRow(aHandle, !mPushing);
             }
         }
 
@@ -1415,6 +1419,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 return;
             }
+            mPushing = true;
             try
             {
                 SetRowCellValueCore(aHandle, aColumn, aValue);
@@ -1423,6 +1428,10 @@ namespace DevExpress.XtraGrid.Views.Grid
             catch (Exception aException) when (aException is FormatException || aException is InvalidCastException || aException is OverflowException || aException is ArgumentException)
             {
                 Grid.Rows[e.RowIndex].Cells[e.ColumnIndex].ErrorText = aException.Message;
+            }
+            finally
+            {
+                mPushing = false;
             }
         }
 

@@ -163,6 +163,12 @@ namespace WindowsApplication2.Tests
         /// </summary>
         protected static void NewPO(PersistenceManager pPersMgr, Shop pShop, params string[] pSkus)
         {
+            NewPO(pPersMgr, pShop, null, pSkus);
+        }
+
+        /// <summary>As NewPO above; pBeforeSave, if any, runs on the order window once the lines are added.</summary>
+        protected static void NewPO(PersistenceManager pPersMgr, Shop pShop, Action<Form> pBeforeSave, params string[] pSkus)
+        {
             NewPO(pPersMgr, pShop.StoreA, pShop.Vendor.VendorCode, f =>
             {
                 foreach (string aSku in pSkus)
@@ -170,6 +176,7 @@ namespace WindowsApplication2.Tests
                     Field<Control>(f, "mAddSkuTB").Text = aSku;
                     Click(f, "mAddItemButton");
                 }
+                pBeforeSave?.Invoke(f);
                 Click(f, "mSaveButton");
             });
         }
@@ -189,7 +196,7 @@ namespace WindowsApplication2.Tests
         }
 
         /// <summary>Opens New PO from the purchasing page at pStore with the vendor pVendorCode, and hands the order window to pThen.</summary>
-        protected static void NewPO(PersistenceManager pPersMgr, CompanyLocation pStore, string pVendorCode, Action<Form> pThen)
+        private static void NewPO(PersistenceManager pPersMgr, CompanyLocation pStore, string pVendorCode, Action<Form> pThen)
         {
             cPurchaseOptionsTabPage aPage = new cPurchaseOptionsTabPage(pPersMgr);
             Form aMain = ShowPage(aPage);
@@ -364,13 +371,8 @@ namespace WindowsApplication2.Tests
             // The main window's first ping takes the program online (New PO is refused offline).
             CompanySettings.Default.Connected = true;
             // Lines of 3 of the item and 1 of the other; quantities and a cost are typed into the lines' cells, ten entries in a row.
-            NewPO(aPersMgr, aShop.StoreA, aShop.Vendor.VendorCode, f =>
+            NewPO(aPersMgr, aShop, f =>
             {
-                foreach (string aSku in new[] { aShop.Item.Sku, aShop.Item.Sku, aShop.Item.Sku, aOther.Sku })
-                {
-                    Field<Control>(f, "mAddSkuTB").Text = aSku;
-                    Click(f, "mAddItemButton");
-                }
                 (Inventory Item, string Column, string Text)[] aEntries = { (aShop.Item, "colQuantity", "6"), (aOther, "colQuantity", "4"), (aShop.Item, "colCost", "2.40") };
                 int aChanges = 0;
                 Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridView1").CellValueChanged += (s, e) => aChanges++;
@@ -380,8 +382,7 @@ namespace WindowsApplication2.Tests
                     InventoryTests.TypeIntoCell(f, "gridControl1", aEntries[i % 3].Column, aEntries[i % 3].Text);
                 }
                 Assert.Equal(10, aChanges);
-                Click(f, "mSaveButton");
-            });
+            }, aShop.Item.Sku, aShop.Item.Sku, aShop.Item.Sku, aOther.Sku);
 
             POHeader aHeader = aShop.Fresh<POHeader>("LocationId", aShop.StoreA.LocationId).Single();
             Assert.Equal(aShop.Vendor.VendorCode, aHeader.VendorCode);

@@ -90,10 +90,6 @@ namespace WindowsApplication2
             RdbQuery aAllQuery = new RdbQuery(typeof(Customer));
             aAllQuery.AddClause(CustomerDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, CommonUser.CurrentUser.CompanyCode);
             mCustomerAll = mPersMgr.GetEntities<Customer>(aAllQuery);
-            if (isAdd)
-            {
-                mCustomerAll.Add(bCustomer);
-            }
 
             PopulateFields();
             LoadHistory();

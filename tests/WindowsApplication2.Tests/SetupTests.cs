@@ -361,13 +361,16 @@ namespace WindowsApplication2.Tests
         {
             var aPersMgr = TestDatabase.Login();
             string aId = Unique("C");
-            Run(() => xCustomerList.ShowForm(aPersMgr),
+            List<string> aShown = Run(() => xCustomerList.ShowForm(aPersMgr),
                 When<xCustomerList>(f => Press(f, "mNewButton_Click")),
                 When<xCustomerEdit>(f =>
                 {
                     Set(f, "mCustomerId_TE", aId);
                     Set(f, "mFirstName_TE", "Ann");
                     Set(f, "mLastName_TE", "Lee");
+                    Press(f, "mSaveButton_Click");
+                    Press(f, "mSaveButton_Click");
+                    Set(f, "mPhone_TE", "555-0101");
                     Press(f, "mSaveButton_Click");
                     Press(f, "mCustAddrEditButton_Click");
                 }),
@@ -379,10 +382,12 @@ namespace WindowsApplication2.Tests
                 }));
             Customer aCustomer = Assert.Single(Read<Customer>(CustomerDataRow.CustomerIdEntityColumn, aId));
             Assert.Equal("Lee, Ann", aCustomer.Last_FirstName);
+            Assert.Equal("555-0101", aCustomer.Phone);
+            Assert.DoesNotContain(aShown, s => s.StartsWith("Customer Id already in use"));
             Assert.Equal("1 Side St", Assert.Single(Read<CustomerAddress>(CustomerAddressDataRow.CustomerCodeEntityColumn, aCustomer.CustomerCode)).Address1);
 
             // A second customer with the same id is refused.
-            List<string> aShown = Run(() => xCustomerList.ShowForm(aPersMgr),
+            aShown = Run(() => xCustomerList.ShowForm(aPersMgr),
                 When<xCustomerList>(f => Press(f, "mNewButton_Click")),
                 When<xCustomerEdit>(f =>
                 {
@@ -392,10 +397,11 @@ namespace WindowsApplication2.Tests
             Assert.Contains(aShown, s => s.StartsWith("Customer Id already in use"));
             Assert.Single(Read<Customer>(CustomerDataRow.CustomerIdEntityColumn, aId));
 
-            // After Edit, the other addresses grid's cells open for typing.
+            // After Edit, the other addresses grid's cells open for typing, and the customer saves with its own id.
             Run(() => xCustomerList.ShowForm(aPersMgr),
                 When<xCustomerList>(f => { Focus<Customer>(f, "mCustomerGV", c => c.CustomerId == aId); Press(f, "mEditButton_Click"); }),
-                When<xCustomerEdit>(f => { Press(f, "mSaveButton_Click"); InventoryTests.TypeIntoCell(f, "mSecAddress_GC", "colAddress2", "Suite 2"); }));
+                When<xCustomerEdit>(f => { Press(f, "mSaveButton_Click"); InventoryTests.TypeIntoCell(f, "mSecAddress_GC", "colAddress2", "Suite 2"); Press(f, "mSaveButton_Click"); }));
+            Assert.Equal("Suite 2", Assert.Single(Read<CustomerAddress>(CustomerAddressDataRow.CustomerCodeEntityColumn, aCustomer.CustomerCode)).Address2);
         }
 
         [Fact]

@@ -21,7 +21,6 @@ namespace WindowsApplication2
         private PersistenceManager mPersMgr;
         private Customer bCustomer;
         private Customer mCurrent;
-        private EntityList<Customer> mCustomer;
         private EntityList<Customer> mCustomerAll;
         private EntityList<ReceiptHeader> mReceiptHeader;
         private EntityList<SOHeader> mSoHeader;
@@ -82,14 +81,13 @@ namespace WindowsApplication2
                 mPersMgr.GenerateId(bCustomer, CustomerDataRow.CustomerCodeEntityColumn);
                 bCustomer.CustomerId = "[New Customer]";
             }
-            mCustomer = new EntityList<Customer>();
-            mCustomer.Add(bCustomer);
-            mCustomerBS.DataSource = mCustomer;
             mCurrent = bCustomer;
 
             RdbQuery aAllQuery = new RdbQuery(typeof(Customer));
             aAllQuery.AddClause(CustomerDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, CommonUser.CurrentUser.CompanyCode);
             mCustomerAll = mPersMgr.GetEntities<Customer>(aAllQuery);
+            mCustomerBS.DataSource = mCustomerAll;
+            mCustomerBS.Position = mCustomerAll.IndexOf(bCustomer);
 
             PopulateFields();
             LoadHistory();

@@ -397,6 +397,14 @@ namespace WindowsApplication2.Tests
             Assert.Contains(aShown, s => s.StartsWith("Customer Id already in use"));
             Assert.Single(Read<Customer>(CustomerDataRow.CustomerIdEntityColumn, aId));
 
+            // Given another customer's id, the existing customer is refused.
+            string aOther = Add<Customer>(aPersMgr, CustomerDataRow.CustomerCodeEntityColumn, c => { c.CompanyCode = Co; c.CustomerId = Unique("C"); c.LastName = "Other"; }).CustomerId;
+            aShown = Run(() => xCustomerList.ShowForm(aPersMgr),
+                When<xCustomerList>(f => { Focus<Customer>(f, "mCustomerGV", c => c.CustomerId == aId); Press(f, "mEditButton_Click"); }),
+                When<xCustomerEdit>(f => { Press(f, "mSaveButton_Click"); Set(f, "mCustomerId_TE", aOther); Press(f, "mSaveButton_Click"); }));
+            Assert.Contains(aShown, s => s.StartsWith("Customer Id already in use"));
+            Assert.Single(Read<Customer>(CustomerDataRow.CustomerIdEntityColumn, aOther));
+
             // After Edit, the other addresses grid's cells open for typing, and the customer saves with its own id.
             Run(() => xCustomerList.ShowForm(aPersMgr),
                 When<xCustomerList>(f => { Focus<Customer>(f, "mCustomerGV", c => c.CustomerId == aId); Press(f, "mEditButton_Click"); }),

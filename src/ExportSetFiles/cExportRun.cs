@@ -216,10 +216,8 @@ namespace WindowsApplication2.ExportSetFiles
                 // 5. Load POS data to calculate main totals.
                 LoadDependantDataPOS();
                 CycleThroughPOS();
-                // This adds one more pass over the totals of the last row the cycle handled.
-                // BuildExportFileRerun writes mFileLines2, which holds only the merged lines from
-                // the latest ConstructExportPOSFile call.
-                ConstructExportPOSFile();
+                // BuildExportFileRerun writes mFileLines3, which holds the merged lines of every
+                // receipt and deposit in the run.
 
                 // 10. Also write POS export file.
                 mBatchNum = mExportHistoryRerun.BatchNum.Value;
@@ -607,12 +605,11 @@ namespace WindowsApplication2.ExportSetFiles
                         //do the SO Deposit first
                         mExportPOSTotals.SODeposits += header1.Amount.Value;
                         mExportPOSTotals.Total += header1.Amount.Value;
-                        // Tax must have a value whenever Amount does. Otherwise the outer catch
-                        // ends both loops and logs a single error.
-                        mExportPOSTotals.SalesTax += header1.Tax.Value;
+                        // A deposit without a tax value counts as having no tax.
+                        mExportPOSTotals.SalesTax += header1.Tax.GetValueOrDefault();
                         // The subtotal is the deposit less its tax. For example, Amount 108 with
                         // Tax 8 adds 100 to Subtotal.
-                        mExportPOSTotals.Subtotal += header1.Amount.Value - header1.Tax.Value;
+                        mExportPOSTotals.Subtotal += header1.Amount.Value - header1.Tax.GetValueOrDefault();
 
                         // Loop through tenders to determine totals.
                         // Cash tender
@@ -943,9 +940,14 @@ namespace WindowsApplication2.ExportSetFiles
             string logString = "";
 
             // Write file to POS temporary location.
-            foreach (cExportFileLineData lineData in mFileLines2)
+            foreach (cExportFileLineData lineData in mFileLines3)
             {
                 fileContentsPOS += BuildExportLine(lineData);
+            }
+
+            if (fileIsIIF == true)
+            {
+                fileContentsPOS += fileLastLinePOS_iif;
             }
 
             try
@@ -1193,10 +1195,10 @@ namespace WindowsApplication2.ExportSetFiles
                             if (header.TotalCost != null)
                             {
                                 // Construct AP lines.
-                                if (firstLine == true)
+                                if (firstLine == true && fileIsIIF == true)
                                 {
-                                    // This block has no IIF check, so ENDTRNS and the repeated
-                                    // header also go into csv and text files.
+                                    // Only IIF files close each transaction with ENDTRNS and
+                                    // repeat the header.
                                     fileContentsAP += AddExportLineFinishIIF();
                                     fileContentsAP += Environment.NewLine;
                                     fileContentsAP += fileHeaderAP;

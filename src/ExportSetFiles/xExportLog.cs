@@ -49,12 +49,12 @@ namespace WindowsApplication2.ExportSetFiles {
     }
     //
     private void LoadData() {
-      // CacheOnly returns only ExportLog rows already in the persistence manager's cache and makes
-      // no database trip.
+      // Normal reads the ExportLog rows from the database and merges them with the
+      // persistence manager's cache.
       RdbQuery q = new RdbQuery(typeof(ExportLog));
       q.AddClause("ExportSetId", EntityQueryOp.EQ, mExportSet.Id);
       //
-      mExportLog.ReplaceRange(mPersMgr.GetEntities<ExportLog>(q, QueryStrategy.CacheOnly));
+      mExportLog.ReplaceRange(mPersMgr.GetEntities<ExportLog>(q, QueryStrategy.Normal));
     }
     #endregion
 

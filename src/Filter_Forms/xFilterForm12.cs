@@ -419,6 +419,8 @@ namespace WindowsApplication2.Filter_Forms
         {
             // Equal dates pass. On load the start is today at midnight and the end is today at
             // 23:59:59.999, so the default range is valid.
+            FormatEndDate1();
+
             if ((DateTime)mDateFilter1end.EditValue >= (DateTime)mDateFilter1start.EditValue)
             {
                 CompanySettings.Default.mDateFilter1start = (DateTime)mDateFilter1start.EditValue;

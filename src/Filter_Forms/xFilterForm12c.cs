@@ -23,8 +23,8 @@ namespace WindowsApplication2.Filter_Forms
         private List<cStyleDefSimple> mStyleDef;
         /// <summary>
         /// Static, so every instance shares it and it keeps its value after a dialog closes.
-        /// ShowForm reads it after the dialog closes, and only the two view buttons and Cancel
-        /// assign it.
+        /// ShowForm clears it before the dialog opens and reads it after the dialog closes; the two
+        /// view buttons and Cancel assign it.
         /// </summary>
         private static Boolean mResult;
 
@@ -48,6 +48,7 @@ namespace WindowsApplication2.Filter_Forms
         {
 
             xFilterForm12c lForm = new xFilterForm12c(pPersMgr);
+            mResult = false;
             lForm.ShowDialog();
             // A form shown with ShowDialog is hidden, not disposed, when it closes, so it is
             // disposed here before the static result is read.

@@ -24,8 +24,8 @@ namespace WindowsApplication2.Filter_Forms
 
         /// <summary>
         /// Static, so ShowForm can still read it after the form is disposed. Every instance shares
-        /// it, and only the Cancel and View buttons write it. A dialog closed any other way returns
-        /// the value left by the previous one.
+        /// it, and ShowForm clears it before each dialog, so a dialog closed any other way returns
+        /// false.
         /// </summary>
         private static bool mResult;
 
@@ -97,6 +97,7 @@ namespace WindowsApplication2.Filter_Forms
         public static bool ShowForm( PersistenceManager pPersMgr, bool showAddOn )
         {
             xFilterForm12d mFilterForm = new xFilterForm12d( pPersMgr,showAddOn );
+            mResult = false;
             mFilterForm.ShowDialog();
             mFilterForm.Dispose();
             return mResult;
@@ -712,8 +713,8 @@ namespace WindowsApplication2.Filter_Forms
 
         /// <summary>
         /// Moves the end date to 23:59:59.999 of its own day so the range takes in the whole last
-        /// day. For example, 00:00 on a day becomes 23:59:59.999 on that same day. It runs only at
-        /// Load, so a date picked later keeps whatever time the editor gives it.
+        /// day. For example, 00:00 on a day becomes 23:59:59.999 on that same day. It runs at Load
+        /// and again before the dates are checked, so a date picked later also covers its whole day.
         /// </summary>
         private void FormatEndDate1()
         {
@@ -735,6 +736,7 @@ namespace WindowsApplication2.Filter_Forms
         /// </summary>
         private bool SetDate1Filter()
         {
+            this.FormatEndDate1();
             // Check that end date is greater or equal to start date
             //
             if ((DateTime)mDateFilter1end.EditValue >= (DateTime)mDateFilter1start.EditValue)

@@ -37,6 +37,7 @@ namespace WindowsApplication2.Filter_Forms
 
         private void Past120DaysCB_CheckedChanged(object sender, EventArgs e)
         {
+            if (!this.Past120DaysCB.Checked) return;
             mReturn = 4;
             mDateStart_DE.Enabled = false;
             mDateEnd_DE.Enabled = false;
@@ -44,6 +45,7 @@ namespace WindowsApplication2.Filter_Forms
 
         private void Past30DaysCB_CheckedChanged(object sender, EventArgs e)
         {
+            if (!this.Past30DaysCB.Checked) return;
             mReturn = 1;
             mDateStart_DE.Enabled = false;
             mDateEnd_DE.Enabled = false;
@@ -51,6 +53,7 @@ namespace WindowsApplication2.Filter_Forms
 
         private void Past60DaysCB_CheckedChanged(object sender, EventArgs e)
         {
+            if (!this.Past60DaysCB.Checked) return;
             mReturn = 2;
             mDateStart_DE.Enabled = false;
             mDateEnd_DE.Enabled = false;
@@ -58,6 +61,7 @@ namespace WindowsApplication2.Filter_Forms
 
         private void Past90DaysCB_CheckedChanged(object sender, EventArgs e)
         {
+            if (!this.Past90DaysCB.Checked) return;
             mReturn = 3;
             mDateStart_DE.Enabled = false;
             mDateEnd_DE.Enabled = false;
@@ -69,6 +73,7 @@ namespace WindowsApplication2.Filter_Forms
             // unchanged.
             if (mReturn == 5)
             {
+                if (mDateStart_DE.EditValue == null || mDateEnd_DE.EditValue == null) return;
                 DateTime dt = (DateTime)mDateStart_DE.EditValue;
                 CompanySettings.Default.mDateFilter1start = dt;
                 dt = (DateTime)mDateEnd_DE.EditValue;
@@ -238,6 +243,7 @@ namespace WindowsApplication2.Filter_Forms
 
         private void mDateRange_CE_CheckedChanged(object sender, EventArgs e)
         {
+            if (!this.mDateRange_CE.Checked) return;
             mReturn = 5;
             this.mDateStart_DE.Enabled = true;
             this.mDateEnd_DE.Enabled = true;

@@ -156,6 +156,7 @@ namespace WindowsApplication2.Filter_Forms
 
         public static bool ShowForm(IdeaBlade.Persistence.PersistenceManager pPersMgr)
         {
+            mResult = false;
             xFilterForm6a frm = new xFilterForm6a(pPersMgr);
             frm.ShowDialog();
             frm.Dispose();

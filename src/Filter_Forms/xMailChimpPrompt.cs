@@ -59,11 +59,12 @@ namespace WindowsApplication2.Filter_Forms
         }
 
         /// <summary>
-        /// Returns the static listID, which is shared by every instance and holds whatever the last
-        /// Continue or Cancel stored.
+        /// Returns the static listID, which is shared by every instance, is cleared before the dialog
+        /// opens and holds whatever Continue stored, or empty otherwise.
         /// </summary>
         public static string ShowForm(string apiKey)
         {
+            listID = "";
             xMailChimpPrompt aPrompt = new xMailChimpPrompt(apiKey);
             aPrompt.ShowDialog();
             // A form shown with ShowDialog is not disposed when it closes, so it is disposed here.

@@ -285,12 +285,12 @@ namespace WindowsApplication2.Helper_Classes
         {
             mPersMgr = pPersMgr;
             dateStart1 = CompanySettings.Default.mDateFilter1start;
-            dateStart2 = CompanySettings.Default.mDateFilter1end;
-            // Despite the names, dateStart1..dateEnd1 is the first query range, from the filter
-            // start back to 1 January of the year before dateStart1's year. dateStart2..dateEnd2
-            // is the second range, from the filter end to 31 December of that same earlier year.
-            // Both are passed to GetReceiptDetail_StoreDate in that order.
-            dateEnd1 = DateTime.Parse((dateStart1.Year - 1) + "-01-01");
+            dateEnd1 = CompanySettings.Default.mDateFilter1end;
+            // dateStart1..dateEnd1 is the first query range, from the filter start to the filter
+            // end. dateStart2..dateEnd2 is the second range, from 1 January to 31 December of the
+            // year before dateStart1's year. Both are passed to GetReceiptDetail_StoreDate in that
+            // order.
+            dateStart2 = DateTime.Parse((dateStart1.Year - 1) + "-01-01");
             dateEnd2 = DateTime.Parse((dateStart1.Year - 1) + "-12-31");
             ConfigureBindingSource();
             durationString = "";
@@ -362,13 +362,13 @@ namespace WindowsApplication2.Helper_Classes
 
         private void LoadReceiptDetail()
         {
-            mReceiptDetail.ReplaceRange(cPersistenceHelper.GetReceiptDetail_StoreDate(mPersMgr, LoadInvGroupIds(), dateEnd1, dateStart1));
+            mReceiptDetail.ReplaceRange(cPersistenceHelper.GetReceiptDetail_StoreDate(mPersMgr, LoadInvGroupIds(), dateStart1, dateEnd1));
             // dateEnd2 arrives as midnight on 31 December, so it is pushed to 23:59:59 to take in
-            // that whole last day of last year. dateEnd1 is not pushed and stays at midnight on 1
-            // January.
+            // that whole last day of last year. dateEnd1 is not pushed and stays as the filter
+            // end.
             dateEnd2 = dateEnd2.AddHours(23).AddMinutes(59).AddSeconds(59);
             EntityList<ReceiptDetail> lstDetail = new EntityList<ReceiptDetail>();
-            lstDetail.ReplaceRange(cPersistenceHelper.GetReceiptDetail_StoreDate(mPersMgr, LoadInvGroupIds(), dateEnd2, dateStart2));
+            lstDetail.ReplaceRange(cPersistenceHelper.GetReceiptDetail_StoreDate(mPersMgr, LoadInvGroupIds(), dateStart2, dateEnd2));
             // The two ranges are appended, not merged, so a receipt line that falls in both ranges
             // appears twice and is counted twice in ProcessData.
             mReceiptDetail.AddRange(lstDetail);
@@ -513,6 +513,10 @@ namespace WindowsApplication2.Helper_Classes
                         else
                         {
                             totalLastYearTotal += detail.ExtPrice.Value;
+                            if (DateTime.Today.Month == 1 && detail.SaleDate.Value.Month == 12 && detail.SaleDate.Value.Year == DateTime.Today.Year - 1)
+                            {
+                                lastMonthTotal += detail.ExtPrice.Value;
+                            }
                             // The last-year year-to-date total takes the whole current month of
                             // last year, not only up to today's day. For example, a run on 10
                             // March counts all of March from last year.

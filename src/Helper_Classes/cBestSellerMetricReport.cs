@@ -865,10 +865,10 @@ namespace WindowsApplication2.Helper_Classes
                         DateTime aStoreQtySecondFilter = System.DateTime.Now;
                         if (aInvQtyAuditList.Count > 0)
                         {
-                            // Only the earliest in-range audit by ModifyDate is used; its QtyNew
+                            // Only the earliest in-range audit by ModifyDate is used; its QtyOld
                             // is added to the opening stock already on the row.
                             List<InvQtyAudit> aInvQtyAudits1 = aInvQtyAuditList.OrderBy(x => x.ModifyDate).ToList();
-                            decimal testing2 = (decimal)aInvQtyAudits1[0].QtyNew;
+                            decimal testing2 = Convert.ToDecimal(aInvQtyAudits1[0].QtyOld);
                             aBeginOH = aBeginOH + testing2;
                         }
                         else

@@ -146,7 +146,7 @@ namespace WindowsApplication2.Helper_Classes
                 }
 
 
-                TempStr = aInput.ToString() + p05;
+                TempStr = decimal.Round(p0, pRound).ToString();
             }
             catch { TempStr = ""; }
             return TempStr;

@@ -596,6 +596,7 @@ namespace WindowsApplication2.Helper_Classes
                         if (intTmp > 0)
                         {
                             retValue = inputLine.Substring(1, intTmp - 1);
+                            retValue = retValue.Replace(replaceOld, replaceNew);
                         }
 
                         if (intTmp > -1)
@@ -609,12 +610,15 @@ namespace WindowsApplication2.Helper_Classes
                             }
 
                         }
-                        // With no closing quote and comma left, the rest of the line, opening
-                        // quote included, becomes the last field.
+                        // With no closing quote and comma left, the rest of the line becomes the
+                        // last field, without its enclosing quotes when it has both.
                         if (intTmp < 0 & inputLine.Length > 0)
                         {
                             //take all
-                            retValue = inputLine;
+                            if (inputLine.Length > 1 && inputLine.EndsWith(X))
+                                retValue = inputLine.Substring(1, inputLine.Length - 2).Replace(replaceOld, replaceNew);
+                            else
+                                retValue = inputLine;
                             this.notEndLine = false;
                         }
 

@@ -21,8 +21,11 @@ namespace WindowsApplication2.Helper_Classes
             mPersMgr = pPersMgr;
             mStoreCodes = WindowsApplication2.Settings.FilterSettings.Default.InvGroupList;
 
-            // Each pass reloads locations and clears the receipt lines, so after the loop only the
-            // last group's lines remain in mReceiptDetail.
+            if (mReceiptDetail != null)
+                mReceiptDetail.Clear();
+
+            // Each pass reloads locations and adds that group's receipt lines, so after the loop
+            // every group's lines remain in mReceiptDetail.
             foreach (InvGroup listItm in mStoreCodes)
             {
                 LoadLocations(listItm);
@@ -45,8 +48,6 @@ namespace WindowsApplication2.Helper_Classes
         {
             if (mReceiptDetail == null)
                 mReceiptDetail = new EntityList<ReceiptDetail>();
-
-            mReceiptDetail.Clear();
 
             foreach (CompanyLocation location in mLocation)
             {

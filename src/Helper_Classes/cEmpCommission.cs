@@ -159,7 +159,7 @@ namespace WindowsApplication2.Helper_Classes
             get
             {
                 string x;
-                x = wkstname.Trim() + " " + receiptnum.ToString();
+                x = (wkstname ?? "").Trim() + " " + receiptnum.ToString();
                 return x;
             }
         }

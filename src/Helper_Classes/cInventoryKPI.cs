@@ -846,8 +846,8 @@ namespace WindowsApplication2.Helper_Classes
         }
 
         /// <summary>
-        /// A completed sales order line counts as sold on its OrderCompleteDate day and adds its
-        /// quantity to OnHandChange, with the same sign a receiving uses. Cost comes from the
+        /// A completed sales order line counts as sold on its OrderCompleteDate day and takes its
+        /// quantity off OnHandChange, with the same sign a sale receipt uses. Cost comes from the
         /// item's current Cost rather than the line, and OrderCompleteDate.Value throws when it is
         /// null.
         /// </summary>
@@ -864,7 +864,7 @@ namespace WindowsApplication2.Helper_Classes
                             if (lDay.Day == pDetail.OrderCompleteDate.Value.Day)
                             {
                                 lDay.SoldQty += cConvert.ToInt64(pDetail.Quantity);
-                                lDay.OnHandChange += cConvert.ToInt64(pDetail.Quantity);
+                                lDay.OnHandChange -= cConvert.ToInt64(pDetail.Quantity);
                                 decimal lDec;
                                 lDec = cConvert.ToDecimal(pDetail.Inventory.Cost) * cConvert.ToInt64(pDetail.Quantity);
                                 lDay.SoldCost = lDay.SoldCost + lDec;
@@ -1062,8 +1062,8 @@ namespace WindowsApplication2.Helper_Classes
             }
         }
         /// <summary>
-        /// Sales order lines add to sold figures and to OnHandChange with the same sign a receiving
-        /// uses. Cost is the item's current Cost times quantity.
+        /// Sales order lines add to sold figures and take their quantity off OnHandChange with the
+        /// same sign a sale receipt uses. Cost is the item's current Cost times quantity.
         /// </summary>
         private void ProcessSoDetailRecord30Day(SODetail pDetail, List<cKpiData> pList)
         {
@@ -1085,7 +1085,7 @@ namespace WindowsApplication2.Helper_Classes
             if (lFind.Count > 0)
             {
                 lFind[0].SoldQty += cConvert.ToInt64(pDetail.Quantity);
-                lFind[0].OnHandChange += cConvert.ToInt64(pDetail.Quantity);
+                lFind[0].OnHandChange -= cConvert.ToInt64(pDetail.Quantity);
                 decimal lDec;
                 lDec = cConvert.ToDecimal(pDetail.Inventory.Cost) * cConvert.ToInt64(pDetail.Quantity);
                 lFind[0].SoldCost = lFind[0].SoldCost + lDec;

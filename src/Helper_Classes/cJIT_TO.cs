@@ -49,6 +49,7 @@ namespace WindowsApplication2.Helper_Classes
         public static void ComputeSuggested(PersistenceManager pPersMgr, EntityList<InvStoreQuantity> aInvStoreQty)
         {
             cJIT_TO auto = new cJIT_TO(pPersMgr, aInvStoreQty);
+            auto.LoadData();
         }
 
         private void ConfigureBindingSources()

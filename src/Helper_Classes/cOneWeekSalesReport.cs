@@ -164,8 +164,9 @@ namespace WindowsApplication2.Helper_Classes
 
             arrDetail = mReceiptDetail.FindAll(deptPredicate);
 
-            // As in LoadReceiptDetail, no match leaves the list unfiltered rather than empty.
-            if (arrDetail.Count > 0)
+            // Unlike LoadReceiptDetail, no match empties the list, so unselected groups are not
+            // reported; only with no department or category to filter by does the list stay whole.
+            if (arrDetail.Count > 0 || deptIds.Count > 0 || (catgIds != null && catgIds.Count > 0))
             {
                 mReceiptDetail.ReplaceRange(arrDetail);                
             }
@@ -514,12 +515,12 @@ namespace WindowsApplication2.Helper_Classes
                         lNewData.StoreId = cConvert.ToInt64(invGroupId);
                         lNewData.Store = lReceiptDetail.StoreName;
                         lNewData.Quantity = cConvert.ToDecimal(lReceiptDetail.Quantity);
-                        lNewData.Amount = cConvert.ToDecimal(lReceiptDetail.ExtPriceAdj);
+                        lNewData.Amount = cConvert.ToDecimal(lReceiptDetail.ExtPrice);
                         lNewData.InvQty = 0;
                         lNewData.InvAmount = 0;
-                        // The first receipt line sets InvCost to its cost times quantity; a
-                        // matching stock audit later adds its own cost to this value.
-                        decimal invCost = cConvert.ToDecimal(lReceiptDetail.Cost) * cConvert.ToDecimal(lReceiptDetail.Quantity);
+                        // InvCost starts at zero; a matching stock audit later adds its own cost
+                        // to this value.
+                        decimal invCost = 0;
                         lNewData.InvCost = invCost;
 
                         mReportData.Add(lNewData);

@@ -481,6 +481,7 @@ namespace WindowsApplication2.Helper_Classes {
         qry.AddClause(CompanyCodeClause);
         qry.AddClause("ItemNum", EntityQueryOp.EQ, pItemNum);
         qry.AddClause("VendorCode", EntityQueryOp.EQ, pVendorCode);
+        qry.AddClause("Inactive", EntityQueryOp.EQ, pInactive);
         return pPersMgr.GetEntities<InvVend>(qry, QueryStrategy.CacheOnly);
     }
 

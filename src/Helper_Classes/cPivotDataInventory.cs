@@ -737,6 +737,7 @@ namespace WindowsApplication2.Helper_Classes
                 try
                 {
                     decimal _val = (decimal)quantity + SalesYTDQty;
+                    retVal = turn;
                 }
                 catch { }
                 return retVal;
@@ -996,7 +997,7 @@ namespace WindowsApplication2.Helper_Classes
                         {
                             if (pDetail.ReceiptHeader.ReceiptDateTime != null)
                             {
-                                if (pDetail.ReceiptHeader.ReceiptDateTime.Value >= DateTime.Now) return true;
+                                if (pDetail.ReceiptHeader.ReceiptDateTime.Value >= aMonth) return true;
                             }
                         }
                     }
@@ -1043,7 +1044,7 @@ namespace WindowsApplication2.Helper_Classes
                             {
                                 if (pDetail.ReceiptHeader.ReceiptDateTime != null)
                                 {
-                                    if (pDetail.ReceiptHeader.ReceiptDateTime.Value >= DateTime.Now) return true;
+                                    if (pDetail.ReceiptHeader.ReceiptDateTime.Value >= aMonth) return true;
                                 }
                             }
                         }

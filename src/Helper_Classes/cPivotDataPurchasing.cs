@@ -175,9 +175,8 @@ namespace WindowsApplication2.Helper_Classes
 
             try
             {                
-                // The branch test reads the order store name through pDetail's header while the
-                // values are taken from pHeader.
-                if (pDetail.ReceivingHeader.POHeader.StoreName != null)
+                // The branch test and the values both read through pHeader.
+                if (pHeader.POHeader.StoreName != null)
                 {
                     this.regionname = pHeader.POHeader.CompanyLocation.InvGroup.RegionName;
                     this.storename = pHeader.POHeader.StoreName;

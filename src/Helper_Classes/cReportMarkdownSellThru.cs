@@ -344,14 +344,16 @@ namespace WindowsApplication2.Helper_Classes
             RdbQuery mQuery = new RdbQuery(typeof(InvChangeHistory));
             mQuery.AddClause(cPersistenceHelper.CompanyCodeClause);
             mQuery.AddClause("TimeStamp", EntityQueryOp.Between, CompanySettings.Default.mDateFilter1start, CompanySettings.Default.mDateFilter1end);
-            // StartsWith also matches any longer field name that begins with the same text.
+            // StartsWith also matches any longer field name that begins with the same text; the
+            // filter below keeps only this group's own name, with any trailing spaces the stored
+            // store name carries.
             mQuery.AddClause("FieldName", EntityQueryOp.StartsWith, mFieldName);
             mItems.ReplaceRange(mPersMgr.GetEntities<InvChangeHistory>(mQuery, QueryStrategy.Normal));
 
             Predicate<InvChangeHistory> mFilter;
             mFilter = delegate(InvChangeHistory pDetail)
             {
-                if (mInventory.Contains(pDetail.Inventory))
+                if (mInventory.Contains(pDetail.Inventory) && pDetail.FieldName.Trim() == mFieldName)
                 {
                     return true;
                 }

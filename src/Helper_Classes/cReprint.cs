@@ -8,8 +8,8 @@ using WindowsApplication2.Reports;
 namespace WindowsApplication2.Helper_Classes
 {
     /// <summary>
-    /// Reprint entry points. Every method catches all exceptions itself, so a failure leaves the
-    /// caller with no error and nothing on screen.
+    /// Reprint entry points. Every method except ReprintVendorPOLayout_AutoPrint catches all exceptions
+    /// itself, so a failure leaves the caller with no error and nothing on screen.
     /// </summary>
     public class cReprint
     {
@@ -142,6 +142,7 @@ namespace WindowsApplication2.Helper_Classes
             catch (Exception anEx)
             {
                 string msg = anEx.Message;
+                throw;
             }
         }
 

@@ -424,9 +424,9 @@ namespace WindowsApplication2.Helper_Classes
                     report.StyleNumber = pDetail.Inventory.Sku;
                     report.Description = pDetail.Inventory.Description;
                     report.StoreName = pDetail.POHeader.StoreName;
-                    // Trim is called on StyleDescription, so a line whose inventory has no style
-                    // description throws here and is not caught.
-                    report.StyleName = pDetail.Inventory.StyleDescription.Trim();
+                    // Trim is called on StyleDescription only when it is set; a line whose
+                    // inventory has no style description gets no style name.
+                    report.StyleName = pDetail.Inventory.StyleDescription == null ? null : pDetail.Inventory.StyleDescription.Trim();
                     report.Color = pDetail.Inventory.Attribute;
                     report.Size = pDetail.Inventory.Size;
                     report.Cost = cConvert.ToDecimal(pDetail.Cost);

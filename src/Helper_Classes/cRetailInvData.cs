@@ -50,6 +50,9 @@ namespace WindowsApplication2.Helper_Classes
       this.invgroupid = pDetail.InvGroupId;
       this.storename = pDetail.StoreName;
 
+      if ((this.origextprice - this.extprice) != 0)
+        this.lastmarkdowndate = pDetail.SaleDate;
+
       // Get the Item from InvStoreQuantity table
       EntityList<InvStoreQuantity> tStoreItemList = new EntityList<InvStoreQuantity>();
       // Store quantity lookup is by item number and store group; with no match, on order, on hand
@@ -94,9 +97,9 @@ namespace WindowsApplication2.Helper_Classes
       if(cConvert.ToDateTime(pDetail.ReceiveDateTime) > cConvert.ToDateTime(this.lastreceivedate))
         this.lastreceivedate = pDetail.ReceiveDateTime;
 
-      // While no last receive date exists this receipt is also the first one; otherwise it
+      // While no first receive date exists this receipt is also the first one; otherwise it
       // replaces the first date only when earlier.
-      if (this.lastreceivedate == null)
+      if (this.firstreceivedate == null)
         this.firstreceivedate = pDetail.ReceiveDateTime;
       else if(cConvert.ToDateTime(pDetail.ReceiveDateTime) < cConvert.ToDateTime(this.firstreceivedate))
         this.firstreceivedate = pDetail.ReceiveDateTime;
@@ -161,7 +164,7 @@ namespace WindowsApplication2.Helper_Classes
       if (cConvert.ToDateTime(pDetail.ReceiveDateTime) > cConvert.ToDateTime(this.lastreceivedate))
         this.lastreceivedate = pDetail.ReceiveDateTime;
 
-      if (this.lastreceivedate == null)
+      if (this.firstreceivedate == null)
         this.firstreceivedate = pDetail.ReceiveDateTime;
       else if (cConvert.ToDateTime(pDetail.ReceiveDateTime) < cConvert.ToDateTime(this.firstreceivedate))
         this.firstreceivedate = pDetail.ReceiveDateTime;

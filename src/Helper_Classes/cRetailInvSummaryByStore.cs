@@ -143,12 +143,14 @@ namespace WindowsApplication2.Helper_Classes
                     decimal vRetailPrice = vStoreGroupSummary.RetailPrice;
 
                     // A null quantity, cost or price throws and the whole record is skipped. No
-                    // partial sums are kept, because the assignments come after the block.
+                    // partial sums are kept, because all values are read before any sum changes.
                     try
                     {
+                        decimal vCostAdd = (vStoreQty.LocationOHQty.Value * vStoreQty.Inventory.Cost.Value);
+                        decimal vPriceAdd = (vStoreQty.LocationOHQty.Value * vStoreQty.Inventory.Price.Value);
                         vQtyOH += vStoreQty.LocationOHQty.Value;
-                        vTtlCost += (vStoreQty.LocationOHQty.Value * vStoreQty.Inventory.Cost.Value);
-                        vRetailPrice += (vStoreQty.LocationOHQty.Value * vStoreQty.Inventory.Price.Value);
+                        vTtlCost += vCostAdd;
+                        vRetailPrice += vPriceAdd;
                     }
                     catch
                     {

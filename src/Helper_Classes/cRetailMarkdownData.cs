@@ -167,7 +167,7 @@ namespace WindowsApplication2.Helper_Classes
 
             #region code to get weeks and audit data
             // Get inv qty audit records
-            Predicate<InvQtyAudit> pSearch = new Predicate<InvQtyAudit>(delegate(InvQtyAudit pAudit) { return pAudit.InvQtyId == pInvQty.Id && pAudit.ModifyDate.Value >= weekstart1 && pAudit.ModifyDate.Value <= WeekEnd; });
+            Predicate<InvQtyAudit> pSearch = new Predicate<InvQtyAudit>(delegate(InvQtyAudit pAudit) { return pAudit.InvQtyId == pInvQty.Id && pAudit.ModifyDate.Value >= pStartDate && pAudit.ModifyDate.Value <= pEndDate; });
 
             List<InvQtyAudit> auditlist2 = new List<InvQtyAudit>();
             // FindAll keeps the order of pAuditList. Taking the first match as the beginning and
@@ -270,7 +270,7 @@ namespace WindowsApplication2.Helper_Classes
 
                 #region code to get weeks and audit data
                 // Get inv qty audit records
-                Predicate<InvQtyAudit> pSearch = new Predicate<InvQtyAudit>(delegate(InvQtyAudit pAudit) { return pAudit.InvQtyId == list[0].Id && pAudit.ModifyDate.Value >= weekstart1 && pAudit.ModifyDate.Value <= WeekEnd; });
+                Predicate<InvQtyAudit> pSearch = new Predicate<InvQtyAudit>(delegate(InvQtyAudit pAudit) { return pAudit.InvQtyId == list[0].Id && pAudit.ModifyDate.Value >= pStartDate && pAudit.ModifyDate.Value <= pEndDate; });
 
                 List<InvQtyAudit> auditlist2 = new List<InvQtyAudit>();
                 auditlist2 = pAuditList.FindAll(pSearch);
@@ -313,9 +313,9 @@ namespace WindowsApplication2.Helper_Classes
             {
                 this.lastreceivedate = pDetail.ReceiveDateTime;
             }
-            // While no last receive date has been set, this receipt's date is also treated as the
+            // While no first receive date has been set, this receipt's date is also treated as the
             // first one.
-            if (this.lastreceivedate == null)
+            if (this.firstreceivedate == null)
             {
                 this.firstreceivedate = pDetail.ReceiveDateTime;
             }
@@ -380,7 +380,7 @@ namespace WindowsApplication2.Helper_Classes
             {
                 this.lastreceivedate = pDetail.ReceiveDateTime;
             }
-            if (this.lastreceivedate == null)
+            if (this.firstreceivedate == null)
             {
                 this.firstreceivedate = pDetail.ReceiveDateTime;
             }
@@ -401,7 +401,7 @@ namespace WindowsApplication2.Helper_Classes
 
                 #region code to get weeks and audit data
                 // Get inv qty audit records
-                Predicate<InvQtyAudit> pSearch = new Predicate<InvQtyAudit>(delegate(InvQtyAudit pAudit) { return pAudit.InvQtyId == list[0].Id && pAudit.ModifyDate.Value >= weekstart1 && pAudit.ModifyDate.Value <= WeekEnd; });
+                Predicate<InvQtyAudit> pSearch = new Predicate<InvQtyAudit>(delegate(InvQtyAudit pAudit) { return pAudit.InvQtyId == list[0].Id && pAudit.ModifyDate.Value >= pStartDate && pAudit.ModifyDate.Value <= pEndDate; });
 
                 List<InvQtyAudit> auditlist2 = new List<InvQtyAudit>();
                 auditlist2 = pAuditList.FindAll(pSearch);
@@ -515,7 +515,7 @@ namespace WindowsApplication2.Helper_Classes
             {
                 this.lastreceivedate = pDetail.ReceiveDateTime;
             }
-            if (this.lastreceivedate == null)
+            if (this.firstreceivedate == null)
             {
                 this.firstreceivedate = pDetail.ReceiveDateTime;
             }

@@ -440,9 +440,8 @@ namespace WindowsApplication2.Helper_Classes
                 {
                     pred = delegate(cRetailOnOrderSummaryData pData)
                     {
-                        // This compares the detail's own CreateDate, while the rows were built
-                        // from the header create dates.
-                        DateTime dtPODate = (DateTime)row.CreateDate;
+                        // This compares the header's CreateDate, matching how the rows were built.
+                        DateTime dtPODate = (DateTime)row.POHeader.CreateDate;
                         return (pData.SummaryName.Equals(dtPODate.ToShortDateString()));
                     };
                 }

@@ -320,9 +320,15 @@ namespace WindowsApplication2.Helper_Classes
             DateTime methodStart = DateTime.Now;
 
             // Weeks start on Sunday and week 1 is the first week with at least four days in the
-            // year. Early January days can therefore return 52 or 53. The loop below runs only
-            // from 1 to 52, so records that fall in week 53 are never counted.
-            Func<DateTime, int> weekProjector = w => CultureInfo.CurrentCulture.Calendar.GetWeekOfYear(w, CalendarWeekRule.FirstFourDayWeek, DayOfWeek.Sunday);
+            // year. Early January days that the calendar puts in the previous year's last week are
+            // counted as week 1, and week 53 is counted with week 52, since the loop below runs
+            // only from 1 to 52.
+            Func<DateTime, int> weekProjector = w =>
+            {
+                int wk = CultureInfo.CurrentCulture.Calendar.GetWeekOfYear(w, CalendarWeekRule.FirstFourDayWeek, DayOfWeek.Sunday);
+                if (w.Month == 1 && wk >= 52) return 1;
+                return Math.Min(wk, 52);
+            };
             var week = weekProjector(DateTime.Today);
 
             List<cRetailSalesByWeek> retailByWeekData = new List<cRetailSalesByWeek>();
@@ -481,7 +487,7 @@ namespace WindowsApplication2.Helper_Classes
                             try
                             {
                                 //  Set Cost Amt
-                                costAmtLst = costAmtLst + (aDetail.Inventory.Cost.Value * aDetail.Quantity.Value);
+                                costAmtLst = costAmtLst + (aDetail.Cost.Value * aDetail.Quantity.Value);
                             }
                             catch { costAmtLst = costAmtLst; }
                         }

@@ -93,9 +93,9 @@ namespace WindowsApplication2.Helper_Classes
             subtotal = "0.00";
             tax = "0.00";
             total = "0.00";
-            // CompanyInfo is cast and read with no null check, so a header without a company
-            // throws here.
-            companyname = ((Model.CompanyInfoDataRow)aHeader.CompanyInfo).CompanyName;
+            // A header without a company keeps the default company name.
+            if (((Model.CompanyInfoDataRow)aHeader.CompanyInfo) != null)
+                companyname = ((Model.CompanyInfoDataRow)aHeader.CompanyInfo).CompanyName;
             if (((Model.InvGroupDataRow)aHeader.InvGroup) != null)
             {
                 if (((Model.AddressesDataRow)((Model.InvGroupDataRow)aHeader.InvGroup).Addresses) != null)
@@ -129,8 +129,9 @@ namespace WindowsApplication2.Helper_Classes
             {
                 fulfilltext = "Fill TO Num: " + ((Model.TransferHeaderDataRow)((Model.SOHeaderDataRow)aHeader).TransferHeaders[0]).TransferNum;
             }
-            // OrderDate is read through .Value, so a header with no order date throws here.
-            orderdate = ((Model.SOHeaderDataRow)aHeader).OrderDate.Value.ToShortDateString();
+            // A header with no order date keeps the default order date.
+            if (((Model.SOHeaderDataRow)aHeader).OrderDate.HasValue)
+                orderdate = ((Model.SOHeaderDataRow)aHeader).OrderDate.Value.ToShortDateString();
             if (((Model.CustomerDataRow)((Model.SOHeaderDataRow)aHeader).Customer) != null)
             {
                 customer = ((Model.CustomerDataRow)((Model.SOHeaderDataRow)aHeader).Customer).FirstName + " " + ((Model.CustomerDataRow)((Model.SOHeaderDataRow)aHeader).Customer).LastName;

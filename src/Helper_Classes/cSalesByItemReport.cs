@@ -295,6 +295,9 @@ namespace WindowsApplication2.Helper_Classes {
             mPersMgr.ImportEntities(cPersistenceHelper.GetReceiptHeader_SaleDate(pPersMgr, mStartTime, mEndTime), MergeStrategy.OkIfExists);
             mPersMgr.ImportEntities(cPersistenceHelper.GetReceiptDetail_SaleDate(pPersMgr, mStartTime, mEndTime), MergeStrategy.OkIfExists);
             mPersMgr.ImportEntities(cPersistenceHelper.GetReceiptTender_byDate(pPersMgr, mStartTime, mEndTime), MergeStrategy.OkIfExists);
+            RdbQuery tAuditQuery = new RdbQuery(typeof(InvQtyAudit));
+            tAuditQuery.AddClause(cPersistenceHelper.CompanyCodeClause);
+            mPersMgr.ImportEntities(pPersMgr.GetEntities<InvQtyAudit>(tAuditQuery), MergeStrategy.OkIfExists);
 
             mReceiptDetail = new EntityList<ReceiptDetail>();
             cReportGroupBy tGroupBy = cReportGroupBy.None;

@@ -293,15 +293,14 @@ namespace WindowsApplication2.Helper_Classes
 
         /// <summary>
         /// Rebuilds last year's week-to-date and month-to-date figures from individual receipts.
-        /// Receipts run from the start of this month last year up to this moment one year ago.
+        /// Receipts run from the earlier of last year's week start and the start of this month last
+        /// year up to this moment one year ago.
         /// </summary>
         private void CalculateLastYearMonthToDate()
         {
 
             if (mReceiptHeader == null)
                 mReceiptHeader = new EntityList<ReceiptHeader>();
-
-            mReceiptHeader.ReplaceRange(cPersistenceHelper.GetReceiptHeader(mPersMgr, cPersistenceHelper.StartOfMonthLastYear, DateTime.Now.AddYears(-1), cPersistenceHelper.ReceiptTypeSaleReturn));
 
             mWeeklyTotalsLY = new EntityList<WkstWeeklyTotal>();
             mMonthlyTotalsLY = new EntityList<WkstMothlyTotal>();
@@ -336,6 +335,9 @@ namespace WindowsApplication2.Helper_Classes
                     break;
             }
             startofweek = startofweek.AddYears(-1);
+
+            DateTime lReceiptStart = startofweek < cPersistenceHelper.StartOfMonthLastYear ? startofweek : cPersistenceHelper.StartOfMonthLastYear;
+            mReceiptHeader.ReplaceRange(cPersistenceHelper.GetReceiptHeader(mPersMgr, lReceiptStart, DateTime.Now.AddYears(-1), cPersistenceHelper.ReceiptTypeSaleReturn));
             // First day of the same month last year. This is the lower bound for last year's
             // month-to-date.
             DateTime startOfLastYearMonth = new DateTime(startOfLastYear.Year, startOfLastYear.Month, 1);

@@ -293,14 +293,18 @@ namespace WindowsApplication2.Helper_Classes
                     vSalesData.StoreID = vDetail.InvGroupId.Value;
                     vSalesData.StoreName = vDetail.InvGroup.DisplayName;
 
-                    // For a new row, a null Cost, Quantity or ExtPrice throws before the later
+                    // For a new row, a null Quantity or ExtPrice throws before the later
                     // values are set. The row is still added with those left at 0; a null Cost
-                    // gives 0 cost and 0 retail.
+                    // falls back to the item's cost.
                     try
                     {
                         vQty = Convert.ToInt64(vDetail.Quantity);
-                        vCost = vDetail.Cost.Value * vDetail.Quantity.Value;
                         vRetailPrice = vDetail.ExtPrice.Value;
+
+                        if (vDetail.Cost != null)
+                            vCost = vDetail.Cost.Value * vDetail.Quantity.Value;
+                        else if (vDetail.ItemNum != null)
+                            vCost = vDetail.Inventory.Cost.Value * vDetail.Quantity.Value;
                     }
                     catch
                     {

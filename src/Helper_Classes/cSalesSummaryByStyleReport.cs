@@ -602,13 +602,17 @@ namespace WindowsApplication2.Helper_Classes
                     else
                         lData.Retail = lDetail.Inventory.Price.Value;
 
-                    // Cost here uses only the line's own cost. If it is null, the exception leaves
-                    // Cost at 0 while units and amount are already set.
+                    // Cost here uses the line's own cost, or the inventory cost when it is null. If
+                    // neither is available, the exception leaves Cost at 0 while units and amount
+                    // are already set.
                     try
                     {
                         lSalesUnit = Convert.ToInt64(lDetail.Quantity);
                         lSalesAmount = lDetail.ExtPrice.Value;
-                        lCost = lDetail.Cost.Value * lDetail.Quantity.Value;
+                        if (lDetail.Cost.HasValue)
+                            lCost = lDetail.Cost.Value * lDetail.Quantity.Value;
+                        else
+                            lCost = lDetail.Inventory.Cost.Value * lDetail.Quantity.Value;
                     }
                     catch
                     {
@@ -675,8 +679,8 @@ namespace WindowsApplication2.Helper_Classes
 
                         if (lGroupBy == "SKU")
                         {
-                            // The SKU grouping compares Sku to the text form of ItemNum.
-                            lSubQuery.AddClause("Sku", EntityQueryOp.EQ, lData.ItemNum.ToString());
+                            // The SKU grouping compares Sku to the sold item's Sku.
+                            lSubQuery.AddClause("Sku", EntityQueryOp.EQ, lDetail.Inventory.Sku);
                         }
 
                         if (lGroupBy.Contains("Style Description"))

@@ -1142,6 +1142,7 @@ namespace WindowsApplication2.Helper_Classes
                     catch( Exception e )
                     {
                         mX = e.Message;
+                        mTempList = new List<cStockSalesData>();
                     }
 
 
@@ -1315,9 +1316,10 @@ namespace WindowsApplication2.Helper_Classes
                     catch (Exception e)
                     {
                         mX = e.Message;
+                        mTempList = new List<cStockSalesData>();
                     }
 
-                    // If FindAll threw, mTempList still holds the previous search result.
+                    // If FindAll threw, it is treated as no match, so the line gets a new row.
                     if (mTempList.Count > 0)
                     {
                         mTempList[0].QtyReceived += cConvert.ToInt64(mRD.Quantity);

@@ -54,9 +54,9 @@ namespace WindowsApplication2.Helper_Classes
                 xq.AddClause(ReceiptHeader.LocationIdColumnName, EntityQueryOp.EQ, gt.LocationId);
                 xq.AddClause(ReceiptHeader.ReceiptDateTimeColumnName, EntityQueryOp.Between, CompanySettings.Default.mDateFilter1start, CompanySettings.Default.mDateFilter1end);
                 xq.AddClause(cPersistenceHelper.ReceiptTypeClause);
-                // CacheOnly reads only entities already in the persistence manager's cache, so
-                // receipts not yet fetched are left out.
-                this.mReceiptHeader.AddRange(this.mPersMgr.GetEntities<ReceiptHeader>(xq, QueryStrategy.CacheOnly));
+                // Normal reads from the data source as well as the persistence manager's cache, so
+                // receipts not yet fetched are included.
+                this.mReceiptHeader.AddRange(this.mPersMgr.GetEntities<ReceiptHeader>(xq, QueryStrategy.Normal));
             }
         }
 

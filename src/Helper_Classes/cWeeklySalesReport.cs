@@ -159,6 +159,11 @@ namespace WindowsApplication2.Helper_Classes
                 ProcessReceiptHeaderRecord(aTempData, header);
             }
 
+            foreach (ReceiptTender Tender in mReceiptTender)
+            {
+                ProcessReceiptTenderRecord(aTempData, Tender);
+            }
+
             // Overwrites mReceiptHeader and mReceiptTender, so this-year totals must already be
             // applied above.
             LoadReceiptHeader(locationIds, pStart2, pEnd2);
@@ -168,8 +173,8 @@ namespace WindowsApplication2.Helper_Classes
                 ProcessReceiptHeaderRecord_LY(aTempData, header);
             }
 
-            // Only the last-year tender list is applied here, so paid in, paid out and cash drops
-            // count toward Cash_LY but not toward Cash.
+            // The last-year tender list is applied here, so paid in, paid out and cash drops
+            // count toward Cash_LY as they do toward Cash.
             foreach (ReceiptTender Tender in mReceiptTender)
             {
                 ProcessReceiptTenderRecord_LY(aTempData, Tender);

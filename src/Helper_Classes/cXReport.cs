@@ -65,8 +65,9 @@ namespace WindowsApplication2.Helper_Classes
             mPersMgr.ImportEntities(cPersistenceHelper.GetInvGroups_All(pPersMgr), MergeStrategy.OverwriteChangesIgnoreDeletes);
             mPersMgr.ImportEntities(cPersistenceHelper.GetCompanyLocation_All(pPersMgr), MergeStrategy.OverwriteChangesIgnoreDeletes);
 
-            // The date imports use the raw filter end. BuildReport then widens the end to the last
-            // millisecond of that day.
+            // The date imports use the filter end widened to the last millisecond of that day, as
+            // BuildReport does.
+            mEndTime = new DateTime(mEndTime.Year, mEndTime.Month, mEndTime.Day).AddDays(1).AddMilliseconds(-1);
             mPersMgr.ImportEntities(cPersistenceHelper.GetReceiptHeader_SaleDate(pPersMgr, mStartTime, mEndTime), MergeStrategy.OverwriteChangesIgnoreDeletes); 
             mPersMgr.ImportEntities(cPersistenceHelper.GetReceiptDetail_SaleDate(pPersMgr, mStartTime, mEndTime), MergeStrategy.OverwriteChangesIgnoreDeletes); 
             mPersMgr.ImportEntities(cPersistenceHelper.GetReceiptTender_byDate(pPersMgr, mStartTime, mEndTime), MergeStrategy.OverwriteChangesIgnoreDeletes);
@@ -267,22 +268,22 @@ namespace WindowsApplication2.Helper_Classes
                             {
                                 if (mReceiptHeader[index].ReceiptTenders[idex2].ReceiptCharges[i].CardType == "VISA")
                                 {
-                                    aDailySales.VisaSum = (Decimal)mReceiptHeader[index].ReceiptTenders[idex2].Amount;
+                                    aDailySales.VisaSum += (Decimal)mReceiptHeader[index].ReceiptTenders[idex2].Amount;
                                     aDailySales.VisaCount = aDailySales.VisaCount + 1;
                                 }
                                 if (mReceiptHeader[index].ReceiptTenders[idex2].ReceiptCharges[i].CardType == "AMEX")
                                 {
-                                    aDailySales.AMEXSum = (Decimal)mReceiptHeader[index].ReceiptTenders[idex2].Amount;
+                                    aDailySales.AMEXSum += (Decimal)mReceiptHeader[index].ReceiptTenders[idex2].Amount;
                                     aDailySales.AMEXCount = aDailySales.AMEXCount + 1;
                                 }
                                 if (mReceiptHeader[index].ReceiptTenders[idex2].ReceiptCharges[i].CardType == "DISC" || mReceiptHeader[index].ReceiptTenders[idex2].ReceiptCharges[i].CardType == "DCVR")
                                 {
-                                    aDailySales.DiscSum = (Decimal)mReceiptHeader[index].ReceiptTenders[idex2].Amount;
+                                    aDailySales.DiscSum += (Decimal)mReceiptHeader[index].ReceiptTenders[idex2].Amount;
                                     aDailySales.DiscCount = aDailySales.DiscCount + 1;
                                 }
                                 if (mReceiptHeader[index].ReceiptTenders[idex2].ReceiptCharges[i].CardType == "MC" || mReceiptHeader[index].ReceiptTenders[idex2].ReceiptCharges[i].CardType == "M/C")
                                 {
-                                    aDailySales.MCSum = (Decimal)mReceiptHeader[index].ReceiptTenders[idex2].Amount;
+                                    aDailySales.MCSum += (Decimal)mReceiptHeader[index].ReceiptTenders[idex2].Amount;
                                     aDailySales.MCCount = aDailySales.MCCount + 1;
                                 }
                             }
@@ -655,28 +656,31 @@ namespace WindowsApplication2.Helper_Classes
                     if (tmpCard.TenderType == "Cash") aDailySales.CashSum += cConvert.ToDecimal(tmpCard.Amount);
                     if (tmpCard.TenderType == "Credit Card")
                     {
-                        // Only the first charge record decides the card bucket. A known card type
-                        // goes only to that card's sum, and ChargeSum gets only unrecognised cards
-                        // or charges without a record.
+                        // Only the first charge record decides the card bucket. Every charge goes
+                        // to ChargeSum, and a known card type also goes to that card's sum.
                         if (tmpCard.ReceiptCharges.Count > 0)
                         {
                             if (tmpCard.ReceiptCharges[0].CardType == "VISA")
                             {
+                                aDailySales.ChargeSum += cConvert.ToDecimal(tmpCard.Amount);
                                 aDailySales.VisaSum += cConvert.ToDecimal(tmpCard.Amount);
                                 aDailySales.VisaCount += 1;
                             }
                             else if (tmpCard.ReceiptCharges[0].CardType == "MC" || tmpCard.ReceiptCharges[0].CardType == "M/C")
                             {
+                                aDailySales.ChargeSum += cConvert.ToDecimal(tmpCard.Amount);
                                 aDailySales.MCSum += cConvert.ToDecimal(tmpCard.Amount);
                                 aDailySales.MCCount += 1;
                             }
                             else if (tmpCard.ReceiptCharges[0].CardType == "AMEX")
                             {
+                                aDailySales.ChargeSum += cConvert.ToDecimal(tmpCard.Amount);
                                 aDailySales.AMEXSum += cConvert.ToDecimal(tmpCard.Amount);
                                 aDailySales.AMEXCount += 1;
                             }
                             else if (tmpCard.ReceiptCharges[0].CardType == "DISC" || tmpCard.ReceiptCharges[0].CardType == "DCVR")
                             {
+                                aDailySales.ChargeSum += cConvert.ToDecimal(tmpCard.Amount);
                                 aDailySales.DiscSum += cConvert.ToDecimal(tmpCard.Amount);
                                 aDailySales.DiscCount += 1;
                             }

@@ -42,6 +42,7 @@ namespace WindowsApplication2.Pivot_UserControls {
 			mPersMgr.ImportEntities(vList, MergeStrategy.OverwriteChanges);
 
 			//Import Receipt Details
+			mPersMgr.ImportEntities(pPersMgr.GetEntities<Model.ReceiptDetail>(ImportReceiptDetailQuery(), QueryStrategy.CacheOnly), MergeStrategy.PreserveChanges);
 			mPersMgr.ImportEntities(pPersMgr.GetEntities<Model.ReceiptDetail>(ImportReceiptDetailQuery2(), QueryStrategy.CacheOnly), MergeStrategy.PreserveChanges);
 			mPersMgr.ImportEntities(pPersMgr.GetEntities<Model.ReceiptDetail>(ImportReceiptDetailQuery3(), QueryStrategy.CacheOnly), MergeStrategy.PreserveChanges);
 			// Tenders are not filtered by date; every cached tender is copied.
@@ -49,6 +50,7 @@ namespace WindowsApplication2.Pivot_UserControls {
 
 			//SO
 			mPersMgr.ImportEntities(pPersMgr.GetEntities<Model.SOHeader>(ImportSOHeaderQuery(), QueryStrategy.CacheOnly), MergeStrategy.OverwriteChanges);
+			mPersMgr.ImportEntities(pPersMgr.GetEntities<Model.SODetail>(ImportSoDetailQuery(), QueryStrategy.CacheOnly), MergeStrategy.OverwriteChanges);
 
 			//Service
 			mPersMgr.ImportEntities(pPersMgr.GetEntities<Model.ServiceHeader>(ImportServiceHeaderQuery(), QueryStrategy.CacheOnly), MergeStrategy.OverwriteChanges);

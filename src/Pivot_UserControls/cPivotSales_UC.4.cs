@@ -97,7 +97,7 @@ namespace WindowsApplication2.Pivot_UserControls
                                     {
                                         if (r_Tax > 0 & r.SubTotal > 0)
                                         {
-                                            cTax = r_Tax / cConvert.ToDecimal(r.SubTotal);
+                                            cTax = cConvert.ToDecimal(r.Tax) / cConvert.ToDecimal(r.SubTotal);
                                             decimal x = cConvert.ToDecimal(rd[j].ExtPrice) * cTax;
                                             cTax = Decimal.Round(x, 2);
                                         }
@@ -119,9 +119,9 @@ namespace WindowsApplication2.Pivot_UserControls
                                     cTax = r_Tax;
 
                                 // A line counts as a sale only when it has a non-blank barcode, or
-                                // when its item is a flash item. A null Barcode throws here, and
-                                // the catch below drops the rest of that receipt's lines.
-                                if (rd[j].Barcode.Trim() != "" & rd[j].Barcode != "                    ")
+                                // when its item is a flash item. A null Barcode is treated as
+                                // blank.
+                                if (rd[j].Barcode != null && rd[j].Barcode.Trim() != "" & rd[j].Barcode != "                    ")
                                 {
                                     Helper_Classes.cPivotDataSales myRd = new Helper_Classes.cPivotDataSales(rd[j], cTax);
                                     myRd.TenderType = tts;
@@ -156,6 +156,7 @@ namespace WindowsApplication2.Pivot_UserControls
                     catch (Exception ex)
                     {
                         string s1 = ex.Message;
+                        TraceFns.WriteLineIf(true, "Sales BI Process Receipt " + r.LocationId + " " + r.ReceiptNum.ToString() + " error: " + s1);
                     }
 
                 }
@@ -566,8 +567,8 @@ namespace WindowsApplication2.Pivot_UserControls
         public string GetProcessedPercString()
         {
             decimal x = aCount * 100;
-            // A total of zero makes this decimal division throw DivideByZeroException.
-            x = x /aCountTotal;
+            // A total of zero gives 0 percent.
+            x = aCountTotal != 0 ? x / aCountTotal : 0;
             int i = cConvert.ToInt(x);
             string myvar = "Processed: " + i.ToString() + "%";
             return myvar;

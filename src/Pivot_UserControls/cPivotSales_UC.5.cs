@@ -302,7 +302,6 @@ namespace WindowsApplication2.Pivot_UserControls
             pivotGridControl1.OptionsPrint.UsePrintAppearance = true;
 
             printableComponentLink1.CreateDocument();
-            printableComponentLink1.ShowPreviewDialog();
             printableComponentLink1.ShowRibbonPreviewDialog(LookAndFeel);
         }
         public void Print()
@@ -409,7 +408,10 @@ namespace WindowsApplication2.Pivot_UserControls
                         printableComponentLink1.PrintingSystem.ExportToPdf(filePath);
                 }
             }
-            catch { }
+            catch
+            {
+                XtraMessageBox.Show("Unable to save.");
+            }
         }
         #endregion
 
@@ -593,7 +595,7 @@ namespace WindowsApplication2.Pivot_UserControls
             {
                 for (int i = 0; i < icbField.Properties.Items.Count; i++)
                 {
-                    PivotGridField loField = (PivotGridField) icbField.Properties.Items[i];
+                    PivotGridField loField = (PivotGridField)((DevExpress.XtraEditors.Controls.ImageComboBoxItem)icbField.Properties.Items[i]).Value;
 
                     if (loField == selected1.Value)
                     {
@@ -621,7 +623,7 @@ namespace WindowsApplication2.Pivot_UserControls
             {
                 for (int i = 0; i < icbField2.Properties.Items.Count; i++)
                 {
-                    PivotGridField loField = (PivotGridField)icbField2.Properties.Items[i];
+                    PivotGridField loField = (PivotGridField)((DevExpress.XtraEditors.Controls.ImageComboBoxItem)icbField2.Properties.Items[i]).Value;
 
                     if (loField == selected2.Value)
                     {

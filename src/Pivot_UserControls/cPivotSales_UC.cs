@@ -316,6 +316,10 @@ namespace WindowsApplication2.Pivot_UserControls
                 pPersMgr.GetEntities(ImportSoDetailQuery(), QueryStrategy.CacheOnly), MergeStrategy.PreserveChanges);
             mPersMgr.ImportEntities(
                 pPersMgr.GetEntities(ImportServiceHeaderQuery(), QueryStrategy.CacheOnly), MergeStrategy.PreserveChanges);
+            mPersMgr.ImportEntities(
+                pPersMgr.GetEntities(typeof(ServiceDetail), QueryStrategy.CacheOnly), MergeStrategy.PreserveChanges);
+            mPersMgr.ImportEntities(
+                pPersMgr.GetEntities(typeof(ServiceWork), QueryStrategy.CacheOnly), MergeStrategy.PreserveChanges);
 
             // Lookup entities are imported so that related properties used by pivot fields, such
             // as inventory, category, location and employee, resolve from mPersMgr's cache.

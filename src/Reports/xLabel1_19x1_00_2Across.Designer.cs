@@ -263,7 +263,7 @@ namespace WindowsApplication2.Reports
                 string strseveral = xDesc.Text;
                 Font fontseveral = this.xDesc.Font;
                 SizeF sizeseveral = (SizeF)TextRenderer.MeasureText(strseveral, fontseveral);
-                while (sizeseveral.Width > xDesc.SizeF.Width)
+                while (sizeseveral.Width > xDesc.SizeF.Height)
                 {
                     strseveral = strseveral.Substring(0, strseveral.Length - 1);
                     sizeseveral = (SizeF)TextRenderer.MeasureText(strseveral, fontseveral);
@@ -279,7 +279,7 @@ namespace WindowsApplication2.Reports
                 string strseveral = xSize.Text;
                 Font fontseveral = this.xSize.Font;
                 SizeF sizeseveral = (SizeF)TextRenderer.MeasureText(strseveral, fontseveral);
-                while (sizeseveral.Width > xSize.SizeF.Width)
+                while (sizeseveral.Width > xSize.SizeF.Height)
                 {
                     strseveral = strseveral.Substring(0, strseveral.Length - 1);
                     sizeseveral = (SizeF)TextRenderer.MeasureText(strseveral, fontseveral);
@@ -295,7 +295,7 @@ namespace WindowsApplication2.Reports
                 string strseveral = xAttr.Text;
                 Font fontseveral = this.xAttr.Font;
                 SizeF sizeseveral = (SizeF)TextRenderer.MeasureText(strseveral, fontseveral);
-                while (sizeseveral.Width > xAttr.SizeF.Width)
+                while (sizeseveral.Width > xAttr.SizeF.Height)
                 {
                     strseveral = strseveral.Substring(0, strseveral.Length - 1);
                     sizeseveral = (SizeF)TextRenderer.MeasureText(strseveral, fontseveral);
@@ -331,7 +331,7 @@ namespace WindowsApplication2.Reports
                 string strseveral = xDesc.Text;
                 Font fontseveral = this.xDesc.Font;
                 SizeF sizeseveral = (SizeF)TextRenderer.MeasureText(strseveral, fontseveral);
-                while (sizeseveral.Width > xDesc.SizeF.Width)
+                while (sizeseveral.Width > xDesc.SizeF.Height)
                 {
                     strseveral = strseveral.Substring(0, strseveral.Length - 1);
                     sizeseveral = (SizeF)TextRenderer.MeasureText(strseveral, fontseveral);
@@ -347,7 +347,7 @@ namespace WindowsApplication2.Reports
                 string strseveral = xSize.Text;
                 Font fontseveral = this.xSize.Font;
                 SizeF sizeseveral = (SizeF)TextRenderer.MeasureText(strseveral, fontseveral);
-                while (sizeseveral.Width > xSize.SizeF.Width)
+                while (sizeseveral.Width > xSize.SizeF.Height)
                 {
                     strseveral = strseveral.Substring(0, strseveral.Length - 1);
                     sizeseveral = (SizeF)TextRenderer.MeasureText(strseveral, fontseveral);
@@ -363,7 +363,7 @@ namespace WindowsApplication2.Reports
                 string strseveral = xAttr.Text;
                 Font fontseveral = this.xAttr.Font;
                 SizeF sizeseveral = (SizeF)TextRenderer.MeasureText(strseveral, fontseveral);
-                while (sizeseveral.Width > xAttr.SizeF.Width)
+                while (sizeseveral.Width > xAttr.SizeF.Height)
                 {
                     strseveral = strseveral.Substring(0, strseveral.Length - 1);
                     sizeseveral = (SizeF)TextRenderer.MeasureText(strseveral, fontseveral);
@@ -392,12 +392,14 @@ namespace WindowsApplication2.Reports
             this.xAttr.Text = pLabel.Attribute;
 
             //set barcode to UPCA from code128 to change it from showing start and stop chars under the barcode
-            if (pLabel.Barcode.Length == 10)
+            long bcl123;
+            bool isNumeric = long.TryParse(pLabel.Barcode, out bcl123);
+            if (isNumeric && pLabel.Barcode.Length == 10)
             {
                 xrBarCode1.Symbology = upcA;  //sets it to UPCA which is 11 digits no shecksum - also hides the stop start symbol under barcode
                 xrBarCode1.Symbology.CalcCheckSum = false;
             }
-            else if (pLabel.Barcode.Length == 11)
+            else if (isNumeric && pLabel.Barcode.Length == 11)
             {
                 xrBarCode1.Symbology = upcA;  //sets it to UPCA which is 11 digits no shecksum - also hides the stop start symbol under barcode
                 xrBarCode1.Symbology.CalcCheckSum = false;
@@ -410,7 +412,7 @@ namespace WindowsApplication2.Reports
                 string strseveral = xDesc.Text;
                 Font fontseveral = this.xDesc.Font;
                 SizeF sizeseveral = (SizeF)TextRenderer.MeasureText(strseveral, fontseveral);
-                while (sizeseveral.Width > xDesc.SizeF.Width)
+                while (sizeseveral.Width > xDesc.SizeF.Height)
                 {
                     strseveral = strseveral.Substring(0, strseveral.Length - 1);
                     sizeseveral = (SizeF)TextRenderer.MeasureText(strseveral, fontseveral);
@@ -424,7 +426,7 @@ namespace WindowsApplication2.Reports
                 string strseveral = xSize.Text;
                 Font fontseveral = this.xSize.Font;
                 SizeF sizeseveral = (SizeF)TextRenderer.MeasureText(strseveral, fontseveral);
-                while (sizeseveral.Width > xSize.SizeF.Width)
+                while (sizeseveral.Width > xSize.SizeF.Height)
                 {
                     strseveral = strseveral.Substring(0, strseveral.Length - 1);
                     sizeseveral = (SizeF)TextRenderer.MeasureText(strseveral, fontseveral);
@@ -440,7 +442,7 @@ namespace WindowsApplication2.Reports
                 string strseveral = xAttr.Text;
                 Font fontseveral = this.xAttr.Font;
                 SizeF sizeseveral = (SizeF)TextRenderer.MeasureText(strseveral, fontseveral);
-                while (sizeseveral.Width > xAttr.SizeF.Width)
+                while (sizeseveral.Width > xAttr.SizeF.Height)
                 {
                     strseveral = strseveral.Substring(0, strseveral.Length - 1);
                     sizeseveral = (SizeF)TextRenderer.MeasureText(strseveral, fontseveral);
@@ -512,7 +514,7 @@ namespace WindowsApplication2.Reports
                 string strseveral = xDesc.Text;
                 Font fontseveral = this.xDesc.Font;
                 SizeF sizeseveral = (SizeF)TextRenderer.MeasureText(strseveral, fontseveral);
-                while (sizeseveral.Width > xDesc.SizeF.Width)
+                while (sizeseveral.Width > xDesc.SizeF.Height)
                 {
                     strseveral = strseveral.Substring(0, strseveral.Length - 1);
                     sizeseveral = (SizeF)TextRenderer.MeasureText(strseveral, fontseveral);
@@ -528,7 +530,7 @@ namespace WindowsApplication2.Reports
                 string strseveral = xSize.Text;
                 Font fontseveral = this.xSize.Font;
                 SizeF sizeseveral = (SizeF)TextRenderer.MeasureText(strseveral, fontseveral);
-                while (sizeseveral.Width > xSize.SizeF.Width)
+                while (sizeseveral.Width > xSize.SizeF.Height)
                 {
                     strseveral = strseveral.Substring(0, strseveral.Length - 1);
                     sizeseveral = (SizeF)TextRenderer.MeasureText(strseveral, fontseveral);
@@ -544,7 +546,7 @@ namespace WindowsApplication2.Reports
                 string strseveral = xAttr.Text;
                 Font fontseveral = this.xAttr.Font;
                 SizeF sizeseveral = (SizeF)TextRenderer.MeasureText(strseveral, fontseveral);
-                while (sizeseveral.Width > xAttr.SizeF.Width)
+                while (sizeseveral.Width > xAttr.SizeF.Height)
                 {
                     strseveral = strseveral.Substring(0, strseveral.Length - 1);
                     sizeseveral = (SizeF)TextRenderer.MeasureText(strseveral, fontseveral);

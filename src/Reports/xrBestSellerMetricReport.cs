@@ -1222,9 +1222,9 @@ namespace WindowsApplication2.Reports
 				// When the extended retail total is zero the division throws. The catch leaves sum
 				// at 0, so the footer shows "0.00%".
 				sum = (extPrice - extCost) / extPrice;
-				// Rounding the ratio to two places means the percent always ends in .00. For
-				// example, 0.4567 becomes 0.46, shown as "46.00%".
-				sum = decimal.Round(sum, 2);
+				// Rounding the ratio to four places keeps the two percent decimals. For
+				// example, 0.45678 becomes 0.4568, shown as "45.68%".
+				sum = decimal.Round(sum, 4);
 			}
 			catch (Exception)
 			{

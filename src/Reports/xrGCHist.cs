@@ -639,7 +639,7 @@ namespace WindowsApplication2.Reports
             this.xTransTypeRF4.SizeF = new System.Drawing.SizeF(100F, 17F);
             this.xTransTypeRF4.StylePriority.UseTextAlignment = false;
             xTransTypeRFsum4.Func = DevExpress.XtraReports.UI.SummaryFunc.Count;
-            xTransTypeRFsum4.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xTransTypeRFsum4.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.xTransTypeRF4.Summary = xTransTypeRFsum4;
             this.xTransTypeRF4.Text = "xTransTypeRF4";
             this.xTransTypeRF4.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -658,7 +658,7 @@ namespace WindowsApplication2.Reports
             this.xAmountRF4.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.xAmountRF4.SizeF = new System.Drawing.SizeF(100F, 17F);
             this.xAmountRF4.StylePriority.UseTextAlignment = false;
-            xAmountRFsum4.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xAmountRFsum4.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.xAmountRF4.Summary = xAmountRFsum4;
             this.xAmountRF4.Text = "xAmountRF4";
             this.xAmountRF4.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -671,7 +671,7 @@ namespace WindowsApplication2.Reports
             this.xAmountRF3.SizeF = new System.Drawing.SizeF(100F, 17F);
             this.xAmountRF3.StylePriority.UseTextAlignment = false;
             xAmountRFsum3.Func = DevExpress.XtraReports.UI.SummaryFunc.Custom;
-            xAmountRFsum3.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xAmountRFsum3.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.xAmountRF3.Summary = xAmountRFsum3;
             this.xAmountRF3.Text = "xAmountRF3";
             this.xAmountRF3.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -687,7 +687,7 @@ namespace WindowsApplication2.Reports
             this.xAmountRF2.SizeF = new System.Drawing.SizeF(100F, 17F);
             this.xAmountRF2.StylePriority.UseTextAlignment = false;
             xAmountRFsum2.Func = DevExpress.XtraReports.UI.SummaryFunc.Custom;
-            xAmountRFsum2.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xAmountRFsum2.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.xAmountRF2.Summary = xAmountRFsum2;
             this.xAmountRF2.Text = "xAmountRF2";
             this.xAmountRF2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -703,7 +703,7 @@ namespace WindowsApplication2.Reports
             this.xAmountRF1.SizeF = new System.Drawing.SizeF(100F, 17F);
             this.xAmountRF1.StylePriority.UseTextAlignment = false;
             xAmountRFsum1.Func = DevExpress.XtraReports.UI.SummaryFunc.Custom;
-            xAmountRFsum1.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xAmountRFsum1.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.xAmountRF1.Summary = xAmountRFsum1;
             this.xAmountRF1.Text = "xAmountRF1";
             this.xAmountRF1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -735,7 +735,7 @@ namespace WindowsApplication2.Reports
             this.xTransTypeRF3.SizeF = new System.Drawing.SizeF(100F, 17F);
             this.xTransTypeRF3.StylePriority.UseTextAlignment = false;
             xTransTypeRFsum3.Func = DevExpress.XtraReports.UI.SummaryFunc.Custom;
-            xTransTypeRFsum3.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xTransTypeRFsum3.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.xTransTypeRF3.Summary = xTransTypeRFsum3;
             this.xTransTypeRF3.Text = "xTransTypeRF3";
             this.xTransTypeRF3.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -751,7 +751,7 @@ namespace WindowsApplication2.Reports
             this.xTransTypeRF2.SizeF = new System.Drawing.SizeF(100F, 17F);
             this.xTransTypeRF2.StylePriority.UseTextAlignment = false;
             xTransTypeRFsum2.Func = DevExpress.XtraReports.UI.SummaryFunc.Custom;
-            xTransTypeRFsum2.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xTransTypeRFsum2.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.xTransTypeRF2.Summary = xTransTypeRFsum2;
             this.xTransTypeRF2.Text = "xTransTypeRF2";
             this.xTransTypeRF2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -795,7 +795,7 @@ namespace WindowsApplication2.Reports
             this.xTransTypeRF1.SizeF = new System.Drawing.SizeF(100F, 17F);
             this.xTransTypeRF1.StylePriority.UseTextAlignment = false;
             xTransTypeRFsum1.Func = DevExpress.XtraReports.UI.SummaryFunc.Custom;
-            xTransTypeRFsum1.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xTransTypeRFsum1.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.xTransTypeRF1.Summary = xTransTypeRFsum1;
             this.xTransTypeRF1.Text = "xTransTypeRF1";
             this.xTransTypeRF1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;

@@ -125,7 +125,7 @@ namespace WindowsApplication2.Reports
             this.xrBarCode1.Symbology = code128Generator1;
             this.xrBarCode1.Text = "MMC-Pink";
             this.xrBarCode1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.BottomCenter;
-            this.xrBarCode1.PrintOnPage += new DevExpress.XtraReports.UI.PrintOnPageEventHandler(this.xrBarCode1_PrintOnPage);
+            this.xrBarCode1.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.xrBarCode1_BeforePrint);
             // 
             // xDesc
             // 
@@ -137,6 +137,7 @@ namespace WindowsApplication2.Reports
             this.xDesc.StylePriority.UseFont = false;
             this.xDesc.Text = "xDesc";
             this.xDesc.WordWrap = false;
+            this.xDesc.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.xrBarCode1_BeforePrint);
             // 
             // TopMargin
             // 
@@ -386,6 +387,11 @@ namespace WindowsApplication2.Reports
             this.xPrice.DataBindings.Add("Text", this.DataSource, "Price");
             this.xSize.DataBindings.Add("Text", this.DataSource, "Size");
             this.xAttr.DataBindings.Add("Text", this.DataSource, "Attribute");
+        }
+
+        private void xrBarCode1_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
+        {
+            xrBarCode1_PrintOnPage(sender, null);
         }
 		
         /// <summary>

@@ -591,6 +591,7 @@ namespace WindowsApplication2.Reports
             this.xMarginSum.SizeF = new System.Drawing.SizeF(67.79F, 19.49999F);
             this.xMarginSum.StylePriority.UseFont = false;
             this.xMarginSum.StylePriority.UseTextAlignment = false;
+            xrSummary7.Func = DevExpress.XtraReports.UI.SummaryFunc.Custom;
             xrSummary7.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.xMarginSum.Summary = xrSummary7;
             this.xMarginSum.Text = "10%";

@@ -229,7 +229,7 @@ namespace WindowsApplication2.Reports
             xlGroup1.DataBindings.Add("Text", this.DataSource, "StyleDescription");
             // The inner group always breaks on StyleDescription. The outer group (GroupHeader2,
             // Level 1) wraps it.
-            xlGroup1Footer.DataBindings.Add("Text", this.DataSource, "Description");
+            xlGroup1Footer.DataBindings.Add("Text", this.DataSource, "StyleDescription");
 
             GroupField gf2 = new GroupField();
             gf2.FieldName = "StyleDescription";

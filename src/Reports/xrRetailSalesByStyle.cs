@@ -1146,7 +1146,7 @@ namespace WindowsApplication2.Reports
             xCurrentOHTotal.DataBindings.Add("Text", this.DataSource, "CurrentOH");
             xBOHTotal.DataBindings.Add("Text", this.DataSource, "BeginOH");
             xCostTotal.DataBindings.Add("Text", this.DataSource, "CostAvg");
-            xRetailTotal.DataBindings.Add("Text", this.DataSource, "RetailAvg");
+            xRetailTotal.DataBindings.Add("Text", this.DataSource, "Retail");
             xSellThruPctTotal.DataBindings.Add("Text", this.DataSource, "SellThruPct");
             xOnOrderTotal.DataBindings.Add("Text", this.DataSource, "OnOder");
             xAURTotal.DataBindings.Add("Text", this.DataSource, "RetailAvg");

@@ -96,7 +96,7 @@ namespace WindowsApplication2.Reports {
         /// </summary>
         private XRTableCell xrTableCell3;
         /// <summary>
-        /// These total summaries run per page.
+        /// These total summaries run over the whole report.
         /// </summary>
         private XRTableCell xUnitTotal;
         private XRTableCell xAmountTotal;
@@ -674,7 +674,7 @@ namespace WindowsApplication2.Reports {
             this.xUnitTotal.Name = "xUnitTotal";
             this.xUnitTotal.StylePriority.UseFont = false;
             this.xUnitTotal.StylePriority.UseTextAlignment = false;
-            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.xUnitTotal.Summary = xrSummary1;
             this.xUnitTotal.Text = "1000";
             this.xUnitTotal.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -684,7 +684,7 @@ namespace WindowsApplication2.Reports {
             // 
             this.xAmountTotal.Name = "xAmountTotal";
             this.xAmountTotal.StylePriority.UseTextAlignment = false;
-            xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.xAmountTotal.Summary = xrSummary2;
             this.xAmountTotal.Text = "123456.00";
             this.xAmountTotal.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -694,7 +694,7 @@ namespace WindowsApplication2.Reports {
             // 
             this.xCurrentOHTotal.Name = "xCurrentOHTotal";
             this.xCurrentOHTotal.StylePriority.UseTextAlignment = false;
-            xrSummary3.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary3.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.xCurrentOHTotal.Summary = xrSummary3;
             this.xCurrentOHTotal.Text = "1000";
             this.xCurrentOHTotal.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -704,7 +704,7 @@ namespace WindowsApplication2.Reports {
             // 
             this.xBOHTotal.Name = "xBOHTotal";
             this.xBOHTotal.StylePriority.UseTextAlignment = false;
-            xrSummary4.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary4.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.xBOHTotal.Summary = xrSummary4;
             this.xBOHTotal.Text = "1000";
             this.xBOHTotal.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -714,7 +714,7 @@ namespace WindowsApplication2.Reports {
             // 
             this.xExtCostTotal.Name = "xExtCostTotal";
             this.xExtCostTotal.StylePriority.UseTextAlignment = false;
-            xrCustomSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrCustomSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.xExtCostTotal.Summary = xrCustomSummary1;
             this.xExtCostTotal.Text = "123456.00";
             this.xExtCostTotal.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -725,7 +725,7 @@ namespace WindowsApplication2.Reports {
             this.xMarginTotal.Name = "xMarginTotal";
             this.xMarginTotal.StylePriority.UseTextAlignment = false;
             xrCustomSummary3.Func = DevExpress.XtraReports.UI.SummaryFunc.Custom;
-            xrCustomSummary3.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrCustomSummary3.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.xMarginTotal.Summary = xrCustomSummary3;
             this.xMarginTotal.Text = "99.99";
             this.xMarginTotal.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;

@@ -530,6 +530,7 @@ namespace WindowsApplication2.Reports {
             this.xMarginSum.SizeF = new System.Drawing.SizeF(67.79156F, 19.49999F);
             this.xMarginSum.StylePriority.UseFont = false;
             this.xMarginSum.StylePriority.UseTextAlignment = false;
+            xrSummary1.Func = DevExpress.XtraReports.UI.SummaryFunc.Custom;
             xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.xMarginSum.Summary = xrSummary1;
             this.xMarginSum.Text = "10%";

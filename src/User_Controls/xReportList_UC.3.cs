@@ -310,11 +310,12 @@ namespace WindowsApplication2.User_Controls
 
                     List<ReceiptDetail> tReceiptDeptDetails = tReceiptDetails.FindAll(aDeptNamePred);
 
-                    // When the department filter matches nothing, mReceiptDetail is left holding
-                    // its previous contents instead of being emptied. The category and vendor
-                    // cases below behave the same way.
+                    // When the department filter matches nothing, mReceiptDetail is emptied. The
+                    // category and vendor cases below behave the same way.
                     if (tReceiptDeptDetails.Count > 0)
                         mReceiptDetail.ReplaceRange(tReceiptDeptDetails);
+                    else
+                        mReceiptDetail.Clear();
 
                     break;
 
@@ -339,6 +340,8 @@ namespace WindowsApplication2.User_Controls
 
                     if (tReceiptCategDetails.Count > 0)
                         mReceiptDetail.ReplaceRange(tReceiptCategDetails);
+                    else
+                        mReceiptDetail.Clear();
 
                     break;
 
@@ -364,6 +367,8 @@ namespace WindowsApplication2.User_Controls
 
                     if (tReceiptVendDetails.Count > 0)
                         mReceiptDetail.ReplaceRange(tReceiptVendDetails);
+                    else
+                        mReceiptDetail.Clear();
 
                     break;
 
@@ -507,12 +512,12 @@ namespace WindowsApplication2.User_Controls
             EntityList<ReceiptHeader> tReceiptHeader = new EntityList<ReceiptHeader>();
             mCommData.Clear();
 
-            // A day is processed only if its full window ends on or before mEndTime. A final
-            // partial day whose end time falls before 23:59:59.999 is skipped.
-            while (bDateTime <= mEndTime)
+            // A day is processed if it starts on or before mEndTime. A final partial day's
+            // window is cut off at mEndTime.
+            while (aDateTime <= mEndTime)
             {
                 // get receipt for each location.
-                tReceiptHeader.ReplaceRange(cPersistenceHelper.GetReceiptHeader(mPersMgr, aAvailableLocations, aDateTime, bDateTime, aReceiptTypeList));
+                tReceiptHeader.ReplaceRange(cPersistenceHelper.GetReceiptHeader(mPersMgr, aAvailableLocations, aDateTime, bDateTime < mEndTime ? bDateTime : mEndTime, aReceiptTypeList));
 
                 if (tReceiptHeader.Count > 0)
                 {
@@ -557,10 +562,10 @@ namespace WindowsApplication2.User_Controls
             EntityList<ReceiptHeader> tReceiptHeader = new EntityList<ReceiptHeader>();
             mCommData.Clear();
 
-            while (bDateTime <= mEndTime)
+            while (aDateTime <= mEndTime)
             {
                 // get receipt for each location.
-                tReceiptHeader.ReplaceRange(cPersistenceHelper.GetReceiptHeader(mPersMgr, aAvailableLocations, aDateTime, bDateTime, aReceiptTypeList));
+                tReceiptHeader.ReplaceRange(cPersistenceHelper.GetReceiptHeader(mPersMgr, aAvailableLocations, aDateTime, bDateTime < mEndTime ? bDateTime : mEndTime, aReceiptTypeList));
 
                 if (tReceiptHeader.Count > 0)
                 {

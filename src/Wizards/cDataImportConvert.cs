@@ -509,7 +509,7 @@ namespace WindowsApplication2.Wizards
                     // parses is stored.
                     aValue = aValue.Replace("$", "");
                     Decimal aTest = Convert.ToDecimal(aValue);
-                    price = aValue;
+                    pricelevel1 = aValue;
                 }
                 else if (FieldName == "Store Price")
                 {

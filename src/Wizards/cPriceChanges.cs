@@ -543,12 +543,13 @@ namespace WindowsApplication2.Wizards {
             // if spc was found then setup old value to Store Price
             if ( _SPC.Count > 0 ) {
                 // Only the old value switches to the store price. The new value is still computed
-                // from the base value and amount already held on this instance, so
+                // from the base value already held on this instance, so
                 // ComputePriceChange must run first.
                 this.oldvalue = cConvert.ToDecimal(_SPC[0].StorePrice); 
                 // InvGroupId stays null unless a store row was found. Null marks a change that
                 // applies outside any single store.
                 this.invgroupid = pInvGroupId;
+                this.amount = pChange.Amount;
 
                 // Compute the new value
                 switch ( pChange.ChangeMethod ) {

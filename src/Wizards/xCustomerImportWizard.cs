@@ -597,34 +597,34 @@ namespace WindowsApplication2.Wizards
 
                 cDataImportData imported = mImportData[count];
 
-                if (mCol01Edit.EditValue != null) aNew.SetField(mCol01Edit.EditValue.ToString(), imported.Col01.Trim());
-                if (mCol02Edit.EditValue != null) aNew.SetField(mCol02Edit.EditValue.ToString(), imported.Col02.Trim());
-                if (mCol03Edit.EditValue != null) aNew.SetField(mCol03Edit.EditValue.ToString(), imported.Col03.Trim());
-                if (mCol04Edit.EditValue != null) aNew.SetField(mCol04Edit.EditValue.ToString(), imported.Col04.Trim());
-                if (mCol05Edit.EditValue != null) aNew.SetField(mCol05Edit.EditValue.ToString(), imported.Col05.Trim());
-                if (mCol06Edit.EditValue != null) aNew.SetField(mCol06Edit.EditValue.ToString(), imported.Col06.Trim());
+                if (mCol01Edit.EditValue != null) aNew.SetField(mCol01Edit.EditValue.ToString(), (imported.Col01 ?? "").Trim());
+                if (mCol02Edit.EditValue != null) aNew.SetField(mCol02Edit.EditValue.ToString(), (imported.Col02 ?? "").Trim());
+                if (mCol03Edit.EditValue != null) aNew.SetField(mCol03Edit.EditValue.ToString(), (imported.Col03 ?? "").Trim());
+                if (mCol04Edit.EditValue != null) aNew.SetField(mCol04Edit.EditValue.ToString(), (imported.Col04 ?? "").Trim());
+                if (mCol05Edit.EditValue != null) aNew.SetField(mCol05Edit.EditValue.ToString(), (imported.Col05 ?? "").Trim());
+                if (mCol06Edit.EditValue != null) aNew.SetField(mCol06Edit.EditValue.ToString(), (imported.Col06 ?? "").Trim());
 
-                if (mCol07Edit.EditValue != null) aNew.SetField(mCol07Edit.EditValue.ToString(), imported.Col07.Trim());
-                if (mCol08Edit.EditValue != null) aNew.SetField(mCol08Edit.EditValue.ToString(), imported.Col08.Trim());
-                if (mCol09Edit.EditValue != null) aNew.SetField(mCol09Edit.EditValue.ToString(), imported.Col09.Trim());
-                if (mCol10Edit.EditValue != null) aNew.SetField(mCol10Edit.EditValue.ToString(), imported.Col10.Trim());
-                if (mCol11Edit.EditValue != null) aNew.SetField(mCol11Edit.EditValue.ToString(), imported.Col11.Trim());
-                if (mCol12Edit.EditValue != null) aNew.SetField(mCol12Edit.EditValue.ToString(), imported.Col12.Trim());
+                if (mCol07Edit.EditValue != null) aNew.SetField(mCol07Edit.EditValue.ToString(), (imported.Col07 ?? "").Trim());
+                if (mCol08Edit.EditValue != null) aNew.SetField(mCol08Edit.EditValue.ToString(), (imported.Col08 ?? "").Trim());
+                if (mCol09Edit.EditValue != null) aNew.SetField(mCol09Edit.EditValue.ToString(), (imported.Col09 ?? "").Trim());
+                if (mCol10Edit.EditValue != null) aNew.SetField(mCol10Edit.EditValue.ToString(), (imported.Col10 ?? "").Trim());
+                if (mCol11Edit.EditValue != null) aNew.SetField(mCol11Edit.EditValue.ToString(), (imported.Col11 ?? "").Trim());
+                if (mCol12Edit.EditValue != null) aNew.SetField(mCol12Edit.EditValue.ToString(), (imported.Col12 ?? "").Trim());
 
-                if (mCol13Edit.EditValue != null) aNew.SetField(mCol13Edit.EditValue.ToString(), imported.Col13.Trim());
-                if (mCol14Edit.EditValue != null) aNew.SetField(mCol14Edit.EditValue.ToString(), imported.Col14.Trim());
-                if (mCol15Edit.EditValue != null) aNew.SetField(mCol15Edit.EditValue.ToString(), imported.Col15.Trim());
-                if (mCol16Edit.EditValue != null) aNew.SetField(mCol16Edit.EditValue.ToString(), imported.Col16.Trim());
-                if (mCol17Edit.EditValue != null) aNew.SetField(mCol17Edit.EditValue.ToString(), imported.Col17.Trim());
-                if (mCol18Edit.EditValue != null) aNew.SetField(mCol18Edit.EditValue.ToString(), imported.Col18.Trim());
+                if (mCol13Edit.EditValue != null) aNew.SetField(mCol13Edit.EditValue.ToString(), (imported.Col13 ?? "").Trim());
+                if (mCol14Edit.EditValue != null) aNew.SetField(mCol14Edit.EditValue.ToString(), (imported.Col14 ?? "").Trim());
+                if (mCol15Edit.EditValue != null) aNew.SetField(mCol15Edit.EditValue.ToString(), (imported.Col15 ?? "").Trim());
+                if (mCol16Edit.EditValue != null) aNew.SetField(mCol16Edit.EditValue.ToString(), (imported.Col16 ?? "").Trim());
+                if (mCol17Edit.EditValue != null) aNew.SetField(mCol17Edit.EditValue.ToString(), (imported.Col17 ?? "").Trim());
+                if (mCol18Edit.EditValue != null) aNew.SetField(mCol18Edit.EditValue.ToString(), (imported.Col18 ?? "").Trim());
 
-                if (mCol19Edit.EditValue != null) aNew.SetField(mCol19Edit.EditValue.ToString(), imported.Col19.Trim());            
-                if (mCol20Edit.EditValue != null) aNew.SetField(mCol20Edit.EditValue.ToString(), imported.Col20.Trim());
-                if (mCol21Edit.EditValue != null) aNew.SetField(mCol21Edit.EditValue.ToString(), imported.Col21.Trim());
-                if (mCol22Edit.EditValue != null) aNew.SetField(mCol22Edit.EditValue.ToString(), imported.Col22.Trim());
-                if (mCol23Edit.EditValue != null) aNew.SetField(mCol23Edit.EditValue.ToString(), imported.Col23.Trim());
-                if (mCol24Edit.EditValue != null) aNew.SetField(mCol24Edit.EditValue.ToString(), imported.Col24.Trim());
-                if (mCol25Edit.EditValue != null) aNew.SetField(mCol25Edit.EditValue.ToString(), imported.Col25.Trim());
+                if (mCol19Edit.EditValue != null) aNew.SetField(mCol19Edit.EditValue.ToString(), (imported.Col19 ?? "").Trim());            
+                if (mCol20Edit.EditValue != null) aNew.SetField(mCol20Edit.EditValue.ToString(), (imported.Col20 ?? "").Trim());
+                if (mCol21Edit.EditValue != null) aNew.SetField(mCol21Edit.EditValue.ToString(), (imported.Col21 ?? "").Trim());
+                if (mCol22Edit.EditValue != null) aNew.SetField(mCol22Edit.EditValue.ToString(), (imported.Col22 ?? "").Trim());
+                if (mCol23Edit.EditValue != null) aNew.SetField(mCol23Edit.EditValue.ToString(), (imported.Col23 ?? "").Trim());
+                if (mCol24Edit.EditValue != null) aNew.SetField(mCol24Edit.EditValue.ToString(), (imported.Col24 ?? "").Trim());
+                if (mCol25Edit.EditValue != null) aNew.SetField(mCol25Edit.EditValue.ToString(), (imported.Col25 ?? "").Trim());
 
 
                 if (aNew.CustomerId != "")

@@ -644,6 +644,17 @@ namespace WindowsApplication2.Wizards
                     #region Department_Category_Subcategory
                     try
                     {
+                        // Numeric text is converted once before anything is created, so a row that
+                        // cannot be converted leaves no new records behind.
+                        if (!vData.ItemNum.HasValue)
+                        {
+                            if (vData.Min != "") Convert.ToInt32(vData.Min);
+                            if (vData.Max != "") Convert.ToInt32(vData.Max);
+                            if (vData.Cost != "") Convert.ToDecimal(vData.Cost);
+                            if (vData.Price != "") Convert.ToDecimal(vData.Price);
+                            if (vData.MSRP != "") Convert.ToDecimal(vData.MSRP);
+                            if (vData.MinPrice != "") Convert.ToDecimal(vData.MinPrice);
+                        }
                         // Departments come first, because a new category below takes this row's
                         // department code.
                         if (!vData.DepartmentCode.HasValue)
@@ -958,7 +969,6 @@ namespace WindowsApplication2.Wizards
                                 inv2.NotesInternal = vData.NotesInternal;
                             }
                             #endregion
-                            mInventory.Add(inv2);
                             
                             CheckIntermediateSave();
                             

@@ -61,7 +61,7 @@ namespace WindowsApplication2.Wizards
                             lInvVend.VendorItemName = aItem.VendorItemNum;
 
                         // Convert.ToDecimal uses the current culture. A non-numeric cost throws,
-                        // the empty catch swallows it, and that item gets no supplier link and no
+                        // the catch below reports it, and that item gets no supplier link and no
                         // count.
                         if (aItem.Cost != null && aItem.Cost != "")
                             lInvVend.VendorCost = Convert.ToDecimal(aItem.Cost);
@@ -72,7 +72,10 @@ namespace WindowsApplication2.Wizards
                         CheckIntermediateSave();
                     }
                 }
-                catch { }
+                catch (Exception ex)
+                {
+                    XtraMessageBox.Show(ex.Message);
+                }
             }
         }
 
@@ -83,9 +86,9 @@ namespace WindowsApplication2.Wizards
             {
                 try
                 {
-                    // Equals is an exact, case-sensitive match. A vendor with a null code throws,
-                    // which the catch below swallows.
-                    Predicate<Vendor> pred = v => (v.VendorCode.Equals(aItem.VendorCode));
+                    // Equals is an exact, case-sensitive match. A vendor with a null code does
+                    // not match.
+                    Predicate<Vendor> pred = v => string.Equals(v.VendorCode, aItem.VendorCode);
                     List<Vendor> results = mVendor.FindAll(pred);
 
                     if (results.Count > 0)
@@ -105,7 +108,10 @@ namespace WindowsApplication2.Wizards
                         CheckIntermediateSave();
                     }
                 }
-                catch { }
+                catch (Exception ex)
+                {
+                    XtraMessageBox.Show(ex.Message);
+                }
             }
         }
 

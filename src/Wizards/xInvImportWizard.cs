@@ -102,33 +102,32 @@ namespace WindowsApplication2.Wizards
                 }
 
                 // Each mapped column's editor value names the target field. A mapped column whose
-                // cell is null throws on Trim, and because no catch surrounds this step the whole
-                // table build stops.
-                if (mCol01Edit.EditValue != null) { newData.SetField(mCol01Edit.EditValue.ToString(), dataItem.Col01.Trim()); }
-                if (mCol02Edit.EditValue != null) { newData.SetField(mCol02Edit.EditValue.ToString(), dataItem.Col02.Trim()); }
-                if (mCol03Edit.EditValue != null) { newData.SetField(mCol03Edit.EditValue.ToString(), dataItem.Col03.Trim()); }
-                if (mCol04Edit.EditValue != null) { newData.SetField(mCol04Edit.EditValue.ToString(), dataItem.Col04.Trim()); }
-                if (mCol05Edit.EditValue != null) { newData.SetField(mCol05Edit.EditValue.ToString(), dataItem.Col05.Trim()); }
-                if (mCol06Edit.EditValue != null) { newData.SetField(mCol06Edit.EditValue.ToString(), dataItem.Col06.Trim()); }
-                if (mCol07Edit.EditValue != null) { newData.SetField(mCol07Edit.EditValue.ToString(), dataItem.Col07.Trim()); }
-                if (mCol08Edit.EditValue != null) { newData.SetField(mCol08Edit.EditValue.ToString(), dataItem.Col08.Trim()); }
-                if (mCol09Edit.EditValue != null) { newData.SetField(mCol09Edit.EditValue.ToString(), dataItem.Col09.Trim()); }
-                if (mCol10Edit.EditValue != null) { newData.SetField(mCol10Edit.EditValue.ToString(), dataItem.Col10.Trim()); }
-                if (mCol11Edit.EditValue != null) { newData.SetField(mCol11Edit.EditValue.ToString(), dataItem.Col11.Trim()); }
-                if (mCol12Edit.EditValue != null) { newData.SetField(mCol12Edit.EditValue.ToString(), dataItem.Col12.Trim()); }
-                if (mCol13Edit.EditValue != null) { newData.SetField(mCol13Edit.EditValue.ToString(), dataItem.Col13.Trim()); }
-                if (mCol14Edit.EditValue != null) { newData.SetField(mCol14Edit.EditValue.ToString(), dataItem.Col14.Trim()); }
-                if (mCol15Edit.EditValue != null) { newData.SetField(mCol15Edit.EditValue.ToString(), dataItem.Col15.Trim()); }
-                if (mCol16Edit.EditValue != null) { newData.SetField(mCol16Edit.EditValue.ToString(), dataItem.Col16.Trim()); }
-                if (mCol17Edit.EditValue != null) { newData.SetField(mCol17Edit.EditValue.ToString(), dataItem.Col17.Trim()); }
-                if (mCol18Edit.EditValue != null) { newData.SetField(mCol18Edit.EditValue.ToString(), dataItem.Col18.Trim()); }
-                if (mCol19Edit.EditValue != null) { newData.SetField(mCol19Edit.EditValue.ToString(), dataItem.Col19.Trim()); }
-                if (mCol20Edit.EditValue != null) { newData.SetField(mCol20Edit.EditValue.ToString(), dataItem.Col20.Trim()); }
-                if (mCol21Edit.EditValue != null) { newData.SetField(mCol21Edit.EditValue.ToString(), dataItem.Col21.Trim()); }
-                if (mCol22Edit.EditValue != null) { newData.SetField(mCol22Edit.EditValue.ToString(), dataItem.Col22.Trim()); }
-                if (mCol23Edit.EditValue != null) { newData.SetField(mCol23Edit.EditValue.ToString(), dataItem.Col23.Trim()); }
-                if (mCol24Edit.EditValue != null) { newData.SetField(mCol24Edit.EditValue.ToString(), dataItem.Col24.Trim()); }
-                if (mCol25Edit.EditValue != null) { newData.SetField(mCol25Edit.EditValue.ToString(), dataItem.Col25.Trim()); }
+                // cell is null is passed on as an empty string.
+                if (mCol01Edit.EditValue != null) { newData.SetField(mCol01Edit.EditValue.ToString(), (dataItem.Col01 ?? "").Trim()); }
+                if (mCol02Edit.EditValue != null) { newData.SetField(mCol02Edit.EditValue.ToString(), (dataItem.Col02 ?? "").Trim()); }
+                if (mCol03Edit.EditValue != null) { newData.SetField(mCol03Edit.EditValue.ToString(), (dataItem.Col03 ?? "").Trim()); }
+                if (mCol04Edit.EditValue != null) { newData.SetField(mCol04Edit.EditValue.ToString(), (dataItem.Col04 ?? "").Trim()); }
+                if (mCol05Edit.EditValue != null) { newData.SetField(mCol05Edit.EditValue.ToString(), (dataItem.Col05 ?? "").Trim()); }
+                if (mCol06Edit.EditValue != null) { newData.SetField(mCol06Edit.EditValue.ToString(), (dataItem.Col06 ?? "").Trim()); }
+                if (mCol07Edit.EditValue != null) { newData.SetField(mCol07Edit.EditValue.ToString(), (dataItem.Col07 ?? "").Trim()); }
+                if (mCol08Edit.EditValue != null) { newData.SetField(mCol08Edit.EditValue.ToString(), (dataItem.Col08 ?? "").Trim()); }
+                if (mCol09Edit.EditValue != null) { newData.SetField(mCol09Edit.EditValue.ToString(), (dataItem.Col09 ?? "").Trim()); }
+                if (mCol10Edit.EditValue != null) { newData.SetField(mCol10Edit.EditValue.ToString(), (dataItem.Col10 ?? "").Trim()); }
+                if (mCol11Edit.EditValue != null) { newData.SetField(mCol11Edit.EditValue.ToString(), (dataItem.Col11 ?? "").Trim()); }
+                if (mCol12Edit.EditValue != null) { newData.SetField(mCol12Edit.EditValue.ToString(), (dataItem.Col12 ?? "").Trim()); }
+                if (mCol13Edit.EditValue != null) { newData.SetField(mCol13Edit.EditValue.ToString(), (dataItem.Col13 ?? "").Trim()); }
+                if (mCol14Edit.EditValue != null) { newData.SetField(mCol14Edit.EditValue.ToString(), (dataItem.Col14 ?? "").Trim()); }
+                if (mCol15Edit.EditValue != null) { newData.SetField(mCol15Edit.EditValue.ToString(), (dataItem.Col15 ?? "").Trim()); }
+                if (mCol16Edit.EditValue != null) { newData.SetField(mCol16Edit.EditValue.ToString(), (dataItem.Col16 ?? "").Trim()); }
+                if (mCol17Edit.EditValue != null) { newData.SetField(mCol17Edit.EditValue.ToString(), (dataItem.Col17 ?? "").Trim()); }
+                if (mCol18Edit.EditValue != null) { newData.SetField(mCol18Edit.EditValue.ToString(), (dataItem.Col18 ?? "").Trim()); }
+                if (mCol19Edit.EditValue != null) { newData.SetField(mCol19Edit.EditValue.ToString(), (dataItem.Col19 ?? "").Trim()); }
+                if (mCol20Edit.EditValue != null) { newData.SetField(mCol20Edit.EditValue.ToString(), (dataItem.Col20 ?? "").Trim()); }
+                if (mCol21Edit.EditValue != null) { newData.SetField(mCol21Edit.EditValue.ToString(), (dataItem.Col21 ?? "").Trim()); }
+                if (mCol22Edit.EditValue != null) { newData.SetField(mCol22Edit.EditValue.ToString(), (dataItem.Col22 ?? "").Trim()); }
+                if (mCol23Edit.EditValue != null) { newData.SetField(mCol23Edit.EditValue.ToString(), (dataItem.Col23 ?? "").Trim()); }
+                if (mCol24Edit.EditValue != null) { newData.SetField(mCol24Edit.EditValue.ToString(), (dataItem.Col24 ?? "").Trim()); }
+                if (mCol25Edit.EditValue != null) { newData.SetField(mCol25Edit.EditValue.ToString(), (dataItem.Col25 ?? "").Trim()); }
 
                 //---------------------
                 if (newData.ItemNumber == "")
@@ -316,10 +315,10 @@ namespace WindowsApplication2.Wizards
                         Predicate<Vendor> foundVendor =
                             delegate(Vendor pVendor)
                             {
-                                // Only VendorName is checked for null, while VendorAbvName is
-                                // uppercased; a vendor with a null abbreviation throws, and the
-                                // empty catch ends the vendor lookup for this row.
-                                if (((pVendor.VendorName != null) && (pVendor.VendorAbvName.ToUpper() == newData.VendorAbvName.ToUpper()) & pVendor.CompanyCode != null))
+                                // VendorName and VendorAbvName are both checked for null before
+                                // VendorAbvName is uppercased; a vendor with a null abbreviation
+                                // does not match.
+                                if (((pVendor.VendorName != null) && (pVendor.VendorAbvName != null) && (pVendor.VendorAbvName.ToUpper() == newData.VendorAbvName.ToUpper()) & pVendor.CompanyCode != null))
                                     return true;
                                 else
                                     return false;

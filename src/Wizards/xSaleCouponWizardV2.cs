@@ -319,7 +319,7 @@ namespace WindowsApplication2.Wizards
                             // Blocks only when both dates are in the past. A start date in the
                             // past with an end date still ahead is allowed, so a promotion can be
                             // entered after it has begun.
-                            if (tStart < DateTime.Today && tEnd < DateTime.Now)
+                            if (tStart < DateTime.Today && tEnd < DateTime.Today)
                             {
                                 String msgInfo = "You have set both the Start and End dates for this " + fType + " to past dates.";
                                 msgInfo += Environment.NewLine + "This " + fType + " will not work because it is already past the set time period.";

@@ -244,7 +244,7 @@ namespace WindowsApplication2.Wizards
             xQ.AddClause("City", EntityQueryOp.EQ, pItem.City.Trim());
             // The state is padded with spaces to 10 characters before comparing, while zip and
             // city are only trimmed. For example, "TX" is compared as "TX" followed by 8 spaces.
-            // The row created below gets the raw, untrimmed values.
+            // The row created below gets the same trimmed and padded values.
             xQ.AddClause("State", EntityQueryOp.EQ, pItem.State.PadRight(10));
             templist.AddRange(mPersMgr.GetEntities<Model.ZipCodes>(xQ));
 
@@ -257,7 +257,7 @@ namespace WindowsApplication2.Wizards
             //Zip Code Row
             if (mZipCode == null) ConfigureBindingSources();
 
-            Model.ZipCodes re = Model.ZipCodes.Create(mPersMgr, pItem.City, pItem.State, pItem.Zip);
+            Model.ZipCodes re = Model.ZipCodes.Create(mPersMgr, pItem.City.Trim(), pItem.State.PadRight(10), pItem.Zip.Trim());
             // Each created zip row counts toward the intermediate save threshold, the same as new
             // addresses.
             tempCount += 1;

@@ -23,6 +23,7 @@ namespace WindowsApplication2
         private EntityList<InvGroup> mInvGroup_All;
         private EntityList<InvGroup> mInvGroup;
         private DateTime mFallback;
+        private bool mCheckpointOpen;
 
         public xEmployeeAssignStoreForm(PersistenceManager pPersMgr, Employee pEmployee)
         {
@@ -46,6 +47,9 @@ namespace WindowsApplication2
             // Captured just before the checkpoint so Cancel can pass ResetAsyncCutoffTimes the
             // moment the dialog's edits began.
             mFallback = DateTime.Now;
+            // Close may discard only this dialog's checkpoint, and ClearCheckpoints clears them
+            // all: it does so only when no other checkpoint is open on the shared manager.
+            mCheckpointOpen = !mPersMgr.IsCheckpointing;
             // Started only after loading, so the checkpoint covers just the edits made in this
             // dialog. Cancel rolls back to it.
             mPersMgr.BeginCheckpoint();
@@ -151,11 +155,22 @@ namespace WindowsApplication2
                 // Undoes every assign and remove since Load, including rows created in this
                 // dialog.
                 mPersMgr.RollbackCheckpoint();
+                mCheckpointOpen = false;
                 xMainForm.ResetAsyncCutoffTimes(mFallback);
             }
             catch { }
             Close();
         }
         #endregion
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            if (mCheckpointOpen)
+            {
+                // Edits are kept; only the checkpoint started on Load is discarded.
+                mPersMgr.ClearCheckpoints();
+                mCheckpointOpen = false;
+            }
+            base.OnFormClosed(e);
+        }
     }
 }

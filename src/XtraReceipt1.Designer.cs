@@ -1304,8 +1304,9 @@ namespace WindowsApplication2
             mTenderTypes.Lines = mTT;
             mTenderAmts.Lines = mTTAmt;
 
-            xTotalDiscounts.Text = mDetail[0].ReceiptHeader.TotalDiscounts.ToString();
-            if (mDetail[0].ReceiptHeader.TotalDiscounts == 0)
+            if (mDetail.Count > 0)
+                xTotalDiscounts.Text = mDetail[0].ReceiptHeader.TotalDiscounts.ToString();
+            if (mDetail.Count == 0 || mDetail[0].ReceiptHeader.TotalDiscounts == 0)
             {
                 xTotalDiscounts.Visible = false;
                 xTotalDiscountsLabel.Visible = false;
@@ -1380,8 +1381,9 @@ namespace WindowsApplication2
             {
                 GroupHeader2.Visible = false;
             }
-            xTotalDiscounts.Text = mDetail[0].ReceiptHeader.TotalDiscounts.ToString();
-            if (mDetail[0].ReceiptHeader.TotalDiscounts == 0)
+            if (mDetail.Count > 0)
+                xTotalDiscounts.Text = mDetail[0].ReceiptHeader.TotalDiscounts.ToString();
+            if (mDetail.Count == 0 || mDetail[0].ReceiptHeader.TotalDiscounts == 0)
             {
                 xTotalDiscounts.Visible = false;
                 xTotalDiscountsLabel.Visible = false;
@@ -1453,6 +1455,7 @@ namespace WindowsApplication2
             mTitleLabel.Text = (string)mHeaderInfo[12];
             //Set up cashierID label
             mCashier.Text = (string)mHeaderInfo[13];
+            this.GroupFooter8.Visible = false;
 
         }
         private void SetGeneralHeaderFields(Helper_Classes.cReceiptHeaderInfo mHeaderInfo)

@@ -69,6 +69,7 @@ namespace WindowsApplication2
         {
             DataSource = ReportData;
             xReportTitle.Text = Title;
+            this.Detail.Visible = Detail;
             xTimeStamp.Text = DateTime.Now.ToLongDateString();
             // Nesting follows the designer's band levels: GroupHeader2 (level 2, store) is
             // outermost, then GroupHeader1 (level 1, employee), then GroupHeader3 (level 0, week).

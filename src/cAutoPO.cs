@@ -151,7 +151,7 @@ namespace WindowsApplication2
 
             mFallback = DateTime.Now;
 
-            for (int i = 0; i < mInvGroupInfo.Count; i++)
+            for (int i = 0; i < mInvGroupSelected.Count; i++)
             {
                 long tempStoreNum = ((InvGroupDataRow)mInvGroupSelected[i]).InvGroupId;
                 long tempStoreAddress = ((InvGroupDataRow)mInvGroupSelected[i]).AddressId.Value;
@@ -187,8 +187,8 @@ namespace WindowsApplication2
                         CompanySettings.Default.mSelectedPOLocation = tempStoreCountNum;
                         CompanySettings.Default.mSelectedPONum = PO.PONum;
                         
-                        // The edit form opens only when the vendor had qualifying items. An empty
-                        // PO header from this pass is still left in the manager.
+                        // The edit form opens only when the vendor had qualifying items. Otherwise
+                        // the empty PO header from this pass is removed.
                         if (mVendorItems.Count > 0)
                         {
                             bool formCancelled = xPurchaseOrderEditForm.PODetailForm(mPersMgr,
@@ -218,6 +218,12 @@ namespace WindowsApplication2
                                 PO.RemoveFromManager();
                                 PO = null;
                             }
+                        }
+                        else
+                        {
+                            mPOHeader.Remove(PO);
+                            PO.RemoveFromManager();
+                            PO = null;
                         }
                     }
                 }
@@ -273,7 +279,7 @@ namespace WindowsApplication2
 
             mFallback = DateTime.Now;
 
-            for (int i = 0; i < mInvGroupInfo.Count; i++)
+            for (int i = 0; i < mInvGroupSelected.Count; i++)
             {
                 long tempStoreNum = ((InvGroupDataRow)mInvGroupSelected[i]).InvGroupId;
                 long tempStoreAddress = ((InvGroupDataRow)mInvGroupSelected[i]).AddressId.Value;
@@ -455,10 +461,10 @@ namespace WindowsApplication2
 
                     POHeader PO = CreateNewPO(tempStoreNum, tempStoreAddress, tempVend);
                     
-                    // mItemsOnPO is rebuilt per vendor, but mPODetail keeps lines from earlier
-                    // vendors. From the second vendor on, a matching position in mItemsOnPO may
-                    // point at a line belonging to another PO.
+                    // mItemsOnPO and mPODetail are rebuilt per vendor, so a position in
+                    // mItemsOnPO points at a line of this PO.
                     mItemsOnPO = new ArrayList();
+                    mPODetail = new EntityList<PODetail>();
                     for (int itemIdx = 0; itemIdx < mVendorItems.Count; itemIdx++) //wkst items
                     {
                         if (mPODetail.Count == 0)
@@ -471,10 +477,9 @@ namespace WindowsApplication2
                             { 
                                 CreatePOItemsMinWarehouse(tempStoreNum, PO, itemIdx);
                             }
-                            // The item is recorded even when no detail was created for a
-                            // non-positive quantity. In that case the later position lookup no
-                            // longer lines up with mPODetail.
-                            mItemsOnPO.Add(mVendorItems[itemIdx].ItemNum);
+                            // The item is recorded only when a detail was created, so the later
+                            // position lookup lines up with mPODetail.
+                            if (mPODetail.Count > mItemsOnPO.Count) mItemsOnPO.Add(mVendorItems[itemIdx].ItemNum);
                         }
                         else
                         {
@@ -511,7 +516,7 @@ namespace WindowsApplication2
                                 {
                                     CreatePOItemsMinWarehouse(tempStoreNum, PO, itemIdx);
                                 }
-                                mItemsOnPO.Add(mVendorItems[itemIdx].ItemNum);
+                                if (mPODetail.Count > mItemsOnPO.Count) mItemsOnPO.Add(mVendorItems[itemIdx].ItemNum);
                             }
                         }
                     }
@@ -802,10 +807,9 @@ namespace WindowsApplication2
                         rawOrderQty,
                         cConvert.ToInt64(aPO.Id));
 
-                    // The index i is used against mInvGroupSelected, so it must be the caller's
-                    // index into the selected inventory groups. An out-of-range index throws, and
-                    // the outer empty catch then drops the line silently.
-                    POItem.InvGroupId = mInvGroupSelected[i].InvGroupId;
+                    // The group comes from the item's own store row. In the wizard flows it matches
+                    // the selected group at index i.
+                    POItem.InvGroupId = thisItem.InvGroupId;
                     // The current on-hand quantity is stored here so the edit and review forms can
                     // show it next to the order quantity.
                     POItem.QtyReceiveTemp = cConvert.ToDecimal(thisItem.LocationOHQty);

@@ -393,7 +393,7 @@ namespace WindowsApplication2
 
             if (pHeader.SubTotal != null)
             {
-                xEmployee.Subtotal = cConvert.ToDecimalRound(pHeader.SubTotal, 2);
+                xEmployee.Subtotal = cConvert.ToDecimalRound(pHeader.SubTotalAdj, 2);
             }
             else
             {

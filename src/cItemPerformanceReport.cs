@@ -335,7 +335,21 @@ namespace WindowsApplication2
         
         private void GetStoreNums()
         {
-            StoreNums = CompanySettings.Default.mCompanyStoreNums;
+            EntityList<CompanyLocation> aStores = new EntityList<CompanyLocation>();
+            aStores.ReplaceRange(cPersistenceHelper.GetCompanyLocation_All(mPersMgr));
+            StoreNums = new ArrayList();
+            foreach (CompanyLocation aStore in aStores)
+            {
+                if (!aStore.InvGroupId.HasValue || StoreNums.Contains(aStore.InvGroupId.Value)) continue;
+                foreach (object aNum in CompanySettings.Default.mCompanyStoreNums)
+                {
+                    if (cConvert.ToString(aNum).Trim() == cConvert.ToString(aStore.LocationId).Trim())
+                    {
+                        StoreNums.Add(aStore.InvGroupId.Value);
+                        break;
+                    }
+                }
+            }
         }
 
         /// <summary>
@@ -354,8 +368,8 @@ namespace WindowsApplication2
             //Check to see if store is in a selected InvGroup
             for (int i = 0; i < mStores.Count; i++)
             {
-                // .Value throws for a location with no InvGroupId.
-                if (InvGroupNums.Contains(mStores[i].InvGroupId.Value) == true)
+                // Locations with no InvGroupId are skipped.
+                if (mStores[i].InvGroupId.HasValue && InvGroupNums.Contains(mStores[i].InvGroupId.Value) == true)
                 {
                     // The duplicate check keeps one entry per group even when several locations
                     // share it, so each group is reported once.

@@ -144,6 +144,7 @@ namespace WindowsApplication2
                 Catg = mydetail.Inventory.CategoryName.Trim();
                 ItemNumber = mydetail.Inventory.Sku;
                 VendAbvName = mydetail.Inventory.VendorAbvName;
+                MSRP = cConvert.ToString(mydetail.Inventory.MSRP);
                 if (CommonUser.CurrentUser.CompanyInfo.Motto != null)
                 {
                     Motto = CommonUser.CurrentUser.CompanyInfo.Motto;
@@ -1797,7 +1798,7 @@ namespace WindowsApplication2
             }
             catch (Exception ex)
             {
-                string message = "Error printing Labels for barcode: " + cConvert.ToString(LabelData[1]);
+                string message = "Error printing Labels for barcode: " + pLabel.Barcode;
                 XtraMessageBox.Show(message);
                 message += @"-------------" + "Message: " + ex.Message + @"-------------" + "StackTrace: " + ex.StackTrace;
                 IdeaBlade.Util.TraceFns.WriteLineIf(true, message);
@@ -1805,8 +1806,8 @@ namespace WindowsApplication2
         }
 
         /// <summary>
-        /// One embedded-layout job per preference. Each is repeated by the current LabelCount,
-        /// which this method does not update per entry.
+        /// One embedded-layout job per preference. Each is repeated by its own quantity and goes
+        /// to its own printer.
         /// </summary>
         private void PrintLabelsFactory(byte[] reportFile, cLabelPref pLabel, List<cLabelPref> pLabelList)
         {
@@ -1837,7 +1838,7 @@ namespace WindowsApplication2
                     tmp.VendorAbvName = ctrll.VendorAbvName;
 
 
-                    for (int i = 0; i < LabelSettings.Default.LabelCount; i++)
+                    for (int i = 0; i < ctrll.Quantity; i++)
                     {
                         LabelList.Add(tmp);
                     }
@@ -1845,13 +1846,13 @@ namespace WindowsApplication2
                     report.DataSource = LabelList;
 
                     report.ShowPrintMarginsWarning = false;
-                    report.Print(LabelSettings.Default.LabelPrinter);
+                    report.Print(ctrll.PrinterName);
                     report.Dispose();
                 }
             }
             catch (Exception ex)
             {
-                string message = "Error printing Labels for barcode: " + cConvert.ToString(LabelData[1]);
+                string message = "Error printing Labels for barcode: " + pLabel.Barcode;
                 XtraMessageBox.Show(message);
                 message += @"-------------" + "Message: " + ex.Message + @"-------------" + "StackTrace: " + ex.StackTrace;
                 IdeaBlade.Util.TraceFns.WriteLineIf(true, message);

@@ -267,17 +267,20 @@ namespace WindowsApplication2
                                 }
                             }
                         }
-                        // Headers and details are saved together first; the two later saves of the
-                        // same entities run separately, and each catch block ignores its own
-                        // failure.
+                        // Headers and details are saved together first; a failure there is shown
+                        // and ends the method. The two later saves of the same entities run
+                        // separately, and each of their catch blocks ignores its own failure.
                         if (SaveList.Count > 0)
                         {
                             try
                             {
                                 pPersMgr.SaveChanges(SaveList);
                             }
-                            catch
-                            { }
+                            catch (Exception ex)
+                            {
+                                XtraMessageBox.Show("Transfers could not be saved: " + ex.Message);
+                                return;
+                            }
                         }
                         if (TransferHeaders.Count > 0)
                         {
@@ -297,8 +300,8 @@ namespace WindowsApplication2
                             catch
                             { }
                         }
-                        // The message lists every transfer header built, even if a save above
-                        // failed silently.
+                        // The message lists every transfer header built, even if one of the two
+                        // later saves failed silently.
                         String Output = TransferHeaders.Count.ToString() + " transfer(s) created.";
                         Output += System.Environment.NewLine + "Transfer Number(s):";
                         foreach (TransferHeader THeader in TransferHeaders)
@@ -313,8 +316,10 @@ namespace WindowsApplication2
                     }
                 }
             }
-            catch
-            { }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show("Transfers could not be created: " + ex.Message);
+            }
         }
     }
 }

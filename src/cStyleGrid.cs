@@ -172,9 +172,9 @@ namespace WindowsApplication2
             // that.
             if (WindowsApplication2.Helper_Classes.cConvert.ToDateTime(((ReceiptDetailDataRow) pDetail).SaleDate).Year == DateTime.Now.Year)
             {
-              // Year-to-date sales use ExtPrice while month-to-date and last-year sales use
-              // ExtPriceAdj, so the figures are not built on the same value.
-              aGrid.YTDSales += WindowsApplication2.Helper_Classes.cConvert.ToDecimal(((ReceiptDetailDataRow) pDetail).ExtPrice);
+              // Year-to-date, month-to-date and last-year sales all use ExtPriceAdj, so the
+              // figures are built on the same value.
+              aGrid.YTDSales += WindowsApplication2.Helper_Classes.cConvert.ToDecimal(new Decimal?(pDetail.ExtPriceAdj));
               aGrid.YTDQty += WindowsApplication2.Helper_Classes.cConvert.ToDecimal(((ReceiptDetailDataRow) pDetail).Quantity);
               if (WindowsApplication2.Helper_Classes.cConvert.ToDateTime(((ReceiptDetailDataRow) pDetail).SaleDate).Month == DateTime.Now.Month)
               {

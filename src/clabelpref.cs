@@ -289,15 +289,14 @@ namespace WindowsApplication2
             Barcode = pDetail.Inventory.Sku.Trim();
             ItemNumber = pDetail.Inventory.Sku.Trim();
             Description = pDetail.Description.Trim();
-            // A failed read here is swallowed and the earlier Description2 is kept, unlike the
-            // constructors, which blank it. Refreshing a reused label from a line whose inventory
-            // has no Description2 therefore leaves the previous item's text in place.
+            // A failed read here falls back to an empty string, as in the constructors, so a
+            // reused label never keeps the previous item's text.
             try { Description2 = pDetail.Inventory.Description2.Trim(); }
-            catch { }
+            catch { Description2 = ""; }
             try { Description3 = pDetail.Inventory.Description3.Trim(); }
-            catch { }
+            catch { Description3 = ""; }
             try { Description4 = pDetail.Inventory.Description4.Trim(); }
-            catch { }
+            catch { Description4 = ""; }
             Price = Helper_Classes.cConvert.ToString(Helper_Classes.cInventory.GetPrice(pDetail.Inventory, pDetail.InvGroupId));
             // Size, Attribute, Department and the Motto below are copied untrimmed and without a
             // fallback. A label refreshed through Update can show padding that the constructor
@@ -316,11 +315,11 @@ namespace WindowsApplication2
             ItemNumber = pDetail.Inventory.Sku.Trim();
             Description = pDetail.Description.Trim();
             try { Description2 = pDetail.Inventory.Description2.Trim(); }
-            catch { }
+            catch { Description2 = ""; }
             try { Description3 = pDetail.Inventory.Description3.Trim(); }
-            catch { }
+            catch { Description3 = ""; }
             try { Description4 = pDetail.Inventory.Description4.Trim(); }
-            catch { }
+            catch { Description4 = ""; }
             Price = Helper_Classes.cConvert.ToString(Helper_Classes.cInventory.GetPrice(pDetail.Inventory, pDetail.InvGroupId));
             Size = pDetail.Inventory.Size;
             Attribute = pDetail.Inventory.Attribute;
@@ -336,11 +335,11 @@ namespace WindowsApplication2
             ItemNumber = pDetail.Inventory.Sku.Trim();
             Description = pDetail.Description.Trim();
             try { Description2 = pDetail.Inventory.Description2.Trim(); }
-            catch { }
+            catch { Description2 = ""; }
             try { Description3 = pDetail.Inventory.Description3.Trim(); }
-            catch { }
+            catch { Description3 = ""; }
             try { Description4 = pDetail.Inventory.Description4.Trim(); }
-            catch { }
+            catch { Description4 = ""; }
             // Transfer lines take the inventory's own Price. Purchase order and receiving lines
             // price through cInventory.GetPrice with the line's InvGroupId, so the same item can
             // print a different price depending on its source.

@@ -117,8 +117,8 @@ namespace WindowsApplication2
                         {
                         try
                             {
-                            // Only the list holding this payment is passed to the save.
-                            mPersMgr.SaveChanges(mAPPayment);
+                            // All pending changes are saved, including the payment and its vendor's balance.
+                            mPersMgr.SaveChanges();
                             }
                         catch (PersistenceManagerSaveException ex)
                             {

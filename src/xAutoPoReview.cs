@@ -30,6 +30,7 @@ namespace WindowsApplication2
             InitializeComponent();
             Text = cCompany.ProgramName;
             mPersMgr = pPersMgr;
+            mContinue = false;
             mPoHeader = pPoHeader;
             mPoDetail = pPoDetail;           
         }

@@ -136,7 +136,7 @@ namespace WindowsApplication2
                 }
 
                 // selectPath stays empty when the dialog is cancelled, so no restore starts.
-                if (selectPath != "")
+                if (selectPath != "" && !backgroundWorker1.IsBusy)
                 {
                     // The restore runs on the worker thread; the label is hidden again in
                     // RunWorkerCompleted.

@@ -314,8 +314,10 @@ namespace WindowsApplication2 {
 
             // Undoes every change since the checkpoint begun in Load, including any barcode
             // created by this dialog.
-            mPersMgr.RollbackCheckpoint();
-            xMainForm.ResetAsyncCutoffTimes(mCheckpointTime);
+            if (!mAutoAdd) {
+                mPersMgr.RollbackCheckpoint();
+                xMainForm.ResetAsyncCutoffTimes(mCheckpointTime);
+            }
 
             this.Close();
         }

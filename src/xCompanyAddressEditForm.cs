@@ -189,6 +189,8 @@ namespace WindowsApplication2
 		private void LoadGrid()
 		{
 			CompanyLocation aCompanyLocation = (CompanyLocation)mCompanyAddressBS.Current;
+			if (aCompanyLocation == null)
+				return;
 			RdbQuery query = new RdbQuery(typeof(TaxesDetail));
 			// Must come before AddClause. It rebuilds mGroupItems for the current location, and
 			// the IN clause uses that list as it is at this point.
@@ -199,8 +201,8 @@ namespace WindowsApplication2
 		private void LoadTaxGroupItems()
 		{
 			// Precondition: a current location with a TaxGroupId. An empty list or a null
-			// TaxGroupId throws here, and this runs on every CurrentChanged, including right after
-			// AddNewItem moves to the new row.
+			// TaxGroupId throws here, so CurrentChanged, which also runs right after AddNewItem
+			// moves to the new row, skips a location without one.
 			Int64 aGroupId = ((CompanyLocationDataRow)(CompanyLocation)mCompanyAddressBS.Current).TaxGroupId.Value;
 			RdbQuery query = new RdbQuery(typeof(TaxGroupItems));
 			query.AddClause("TaxGroupId", EntityQueryOp.EQ, aGroupId);
@@ -242,6 +244,7 @@ namespace WindowsApplication2
 			// binding source by itself. The two buttons then do only what their own handlers do.
 			this.mCompanyAddressBN.AddNewItem = null;
 			this.mCompanyAddressBN.DeleteItem = null;
+			this.bindingNavigatorAddNewItem.Click += new System.EventHandler(this.bindingNavigatorAddNewItem_Click);
 			if (aRights.Contains("BackOffice - Company - Add Location"))
 			{
 				this.bindingNavigatorAddNewItem.Enabled = true;
@@ -255,6 +258,7 @@ namespace WindowsApplication2
 			// Subscribed after LoadData, so the initial fill does not raise it. Add and remove
 			// afterwards do.
 			this.mCompanyAddressBS.ListChanged += new System.ComponentModel.ListChangedEventHandler(this.CompanyAddressListChanged);
+			this.mCompanyAddressBS.CurrentChanged += new System.EventHandler(this.mCompanyAddressBS_CurrentChanged);
 
 		}
 		private void CheckSecuritySettings()
@@ -471,6 +475,12 @@ namespace WindowsApplication2
 		private void mCompanyAddressBS_CurrentChanged(object sender, System.EventArgs e)
 		{
 			CompanyLocation aCompanyAddress = (CompanyLocation)mCompanyAddressBS.Current;
+			// A new location has no tax group yet, so it has no taxes to show.
+			if (aCompanyAddress == null || aCompanyAddress.TaxGroupId == null)
+			{
+				mTaxDetail.Clear();
+				return;
+			}
 			mSelectedTaxGroup = ((CompanyLocationDataRow)(CompanyLocation)mCompanyAddressBS.Current).TaxGroupId.Value;
 			LoadGrid();
 			LoadTaxGroupItems();

@@ -33,8 +33,9 @@ namespace WindowsApplication2 {
         PopulateFields();
       }
       else {
-        // When estimates are disabled, PopulateFields is not called. Only the domain key is
-        // filled, and a failed tab removal is ignored.
+        // When estimates are disabled, the fields are still populated, the estimate tab is
+        // removed, and a failed tab removal is ignored.
+        PopulateFields();
         try {
           mDomainKey_TE.Text = mCompanyInfo[0].DomainKey;
           xtraTabControl1.TabPages.Remove(tabEstimate);

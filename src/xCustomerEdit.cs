@@ -30,11 +30,12 @@ namespace WindowsApplication2
             bCustomer.Company = mCompany_TE.Text;
 
             bCustomer.AllowOnAccount = mAllowOnAccount_CE.Checked;
-            // Text that cannot be parsed becomes 0, not null, so clearing the box saves 0.
-            bCustomer.OnAccountLimit = TextToDecimal(mOnAccountLimit_TE.Text);
-            bCustomer.OnAccountBalance = TextToDecimal(mOnAccountBalance_TE.Text);
+            // Blank text becomes 0, not null, so clearing the box saves 0. Other text that cannot
+            // be parsed keeps the stored value.
+            bCustomer.OnAccountLimit = TextToDecimal(mOnAccountLimit_TE.Text) ?? bCustomer.OnAccountLimit;
+            bCustomer.OnAccountBalance = TextToDecimal(mOnAccountBalance_TE.Text) ?? bCustomer.OnAccountBalance;
 
-            bCustomer.StoreCredit = TextToDecimal(mStoreCredit_TE.Text);
+            bCustomer.StoreCredit = TextToDecimal(mStoreCredit_TE.Text) ?? bCustomer.StoreCredit;
 
             bCustomer.ResellerId = mResellerId_TE.Text;
             bCustomer.ExtId = mExtId_TE.Text;
@@ -53,7 +54,7 @@ namespace WindowsApplication2
             bCustomer.Notes = mNotes_ME.Text;
 
             bCustomer.IsGlobalDisc = mIsGlobalDiscCheckEdit.Checked;
-            bCustomer.GlobalDiscPerc = TextToDecimal(mGlobalDiscPerc_TE.Text);
+            bCustomer.GlobalDiscPerc = TextToDecimal(mGlobalDiscPerc_TE.Text) ?? bCustomer.GlobalDiscPerc;
 
             bCustomer.IsCatgDisc = mIsCatgDiscCheckEdit.Checked;
 
@@ -191,8 +192,9 @@ namespace WindowsApplication2
         }
 
         /// <summary>
-        /// Parsing follows the current culture. For example, "12.50" gives 12.50, while "" or "abc"
-        /// throw inside Convert and give 0. A null string gives 0 as well.
+        /// Parsing follows the current culture. For example, "12.50" gives 12.50, while "" throws
+        /// inside Convert and gives 0, and "abc" shows a message and gives null. A null string
+        /// gives 0 as well.
         /// </summary>
         private decimal? TextToDecimal(string aInput)
         {
@@ -203,7 +205,13 @@ namespace WindowsApplication2
             }
             catch
             {
-                tempOut = 0;
+                if (aInput.Trim().Length == 0)
+                    tempOut = 0;
+                else
+                {
+                    MessageBox.Show("\"" + aInput + "\" is not a valid number and was not saved.");
+                    tempOut = null;
+                }
             }
 
             return tempOut;

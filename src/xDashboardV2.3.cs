@@ -23,7 +23,7 @@ namespace WindowsApplication2
             if (mReceiptHeader == null)
                 mReceiptHeader = new EntityList<ReceiptHeader>();
             // ReplaceRange reuses the same list across calls instead of creating a new one.
-            mReceiptHeader.ReplaceRange(cPersistenceHelper.GetReceiptHeader(mPersMgr, cPersistenceHelper.StartOfMonthLastYear, DateTime.Now.AddYears(-1), cPersistenceHelper.ReceiptTypeSaleReturn));
+            mReceiptHeader.ReplaceRange(cPersistenceHelper.GetReceiptHeader(mPersMgr, (cPersistenceHelper.StartOfMonthLastYear < DateTime.Today.AddYears(-1).AddDays(-7) ? cPersistenceHelper.StartOfMonthLastYear : DateTime.Today.AddYears(-1).AddDays(-7)), DateTime.Now.AddYears(-1), cPersistenceHelper.ReceiptTypeSaleReturn));
             mDailyTotalsLY = new EntityList<WkstDailyTotal>();
             mWeeklyTotalsLY = new EntityList<WkstWeeklyTotal>();
             mMonthlyTotalsLY = new EntityList<WkstMothlyTotal>();
@@ -77,9 +77,9 @@ namespace WindowsApplication2
                 // 1 x 15 gives 50 - 35 = 15.
                 vCostTotal = vHeader.Total - vReceiptCost;
 
-                // All three windows share one receipt query, which starts at the first of last
-                // year's month and ends a year before now, so each window only needs a lower
-                // bound.
+                // All three windows share one receipt query, which starts at the earlier of the
+                // first of last year's month and a week before last year's today, and ends a
+                // year before now, so each window only needs a lower bound.
                 if (vDate >= lDay)
                 {
                     // Each list holds at most one row per location, because a row is only created
@@ -231,11 +231,15 @@ namespace WindowsApplication2
             }
             catch (Exception ex)
             {
-                // Only a name-resolution failure closes the wait form and shows the connection
-                // panel. Any other exception is ignored, and the wait form stays open.
+                // Any failure closes the wait form and enables the period buttons again once
+                // the click handler has finished. A name-resolution failure also shows the
+                // connection panel.
+                TraceFns.WriteLineIf(true, "Error: " + ex.Message + " ----StackTrace: " + ex.StackTrace);
+                SplashScreen.xDataAccess.CloseForm();
+                this.Cursor = Cursors.Default;
+                this.BeginInvoke(new MethodInvoker(() => mCatg_ChageButtonStates(-1)));
                 if (ex.Message.Contains("remote name could not be resolved"))
                 {
-                    SplashScreen.xDataAccess.CloseForm();
                     panelConnectionError.Visible = true;
                     panelConnectionError.Refresh();
                 }

@@ -78,8 +78,7 @@ namespace WindowsApplication2
                 try
                 {
                     EntityList<Model.ReceiptHeader> vHeaders = Settings.EntityLists.Default.ReceiptHeaders;
-                    // Sorting ascending means that within one tick the rule on line 114 lets each
-                    // higher receipt add its totals in turn.
+                    // Receipts are processed in ascending receipt number order.
                     vHeaders.ApplySort("ReceiptNum", ListSortDirection.Ascending);
                     foreach (Model.ReceiptHeader vHeader in vHeaders)
                     {
@@ -107,11 +106,15 @@ namespace WindowsApplication2
                                     //get totals per detail item
                                     decimal qty = 0;
                                     decimal extprce = 0;
+                                    decimal extprceAdj = 0;
+                                    decimal tax = 0;
                                     foreach(var foundDetailItem in foundDetailItems){
                                         qty += cConvert.ToDecimal(foundDetailItem.Quantity);
                                         extprce += cConvert.ToDecimal(foundDetailItem.ExtPrice);
+                                        extprceAdj += cConvert.ToDecimal(foundDetailItem.ExtPriceAdj);
+                                        tax += cConvert.ToDecimal(foundDetailItem.Tax);
                                     }
-                                    //if already in case for processing.. get the one with the higher receipt number only
+                                    //if already in case for processing.. add this receipt's totals once
                                     Predicate<cDashCatgItems> pdItemExists =  delegate(cDashCatgItems pCatg) {
                                         if (pCatg.LocationId == vDetail.LocationId)
                                         {
@@ -124,24 +127,22 @@ namespace WindowsApplication2
                                     if (foundAlreadyExistDetailItems.Count > 0)
                                     {
 
-                                        // The totals are added only when this receipt number is
-                                        // higher than the one last recorded for the row, so a
-                                        // lower or equal number adds nothing.
-                                        if (foundAlreadyExistDetailItems[0].ReceiptNum < vDetail.ReceiptNum)
+                                        // The summed totals of this receipt are added once, on the
+                                        // first line of the item in the receipt.
+                                        if (object.ReferenceEquals(foundDetailItems[0], vDetail))
                                         {
                                             foundAlreadyExistDetailItems[0].ReceiptNum = cConvert.ToInt64(vDetail.ReceiptNum);
                                             foundAlreadyExistDetailItems[0].Quantity += cConvert.ToDecimal(qty);
                                             foundAlreadyExistDetailItems[0].ExtPrice += cConvert.ToDecimal(extprce);
-                                            foundAlreadyExistDetailItems[0].Tax += cConvert.ToDecimal(vDetail.Tax);
+                                            foundAlreadyExistDetailItems[0].Tax += cConvert.ToDecimal(tax);
                                         }
 
                                     }
                                     else
                                     {
-                                        // A new row takes its quantity and price from this single
-                                        // line, while later receipts add the summed totals; the
-                                        // first ExtPrice uses ExtPriceAdj and the later ones use
-                                        // ExtPrice.
+                                        // A new row takes the summed quantity, price and tax of
+                                        // this receipt, as later receipts add theirs; its ExtPrice
+                                        // uses ExtPriceAdj and the later ones use ExtPrice.
                                         cDashCatgItems vCatg = new cDashCatgItems
                                         {
                                             ItemNum = cConvert.ToInt64(vDetail.ItemNum), 
@@ -150,13 +151,13 @@ namespace WindowsApplication2
                                             CategoryName = vDetail.CategoryName,
                                             DepartmentCode = cConvert.ToInt64(vDetail.Inventory.DepartmentCode),
                                             DepartmentName = vDetail.Inventory.DeptName,
-                                            ExtPrice = cConvert.ToDecimal(vDetail.ExtPriceAdj),
+                                            ExtPrice = cConvert.ToDecimal(extprceAdj),
                                             LocationId = vDetail.LocationId,
                                             Price = cConvert.ToDecimal(vDetail.Price), 
-                                            Quantity = cConvert.ToDecimal(vDetail.Quantity),
+                                            Quantity = cConvert.ToDecimal(qty),
                                             StoreNum = vDetail.StoreName, 
                                             ReceiptNum = cConvert.ToInt64(vDetail.ReceiptNum), 
-                                            Tax = cConvert.ToDecimal(vDetail.Tax)
+                                            Tax = cConvert.ToDecimal(tax)
                                         };
                                         mDashCatg.Add(vCatg);
                                     }

@@ -449,7 +449,7 @@ namespace WindowsApplication2
                 // new row is entered.
                 if (e.Column == colVendorCode)
                 {
-                    nVendor = (Vendor)e.Value;
+                    nVendor = e.Value as Vendor;
                     FindVendor();
                 }
                 if (!vUpdate)

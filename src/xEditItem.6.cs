@@ -260,14 +260,22 @@ namespace WindowsApplication2 {
 
         private void mExportPdfButton_Click(object sender, EventArgs e)
         {
-            exportDialog.Filter = "PDF Files|*.pdf";
-            DialogResult result = exportDialog.ShowDialog();
-            if (result == DialogResult.OK)
+            try
             {
-                string path = exportDialog.FileName;
-                printableComponentLink1.PageHeaderFooter = WindowsApplication2.Pivot_UserControls.cPivotPrintHelper.BuildPivotHeaderFooter(printableComponentLink1.PageHeaderFooter as PageHeaderFooter, ("Key Performance Indicators - " + this.labelDescriptionScorecard.Text), 9);
-                printableComponentLink1.CreateDocument();
-                printableComponentLink1.PrintingSystem.ExportToPdf(path);
+                exportDialog.Filter = "PDF Files|*.pdf";
+                DialogResult result = exportDialog.ShowDialog();
+                if (result == DialogResult.OK)
+                {
+                    string path = exportDialog.FileName;
+                    printableComponentLink1.PageHeaderFooter = WindowsApplication2.Pivot_UserControls.cPivotPrintHelper.BuildPivotHeaderFooter(printableComponentLink1.PageHeaderFooter as PageHeaderFooter, ("Key Performance Indicators - " + this.labelDescriptionScorecard.Text), 9);
+                    printableComponentLink1.CreateDocument();
+                    printableComponentLink1.PrintingSystem.ExportToPdf(path);
+                }
+            }
+            catch (Exception caught)
+            {
+                string msg = caught.Message;
+                XtraMessageBox.Show(msg);
             }
         }
 
@@ -320,7 +328,7 @@ namespace WindowsApplication2 {
                     // An empty size creates no sub-item.
                     if (isNewItemNum != "")
                     {
-                        CreateNewUOMSubItem();
+                        StartCreateNewUOMSubItem();
 
                         isNewItemNum = "";
 
@@ -383,6 +391,8 @@ namespace WindowsApplication2 {
                     if (newItem.UOMQtyMultiplyer == null) newItem.UOMQtyMultiplyer = 1;
                     newItem.UOMParentItemNum = mEditItem.ItemNum;
                     newItem.IsUOMSubItem = true;
+                    mUOMSubItems.Add(newItem);
+                    mUOMSubItemsGC.RefreshDataSource();
                 }
                 else
                 {

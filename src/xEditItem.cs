@@ -165,8 +165,10 @@ namespace WindowsApplication2 {
 
             this.Text = CompanySettings.Default.ProgramName;
             this.Text += " - Edit Inventory";
+            int checkpoints = 0;
             try {
                 InitializePersistanceManager();
+                checkpoints++;
                 mErrorSkus = new System.Collections.ArrayList();
                 // This replaces the company code given to any constructor with the current user's,
                 // so later queries always run against the signed-in user's company.
@@ -183,6 +185,7 @@ namespace WindowsApplication2 {
                 // InitializePersistanceManager. Checkpoints nest, so each one needs its own
                 // rollback or accept to unwind.
                 mPersMgr.BeginCheckpoint();
+                checkpoints++;
                 TraceFns.WriteLineIf(WindowsApplication2.Settings.DebugSettings.Default.EditItem, "BeginCheckpoint 1 time: "
                     + cConvert.ToTimeDuration(DateTime.Now.Subtract(processStart)));
 
@@ -197,6 +200,7 @@ namespace WindowsApplication2 {
                 // A third checkpoint, begun after the position and description labels are set, so
                 // that work sits outside it.
                 mPersMgr.BeginCheckpoint();
+                checkpoints++;
                 TraceFns.WriteLineIf(WindowsApplication2.Settings.DebugSettings.Default.EditItem, "BeginCheckpoint 2 time: "
                     + cConvert.ToTimeDuration(DateTime.Now.Subtract(processStart)));
 
@@ -253,9 +257,14 @@ namespace WindowsApplication2 {
                 TraceFns.WriteLineIf(WindowsApplication2.Settings.DebugSettings.Default.EditItem, "Edit Item Setup Total Time: "
                     + cConvert.ToTimeDuration(DateTime.Now.Subtract(mStart)));
 
-            } catch {
+            } catch (Exception ex) {
                 // Any failure during setup closes the form instead of showing it half loaded.
                 // setupDone stays false.
+                TraceFns.WriteLineIf(WindowsApplication2.Settings.DebugSettings.Default.EditItem, "EditItem setup failed: "
+                    + ex.ToString());
+                while (checkpoints-- > 0) mPersMgr.RollbackCheckpoint();
+                this.Cursor = Cursors.Default;
+                XtraMessageBox.Show(ex.Message, this.Text);
                 Close();
             } //try - catch
 

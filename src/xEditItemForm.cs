@@ -346,6 +346,7 @@ namespace WindowsApplication2
                     message += "Default Vendor";
                     TraceFns.WriteLineIf(Settings.DebugSettings.Default.EditItem, message);
                     XtraMessageBox.Show(message);
+                    panelSaving.Visible = false;
                     xMainForm.timerControlStart = true;
                 }
             }

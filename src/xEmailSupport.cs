@@ -62,6 +62,12 @@ namespace WindowsApplication2
             // here.
             bool success = email.SendEmail_Support(this.mSubject_TE.Text, this.mBody_ME.Text, this.mEmailAddress_TE.Text , storeName, wkstName);
 
+            // SendEmail_Support has already told the user why; the form stays open to try again.
+            if (!success)
+            {
+                return;
+            }
+
             this.Close();
         }
 

@@ -390,7 +390,7 @@ namespace WindowsApplication2.Tests
             });
         }
 
-        private static List<string> SendSupportMail(string pSubject)
+        private static List<string> SendSupportMail(string pSubject, bool pFails = false)
         {
             PersistenceManager aPersMgr = TestDatabase.Login();
             User_Controls.xHelp_UC aHelp = new User_Controls.xHelp_UC(aPersMgr);
@@ -400,6 +400,11 @@ namespace WindowsApplication2.Tests
                 TypeInto(f, "mBody_ME", "The till does not open.");
                 TypeInto(f, "mEmailAddress_TE", "store@example.com");
                 Press(f, "mSendEmailButton");
+                if (pFails)
+                {
+                    // A failed send leaves the form open; the user gives up with Cancel.
+                    Press(f, "mCancelButton");
+                }
             }));
         }
 
@@ -426,7 +431,7 @@ namespace WindowsApplication2.Tests
             CompanySettings.Default.SmtpHost = "127.0.0.1";
             CompanySettings.Default.SmtpPort = 1; // nothing listens there
 
-            List<string> aShown = SendSupportMail("No server " + sStamp);
+            List<string> aShown = SendSupportMail("No server " + sStamp, true);
 
             Assert.Contains(aShown, t => t.StartsWith("The e-mail could not be sent."));
         }

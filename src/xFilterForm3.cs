@@ -16,6 +16,7 @@ namespace WindowsApplication2
 
         public static bool ShowForm()
         {
+            mResult = false;
             xFilterForm3 thisform = new xFilterForm3();
             var result = thisform.ShowDialog();
             thisform.Dispose();

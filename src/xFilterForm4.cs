@@ -77,22 +77,26 @@ namespace WindowsApplication2
 
         private void Past30DaysCB_CheckedChanged(object sender, EventArgs e)
         {
-            mReturn = 1;
+            if (Past30DaysCB.Checked)
+                mReturn = 1;
         }
 
         private void Past60DaysCB_CheckedChanged(object sender, EventArgs e)
         {
-            mReturn = 2;
+            if (Past60DaysCB.Checked)
+                mReturn = 2;
         }
 
         private void Past90DaysCB_CheckedChanged(object sender, EventArgs e)
         {
-            mReturn = 3;
+            if (Past90DaysCB.Checked)
+                mReturn = 3;
         }
 
         private void Past120DaysCB_CheckedChanged(object sender, EventArgs e)
         {
-            mReturn = 4;
+            if (Past120DaysCB.Checked)
+                mReturn = 4;
         }
 
         #endregion

@@ -17,7 +17,7 @@ namespace WindowsApplication2
         private EntityList<Model.Departments> mDept;
         private EntityList<Model.InvGroup> mInvGroup;
         /// <summary>
-        /// Static, so the result outlives the disposed form that ShowForm returns after. It is not
+        /// Static, so the result outlives the disposed form that ShowForm returns after. It is
         /// reset when a new dialog opens.
         /// </summary>
         private static bool mResult = false;
@@ -44,7 +44,7 @@ namespace WindowsApplication2
         private void FormatEndDate1()
         {
             // Moves the end date to 23:59:59.999 of the same day so the range covers the whole
-            // day. This runs only on load.
+            // day. This runs on load and before the filters are applied.
             DateTime time = new DateTime(((DateTime)this.mDateFilter1end.EditValue).Year, ((DateTime)this.mDateFilter1end.EditValue).Month, ((DateTime)this.mDateFilter1end.EditValue).Day, 0x17, 0x3b, 0x3b, 0x3e7);
             this.mDateFilter1end.EditValue = time;
         }
@@ -85,6 +85,7 @@ namespace WindowsApplication2
         public static bool ShowForm(PersistenceManager pPersMgr)
         {
             xFilterForm9 form = new xFilterForm9(pPersMgr);
+            mResult = false;
             form.ShowDialog();
             form.Dispose();
             return mResult;
@@ -98,6 +99,7 @@ namespace WindowsApplication2
                 MessageBox.Show("Please enter a start date and an end date");
                 return false;
             }
+            this.FormatEndDate1();
             // Equal dates are allowed, so a single day is a valid range.
             if (((DateTime)this.mDateFilter1end.EditValue) >= ((DateTime)this.mDateFilter1start.EditValue))
             {

@@ -41,9 +41,8 @@ namespace WindowsApplication2
         private string itemsNotImported = "";
         private List<cInvPiData> mInvPiData = null;
         /// <summary>
-        /// Static so the ShowForm methods can read it after the dialog is disposed. Only Continue
-        /// and Cancel assign it, so closing the dialog any other way returns whatever it held
-        /// before.
+        /// Static so the ShowForm methods can read it after the dialog is disposed. The constructor
+        /// resets it to an empty list, so closing the dialog any other way returns no data.
         /// </summary>
         private static List<cInvPiData> rData;
         /// <summary>
@@ -75,6 +74,7 @@ namespace WindowsApplication2
             mPersMgr = pPersMgr;
             mInvGroupId = cConvert.ToInt64(pInvGroupId);
             mImportResult = new cInvPiImportData();
+            rData = new List<cInvPiData>();
         }
 
         public static List<cInvPiData> ShowForm(PersistenceManager pPersMgr)
@@ -222,8 +222,8 @@ namespace WindowsApplication2
 
                 DateTime aTime1 = DateTime.Now;
 
-                FileStream fs = new FileStream(mFileToImport_TE.Text, FileMode.Open, FileAccess.Read);
-                StreamReader sr = new StreamReader(fs);
+                using (FileStream fs = new FileStream(mFileToImport_TE.Text, FileMode.Open, FileAccess.Read))
+                using (StreamReader sr = new StreamReader(fs))
                 while ((testline = sr.ReadLine()) != null)
                 {
                     // Empty lines are skipped and not counted. lineCount numbers only non-empty
@@ -259,6 +259,8 @@ namespace WindowsApplication2
             catch (Exception ex)
             {
                 string testMesg = ex.Message;
+                panelProcessing.Visible = false;
+                XtraMessageBox.Show(testMesg);
             }
         }
 
@@ -309,9 +311,8 @@ namespace WindowsApplication2
         
         private void LoadTemplateData()
         {
-            // Column numbers come from the binding source's current template, not from the
-            // lookup's edit value.
-            InvPiTemplate aTemplate = (InvPiTemplate)mInvPiTemplateBS.Current;
+            // Column numbers come from the template chosen in the lookup.
+            InvPiTemplate aTemplate = mInvPiTemplate[mInvPiTemplateBS.Find("Id", cConvert.ToInt64(mTemplate_LUE.EditValue))];
             mColBarcode = cConvert.ToInt(aTemplate.ColNumBarcode);
             mColQty = cConvert.ToInt(aTemplate.ColNumQty);
             mColDateTime = cConvert.ToIntVar(aTemplate.ColNumDateTime);

@@ -389,6 +389,7 @@ namespace WindowsApplication2
         /// </summary>
         public static bool ShowForm(PersistenceManager pPersMgr, EntityList<InvStoreQuantity> pJITValues, cJITFillLevel pFillLevel)
         {
+            mReturn = false;
             xJIT_TO to = new xJIT_TO(pPersMgr, pJITValues, pFillLevel);
             to.ShowDialog();
             to.Dispose();

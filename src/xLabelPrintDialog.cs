@@ -163,6 +163,12 @@ namespace WindowsApplication2
         // Print button
         private void mPrintButton_Click(object sender, EventArgs e)
         {
+                short labelCount;
+                if (!short.TryParse(((System.Windows.Forms.Control)LabelCountTE).Text, out labelCount))
+                {
+                    MessageBox.Show("Please enter a valid label count.");
+                    return;
+                }
            
                 // An empty selection passes this check, so an empty size is stored and returned.
                 if (((System.Windows.Forms.Control)LabelSizeCBE).Text != null)
@@ -182,9 +188,9 @@ namespace WindowsApplication2
                     WindowsApplication2.Settings.LabelSettings.Default.LabelPrinter = (string)LabelPrinterCBE.Properties.Items[LabelPrinterCBE.SelectedIndex];
 
                 // save label count
-                WindowsApplication2.Settings.LabelSettings.Default.LabelCount = Convert.ToInt16(((System.Windows.Forms.Control)LabelCountTE).Text);
+                WindowsApplication2.Settings.LabelSettings.Default.LabelCount = labelCount;
                 // Close is reached only if the count converts to Int16. An empty count, or one
-                // above 32767, throws first and the dialog stays open.
+                // above 32767, is rejected above and the dialog stays open.
                 Close();
            
         }

@@ -150,7 +150,7 @@ namespace WindowsApplication2
                 // saved.
                 vPred = delegate(cLabelPref pLabel) { return pLabel.ItemNum.Equals(vDetail.ItemNum); };
                 vList = mLabelPrefFull.FindAll(vPred);
-                if (vList.Count > 0)
+                if (vList.Count > 0 && !mLabelPref.Contains(vList[0]))
                 {
                     vList[0].Quantity = cConvert.ToInt16(vDetail.Quantity);
 
@@ -168,6 +168,13 @@ namespace WindowsApplication2
                 else
                 {
                     vPref = new cLabelPref(vDetail);
+                    // A further line of an item already shown gets its own row, with the saved
+                    // printer and label.
+                    if (vList.Count > 0)
+                    {
+                        vPref.PrinterName = vList[0].PrinterName;
+                        vPref.LabelName = vList[0].LabelName;
+                    }
                     vPref.Quantity = cConvert.ToInt16(vDetail.Quantity);
 
                     if (isReceive == true)

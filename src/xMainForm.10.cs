@@ -299,8 +299,8 @@ namespace WindowsApplication2
         }
 
         /// <summary>
-        /// This also steps mOldReceiptCutoff back, which is the same field the receipt pager uses.
-        /// If both pagers run, each call moves the shared cutoff another month.
+        /// This steps mOldReceiptChargeCutoff back, which is separate from the field the receipt pager uses.
+        /// If both pagers run, each call moves only its own cutoff another month.
         /// </summary>
         private RdbQuery BuildOldReceiptChargeQuery()
         {
@@ -312,7 +312,7 @@ namespace WindowsApplication2
             RdbSubquery subq = query.AddSubquery(Model.EntityRelations.ReceiptTender_ReceiptCharge);
             RdbSubquery subq2 = subq.AddSubquery(Model.EntityRelations.ReceiptHeader_ReceiptTender);
             subq2.AddClause("CompanyCode", EntityQueryOp.EQ, ((EmployeeDataRow)CommonUser.CurrentUser).CompanyCode);
-            subq2.AddClause("ReceiptDateTime", EntityQueryOp.Between, mOldReceiptCutoff, mOldReceiptCutoff.AddMonths(1));
+            subq2.AddClause("ReceiptDateTime", EntityQueryOp.Between, mOldReceiptChargeCutoff, mOldReceiptChargeCutoff.AddMonths(1));
             return query;
         }
 

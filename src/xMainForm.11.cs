@@ -569,7 +569,10 @@ namespace WindowsApplication2
                 // only adds to the tax total.
                 if (((ReceiptHeader)(mStoreSales[i])).ReceiptType == (long)1)
                 {
-                    aSalesTotals[1] = (decimal)aSalesTotals[1] + ((ReceiptHeader)(mStoreSales[i])).SubTotal;
+                    if (((ReceiptHeader)(mStoreSales[i])).SubTotal != null)
+                    {
+                        aSalesTotals[1] = (decimal)aSalesTotals[1] + ((ReceiptHeader)(mStoreSales[i])).SubTotal;
+                    }
                     aSalesTotals[6] = (int)aSalesTotals[6] + 1;
                 }
                 if (((ReceiptHeader)(mStoreSales[i])).ReceiptType == (long)0)

@@ -473,17 +473,17 @@ namespace WindowsApplication2 {
 			if (vEmployee.UsesCommissionLevels == true) {
 				if (vEmployee.CommissionLevelses.Count > 0) {
 					foreach (CommissionLevels cl in vEmployee.CommissionLevelses) {
-						// Bands are exclusive at both ends, so a total exactly equal to a
-						// StartAmount or EndAmount matches no band here. Bands are tried in
+						// Bands are inclusive at both ends, so a total exactly equal to a
+						// StartAmount or EndAmount matches that band. Bands are tried in
 						// collection order and the first match wins.
-						if (vEmpComm.TotalSales > cl.StartAmount && vEmpComm.TotalSales < cl.EndAmount) {
+						if (vEmpComm.TotalSales >= cl.StartAmount && vEmpComm.TotalSales <= cl.EndAmount) {
 							result = vEmpComm.TotalSales * cl.Percentage.Value;
 							return result / 100;
 						}
 						
 						// A negative total, as when returns outweigh sales, is matched by its
 						// absolute value. The commission keeps the sign, so -200 at 5% yields -10.
-						if (Math.Abs(vEmpComm.TotalSales) > cl.StartAmount && Math.Abs(vEmpComm.TotalSales) < cl.EndAmount) {
+						if (Math.Abs(vEmpComm.TotalSales) >= cl.StartAmount && Math.Abs(vEmpComm.TotalSales) <= cl.EndAmount) {
 							result = vEmpComm.TotalSales * cl.Percentage.Value;
 							return result / 100;
 						}

@@ -668,7 +668,7 @@ namespace WindowsApplication2 {
         /// </summary>
         private void ShowLoadingPanel() {
             if (timerLoading2 == null) {
-                progressLoading = null;
+                progressLoading.Position = 0;
                 timerLoading2 = new System.Timers.Timer();
                 timerLoading2.Elapsed += new System.Timers.ElapsedEventHandler(timerLoading_Elapsed);
                 timerLoading2.SynchronizingObject = null;

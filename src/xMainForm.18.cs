@@ -52,7 +52,9 @@ namespace WindowsApplication2
                         try
                         {
                             System.IO.FileStream fs = System.IO.File.Open(CompanySettings.Default.CompanyLogoFile, System.IO.FileMode.Open);
-                            System.Drawing.Image imgPhoto = System.Drawing.Image.FromStream(fs);
+                            System.Drawing.Image imgPhoto;
+                            using (System.Drawing.Image imgStream = System.Drawing.Image.FromStream(fs))
+                                imgPhoto = new System.Drawing.Bitmap(imgStream);
                             fs.Close();
                             panelControl2.ContentImage = imgPhoto;
                             // Returning here skips the standard logo, so the company logo stays

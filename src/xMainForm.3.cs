@@ -249,6 +249,12 @@ namespace WindowsApplication2
 
         private static void ad_UpdateCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
         {
+            if (e.Cancelled || e.Error != null)
+            {
+                StartupSettings.Default.UpdateBytesProgress = "Update Failed";
+                MessageBox.Show("Cannot install the latest version of the application. \n\nPlease check your network connection, or try again later." + (e.Error != null ? " Error: " + e.Error.Message : ""));
+                return;
+            }
             StartupSettings.Default.UpdateBytesProgress = "Update Complete";
             StartupSettings.Default.UpdateRestart = true;
             StartupSettings.Default.Save();

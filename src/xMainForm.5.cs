@@ -130,18 +130,18 @@ namespace WindowsApplication2 {
                         {
                             System.Data.OleDb.OleDbConnection conn = new System.Data.OleDb.OleDbConnection(connStr);
                             System.Data.OleDb.OleDbCommand cmd = null;
+                            bool bScriptFailed = false;
                             foreach (Model.DB_Upgrade du in vDBUpgrade)
                             {
                                 string sSqlUpdate = du.UpgradeScript;
                                 try
                                 {
                                     string sAlternateUpdateScript = "";
-                                    // Each upgrade script is cut at its first "\nGO\r" marker; a
-                                    // script without that marker makes IndexOf return -1,
-                                    // Substring throws, and the catch below skips that script
-                                    // without running it or advancing the recorded version.
+                                    // Each upgrade script is cut at its first "\nGO\r" marker when
+                                    // it has one; a script without that marker is left whole and
+                                    // still runs.
                                     int iString = sSqlUpdate.IndexOf("\nGO\r", 0);
-                                    sAlternateUpdateScript = sSqlUpdate.Substring(0, iString);
+                                    if (iString >= 0) sAlternateUpdateScript = sSqlUpdate.Substring(0, iString);
                                     // The batch separators are stripped rather than split on, so
                                     // the whole script runs as one OleDb command; a script that
                                     // relies on GO to separate batches runs as a single batch.
@@ -156,7 +156,7 @@ namespace WindowsApplication2 {
                                     // without error; a failed script leaves the version at the
                                     // last successful upgrade, yet later scripts in the list still
                                     // run.
-                                    if (vCurrDBVesion.Count > 0)
+                                    if (!bScriptFailed && vCurrDBVesion.Count > 0)
                                     {
                                         vCurrDBVesion[0].Version = du.Version;
                                         vCurrDBVesion[0].TimeStamp = du.TimeStamp;
@@ -168,6 +168,7 @@ namespace WindowsApplication2 {
                                     string errMsg = updex.Message;
                                     TraceFns.WriteLineIf(Settings.DebugSettings.Default.DebugDatabase, "Update DB Error: " + updex.Message);
                                     conn.Close();
+                                    bScriptFailed = true;
                                 }
                             }
 
@@ -317,10 +318,14 @@ namespace WindowsApplication2 {
                     // are and never updated from maintenance data.
                     if (vSecurityRightsResult.Count == 0)
                     {
-                        vImportSecurity.Add(vS);
-                        // The maintenance entity itself is marked added and saved, since it was
-                        // never imported into this manager's cache.
-                        vS.SetAdded();
+                        // The maintenance entity is imported into this manager's cache, and the
+                        // imported copy is marked added and saved.
+                        IdeaBlade.Persistence.EntityList<Model.SecurityRights> v = new IdeaBlade.Persistence.EntityList<Model.SecurityRights>();
+                        v.Add(vS);
+                        mPersMgr.ImportEntities(v, MergeStrategy.OverwriteChanges);
+                        vSecurityRightsResult.ReplaceRange(mPersMgr.GetEntities<Model.SecurityRights>(vSecurityRightsQuery, QueryStrategy.CacheOnly));
+                        vSecurityRightsResult[0].SetAdded();
+                        vImportSecurity.Add(vSecurityRightsResult[0]);
                     }
                 }
 
@@ -437,8 +442,9 @@ namespace WindowsApplication2 {
                 }
 
             }
-            catch
+            catch (Exception ex)
             {
+                TraceFns.WriteLineIf(Settings.DebugSettings.Default.DebugDatabase, "Validate Data Error: " + ex.Message);
             }
 
         }

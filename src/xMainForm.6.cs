@@ -362,6 +362,7 @@ namespace WindowsApplication2
                 }
                 catch
                 {
+                    throw;
 
                 }
             }
@@ -395,6 +396,7 @@ namespace WindowsApplication2
                 }
                 catch
                 {
+                    throw;
                     
                 }
             }

@@ -32,8 +32,7 @@ namespace WindowsApplication2 {
         void mPersMgr_PersistenceServerError(object sender, PersistenceServerErrorEventArgs e)
         {
             // A login failure reported by the server triggers a re-login with the stored
-            // connection settings and a reconnect, then still falls through to the checks below,
-            // so a login error with no "IX_Inventory" text also switches to disconnected mode.
+            // connection settings and a reconnect, and skips the checks below.
             if (e.Exception.Message.Contains("Unable to login"))
             {
                 TraceFns.WriteLineIf(CompanySettings.Default.DebugLog, "Unable to login error caught. Attempting login");
@@ -43,7 +42,7 @@ namespace WindowsApplication2 {
             // A message naming IX_Inventory is recorded as a failed save of a new item SKU through
             // two flags and does not drop the connection; every other server error is treated as a
             // lost connection.
-            if (e.Exception.Message.Contains("IX_Inventory"))
+            else if (e.Exception.Message.Contains("IX_Inventory"))
             {
                 PersistenceErrorSettings.Default.ErrorFound = true;
                 PersistenceErrorSettings.Default.ErrorSavingNewItemSku = true;
@@ -65,6 +64,11 @@ namespace WindowsApplication2 {
         /// </summary>
         void NetworkChange_NetworkAvailabilityChanged(object sender, NetworkAvailabilityEventArgs e)
         {
+            if (InvokeRequired)
+            {
+                BeginInvoke(new NetworkAvailabilityChangedEventHandler(NetworkChange_NetworkAvailabilityChanged), sender, e);
+                return;
+            }
             if (e.IsAvailable)
             {
                 TraceFns.WriteLineIf(CompanySettings.Default.DebugLog, "Network now availiable at " + DateTime.Now.ToShortTimeString());

@@ -58,7 +58,7 @@ namespace WindowsApplication2
             // Each token field holds only the most recent token issued for that query. Its Run
             // method increments a counter and rebuilds the token, so a late result carrying an
             // older token matches no branch and is only traced at the end.
-            if ((string)e.UserState == mAsyncCompanyToken)
+            if ((string)e.UserState == mAsyncQueryToken)
             {
                 // The company query restarts itself on every completion. This makes a standalone
                 // polling loop.

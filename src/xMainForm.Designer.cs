@@ -26,7 +26,7 @@ namespace WindowsApplication2
         RdbQuery BuildInventoryChangesQuery()
         {
             DateTime cutoff = GetCutoffTime();
-            if (mAsyncInvCutoff >= mAsyncCutoffDefault)
+            if (mAsyncInvCutoff != mAsyncCutoffDefault)
                 cutoff = mAsyncInvCutoff;
 
             var query = new RdbQuery(typeof(Inventory));

@@ -299,7 +299,7 @@ namespace WindowsApplication2 {
                 }
             }
 
-            xMainForm.timerControlStop = true;
+            xMainForm.timerControlStart = true;
         }
         #endregion
 

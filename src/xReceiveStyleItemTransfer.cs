@@ -209,7 +209,7 @@ namespace WindowsApplication2
 
         private void ConfigureBindingSources()
         {
-            mTransferHeaders = new EntityList<Model.TransferHeader>();
+            mTransferHeaders = mTransferHeaders ?? new EntityList<Model.TransferHeader>();
             mTransferDetails = new EntityList<Model.TransferDetail>();
             mInventory = new EntityList<Inventory>();
 

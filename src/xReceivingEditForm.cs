@@ -358,6 +358,7 @@ namespace WindowsApplication2 {
 			catch (Exception aExcpt) {
 				try {
 					mPersMgr.RollbackCheckpoint();
+					mPersMgr.BeginCheckpoint();
 					xMainForm.ResetAsyncCutoffTimes(mFallback);
 				}
 				catch { }
@@ -428,6 +429,7 @@ namespace WindowsApplication2 {
 			catch (Exception aExcpt) {
 				try {
 					mPersMgr.RollbackCheckpoint();
+					mPersMgr.BeginCheckpoint();
 					xMainForm.ResetAsyncCutoffTimes(mFallback);
 				}
 				catch { }
@@ -492,6 +494,10 @@ namespace WindowsApplication2 {
 									TraceFns.WriteLineIf(true, aException);
 								}
 								SaveErrorCorrect(result.EntitiesWithErrors);
+								if (mPersMgr.HasChanges()) {
+									xMainForm.timerControlStart = true;
+									throw new Exception("Errors saving changes to database.");
+								}
 							}
 						}
 					}
@@ -503,6 +509,8 @@ namespace WindowsApplication2 {
 							DevExpress.XtraEditors.XtraMessageBox.Show("Exception Caught");
 						else
 							DevExpress.XtraEditors.XtraMessageBox.Show("Errors saving changes to database: \n\n" + pmse.SaveResult.Exception.ToString());
+						xMainForm.timerControlStart = true;
+						throw new Exception("Errors saving changes to database.", pmse);
 					}
 				}
 				else {
@@ -516,9 +524,8 @@ namespace WindowsApplication2 {
 		}//end SaveChanges
 
 		/// <summary>
-		/// This calls SaveAllChanges again whenever the helper or one of the checks below flags a
-		/// correction. The save and retry repeat until a save reports no errored entities or
-		/// nothing is flagged.
+		/// This calls SaveAllChanges once more when the helper or one of the checks below flags a
+		/// correction. A retry that still reports errored entities is not retried again.
 		/// </summary>
 		private void SaveErrorCorrect(IList<Entity> entitiesWithErrors)
         {
@@ -557,8 +564,14 @@ namespace WindowsApplication2 {
 					catch { }
 				}
 			}
-			if(correctError)
-		  		SaveAllChanges();
+			if(correctError && !mSaveRetrying) {
+				mSaveRetrying = true;
+				try {
+					SaveAllChanges();
+				} finally {
+					mSaveRetrying = false;
+				}
+			}
 		}
 
 		private void AddNewReceiveHeader()
@@ -684,7 +697,9 @@ namespace WindowsApplication2 {
 				mReceiveDetail.Add(aDetail);
 				mReceiveDetailBS.MoveLast();
 			}
-			catch { }
+			catch {
+				throw;
+			}
 		}
 
 		private void ProcessStyleItem()
@@ -758,7 +773,7 @@ namespace WindowsApplication2 {
 					
 					decimal aQty = Qty;
 					decimal aCost = mCost;
-					decimal aExtCost = aCost * aQty;
+					decimal aExtCost = pDetail.ExtCost.Value;
 					cAvgCost aRecAvgCost = new cAvgCost();
 					string aStation = "Receiving: " + pDetail.ReceivingHeader.StationName + "-" + pDetail.ReceivingNum;
 					
@@ -902,16 +917,8 @@ namespace WindowsApplication2 {
 				aSNArray.ItemNum = cConvert.ToInt64(aDetail.ItemNum);
 				aSNArray.mSNList = aList;
 				
-				aDetail.Quantity = aList.Count;
+				aDetail.QtyReceiveTemp = aList.Count;
 				aTempSNs.Add(aSNArray);
-				try {
-					if (aList.Count <= 0) {
-						if (mDetail.Id < 0)
-							mDetail.RemoveFromManager();
-						else
-							mDetail.RejectChanges();
-					}
-				} catch { }
 			}
 		}
 
@@ -959,7 +966,7 @@ namespace WindowsApplication2 {
         {
 			if (e.Column.Caption == gridColumn1.Caption) {
 				// The receive column is recognised by its caption.
-				decimal aToReceive = (decimal) e.Value;
+				decimal aToReceive = Convert.ToDecimal(e.Value);
 				decimal aQtyDue = ((PODetail) mPODetailBS.Current).QtyDue.Value;
 				if (CompanySettings.Default.PreventOverReceive) {
 					// With over-receiving prevented, a value above QtyDue is reset to 0. For
@@ -972,6 +979,17 @@ namespace WindowsApplication2 {
 				if (((PODetail) mPODetailBS.Current).Inventory.EnforceSN == true) {
 					EntityList<InvStoreQuantity> aStoreQty = new EntityList<InvStoreQuantity>();
 					aStoreQty.ReplaceRange(cPersistenceHelper.GetInvStoreQuantity_ItemStore(mPersMgr, ((PODetail) mPODetailBS.Current).ItemNum, ((PODetail) mPODetailBS.Current).InvGroupId));
+					for (int i = aTempSNs.Count - 1; i >= 0; i--) {
+						cInvSNTempArray aOldArray = (cInvSNTempArray) aTempSNs[i];
+						if (aOldArray.PODetailId == ((PODetail) mPODetailBS.Current).Id) {
+							foreach (object obj in aOldArray.mSNList) {
+								mInvSn.Remove((InvSN) obj);
+								if (((InvSN) obj).RowState == DataRowState.Added)
+									((InvSN) obj).RemoveFromManager();
+							}
+							aTempSNs.RemoveAt(i);
+						}
+					}
 					// The serial dialog is asked for as many serials as the receive quantity. The
 					// entered serials are kept in aTempSNs keyed by PO line.
 					ArrayList aList = xReceiveSNs.ShowForm(mPersMgr, ((PODetail) mPODetailBS.Current).InvGroupId, null, Convert.ToInt32(((PODetail) mPODetailBS.Current).QtyReceiveTemp), ((PODetail) mPODetailBS.Current).ItemNum); 
@@ -1073,21 +1091,23 @@ namespace WindowsApplication2 {
 					if (aDetail.Inventory.IsStyleMainItem == true) {
 						ProcessStyleItem();
 					} else {
-						AddNewReceiveDetail();
+						if (!AddNewReceiveDetail())
+							throw new Exception("Error adding receiving detail for item " + mItemNum + ".");
 					} 
 					aDetail.QtyFullfiled = aDetail.QtyFullfiled + mQty;
 					// QtyDue is computed from the value captured before this line was processed.
 					// For example, 10 due with 6 received leaves 4.
 					aDetail.QtyDue = aPODetailQtyDue - mQty;
-					// Closing the order releases the unreceived remainder from on-order. With 4
-					// still due, on-order drops by 4 more and is clamped at zero.
-					if (isFinalizePo) {
-						if (aDetail.QtyDue > 0)
-							UpdateInvQtyDueNotReceived(aDetail.Inventory, cConvert.ToDecimal(aDetail.QtyDue), cConvert.ToInt64(aDetail.POHeader.CompanyLocation.InvGroupId));
-					}
 						
 					mPODetailBS.RaiseListChangedEvents = true;
 					((PODetail) mPODetailBS.Current).QtyReceiveTemp = Convert.ToDecimal(0);
+				}
+				// Closing the order releases the unreceived remainder from on-order, including
+				// lines with nothing received now. With 4 still due, on-order drops by 4 more and
+				// is clamped at zero.
+				if (isFinalizePo) {
+					if (aDetail.QtyDue > 0)
+						UpdateInvQtyDueNotReceived(aDetail.Inventory, cConvert.ToDecimal(aDetail.QtyDue), cConvert.ToInt64(aDetail.POHeader.CompanyLocation.InvGroupId));
 				}
 				// After MoveNext, the sales order update still uses mItemNum and mQty from the
 				// line just handled. It runs for every line, and adds nothing when mQty is 0. Find
@@ -1481,6 +1501,7 @@ namespace WindowsApplication2 {
 		private string mNotes;
 		private int tempIdCount = 0;
 		private bool isFinalizePo = false;
+		private bool mSaveRetrying = false;
 
 		
 		private decimal mQty;

@@ -40,7 +40,7 @@ namespace WindowsApplication2
             {
                 Inventory foundItem = (Inventory)mInventoryBS[index];
 
-                if (foundItem.TempQty != null)
+                if (foundItem.TempQty != null && foundItem.TempQty > 0)
                 {
                     mQty = foundItem.TempQty.Value;
                 }
@@ -63,6 +63,9 @@ namespace WindowsApplication2
                 // Here stock is updated as soon as the line is added, not only when
                 // UpdateQuantities runs.
                 UpdateInventory(foundItem.ItemNum, mQty, addedRow);
+                if (processedDetails == null)
+                    processedDetails = new ArrayList();
+                processedDetails.Add(addedRow.Id);
                 CycleTempSNs(addedRow);
                 mReceiveDetail.Add(addedRow);
                 mReceiveDetailBS.MoveLast();
@@ -369,14 +372,13 @@ namespace WindowsApplication2
         }
 
         /// <summary>
-        /// Same cost rule as the ItemNum overload: mCost is taken from mFoundItem, which must match
-        /// pInventory, and a null cost becomes zero.
+        /// mCost is taken from pInventory, and a null cost becomes zero.
         /// </summary>
         private void UpdateInventory(Inventory pInventory, decimal Qty, ReceivingDetail pDetail)
         {
-            if (mFoundItem.Cost != null)
+            if (pInventory.Cost != null)
             {
-                mCost = cConvert.ToDecimal(mFoundItem.Cost);
+                mCost = cConvert.ToDecimal(pInventory.Cost);
             }
             else
             {

@@ -375,6 +375,7 @@ namespace WindowsApplication2 {
                     // so the pending changes stay in the manager.
                     if (CompanySettings.Default.isDemoVersion) {
                         mPersMgr.BeginCheckpoint();
+                        xMainForm.timerControlStart = true;
                         return;
                     }
                     else {

@@ -131,8 +131,8 @@ namespace WindowsApplication2
 		}
 
 		/// <summary>
-		/// Blocks until the dialog closes. Cancel leaves rDesigner as it was, so the result is
-		/// whatever the last selection in this process set, or null if none ever ran.
+		/// Blocks until the dialog closes. Cancel sets rDesigner to null, so the result is null
+		/// when no category was chosen.
 		/// </summary>
 		public static xReportDesigner ShowForm(PersistenceManager passedin, String pathFolder)
 		{
@@ -333,6 +333,7 @@ namespace WindowsApplication2
 		/// </summary>
 		private void mCancelButton_Click(object sender, EventArgs e)
 		{
+			rDesigner = null;
 			this.Close();
 		}
 

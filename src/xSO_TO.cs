@@ -582,6 +582,10 @@ namespace WindowsApplication2
                 string message = "You must select a store to transfer from.";
                 XtraMessageBox.Show(message);
             }
+            else if (mInvUsed.Contains(aInvGroup))
+            {
+                XtraMessageBox.Show("Select another Inventory location to create another transfer.");
+            }
             else
             {
                 mInvUsed.Add(aInvGroup);
@@ -590,8 +594,8 @@ namespace WindowsApplication2
 
                 if (CheckRemainingQty())
                 {
-                    SaveAllChanges();
                     aResult = true;
+                    SaveAllChanges();
                     this.Close();
                 }
                 else
@@ -738,6 +742,7 @@ namespace WindowsApplication2
                     catch (PersistenceManagerSaveException ex)
                     {
                         // An exception was caught
+                        aResult = false;
                         cPersistenceHelper.WriteExceptionLog(ex.Message, ex.StackTrace);
                         string truemessage = "Save failed - This PersistenceManager is not currently connected - Reconnect before attempting to save";
                         string message = ex.SaveResult.Exception.ToString();

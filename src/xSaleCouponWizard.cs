@@ -599,6 +599,7 @@ namespace WindowsApplication2
             } else {
                 mSaleItemBS.EndEdit();
             }
+            if (this.aHeader == null) return;
             Model.SaleCouponItems itemN = Model.SaleCouponItems.Create(mPersMgr, this.aHeader.Id, aSelectedItem.ItemNum);
             mSaleCouponItems.Add(itemN);
         }
@@ -633,6 +634,7 @@ namespace WindowsApplication2
             } else {
                 mSaleFilterBS.EndEdit();
             }
+            if (mSaleCouponHeader.Count == 0) return;
             Model.SaleCouponFilter itemN = Model.SaleCouponFilter.Create(mPersMgr);
             itemN.CouponId = mSaleCouponHeader[0].Id;
             mSaleCouponFilter.Add(itemN);

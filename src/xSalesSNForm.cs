@@ -623,7 +623,7 @@ namespace WindowsApplication2
                     if (!(xRow < 0))
                     {
                         InvSN xInvSN = mInvSNfull[xRow];
-                        if (xInvSN.IsSold.Value)
+                        if (!isReturnReceipt && xInvSN.IsSold.Value)
                         {
                             labelControl2.Text = "Serial Number has already been sold.";
                             errorTimerCountdown = errorTimerCountStart;
@@ -668,6 +668,10 @@ namespace WindowsApplication2
             { 
                 // Get the current row with the Serial Number.
                 InvSN xInvSN = (InvSN)mInvSNfullBS.Current;
+                if (xInvSN == null)
+                {
+                    return;
+                }
 
                 // Check to make sure that this Serial Number isn't already in the other list.
                 int xRow = mInvSN.IndexOf(xInvSN);

@@ -209,6 +209,7 @@ namespace WindowsApplication2
                         // pending changes instead.
                         mPersMgr.BeginCheckpoint();
 
+                        xMainForm.timerControlStart = true;
                         return;
                     }
                     else

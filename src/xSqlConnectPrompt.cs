@@ -282,7 +282,7 @@ namespace WindowsApplication2 {
         private void mCreateDBButton_Click(object sender, EventArgs e) {
             // The management-objects check is made only for creating. Restoring skips it.
             if(CheckSmoInstalled()) {
-                if (CheckEnteredSettings()) {
+                if (CheckEnteredSettings() && !backgroundWorker1.IsBusy) {
                     isCreateNewDB = true;
                     // The worker reads isCreateNewDB to choose its job. RunWorkerAsync throws
                     // InvalidOperationException if a previous run is still busy.
@@ -525,6 +525,7 @@ namespace WindowsApplication2 {
                 createDBSuccess = true;
             } catch (Exception vErr){
                 createDBSuccess = false;
+                ChangeSettings.ResetKey(conSetting, isLAN);
                 string vMsg = vErr.Message;
                 TraceFns.WriteLineIf(true, "Error Updating Data: " + vErr.Message + "---------" + vErr.StackTrace);
                 MessageBox.Show(vMsg + Environment.NewLine + vErr.StackTrace);
@@ -542,7 +543,7 @@ namespace WindowsApplication2 {
                     }
                 }
                 // A cancelled file dialog leaves the path empty, and nothing is started.
-                if (backUpFile != "") {
+                if (backUpFile != "" && !backgroundWorker1.IsBusy) {
                     isRestoreDB = true;
                     backgroundWorker1.RunWorkerAsync(backUpFile);
                     lblProcessing.Visible = true;

@@ -395,6 +395,7 @@ namespace WindowsApplication2
                     if (CompanySettings.Default.isDemoVersion)
                     {
                         mPersMgr.BeginCheckpoint();
+                        xMainForm.timerControlStart = true;
                         return;
                     }
                     else

@@ -73,10 +73,10 @@ namespace WindowsApplication2
             xQry.AddClause(cPersistenceHelper.CompanyCodeClause);
             xQry.AddClause("IsReceived", EntityQueryOp.EQ, false);
             xQry.AddClause("InvGroupIdDestination", EntityQueryOp.EQ, CompanySettings.Default.InvGroupId);
-            // CacheOnly searches only the entities already held in this manager's cache and makes
-            // no database trip. ReplaceRange swaps the contents of the bound list, so the grid
-            // refreshes without rebinding.
-            mDefectHeader.ReplaceRange(mPersMgr.GetEntities<TransferDefectHeader>(xQry, QueryStrategy.CacheOnly));
+            // Normal fetches from the database, then applies the query to this
+            // manager's cache as well. ReplaceRange swaps the contents of the bound list, so the
+            // grid refreshes without rebinding.
+            mDefectHeader.ReplaceRange(mPersMgr.GetEntities<TransferDefectHeader>(xQry, QueryStrategy.Normal));
         }
 
         private void mCloseButton_Click(object sender, EventArgs e)

@@ -452,8 +452,12 @@ namespace WindowsApplication2
                 this.Close();
 
             }
-            catch
+            catch (Exception ex)
             {
+                bHeader.IsReceived = false;
+                foreach (InvStoreQuantity qty in mInvQty) qty.RejectChanges();
+                mInvQty.Clear();
+                XtraMessageBox.Show("Errors receiving transfer: \n\n" + ex.Message);
             }
         }
 
@@ -515,11 +519,13 @@ namespace WindowsApplication2
 
                     try
                     {
-                        // Save order is header, then stock quantities, then detail lines. Only the
-                        // detail save's result is checked for entity errors.
-                        mPersMgr.SaveChanges(mDefectHeader);
-                        mPersMgr.SaveChanges(mInvQty);
-                        SaveResult result = mPersMgr.SaveChanges(mDefectDetail);
+                        // The header, stock quantities and detail lines are saved together in one
+                        // call, and its result is checked for entity errors.
+                        List<Entity> toSave = new List<Entity>();
+                        toSave.Add(bHeader);
+                        foreach (InvStoreQuantity qty in mInvQty) toSave.Add(qty);
+                        foreach (TransferDefectDetail detail in mDefectDetail) toSave.Add(detail);
+                        SaveResult result = mPersMgr.SaveChanges(toSave);
                         if (result.EntitiesWithErrors != null)
                         {
                             if (result.EntitiesWithErrors.Count > 0)
@@ -550,6 +556,8 @@ namespace WindowsApplication2
                     catch (Exception ex)
                     {
                         TraceFns.WriteLineIf(CompanySettings.Default.DebugLog, "Exception when saving: " + ex.Message + "\n----------" + ex.StackTrace);
+                        xMainForm.timerControlStart = true;
+                        throw;
                     }
                 }
                 else

@@ -420,7 +420,7 @@ namespace WindowsApplication2.Reports
             this.xlDiscPercG3.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.xlDiscPercG3.SizeF = new System.Drawing.SizeF(125F, 15F);
             this.xlDiscPercG3.StylePriority.UseTextAlignment = false;
-            xrSummary5.Func = DevExpress.XtraReports.UI.SummaryFunc.Avg;
+            xrSummary5.Func = DevExpress.XtraReports.UI.SummaryFunc.Custom;
             xrSummary5.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.xlDiscPercG3.Summary = xrSummary5;
             this.xlDiscPercG3.Text = "xlDiscPercG3";
@@ -476,7 +476,7 @@ namespace WindowsApplication2.Reports
             this.xlDiscPercTotal.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.xlDiscPercTotal.SizeF = new System.Drawing.SizeF(125F, 15F);
             this.xlDiscPercTotal.StylePriority.UseTextAlignment = false;
-            xrSummary8.Func = DevExpress.XtraReports.UI.SummaryFunc.Avg;
+            xrSummary8.Func = DevExpress.XtraReports.UI.SummaryFunc.Custom;
             xrSummary8.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.xlDiscPercTotal.Summary = xrSummary8;
             this.xlDiscPercTotal.Text = "xlDiscPercTotal";

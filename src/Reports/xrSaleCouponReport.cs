@@ -92,7 +92,7 @@ namespace WindowsApplication2.Reports
             catch
             { }
 
-            // Setting Handled replaces the designer's Avg result with this value.
+            // Setting Handled makes the footer show this value.
             e.Result = discPerc;
             e.Handled = true;
 

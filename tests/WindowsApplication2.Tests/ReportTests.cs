@@ -379,6 +379,13 @@ namespace WindowsApplication2.Tests
             string aPreview = Preview("mWeekSalesReport_BE");
             string aSection = aPreview.Substring(aPreview.IndexOf(aStore.StoreName));
             Assert.StartsWith(DateTime.Today.ToString("MM/dd/yyyy") + " 30.00 0.00", Line(aSection, DateTime.Today.ToString("MM/dd/yyyy")));
+
+            // A paid out today comes off the day's cash.
+            ReceiptTender.Create(aStore.PersMgr, aStore.LocationId, 1001, 2, "Paid Out", -5m, 0m, 0).CompanyCode = TestDatabase.CompanyCode;
+            Assert.Null(aStore.PersMgr.SaveChanges().EntitiesWithErrors);
+            aPreview = Preview("mWeekSalesReport_BE");
+            aSection = aPreview.Substring(aPreview.IndexOf(aStore.StoreName));
+            Assert.StartsWith(DateTime.Today.ToString("MM/dd/yyyy") + " 25.00 0.00", Line(aSection, DateTime.Today.ToString("MM/dd/yyyy")));
         }
 
         [Fact]

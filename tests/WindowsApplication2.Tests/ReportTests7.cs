@@ -97,6 +97,16 @@ namespace WindowsApplication2.Tests
             cSalesSummaryByStoreData tRow = GridRows<cSalesSummaryByStoreData>(tList, "btnSalesSummaryByStore", typeof(Reports.xSalesSummaryByStore), "mGridView").Single(r => r.StoreID == tStore.Group.InvGroupId);
             // 3 sold for 15.00 at cost 6.00; 10 on hand, 3 on order, 1 received; BOH is on hand plus sold.
             Assert.Equal("S" + tStore.Tag + " Store " + tStore.Tag + " 3 6.00 15.00 10 3 1 13", string.Format("{0} {1} {2} {3:0.00} {4:0.00} {5} {6} {7} {8}", tRow.StyleNumber, tRow.StoreName, tRow.Quantity, tRow.Cost, tRow.Retail, tRow.QtyOH, tRow.OnOder, tRow.QtyReceived, tRow.BOH));
+
+            // A sale line with no cost of its own is costed at the item's cost and keeps its retail.
+            PersistenceManager tPersMgr = tStore.Group.PersistenceManager;
+            foreach (ReceiptDetail tLine in tPersMgr.GetEntities<ReceiptDetail>(QueryStrategy.CacheOnly))
+            {
+                if (tLine.LocationId == tStore.Location.LocationId) tLine.Cost = null;
+            }
+            Assert.Null(tPersMgr.SaveChanges().EntitiesWithErrors);
+            tRow = GridRows<cSalesSummaryByStoreData>(tList, "btnSalesSummaryByStore", typeof(Reports.xSalesSummaryByStore), "mGridView").Single(r => r.StoreID == tStore.Group.InvGroupId);
+            Assert.Equal("3 6.00 15.00", string.Format("{0} {1:0.00} {2:0.00}", tRow.Quantity, tRow.Cost, tRow.Retail));
         }
 
         [Fact]

@@ -54,6 +54,8 @@ namespace WindowsApplication2.Pivot_UserControls {
 
 			//Service
 			mPersMgr.ImportEntities(pPersMgr.GetEntities<Model.ServiceHeader>(ImportServiceHeaderQuery(), QueryStrategy.CacheOnly), MergeStrategy.OverwriteChanges);
+			mPersMgr.ImportEntities(pPersMgr.GetEntities<Model.ServiceDetail>(QueryStrategy.CacheOnly), MergeStrategy.OverwriteChanges);
+			mPersMgr.ImportEntities(pPersMgr.GetEntities<Model.ServiceWork>(QueryStrategy.CacheOnly), MergeStrategy.OverwriteChanges);
 
 
 			// Reference data from here on is copied whole, with no date or company filter applied

@@ -352,6 +352,14 @@ namespace WindowsApplication2.Tests
             Store aStore = MakeStore();
             // The week's total at the end of the item's line.
             Assert.EndsWith(" 3.00", Line(Preview("mItemSalesPerform_BE"), "Widget " + aStore.Tag));
+            // The main window's entry, over the company's store ids (mGetLocationIds; this store's is enough here).
+            CompanySettings.Default.mCompanyStoreNums = new ArrayList { aStore.LocationId };
+            xMainForm aMain = MainWindowTests.OpenMainWindow();
+            // It reads the receipts the main window's async queries bring in.
+            PersistenceManager aMainPersMgr = Dialogs.Field<PersistenceManager>(aMain, "mPersMgr");
+            DashboardTests.WaitFor(() => aMainPersMgr.GetEntities<ReceiptDetail>(QueryStrategy.CacheOnly).Any(d => d.LocationId == aStore.LocationId));
+            Assert.EndsWith(" 3.00", Line(MainPreview(aMain, "xItemPerformanceButton"), "Widget " + aStore.Tag));
+            MainWindowTests.Call(aMain, "AsyncQueriesStopAll");
         }
 
         [Fact]

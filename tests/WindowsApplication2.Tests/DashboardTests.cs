@@ -212,13 +212,17 @@ namespace WindowsApplication2.Tests
             string[] aRow = aPivot.GetPrintRows().Single(r => r[0] == aStore);
             Assert.Equal(19.75m.ToString("c2"), aRow[aColumn]);
 
-            // Print Preview heads the page with the company the user logged in to and the layout's name.
+            // Print Preview heads the page with the company the user logged in to and the layout's name,
+            // in one preview window.
             string aPreview = null;
+            int aPreviews = 0;
             Dialogs.Run(() => Call(aBi, "mPrintPreviewButton_Click", null, EventArgs.Empty), DialogResult.Cancel, f =>
             {
                 aPreview = aPreview ?? (f as DevExpress.XtraPrinting.Preview.PrintPreviewFormEx)?.PreviewText;
+                aPreviews += f is DevExpress.XtraPrinting.Preview.PrintPreviewFormEx ? 1 : 0;
                 return false;
             });
+            Assert.Equal(1, aPreviews);
             string aLayout = Dialogs.Field<Control>(aPivotUC, "mLayoutName").Text;
             Assert.Contains(aStore, aPreview);
             Assert.Equal((CommonUser.CurrentUser.CompanyInfo.CompanyName.Trim() + " " + aLayout).Trim(), ReportTests2.Line(new List<string> { aPreview }, aLayout));

@@ -260,6 +260,7 @@ namespace WindowsApplication2 {
                     // The demo version only opens a checkpoint and never writes to the database.
                     if (CompanySettings.Default.isDemoVersion) {
                         mPersMgr.BeginCheckpoint();
+                        xMainForm.timerControlStart = true;
                         return;
                     }
 

@@ -467,8 +467,7 @@ namespace WindowsApplication2 {
 
 		// save changes
 		private void SaveAllChanges() {
-			// The main form's timer is stopped for the save and restarted at the end, on every
-			// path except the demo return.
+			// The main form's timer is stopped for the save and restarted on every path.
 			xMainForm.timerControlStop = true;
 			if (mPersMgr.HasChanges()) {
 				if (mPersMgr.IsConnected) {
@@ -476,6 +475,7 @@ namespace WindowsApplication2 {
                     // stay only in the cache.
                     if (CompanySettings.Default.isDemoVersion) {
                         mPersMgr.BeginCheckpoint();
+                        xMainForm.timerControlStart = true;
                         return;
                     }
                     SaveResult result;

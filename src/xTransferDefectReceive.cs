@@ -514,6 +514,7 @@ namespace WindowsApplication2
                     if (CompanySettings.Default.isDemoVersion)
                     {
                         mPersMgr.BeginCheckpoint();
+                        xMainForm.timerControlStart = true;
                         return;
                     }
 

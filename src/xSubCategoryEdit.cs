@@ -270,6 +270,7 @@ namespace WindowsApplication2
                     if (CompanySettings.Default.isDemoVersion)
                     {
                         mPersMgr.BeginCheckpoint();
+                        xMainForm.timerControlStart = true;
                         return;
                     }
 

@@ -68,8 +68,8 @@ namespace WindowsApplication2
         ArrayList aItems;
 
         /// <summary>
-        /// Static, so the value outlives each dialog. ShowForm reports whatever the last Accept or
-        /// Cancel set: true only after every quantity is filled and saved, false after Cancel.
+        /// Static, so the value outlives each dialog; ShowForm clears it first. It reports true only
+        /// after every quantity is filled and saved, false after Cancel or the close box.
         /// </summary>
         static bool aResult = false;
 
@@ -438,6 +438,7 @@ namespace WindowsApplication2
 
         public static bool ShowForm(PersistenceManager mPersMgr, EntityList<InvStoreQuantity> pJITValues, CompanyInfo aCompany)
         {
+            aResult = false;
             xSO_TO frm = new xSO_TO(mPersMgr, pJITValues, aCompany);
             DialogResult result = frm.ShowDialog();
 

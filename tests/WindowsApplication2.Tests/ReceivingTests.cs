@@ -59,6 +59,23 @@ namespace WindowsApplication2.Tests
         }
 
         [Fact]
+        public void ReceivingPartOfAnOrderAndClosingItTakesWhatIsStillDueOnEveryLineOffOrder()
+        {
+            PersistenceManager aPersMgr = Start();
+            Shop aShop = new Shop(aPersMgr);
+            POHeader aHeader = aShop.MakePO(aPersMgr, 5);
+            // A second line of 3 that nothing is received on; 8 are on order in all.
+            PODetail.Create(aPersMgr, aShop.StoreA.LocationId, 1, aShop.Item.ItemNum, aShop.Item.Description, 2m, 2m, 2m, 3m, aHeader.Id).InvGroupId = aShop.StoreA.InvGroupId;
+            aShop.Item.GetStoreQtyRecord(aPersMgr, null, aShop.StoreA.InvGroupId.Value).OnOrderQty = 8;
+            Assert.Null(aPersMgr.SaveChanges().EntitiesWithErrors);
+            ReceiveAgainstPO(aPersMgr, aShop.StoreA, aHeader, f => { EnterReceiveQty(f, 2m); Click(f, "mSaveCloseButton"); }, DialogResult.Yes);
+
+            Assert.Equal("Closed", aShop.Fresh<POHeader>("Id", aHeader.Id).Single().Status.Trim());
+            Assert.Equal(12L, aShop.Qty(aShop.StoreA).LocationOHQty);
+            Assert.Equal(0L, aShop.Qty(aShop.StoreA).OnOrderQty);
+        }
+
+        [Fact]
         public void ReceivingMoreThanDueIsRefusedWhenOverReceivingIsPrevented()
         {
             PersistenceManager aPersMgr = Start();

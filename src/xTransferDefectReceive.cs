@@ -416,10 +416,9 @@ namespace WindowsApplication2
                 RdbQuery query = new RdbQuery(typeof(TransferDefectDetail));
                 query.AddClause(cPersistenceHelper.CompanyCodeClause);
                 query.AddClause("TDHeaderId", EntityQueryOp.EQ, bHeader.Id);
-                // Details are read from the persistence manager's cache only, never the database,
-                // so the caller must already have loaded this shipment's lines or the grid will be
-                // empty.
-                mDefectDetail.ReplaceRange(mPersMgr.GetEntities<TransferDefectDetail>(query, QueryStrategy.CacheOnly));
+                // Details are fetched from the database as well as the cache, so the lines of a
+                // shipment the caller has not loaded yet are shown too.
+                mDefectDetail.ReplaceRange(mPersMgr.GetEntities<TransferDefectDetail>(query, QueryStrategy.Normal));
             }
 
         }

@@ -152,7 +152,7 @@ namespace WindowsApplication2.Reports
 			this.xrBarCode1.Symbology = interleaved2of5Generator1;
 			this.xrBarCode1.Text = "1008";
 			this.xrBarCode1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.BottomCenter;
-			this.xrBarCode1.PrintOnPage += new DevExpress.XtraReports.UI.PrintOnPageEventHandler(this.xrBarCode1_PrintOnPage);
+			this.xrBarCode1.BeforePrint += (s, ev) => this.xrBarCode1_PrintOnPage(s, null);
 			// 
 			// PageHeader
 			// 

@@ -180,7 +180,7 @@ namespace WindowsApplication2.Reports
             this.xrBarCode1.Symbology = code128Generator1;
             this.xrBarCode1.Text = "MMC-PINK";
             this.xrBarCode1.TextAlignment = TextAlignment.BottomCenter;
-            this.xrBarCode1.PrintOnPage += new PrintOnPageEventHandler(this.xrBarCode1_PrintOnPage);
+            this.xrBarCode1.BeforePrint += (s, ev) => this.xrBarCode1_PrintOnPage(s, null);
             // 
             // PageHeader
             // 

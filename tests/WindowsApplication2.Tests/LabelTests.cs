@@ -38,6 +38,20 @@ namespace WindowsApplication2.Tests
             Assert.Contains(aDesc, aPrinted);
             Assert.Contains("$9.99", aPrinted);
             Assert.Contains("036000291452", aPrinted);
+
+            // The two-across layout turns its texts a quarter turn, so the description runs
+            // along the label's height and is printed whole.
+            System.Threading.Thread.Sleep(1000);
+            aStart = DateTime.Now;
+            aShown = Dialogs.Run(() => new cLabel().CreateInvLabel(aItem, "Store", "036000291452"), DialogResult.OK, f =>
+            {
+                if (!(f is xLabelPrintDialog)) return false;
+                f.Controls.Find("LabelSizeCBE", true)[0].Text = Settings.LabelSettings.Default.Size1_19x1_00_2Across;
+                ((Button)f.Controls.Find("mPrintButton", true)[0]).PerformClick();
+                return true;
+            });
+            Assert.DoesNotContain("Error printing Labels", aShown);
+            Assert.Contains(aDesc, PrintedText(aStart));
         }
 
         /// <summary>The text of the first PDF the printer wrote since pStart (it may take a moment).</summary>

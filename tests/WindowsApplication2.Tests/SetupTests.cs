@@ -483,6 +483,11 @@ namespace WindowsApplication2.Tests
         public void CompanySetupSavesTheMotto()
         {
             var aPersMgr = TestDatabase.Login();
+            // Without estimates, the customer field labels already stored stay as they are.
+            CompanyInfo aCompany = aPersMgr.GetEntities<CompanyInfo>()[0];
+            aCompany.EnableEstimates = false;
+            aCompany.CustUDF1Label = "Color";
+            Assert.Null(aPersMgr.SaveChanges().EntitiesWithErrors);
             xSetupOptions_UC aSetup = new xSetupOptions_UC(aPersMgr);
             string aMotto = Unique("Motto");
             Run(() => Press(aSetup, "buttonCompanySetup_Click"), When<xCompanySetup>(f =>
@@ -491,6 +496,7 @@ namespace WindowsApplication2.Tests
                 Press(f, "mSaveButton_Click");
             }));
             Assert.Equal(aMotto, Read<CompanyInfo>(CompanyInfoDataRow.CompanyCodeEntityColumn, Co)[0].Motto);
+            Assert.Equal("Color", Read<CompanyInfo>(CompanyInfoDataRow.CompanyCodeEntityColumn, Co)[0].CustUDF1Label);
         }
 
         [Fact]

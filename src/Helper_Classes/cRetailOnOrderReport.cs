@@ -334,7 +334,7 @@ namespace WindowsApplication2.Helper_Classes
                 // halves going to the even number; for example 2.5 becomes 2 and 3.5 becomes 4.
                 row.Unit = Convert.ToInt64(detail.Quantity);
                 row.StoreName = detail.POHeader.StoreName;
-                row.StyleName = detail.Inventory.StyleDescription.Trim();
+                row.StyleName = detail.Inventory.StyleDescription == null ? null : detail.Inventory.StyleDescription.Trim();
 
                 // Only one add-on field is filled per column; a setting that matches none of the
                 // labels leaves AddOnColumn at its default.

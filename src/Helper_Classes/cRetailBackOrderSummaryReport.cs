@@ -455,10 +455,9 @@ namespace WindowsApplication2.Helper_Classes
                 else if (filterBy == "PO Create Date")
                     predicate = (cRetailBackOrderSummaryData pData) =>
                         {
-                            // Create date grouping reads the date from the detail itself, while
-                            // the summary rows were built from the header's create date, so the
-                            // two must agree for the detail to be counted.
-                            DateTime dtCreate = pPODetail.CreateDate.Value;
+                            // Create date grouping reads the header's create date, matching how
+                            // the summary rows were built.
+                            DateTime dtCreate = pPODetail.POHeader.CreateDate.Value;
                             return pData.SummaryName.Equals(dtCreate.ToShortDateString());
                         };
                 else if (filterBy == "PO Cancel Date")

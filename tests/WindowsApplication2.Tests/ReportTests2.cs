@@ -363,6 +363,11 @@ namespace WindowsApplication2.Tests
             Store tStore = Start(out tList);
             Assert.EndsWith("Item " + tStore.Tag + " 3 ¤2.00 ¤6.00 ¤15.00", Line(Press(tList, "buttonBackOrderReport"), tStore.Tag + "-1 "));
             Assert.EndsWith("Item " + tStore.Tag + " 4 ¤2.00 ¤8.00 ¤20.00", Line(Press(tList, "buttonOnOrderReport"), tStore.Tag + "-1 "));
+            // An item with no style description still gets its line.
+            tStore.Item.StyleDescription = null;
+            Assert.Null(tStore.Item.PersistenceManager.SaveChanges().EntitiesWithErrors);
+            Assert.EndsWith("Item " + tStore.Tag + " 3 ¤2.00 ¤6.00 ¤15.00", Line(Press(tList, "buttonBackOrderReport"), tStore.Tag + "-1 "));
+            Assert.EndsWith("Item " + tStore.Tag + " 4 ¤2.00 ¤8.00 ¤20.00", Line(Press(tList, "buttonOnOrderReport"), tStore.Tag + "-1 "));
         }
 
         #endregion

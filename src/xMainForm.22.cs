@@ -188,7 +188,7 @@ namespace WindowsApplication2
                 decimal tSales = Math.Abs(vEmpComm.TotalSales);
                 foreach (CommissionLevels cl in vEmployee.CommissionLevelses)
                 {
-                    if (tSales > cl.StartAmount && tSales < cl.EndAmount)
+                    if (tSales >= cl.StartAmount && tSales <= cl.EndAmount)
                     {
                         return cl.Percentage.GetValueOrDefault();
                     }

@@ -49,11 +49,23 @@ namespace WindowsApplication2.Tests
         {
             PersistenceManager aPersMgr = TestDatabase.Login();
             Inventory aItem = NewItem(aPersMgr);
-            EditItem(aPersMgr, aItem, f =>
+            // A second item with the same fields makes Save refuse the item as a duplicate first.
+            Inventory aCopy = NewItem(aPersMgr);
+            aCopy.Description = aItem.Description;
+            aCopy.DepartmentCode = aItem.DepartmentCode;
+            aCopy.CategoryCode = aItem.CategoryCode;
+            aCopy.VendorCode = aItem.VendorCode;
+            Assert.Null(aPersMgr.SaveChanges().EntitiesWithErrors);
+            bool aSavingShown = true;
+            List<string> aShown = EditItem(aPersMgr, aItem, f =>
             {
+                ClickNamed(f, "SaveChanges");
+                aSavingShown = Find<Control>(f, "panelSaving").Visible;
                 Find<Control>(f, "mDescriptionTextEdit").Text = "Changed";
                 f.ValidateChildren();
             }, null, false);
+            Assert.Contains(aShown, t => t.StartsWith("Duplicate Item Found."));
+            Assert.False(aSavingShown);
             Assert.NotEqual("Changed", aItem.Description);
             Assert.Equal(System.Data.DataRowState.Unchanged, aItem.RowState);
         }

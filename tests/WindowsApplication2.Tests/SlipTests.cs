@@ -76,7 +76,18 @@ namespace WindowsApplication2.Tests
             // A receiving from the store's vendor and one whose vendor code names no vendor.
             ReportTests2.Store aStore = new ReportTests2.Store(aPersMgr);
             aStore.Vendor.Company = "Co " + aStore.Tag;
+            // A second store, with a receiving from its own vendor.
+            new ReportTests2.Store(aPersMgr).Vendor.Company = "Co2 " + aStore.Tag;
             ReceivingHeader.CreateMisc(aPersMgr, aStore.Location.LocationId, 2, 0, CommonUser.CurrentUser.EmployeeId, "None" + aStore.Tag).TotalCost = 3m;
+            // A cash deposit on a sales order, with no tax value.
+            SOPayment aDeposit = aPersMgr.CreateEntity<SOPayment>();
+            aDeposit.Id = ReportTests2.Store.Temp();
+            aDeposit.CompanyCode = TestDatabase.CompanyCode;
+            aDeposit.LocationId = aStore.Location.LocationId;
+            aDeposit.PaymentDate = DateTime.Now;
+            aDeposit.Amount = 10m;
+            aDeposit.TenderType = "Cash";
+            aDeposit.AddToManager();
             Assert.Null(aPersMgr.SaveChanges().EntitiesWithErrors);
             try
             {
@@ -86,7 +97,10 @@ namespace WindowsApplication2.Tests
                 List<ExportLog> aLog = TestDatabase.Read<ExportLog>("ExportSetId", aSet.Id);
                 Assert.DoesNotContain(aLog, l => l.IsError == true);
                 Assert.Single(Directory.GetFiles(aFolder, aName + "_POS_*.csv"));
-                Assert.Single(File.ReadAllLines(Directory.GetFiles(aFolder, aName + "_AP_*.csv").Single()), l => l.Contains(",Co " + aStore.Tag + ","));
+                string[] aAP = File.ReadAllLines(Directory.GetFiles(aFolder, aName + "_AP_*.csv").Single());
+                Assert.Single(aAP, l => l.Contains(",Co " + aStore.Tag + ","));
+                // A csv file has one header and no .iif ENDTRNS lines between the receivings.
+                Assert.DoesNotContain(aAP, l => l.StartsWith("ENDTRNS"));
                 Assert.Single(TestDatabase.Read<ExportHistory>("ExportSetId", aSet.Id));
                 Assert.Contains(aLog, l => l.Event == "No cutoff date selected, or export canceled by user.");
             }

@@ -49,6 +49,7 @@ namespace WindowsApplication2
 
         private Boolean SetDate1Filter()
         {
+            FormatEndDate1();
             // Because the end runs to end of day, picking the same day for start and end passes
             // this check.
             if ((DateTime)mDateFilter1end.EditValue >= (DateTime)mDateFilter1start.EditValue)

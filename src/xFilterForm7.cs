@@ -453,6 +453,7 @@ namespace WindowsApplication2
                 MessageBox.Show("Please enter a start date and an end date");
                 return false;
             }
+            FormatEndDate1();
             if (((System.DateTime)(this.mDateFilter1end.EditValue)) >=
                                 (System.DateTime)this.mDateFilter1start.EditValue)
             {

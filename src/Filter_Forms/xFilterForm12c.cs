@@ -634,6 +634,7 @@ namespace WindowsApplication2.Filter_Forms
 
         private Boolean SetDate1Filter()
         {
+            FormatEndDate1();
             // Because the start is always the end minus 28 days, this check normally passes. On
             // failure nothing is written and the dialog stays open.
             if ((DateTime)mDateFilter1end.EditValue >= (DateTime)mDateFilter1start.EditValue)

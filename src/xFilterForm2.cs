@@ -28,6 +28,7 @@ namespace WindowsApplication2
         public static bool ShowFilters(PersistenceManager pPersMgr)
         {
             xFilterForm2 frm = new xFilterForm2(pPersMgr);
+            mResult = false;
             frm.ShowDialog();
             frm.Dispose();
             return mResult;

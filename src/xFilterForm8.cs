@@ -32,6 +32,7 @@ namespace WindowsApplication2 {
         }
         public static bool ShowForm(PersistenceManager pPersMgr) {
             xFilterForm8 WRForm = new xFilterForm8(pPersMgr);
+            mResult = false;
             WRForm.ShowDialog();
             // A form shown with ShowDialog is not disposed when it closes, so it is disposed here.
             WRForm.Dispose();

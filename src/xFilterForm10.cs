@@ -34,6 +34,7 @@ namespace WindowsApplication2
         public static bool ShowForm(PersistenceManager pPersMgr)
         {
             xFilterForm10 frm = new xFilterForm10(pPersMgr);
+            mResult = false;
             frm.ShowDialog();
             frm.Dispose();
             return mResult;

@@ -49,6 +49,7 @@ namespace WindowsApplication2
         public static bool ShowForm(PersistenceManager pPersMgr)
 		{
             xFilterForm11 f = new xFilterForm11(pPersMgr);
+            mResult = false;
 			f.ShowDialog(); 
 			f.Dispose(); 
 			f = null;
@@ -57,8 +58,8 @@ namespace WindowsApplication2
 		#endregion
 
         /// <summary>
-        /// Static so ShowForm can still read it after the form is disposed. It keeps the last value
-        /// until a button sets it again.
+        /// Static so ShowForm can still read it after the form is disposed. ShowForm clears it
+        /// before each dialog, and a button sets it.
         /// </summary>
         private static bool mResult = false;
 

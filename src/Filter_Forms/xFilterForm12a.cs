@@ -41,6 +41,7 @@ namespace WindowsApplication2.Filter_Forms
         public static bool ShowForm(PersistenceManager pPersMgr)
         {
             xFilterForm12a _form = new xFilterForm12a(pPersMgr);
+            mResult = false;
             _form.ShowDialog();
             _form.Dispose();
             return mResult;

@@ -53,6 +53,7 @@ namespace WindowsApplication2.Filter_Forms
         public static bool ShowForm(PersistenceManager pPersMgr)
         {
             xFilterForm12b frm = new xFilterForm12b(pPersMgr);
+            mResult = false;
             frm.ShowDialog();
             frm.Dispose();
             // The dialog has no control box, so it normally closes through Use Filters or Cancel.

@@ -26,7 +26,7 @@ namespace WindowsApplication2
 
         /// <summary>
         /// Static so ShowForm can still read the outcome after the dialog is disposed. Only
-        /// UseFilters sets it true and only Cancel sets it false.
+        /// UseFilters sets it true; ShowForm clears it before each dialog and Cancel sets it false.
         /// </summary>
         private static bool mResult = false;
 
@@ -300,6 +300,7 @@ namespace WindowsApplication2
         public static bool ShowForm(PersistenceManager pPersMgr)
         {
             xFilterForm7 dlg = new xFilterForm7(pPersMgr);
+            mResult = false;
             dlg.ShowDialog();
             // A form shown with ShowDialog is not disposed when it closes, so it is disposed here.
             dlg.Dispose();

@@ -23,8 +23,8 @@ namespace WindowsApplication2.Filter_Forms
         EntityList<Model.Vendor> mVend;
 
         /// <summary>
-        /// Static so ShowForm can still read it after the form is disposed. Only the Use Filters
-        /// and Cancel handlers set it, and the form has no control box.
+        /// Static so ShowForm can still read it after the form is disposed. ShowForm clears it
+        /// before each dialog, and the Use Filters and Cancel handlers set it.
         /// </summary>
         static bool mResult;
 
@@ -40,6 +40,7 @@ namespace WindowsApplication2.Filter_Forms
         public static bool ShowForm(PersistenceManager pPersMgr)
         {
             xFilterForm12 _form = new xFilterForm12(pPersMgr);
+            mResult = false;
 
             // A form shown with ShowDialog is not disposed when it closes, so it is disposed here
             // before the result is read.

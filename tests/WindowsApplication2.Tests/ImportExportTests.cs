@@ -183,6 +183,12 @@ namespace WindowsApplication2.Tests
             Assert.Equal(4.50m, aItem.Price);
             // New PO lists the vendor the import made by its name.
             Assert.Equal(aVend, PurchasingTestBase.NewPOVendorName(aPersMgr, SetupTests.AddStation(aPersMgr, null), aItem.VendorCode));
+            // A Price Level 1 column leaves the item's price as the Price column gives it.
+            string aLevelDesc = "ImpLevel" + sStamp;
+            RunImport("buttonInventoryImport", WriteFile("invlevel.csv",
+                "Barcode,Description,Price,Price Level 1\r\n" +
+                "9" + sStamp + "3," + aLevelDesc + ",4.50,3.00\r\n"), aPersMgr);
+            Assert.Equal(4.50m, FindOne<Inventory>(Inventory.DescriptionEntityColumn, aLevelDesc).Price);
         }
 
         [Fact]

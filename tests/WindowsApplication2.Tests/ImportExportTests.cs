@@ -220,11 +220,14 @@ namespace WindowsApplication2.Tests
             string aLast = "ImpCust" + sStamp;
             List<string> aShown = RunImport("buttonCustomerImport", WriteFile("cust.csv",
                 "CustomerId,First Name,Last Name,City\r\n" +
-                "C" + sStamp + ",Ann," + aLast + ",Springfield\r\n"));
+                "C" + sStamp + ",Ann," + aLast + ",Springfield\r\n" +
+                "D" + sStamp + ",Bea," + aLast + "Q,\"Shelbyville\"\r\n"));
 
             Customer aCustomer = FindOne<Customer>(Customer.LastNameEntityColumn, aLast);
             Assert.True(aCustomer != null, Said(aShown));
             Assert.Equal("Ann", aCustomer.FirstName);
+            // A quoted last column comes in without its quotes.
+            Assert.Equal("Shelbyville", FindOne<Customer>(Customer.LastNameEntityColumn, aLast + "Q").City);
         }
 
         [Fact]

@@ -54,6 +54,11 @@ namespace WindowsApplication2
 
         private bool SetDate1Filter()
         {
+            if (!(mDateFilter1start.EditValue is DateTime) || !(mDateFilter1end.EditValue is DateTime))
+            {
+                MessageBox.Show("Please enter a start date and an end date");
+                return false;
+            }
             if ((DateTime)mDateFilter1end.EditValue >= (DateTime)mDateFilter1start.EditValue)
             {
                 CompanySettings.Default.mDateFilter1start = (DateTime)mDateFilter1start.EditValue;

@@ -49,6 +49,11 @@ namespace WindowsApplication2
 
         private Boolean SetDate1Filter()
         {
+            if (!(mDateFilter1start.EditValue is DateTime) || !(mDateFilter1end.EditValue is DateTime))
+            {
+                MessageBox.Show("Please enter a start date and an end date");
+                return false;
+            }
             FormatEndDate1();
             // Because the end runs to end of day, picking the same day for start and end passes
             // this check.

@@ -52,9 +52,14 @@ namespace WindowsApplication2.Helper_Classes
             pEnd.EditValue = new DateTime(tDate.Year, tDate.Month, tDate.Day, 23, 59, 59, 999);
         }
 
-        /// <summary>Keeps the date range in the company settings; false (with a message) when it ends before it starts.</summary>
+        /// <summary>Keeps the date range in the company settings; false (with a message) when a date is missing or it ends before it starts.</summary>
         public static bool SetDate1Filter(DateEdit pStart, DateEdit pEnd)
         {
+            if (!(pStart.EditValue is DateTime) || !(pEnd.EditValue is DateTime))
+            {
+                MessageBox.Show("Please enter a start date and an end date");
+                return false;
+            }
             if ((DateTime)pEnd.EditValue >= (DateTime)pStart.EditValue)
             {
                 CompanySettings.Default.mDateFilter1start = (DateTime)pStart.EditValue;

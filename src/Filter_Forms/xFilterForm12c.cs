@@ -634,6 +634,11 @@ namespace WindowsApplication2.Filter_Forms
 
         private Boolean SetDate1Filter()
         {
+            if (!(mDateFilter1end.EditValue is DateTime))
+            {
+                MessageBox.Show("Please enter a start date and an end date");
+                return false;
+            }
             FormatEndDate1();
             // Because the start is always the end minus 28 days, this check normally passes. On
             // failure nothing is written and the dialog stays open.
@@ -729,6 +734,7 @@ namespace WindowsApplication2.Filter_Forms
         /// </summary>
         private void mDateFilter1end_DateTimeChanged(object sender, EventArgs e)
         {
+            if (!(mDateFilter1end.EditValue is DateTime)) return;
             DateTime tempDate1 = mDateFilter1end.DateTime.AddDays(-28);
             mDateFilter1start.EditValue = tempDate1;
         }

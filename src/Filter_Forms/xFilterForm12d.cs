@@ -731,11 +731,16 @@ namespace WindowsApplication2.Filter_Forms
 
         /// <summary>
         /// Equal start and end pass, so a one-day range is allowed. Both values are unboxed from
-        /// EditValue; if an editor is cleared, EditValue is null and the cast throws. The dates are
-        /// written to CompanySettings, not FilterSettings.
+        /// EditValue; if an editor is cleared, a message asks for both dates and the dialog stays
+        /// open. The dates are written to CompanySettings, not FilterSettings.
         /// </summary>
         private bool SetDate1Filter()
         {
+            if (!(mDateFilter1start.EditValue is DateTime) || !(mDateFilter1end.EditValue is DateTime))
+            {
+                MessageBox.Show("Please enter a start date and an end date");
+                return false;
+            }
             this.FormatEndDate1();
             // Check that end date is greater or equal to start date
             //

@@ -414,6 +414,30 @@ namespace WindowsApplication2.Tests
             });
             Assert.Contains("End Date cannot be before start date", aShown);
             Assert.False(aRun);
+
+            // A cleared end date gets a message too, and the form stays open.
+            bool aOpen = false;
+            aShown = Dialogs.Run(() => aRun = xFilterForm10.ShowForm(aStore.PersMgr), DialogResult.OK, aForm =>
+            {
+                if (!(aForm is xFilterForm10)) return false;
+                aForm.BeginInvoke((Action)delegate
+                {
+                    try
+                    {
+                        SetValue(aForm, "mDateFilter1end", null);
+                        ((Button)Find(aForm, "mUseFiltersButton")).PerformClick();
+                        aOpen = aForm.DialogResult == DialogResult.None;
+                    }
+                    finally
+                    {
+                        aForm.DialogResult = DialogResult.Cancel;
+                    }
+                });
+                return true;
+            });
+            Assert.Contains("Please enter a start date and an end date", aShown);
+            Assert.True(aOpen);
+            Assert.False(aRun);
         }
 
         #endregion

@@ -1,6 +1,0 @@
-namespace WindowsApplication2.Wizards
-{
-    public partial class xInvImportWizard : DevExpress.XtraEditors.XtraForm
-    {
-    }
-}

@@ -1,4 +1,4 @@
-// Designer fields of the vendor import wizard (its InitializeComponent is in xVendorImportWizard.2.cs).
+// Designer fields of the vendor import wizard (its InitializeComponent is in xVendorImportWizard.InitializeComponent.cs).
 using System.Collections;
 using System.Collections.Generic;
 using IdeaBlade.Persistence;

@@ -15,12 +15,12 @@ namespace WindowsApplication2
 {
     /// <summary>
     /// The main window's missing members: the designer fields that InitializeComponent
-    /// (xMainForm.19.cs) assigns, the state fields the other parts use, the constructor and
+    /// (xMainForm.InitializeComponent.cs) assigns, the state fields the other parts use, the constructor and
     /// the start sequence (xMainForm_Load).
     /// </summary>
     public partial class xMainForm : DevExpress.XtraEditors.XtraForm
     {
-        #region Designer fields (assigned in InitializeComponent, xMainForm.19.cs)
+        #region Designer fields (assigned in InitializeComponent, xMainForm.InitializeComponent.cs)
         private System.ComponentModel.IContainer components = null;
         private DevExpress.XtraBars.Bar bar2;
         private DevExpress.XtraBars.BarAndDockingController barAndDockingController1;

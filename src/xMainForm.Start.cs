@@ -279,7 +279,7 @@ namespace WindowsApplication2
         }
 
         /// <summary>
-        /// Starts one query of each chain; ResetAsyncQueryStagger (xMainForm.8.cs) then runs each
+        /// Starts one query of each chain; ResetAsyncQueryStagger (xMainForm.AsyncQueryRunner.cs) then runs each
         /// chain's next query as its results come in.
         /// </summary>
         private void AsyncQueriesRunAll()

@@ -154,7 +154,7 @@ namespace WindowsApplication2
         /// <summary>
         /// True only when IsStyleMainItem is true; false or null give false.
         /// </summary>
-        static bool lf(Inventory pItem)
+        static bool IsStyleMainItem(Inventory pItem)
         {
             if (pItem.IsStyleMainItem == true)
                 return true;

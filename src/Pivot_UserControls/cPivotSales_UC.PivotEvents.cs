@@ -524,24 +524,22 @@ namespace WindowsApplication2.Pivot_UserControls
             }
         }
 
-        #region Nested type: bq
+        #region Nested type: ReceiptNumMatch
 
         /// <summary>
         /// Predicate that matches a ReceiptDetail on location and receipt number. A detail with a
         /// null ReceiptNum never matches.
         /// </summary>
-        private sealed class bq
+        private sealed class ReceiptNumMatch
         {
             public string pLoc;
             public long pNum;
 
-            public bool ahh(ReceiptDetail pDetail)
+            public bool Matches(ReceiptDetail pDetail)
             {
                 if (pDetail.LocationId == pLoc)
                 {
-                    long? e = pDetail.ReceiptNum;
-                    long g = this.pNum;
-                    if (e.GetValueOrDefault() == g && e.HasValue) return true;
+                    if (pDetail.ReceiptNum == pNum) return true;
                 }
                 return false;
             }
@@ -549,26 +547,22 @@ namespace WindowsApplication2.Pivot_UserControls
 
         #endregion
 
-        #region Nested type: br
+        #region Nested type: ItemBarcodeMatch
 
         /// <summary>
         /// Predicate that matches ItemNum and InvGroupId with null-aware equality, where null
         /// equals null but not 0. It also requires a non-null Barcode.
         /// </summary>
-        private sealed class br
+        private sealed class ItemBarcodeMatch
         {
             public long? invGroupId;
             public long? itemNum;
 
-            public bool ahi(ReceiptDetail pDetail)
+            public bool Matches(ReceiptDetail pDetail)
             {
-                long? c = pDetail.ItemNum;
-                long? e = this.itemNum;
-                if (c.GetValueOrDefault() == e.GetValueOrDefault() && c.HasValue == e.HasValue)
+                if (pDetail.ItemNum == itemNum)
                 {
-                    c = pDetail.InvGroupId;
-                    e = this.invGroupId;
-                    if (c.GetValueOrDefault() == e.GetValueOrDefault() && c.HasValue == e.HasValue)
+                    if (pDetail.InvGroupId == invGroupId)
                         if (pDetail.Barcode != null) return true;
                 }
                 return false;

@@ -27,7 +27,7 @@ namespace WindowsApplication2.Helper_Classes
         private bool isreceived;
         private bool iscanceled;
         private decimal markupCost;
-        private Int64 mv;
+        private Int64 origquantity;
 
         /// <summary>
         /// The constructor reads pDetail.Inventory, pDetail.TransferHeader and both region groups
@@ -227,8 +227,8 @@ namespace WindowsApplication2.Helper_Classes
         //Shipping Variance
         public Int64 OrigQuantity
         {
-            get { return this.mv; }
-            set { this.mv = value; }
+            get { return this.origquantity; }
+            set { this.origquantity = value; }
         }
 
         public Int64 QtyVar

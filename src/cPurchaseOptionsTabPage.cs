@@ -55,7 +55,7 @@ namespace WindowsApplication2
             {
                 return;
             }
-            if (((Model.CompanyInfoDataRow)CommonUser.CurrentUser.CompanyInfo).AllowMultiPO == true)
+            if (CommonUser.CurrentUser.CompanyInfo.AllowMultiPO == true)
             {
                 RunModal(() => xPOWizard.ShowForm(mPersMgr));
                 return;

@@ -135,7 +135,7 @@ namespace WindowsApplication2
 			this.Text = CompanySettings.Default.ProgramName;
 			this.Text += " - Edit Workstation";
 			InitializePersistanceManager();
-			mCompanyCode = (int)((Model.EmployeeDataRow)CommonUser.CurrentUser).CompanyCode;
+			mCompanyCode = (int)CommonUser.CurrentUser.CompanyCode;
 			ConfigureBindingSources();
 			LoadData();
 			// Captured at open and passed to ResetAsyncCutoffTimes when the user cancels.
@@ -311,7 +311,7 @@ namespace WindowsApplication2
 				if (mDataSourceKeyStatus == DataSourceKeyStatus.IsADefault)
 				{
 					mConnectedToDatabase = true;
-					mCompanyCode = (int)((Model.EmployeeDataRow)CommonUser.CurrentUser).CompanyCode;
+					mCompanyCode = (int)CommonUser.CurrentUser.CompanyCode;
 					// Replaces every list object, so the binding sources point at fresh lists
 					// before LoadData fills them.
 					ConfigureBindingSources();

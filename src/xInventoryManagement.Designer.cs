@@ -376,7 +376,7 @@ namespace WindowsApplication2
                         {
                             System.Collections.ArrayList t = new System.Collections.ArrayList();
                             t.Add(current.ItemNum);
-                            t.Add(((Model.InventoryDataRow)current.Inventory).Description);
+                            t.Add(current.Inventory.Description);
                             t.Add(current.LocationOHQty);
                             MysteryVar1++;
                             mMismatchCounts.Add(PhysCount);
@@ -419,7 +419,7 @@ namespace WindowsApplication2
                                             Model.InvQtyAudit qa = Model.InvQtyAudit.Create(this.mPersMgr, invQty.Id, qty, variance, WindowsApplication2.Helper_Classes.cConvert.ToInt64(WindowsApplication2.Helper_Classes.cCompany.CompanyCode));
                                             qa.Source = "HO Phys Count";
                                             qa.ProgramName = "HeadOffice";
-                                            qa.LocationId = ((Model.CompanyLocationDataRow)WindowsApplication2.Helper_Classes.cCompany.CurrentWkst(mPersMgr)).LocationId;
+                                            qa.LocationId = WindowsApplication2.Helper_Classes.cCompany.CurrentWkst(mPersMgr).LocationId;
                                             qa.CreationPointId = "Phys Counts 1";
                                             qa.UniqueKey = WindowsApplication2.Helper_Classes.cCompany.GetUniqueKey();
                                             mInvQtyAudit.Add(qa);

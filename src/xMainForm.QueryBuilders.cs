@@ -22,7 +22,7 @@ namespace WindowsApplication2
             // user's company.
             DateTime cutoffTime = this.GetCutoffTime();
             RdbQuery query = new RdbQuery(typeof(Model.ExportFieldOrder));
-            query.AddClause("CompanyCode", EntityQueryOp.EQ, ((Model.EmployeeDataRow)(CommonUser.CurrentUser)).CompanyCode);
+            query.AddClause("CompanyCode", EntityQueryOp.EQ, CommonUser.CurrentUser.CompanyCode);
             query.AddClause(Model.ExportFieldOrderDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoffTime);
             return query;
         }
@@ -31,7 +31,7 @@ namespace WindowsApplication2
         {
             DateTime cutoffTime = this.GetCutoffTime();
             RdbQuery query = new RdbQuery(typeof(Model.COAImport));
-            query.AddClause("CompanyCode", EntityQueryOp.EQ, ((Model.EmployeeDataRow)(CommonUser.CurrentUser)).CompanyCode);
+            query.AddClause("CompanyCode", EntityQueryOp.EQ, CommonUser.CurrentUser.CompanyCode);
             query.AddClause(Model.COAImportDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoffTime);
             return query;
         }
@@ -40,7 +40,7 @@ namespace WindowsApplication2
         {
             DateTime cutoffTime = this.GetCutoffTime();
             RdbQuery query = new RdbQuery(typeof(Model.COAExport));
-            query.AddClause("CompanyCode", EntityQueryOp.EQ, ((Model.EmployeeDataRow)(CommonUser.CurrentUser)).CompanyCode);
+            query.AddClause("CompanyCode", EntityQueryOp.EQ, CommonUser.CurrentUser.CompanyCode);
             query.AddClause(Model.COAExportDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoffTime);
             return query;
         }
@@ -49,7 +49,7 @@ namespace WindowsApplication2
         {
             DateTime cutoffTime = this.GetCutoffTime();
             RdbQuery query = new RdbQuery(typeof(Model.InvKitItems));
-            query.AddClause("CompanyCode", EntityQueryOp.EQ, ((Model.EmployeeDataRow)(CommonUser.CurrentUser)).CompanyCode);
+            query.AddClause("CompanyCode", EntityQueryOp.EQ, CommonUser.CurrentUser.CompanyCode);
             query.AddClause(Model.InvKitItemsDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoffTime);
             return query;
         }
@@ -58,7 +58,7 @@ namespace WindowsApplication2
         {
             DateTime cutoffTime = this.GetCutoffTime();
             RdbQuery query = new RdbQuery(typeof(Model.PackagesGroup));
-            query.AddClause("CompanyCode", EntityQueryOp.EQ, ((Model.EmployeeDataRow)(CommonUser.CurrentUser)).CompanyCode);
+            query.AddClause("CompanyCode", EntityQueryOp.EQ, CommonUser.CurrentUser.CompanyCode);
             query.AddClause(Model.PackagesGroupDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoffTime);
             return query;
         }
@@ -67,7 +67,7 @@ namespace WindowsApplication2
         {
             DateTime cutoffTime = this.GetCutoffTime();
             RdbQuery query = new RdbQuery(typeof(Model.PackagesItem));
-            query.AddClause("CompanyCode", EntityQueryOp.EQ, ((Model.EmployeeDataRow)(CommonUser.CurrentUser)).CompanyCode);
+            query.AddClause("CompanyCode", EntityQueryOp.EQ, CommonUser.CurrentUser.CompanyCode);
             query.AddClause(Model.PackagesItemDataRow.ModifyDateEntityColumn, EntityQueryOp.GT, cutoffTime);
             return query;
         }
@@ -76,7 +76,7 @@ namespace WindowsApplication2
         {
             DateTime cutoffTime = this.GetCutoffTime();
             RdbQuery query = new RdbQuery(typeof(Model.SpeedMenu));
-            query.AddClause("CompanyCode", EntityQueryOp.EQ, ((Model.EmployeeDataRow)(CommonUser.CurrentUser)).CompanyCode);
+            query.AddClause("CompanyCode", EntityQueryOp.EQ, CommonUser.CurrentUser.CompanyCode);
             query.AddClause("ModifyDate", EntityQueryOp.GT, cutoffTime);
             // The span brings each menu's speed pages back in the same fetch.
             query.AddSpan(new EntityRelation[] { Model.EntityRelations.SpeedMenu_SpeedPage });
@@ -87,7 +87,7 @@ namespace WindowsApplication2
         {
             DateTime cutoffTime = this.GetCutoffTime();
             RdbQuery query = new RdbQuery(typeof(Model.SpeedPage));
-            query.AddClause("CompanyCode", EntityQueryOp.EQ, ((Model.EmployeeDataRow)(CommonUser.CurrentUser)).CompanyCode);
+            query.AddClause("CompanyCode", EntityQueryOp.EQ, CommonUser.CurrentUser.CompanyCode);
             query.AddClause("ModifyDate", EntityQueryOp.GT, cutoffTime);
             // The span brings each page's items back in the same fetch.
             query.AddSpan(new EntityRelation[] { Model.EntityRelations.SpeedPage_SpeedPageItem });
@@ -104,7 +104,7 @@ namespace WindowsApplication2
                 defaultValue = this.mAsyncAddressCutoff;
             }
             RdbQuery query = new RdbQuery(typeof(Model.Addresses));
-            query.AddClause("CompanyCode", EntityQueryOp.EQ, ((Model.EmployeeDataRow)(CommonUser.CurrentUser)).CompanyCode);
+            query.AddClause("CompanyCode", EntityQueryOp.EQ, CommonUser.CurrentUser.CompanyCode);
             // GE, not GT as in the queries above, so rows stamped exactly at the cutoff are
             // fetched again.
             query.AddClause("ModifyDate", EntityQueryOp.GE, defaultValue);
@@ -117,7 +117,7 @@ namespace WindowsApplication2
         {
             DateTime cutoffTime = this.GetCutoffTime();
             RdbQuery query = new RdbQuery(typeof(Model.InvAvgCost));
-            query.AddClause("CompanyCode", EntityQueryOp.EQ, ((Model.EmployeeDataRow)(CommonUser.CurrentUser)).CompanyCode);
+            query.AddClause("CompanyCode", EntityQueryOp.EQ, CommonUser.CurrentUser.CompanyCode);
             query.AddClause("ModifyDate", EntityQueryOp.GE, cutoffTime);
             return query;
         }

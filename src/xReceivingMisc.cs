@@ -242,7 +242,7 @@ namespace WindowsApplication2 {
 
                 if (mDataSourceKeyStatus == DataSourceKeyStatus.Success) {    // Successfully connected to the database                  
                     mConnectedToDatabase = true;
-                    mCompanyCode = (int)((Model.EmployeeDataRow)CommonUser.CurrentUser).CompanyCode.Value;
+                    mCompanyCode = (int)CommonUser.CurrentUser.CompanyCode.Value;
                     ConfigureBindingSources();
                     LoadData();
 

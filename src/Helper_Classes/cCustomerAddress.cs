@@ -34,12 +34,12 @@ namespace WindowsApplication2.Helper_Classes {
             this.zip = pCustAddress.Zip;
             // The id is always set here, unlike the default constructor, which leaves
             // CustomerAddressId without a value.
-            this.customeraddressid = new long?(((Model.CustomerAddressDataRow) pCustAddress).Id);
-            this.taxgroupid = ((Model.CustomerAddressDataRow) pCustAddress).TaxGroupId;
+            this.customeraddressid = new long?(pCustAddress.Id);
+            this.taxgroupid = pCustAddress.TaxGroupId;
             // The tax group name is read only when a tax group id is set, so an address without
             // one keeps TaxGroupName null.
-            if (((Model.CustomerAddressDataRow) pCustAddress).TaxGroupId.HasValue) {
-                this.taxgroupname = ((Model.CustomerAddressDataRow) pCustAddress).TaxGroups.TaxGroup;
+            if (pCustAddress.TaxGroupId.HasValue) {
+                this.taxgroupname = pCustAddress.TaxGroups.TaxGroup;
             }
         }
 

@@ -19,7 +19,7 @@ namespace WindowsApplication2.Helper_Classes
         public static bool UserHasSecurityRight(string aSecurityRight)
         {
             bool x1 = CompanySettings.Default.UserPermissions.Contains(aSecurityRight);
-            bool? x2 = ((Model.EmployeeDataRow)(CommonUser.CurrentUser)).IsSysadmin;
+            bool? x2 = CommonUser.CurrentUser.IsSysadmin;
             if (x1 || (x2 == true))
             {
                 return true;
@@ -36,7 +36,7 @@ namespace WindowsApplication2.Helper_Classes
             {
                 try
                 {
-                    return cConvert.ToBool(((Model.EmployeeDataRow)CommonUser.CurrentUser).IsSysadmin);
+                    return cConvert.ToBool(CommonUser.CurrentUser.IsSysadmin);
                 }
                 catch
                 {
@@ -413,7 +413,7 @@ namespace WindowsApplication2.Helper_Classes
 
                 try
                 {
-                    x = ((Model.EmployeeDataRow)(CommonUser.CurrentUser)).UserName.Trim();
+                    x = CommonUser.CurrentUser.UserName.Trim();
                 }
                 catch
                 {
@@ -429,7 +429,7 @@ namespace WindowsApplication2.Helper_Classes
                 long x = 0;
                 try
                 {
-                    x = ((Model.EmployeeDataRow)(CommonUser.CurrentUser)).EmployeeId;
+                    x = CommonUser.CurrentUser.EmployeeId;
                 }
                 catch
                 {

@@ -162,7 +162,7 @@ namespace WindowsApplication2.Helper_Classes
             foreach (Model.PODetail poDetail in bHeader.PODetails)
             {
                 cPOReportData mReportHeader = new cPOReportData();
-                mReportHeader.CompanyName = ((Model.CompanyInfoDataRow)CommonUser.CurrentUser.CompanyInfo).CompanyName;
+                mReportHeader.CompanyName = CommonUser.CurrentUser.CompanyInfo.CompanyName;
                 mReportHeader.PoNum = bHeader.PONum.ToString();
                 mReportHeader.SoNum = bHeader.SONum;
                 mReportHeader.OrderDate = this.GetOrderDate();
@@ -193,7 +193,7 @@ namespace WindowsApplication2.Helper_Classes
                 // default instead of stopping the print.
                 try
                 {
-                    mReportHeader.VendorItemNumber = ((Model.PODetailDataRow)poDetail).Inventory.DefaultVendorItemNum;
+                    mReportHeader.VendorItemNumber = poDetail.Inventory.DefaultVendorItemNum;
                 }
                 catch
                 {
@@ -209,13 +209,13 @@ namespace WindowsApplication2.Helper_Classes
                 mReportHeader.ShipCityStateZip = this.GetStoreCityStateZip();
 
                 mReportHeader.ItemNumber = poDetail.ItemNumber;
-                mReportHeader.Description = ((Model.PODetailDataRow)poDetail).Description;
+                mReportHeader.Description = poDetail.Description;
                 mReportHeader.Description2 = this.GetDescription2(poDetail);
-                mReportHeader.Quantity = cConvert.ToString(((Model.PODetailDataRow)poDetail).Quantity);
-                mReportHeader.QtyReceived = cConvert.ToString(((Model.PODetailDataRow)poDetail).QtyFullfiled);
-                mReportHeader.QtyDue = cConvert.ToString(((Model.PODetailDataRow)poDetail).QtyDue);
-                mReportHeader.Cost = cConvert.ToString(((Model.PODetailDataRow)poDetail).Cost);
-                mReportHeader.ExtCost = cConvert.ToString(((Model.PODetailDataRow)poDetail).ExtCost);
+                mReportHeader.Quantity = cConvert.ToString(poDetail.Quantity);
+                mReportHeader.QtyReceived = cConvert.ToString(poDetail.QtyFullfiled);
+                mReportHeader.QtyDue = cConvert.ToString(poDetail.QtyDue);
+                mReportHeader.Cost = cConvert.ToString(poDetail.Cost);
+                mReportHeader.ExtCost = cConvert.ToString(poDetail.ExtCost);
                 mReportHeader.Price = this.GetPrice(poDetail);
                 mReportHeader.ExtPrice = this.GetExtPrice(poDetail);
                 mReportHeader.OrderSubTotal = cConvert.ToString(bHeader.ItemCost);
@@ -264,7 +264,7 @@ namespace WindowsApplication2.Helper_Classes
             string username = "";
             try
             {
-                username = ((Model.EmployeeDataRow)bHeader.Employee).UserName;
+                username = bHeader.Employee.UserName;
             }
             catch
             {
@@ -293,7 +293,7 @@ namespace WindowsApplication2.Helper_Classes
             string storePhone = "";
             try
             {
-                storePhone = ((Model.InvGroupDataRow)((Model.CompanyLocationDataRow)bHeader.CompanyLocation).InvGroup).Phone;
+                storePhone = bHeader.CompanyLocation.InvGroup.Phone;
             }
             catch
             {
@@ -350,7 +350,7 @@ namespace WindowsApplication2.Helper_Classes
             string description2 = "";
             try
             {
-                description2 = ((Model.InventoryDataRow)((Model.PODetailDataRow)pDetail).Inventory).Description2;
+                description2 = pDetail.Inventory.Description2;
             }
             catch
             {
@@ -364,7 +364,7 @@ namespace WindowsApplication2.Helper_Classes
             string price = "";
             try
             {
-                price = cConvert.ToString(((Model.InventoryDataRow)((Model.PODetailDataRow)pDetail).Inventory).Price);
+                price = cConvert.ToString(pDetail.Inventory.Price);
             }
             catch
             {
@@ -382,8 +382,8 @@ namespace WindowsApplication2.Helper_Classes
             string extPrice = "";
             try
             {
-                decimal price = cConvert.ToDecimal(((Model.InventoryDataRow)((Model.PODetailDataRow)pDetail).Inventory).Price);
-                decimal quantity = cConvert.ToDecimal(((Model.PODetailDataRow)pDetail).Quantity);
+                decimal price = cConvert.ToDecimal(pDetail.Inventory.Price);
+                decimal quantity = cConvert.ToDecimal(pDetail.Quantity);
                 extPrice = (price * quantity).ToString();
             }
             catch
@@ -427,7 +427,7 @@ namespace WindowsApplication2.Helper_Classes
             string totalWFreight = "";
             try
             {
-                decimal extCost = cConvert.ToDecimal(((Model.PODetailDataRow)pDetail).ExtCost);
+                decimal extCost = cConvert.ToDecimal(pDetail.ExtCost);
                 decimal freightCost = cConvert.ToDecimal(bHeader.Freight);
 
                 if (bHeader.PODetails.Count > 0)

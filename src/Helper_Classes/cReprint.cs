@@ -157,7 +157,7 @@ namespace WindowsApplication2.Helper_Classes
 
             // The company name comes from the logged-in user, not the receipt. If CurrentUser is
             // not an EmployeeDataRow, the cast throws and the calling method shows nothing.
-            aReceiptInfo.CompanyName = ((Model.EmployeeDataRow)CommonUser.CurrentUser).CompanyInfo.CompanyName;
+            aReceiptInfo.CompanyName = CommonUser.CurrentUser.CompanyInfo.CompanyName;
             // Address and phone come from the inventory group of the receipt's location.
             aReceiptInfo.Address1 = aHeader.CompanyLocation.InvGroup.Address1;
             aReceiptInfo.CityStateZip = aHeader.CompanyLocation.InvGroup.CityStateZip;

@@ -47,7 +47,7 @@ namespace WindowsApplication2.Helper_Classes
 
         private string total;
 
-        private string pf;
+        private string amountdue;
 
         /// <summary>
         /// Text fields start empty and money fields start at "0.00", so an unfilled header still
@@ -94,58 +94,57 @@ namespace WindowsApplication2.Helper_Classes
             tax = "0.00";
             total = "0.00";
             // A header without a company keeps the default company name.
-            if (((Model.CompanyInfoDataRow)aHeader.CompanyInfo) != null)
-                companyname = ((Model.CompanyInfoDataRow)aHeader.CompanyInfo).CompanyName;
-            if (((Model.InvGroupDataRow)aHeader.InvGroup) != null)
+            if (aHeader.CompanyInfo != null)
+                companyname = aHeader.CompanyInfo.CompanyName;
+            if (aHeader.InvGroup != null)
             {
-                if (((Model.AddressesDataRow)((Model.InvGroupDataRow)aHeader.InvGroup).Addresses) != null)
+                if (aHeader.InvGroup.Addresses != null)
                 {
-                    address1 = ((Model.AddressesDataRow)((Model.InvGroupDataRow)aHeader.InvGroup).Addresses).Address1;
+                    address1 = aHeader.InvGroup.Addresses.Address1;
                     // City, state and zip are joined only when the zip row exists. For example,
                     // Springfield, IL 62701 gives "Springfield, IL 62701".
-                    if (((Model.ZipCodesDataRow)((Model.AddressesDataRow)((Model.InvGroupDataRow)aHeader.InvGroup).Addresses).ZipCodes) != null)
+                    if (aHeader.InvGroup.Addresses.ZipCodes != null)
                     {
-                        citystatezip = ((Model.ZipCodesDataRow)((Model.AddressesDataRow)((Model.InvGroupDataRow)aHeader.InvGroup).Addresses).ZipCodes).City + ", " + ((Model.ZipCodesDataRow)((Model.AddressesDataRow)((Model.InvGroupDataRow)aHeader.InvGroup).Addresses).ZipCodes).State + " " + ((Model.ZipCodesDataRow)((Model.AddressesDataRow)((Model.InvGroupDataRow)aHeader.InvGroup).Addresses).ZipCodes).Zip.ToString();
+                        citystatezip = aHeader.InvGroup.Addresses.ZipCodes.City + ", " + aHeader.InvGroup.Addresses.ZipCodes.State + " " + aHeader.InvGroup.Addresses.ZipCodes.Zip.ToString();
                     }
                 }
 
-                storename = ((Model.InvGroupDataRow)aHeader.InvGroup).DisplayName;
+                storename = aHeader.InvGroup.DisplayName;
                 // The store display name is put in front of the raw number. A store "NY" with
                 // SONum 1045 shows as "NY1045".
-                sonum = ((Model.InvGroupDataRow)aHeader.InvGroup).DisplayName + ((Model.SOHeaderDataRow)aHeader).SONum;
+                sonum = aHeader.InvGroup.DisplayName + aHeader.SONum;
             }
 
             // Only the first linked PO is used, and its number is prefixed with the store number
             // of the PO's location.
-            if (((Model.SOHeaderDataRow)aHeader).POHeaders.Count > 0)
+            if (aHeader.POHeaders.Count > 0)
             {
-                ponum = ((Model.CompanyLocationDataRow)((Model.POHeaderDataRow)((Model.SOHeaderDataRow)aHeader).POHeaders[0]).CompanyLocation).StoreNum + ((Model.POHeaderDataRow)((Model.SOHeaderDataRow)aHeader).POHeaders[0]).PONum;
-                fulfilltext = "Fill PO Num: " + ((Model.CompanyLocationDataRow)((Model.POHeaderDataRow)((Model.SOHeaderDataRow)aHeader).POHeaders[0]).CompanyLocation).StoreNum + ((Model.POHeaderDataRow)((Model.SOHeaderDataRow)aHeader).POHeaders[0]).PONum;
+                ponum = aHeader.POHeaders[0].CompanyLocation.StoreNum + aHeader.POHeaders[0].PONum;
+                fulfilltext = "Fill PO Num: " + aHeader.POHeaders[0].CompanyLocation.StoreNum + aHeader.POHeaders[0].PONum;
             }
 
             // This check runs after the PO check, so a transfer link replaces the PO fulfill text.
             // PONum is still kept.
-            if (((Model.SOHeaderDataRow)aHeader).TransferHeaders.Count > 0)
+            if (aHeader.TransferHeaders.Count > 0)
             {
-                fulfilltext = "Fill TO Num: " + ((Model.TransferHeaderDataRow)((Model.SOHeaderDataRow)aHeader).TransferHeaders[0]).TransferNum;
+                fulfilltext = "Fill TO Num: " + aHeader.TransferHeaders[0].TransferNum;
             }
             // A header with no order date keeps the default order date.
-            if (((Model.SOHeaderDataRow)aHeader).OrderDate.HasValue)
-                orderdate = ((Model.SOHeaderDataRow)aHeader).OrderDate.Value.ToShortDateString();
-            if (((Model.CustomerDataRow)((Model.SOHeaderDataRow)aHeader).Customer) != null)
+            if (aHeader.OrderDate.HasValue)
+                orderdate = aHeader.OrderDate.Value.ToShortDateString();
+            if (aHeader.Customer != null)
             {
-                customer = ((Model.CustomerDataRow)((Model.SOHeaderDataRow)aHeader).Customer).FirstName + " " + ((Model.CustomerDataRow)((Model.SOHeaderDataRow)aHeader).Customer).LastName;
+                customer = aHeader.Customer.FirstName + " " + aHeader.Customer.LastName;
             }
 
             cashier = aHeader.CashierUsername;
             totaldeposits = aHeader.TotalDeposits.ToString();
             // Amount due is the total minus the deposits. A total of 100.00 with 30.00 deposited
             // gives 70.00. It is negative when the deposits exceed the total.
-            decimal pfc = cConvert.ToDecimal(((Model.SOHeaderDataRow)aHeader).Total) - cConvert.ToDecimal(aHeader.TotalDeposits);
-            AmountDue = pfc.ToString();
-            subtotal = ((Model.SOHeaderDataRow)aHeader).SubTotal.ToString();
-            tax = ((Model.SOHeaderDataRow)aHeader).Tax.ToString();
-            total = ((Model.SOHeaderDataRow)aHeader).Total.ToString();
+            AmountDue = (cConvert.ToDecimal(aHeader.Total) - cConvert.ToDecimal(aHeader.TotalDeposits)).ToString();
+            subtotal = aHeader.SubTotal.ToString();
+            tax = aHeader.Tax.ToString();
+            total = aHeader.Total.ToString();
         }
 
         public string CompanyName
@@ -230,9 +229,9 @@ namespace WindowsApplication2.Helper_Classes
         public string AmountDue
         {
             get 
-            { return pf; }
+            { return amountdue; }
             set
-            { pf = value; } }
+            { amountdue = value; } }
 
     }
 }

@@ -54,11 +54,8 @@ namespace WindowsApplication2
 
         private bool SetDate1Filter()
         {
-            if (!(mDateFilter1start.EditValue is DateTime) || !(mDateFilter1end.EditValue is DateTime))
-            {
-                MessageBox.Show("Please enter a start date and an end date");
+            if (!Helper_Classes.cFilterFormLayout.DatesEntered(mDateFilter1start, mDateFilter1end))
                 return false;
-            }
             if ((DateTime)mDateFilter1end.EditValue >= (DateTime)mDateFilter1start.EditValue)
             {
                 CompanySettings.Default.mDateFilter1start = (DateTime)mDateFilter1start.EditValue;

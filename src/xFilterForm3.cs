@@ -49,11 +49,8 @@ namespace WindowsApplication2
 
         private Boolean SetDate1Filter()
         {
-            if (!(mDateFilter1start.EditValue is DateTime) || !(mDateFilter1end.EditValue is DateTime))
-            {
-                MessageBox.Show("Please enter a start date and an end date");
+            if (!Helper_Classes.cFilterFormLayout.DatesEntered(mDateFilter1start, mDateFilter1end))
                 return false;
-            }
             FormatEndDate1();
             // Because the end runs to end of day, picking the same day for start and end passes
             // this check.

@@ -120,10 +120,8 @@ namespace WindowsApplication2 {
         }
 
         private bool SetDate1Filter() {
-            if (!(mDateFilter1start.EditValue is DateTime) || !(mDateFilter1end.EditValue is DateTime)) {
-                MessageBox.Show("Please enter a start date and an end date");
+            if (!cFilterFormLayout.DatesEntered(mDateFilter1start, mDateFilter1end))
                 return false;
-            }
             FormatEndDate1();
             // A start and end on the same day pass, because the end carries the late time of day.
             if ((DateTime)mDateFilter1end.EditValue >= (DateTime)mDateFilter1start.EditValue) {

@@ -448,12 +448,8 @@ namespace WindowsApplication2
         {
             // Start is today at midnight and end is stretched to 23:59:59.999, so picking the same
             // day for both passes this check.
-            if (!(this.mDateFilter1start.EditValue is System.DateTime) ||
-                !(this.mDateFilter1end.EditValue is System.DateTime))
-            {
-                MessageBox.Show("Please enter a start date and an end date");
+            if (!Helper_Classes.cFilterFormLayout.DatesEntered(mDateFilter1start, mDateFilter1end))
                 return false;
-            }
             FormatEndDate1();
             if (((System.DateTime)(this.mDateFilter1end.EditValue)) >=
                                 (System.DateTime)this.mDateFilter1start.EditValue)

@@ -94,11 +94,8 @@ namespace WindowsApplication2
         private bool SetDate1Filter()
         {
             // Checked before the casts below, which would throw on a null EditValue.
-            if (this.mDateFilter1start.EditValue == null || this.mDateFilter1end.EditValue == null)
-            {
-                MessageBox.Show("Please enter a start date and an end date");
+            if (!cFilterFormLayout.DatesEntered(mDateFilter1start, mDateFilter1end))
                 return false;
-            }
             this.FormatEndDate1();
             // Equal dates are allowed, so a single day is a valid range.
             if (((DateTime)this.mDateFilter1end.EditValue) >= ((DateTime)this.mDateFilter1start.EditValue))

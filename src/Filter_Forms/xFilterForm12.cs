@@ -418,11 +418,8 @@ namespace WindowsApplication2.Filter_Forms
         }
         private bool SetDate1Filter()
         {
-            if (!(mDateFilter1start.EditValue is DateTime) || !(mDateFilter1end.EditValue is DateTime))
-            {
-                MessageBox.Show("Please enter a start date and an end date");
+            if (!cFilterFormLayout.DatesEntered(mDateFilter1start, mDateFilter1end))
                 return false;
-            }
             // Equal dates pass. On load the start is today at midnight and the end is today at
             // 23:59:59.999, so the default range is valid.
             FormatEndDate1();

@@ -634,11 +634,8 @@ namespace WindowsApplication2.Filter_Forms
 
         private Boolean SetDate1Filter()
         {
-            if (!(mDateFilter1end.EditValue is DateTime))
-            {
-                MessageBox.Show("Please enter a start date and an end date");
+            if (!cFilterFormLayout.DatesEntered(mDateFilter1start, mDateFilter1end))
                 return false;
-            }
             FormatEndDate1();
             // Because the start is always the end minus 28 days, this check normally passes. On
             // failure nothing is written and the dialog stays open.

@@ -736,11 +736,8 @@ namespace WindowsApplication2.Filter_Forms
         /// </summary>
         private bool SetDate1Filter()
         {
-            if (!(mDateFilter1start.EditValue is DateTime) || !(mDateFilter1end.EditValue is DateTime))
-            {
-                MessageBox.Show("Please enter a start date and an end date");
+            if (!Helper_Classes.cFilterFormLayout.DatesEntered(mDateFilter1start, mDateFilter1end))
                 return false;
-            }
             this.FormatEndDate1();
             // Check that end date is greater or equal to start date
             //

@@ -55,11 +55,8 @@ namespace WindowsApplication2.Helper_Classes
         /// <summary>Keeps the date range in the company settings; false (with a message) when a date is missing or it ends before it starts.</summary>
         public static bool SetDate1Filter(DateEdit pStart, DateEdit pEnd)
         {
-            if (!(pStart.EditValue is DateTime) || !(pEnd.EditValue is DateTime))
-            {
-                MessageBox.Show("Please enter a start date and an end date");
+            if (!DatesEntered(pStart, pEnd))
                 return false;
-            }
             if ((DateTime)pEnd.EditValue >= (DateTime)pStart.EditValue)
             {
                 CompanySettings.Default.mDateFilter1start = (DateTime)pStart.EditValue;
@@ -71,6 +68,17 @@ namespace WindowsApplication2.Helper_Classes
                 MessageBox.Show("End Date cannot be before start date");
                 return false;
             }
+        }
+
+        /// <summary>False, with a message, when either date editor has been cleared.</summary>
+        public static bool DatesEntered(DateEdit pStart, DateEdit pEnd)
+        {
+            if (!(pStart.EditValue is DateTime) || !(pEnd.EditValue is DateTime))
+            {
+                MessageBox.Show("Please enter a start date and an end date");
+                return false;
+            }
+            return true;
         }
 
         /// <summary>The rows picked in the list box, or all of pAll when none is picked.</summary>

@@ -656,43 +656,31 @@ namespace WindowsApplication2.Helper_Classes
                     if (tmpCard.TenderType == "Cash") aDailySales.CashSum += cConvert.ToDecimal(tmpCard.Amount);
                     if (tmpCard.TenderType == "Credit Card")
                     {
-                        // Only the first charge record decides the card bucket. Every charge goes
-                        // to ChargeSum, and a known card type also goes to that card's sum.
+                        // Every charge goes to ChargeSum. Only the first charge record decides the
+                        // card bucket, and a known card type also goes to that card's sum.
+                        aDailySales.ChargeSum += cConvert.ToDecimal(tmpCard.Amount);
                         if (tmpCard.ReceiptCharges.Count > 0)
                         {
                             if (tmpCard.ReceiptCharges[0].CardType == "VISA")
                             {
-                                aDailySales.ChargeSum += cConvert.ToDecimal(tmpCard.Amount);
                                 aDailySales.VisaSum += cConvert.ToDecimal(tmpCard.Amount);
                                 aDailySales.VisaCount += 1;
                             }
                             else if (tmpCard.ReceiptCharges[0].CardType == "MC" || tmpCard.ReceiptCharges[0].CardType == "M/C")
                             {
-                                aDailySales.ChargeSum += cConvert.ToDecimal(tmpCard.Amount);
                                 aDailySales.MCSum += cConvert.ToDecimal(tmpCard.Amount);
                                 aDailySales.MCCount += 1;
                             }
                             else if (tmpCard.ReceiptCharges[0].CardType == "AMEX")
                             {
-                                aDailySales.ChargeSum += cConvert.ToDecimal(tmpCard.Amount);
                                 aDailySales.AMEXSum += cConvert.ToDecimal(tmpCard.Amount);
                                 aDailySales.AMEXCount += 1;
                             }
                             else if (tmpCard.ReceiptCharges[0].CardType == "DISC" || tmpCard.ReceiptCharges[0].CardType == "DCVR")
                             {
-                                aDailySales.ChargeSum += cConvert.ToDecimal(tmpCard.Amount);
                                 aDailySales.DiscSum += cConvert.ToDecimal(tmpCard.Amount);
                                 aDailySales.DiscCount += 1;
                             }
-                            else
-                            {
-                                aDailySales.ChargeSum += cConvert.ToDecimal(tmpCard.Amount);
-
-                            }
-                        }
-                        else
-                        {
-                            aDailySales.ChargeSum += cConvert.ToDecimal(tmpCard.Amount);
                         }
                     }
                     if (tmpCard.TenderType == "Check")

@@ -22,8 +22,6 @@ namespace WindowsApplication2
         {
             if (mReceiptHeader == null)
                 mReceiptHeader = new EntityList<ReceiptHeader>();
-            // ReplaceRange reuses the same list across calls instead of creating a new one.
-            mReceiptHeader.ReplaceRange(cPersistenceHelper.GetReceiptHeader(mPersMgr, (cPersistenceHelper.StartOfMonthLastYear < DateTime.Today.AddYears(-1).AddDays(-7) ? cPersistenceHelper.StartOfMonthLastYear : DateTime.Today.AddYears(-1).AddDays(-7)), DateTime.Now.AddYears(-1), cPersistenceHelper.ReceiptTypeSaleReturn));
             mDailyTotalsLY = new EntityList<WkstDailyTotal>();
             mWeeklyTotalsLY = new EntityList<WkstWeeklyTotal>();
             mMonthlyTotalsLY = new EntityList<WkstMothlyTotal>();
@@ -59,6 +57,10 @@ namespace WindowsApplication2
             //Subtract last year
             lWeek = lWeek.AddYears(-1);
 
+            // ReplaceRange reuses the same list across calls instead of creating a new one.
+            DateTime lReceiptStart = lWeek < cPersistenceHelper.StartOfMonthLastYear ? lWeek : cPersistenceHelper.StartOfMonthLastYear;
+            mReceiptHeader.ReplaceRange(cPersistenceHelper.GetReceiptHeader(mPersMgr, lReceiptStart, DateTime.Now.AddYears(-1), cPersistenceHelper.ReceiptTypeSaleReturn));
+
             // The month window starts on the 1st of last year's month for today's date.
             DateTime lFirstMonth = new DateTime(lDay.Year, lDay.Month, 1);
             foreach (ReceiptHeader vHeader in mReceiptHeader)
@@ -78,8 +80,8 @@ namespace WindowsApplication2
                 vCostTotal = vHeader.Total - vReceiptCost;
 
                 // All three windows share one receipt query, which starts at the earlier of the
-                // first of last year's month and a week before last year's today, and ends a
-                // year before now, so each window only needs a lower bound.
+                // first of last year's month and last year's week start, and ends a year before
+                // now, so each window only needs a lower bound.
                 if (vDate >= lDay)
                 {
                     // Each list holds at most one row per location, because a row is only created

@@ -19,39 +19,35 @@ namespace WindowsApplication2.Tests
             string aDesc = "Label" + DateTime.Now.Ticks % 10000000;
             Inventory aItem = Inventory.Create(aPersMgr, aDesc, "L" + DateTime.Now.Ticks % 10000000, TestDatabase.CompanyCode, 0, false, 0);
             aItem.Price = 9.99m;
-            DateTime aStart = DateTime.Now.AddSeconds(-1);
 
             // The item editor's Print Labels button prints the current item with its barcode on the
             // label printer chosen in the print dialog: here the PDF printer that setup.sh adds.
-            List<string> aShown = Dialogs.Run(() => new cLabel().CreateInvLabel(aItem, "Store", "036000291452"), DialogResult.OK, f =>
+            string PrintLabel(string pSize)
             {
-                if (!(f is xLabelPrintDialog)) return false;
-                f.Controls.Find("LabelSizeCBE", true)[0].Text = "1.25W x 1.00L";
-                f.Controls.Find("LabelCountTE", true)[0].Text = "1";
-                var aPrinters = (DevExpress.XtraEditors.ComboBoxEdit)f.Controls.Find("LabelPrinterCBE", true)[0];
-                aPrinters.SelectedIndex = aPrinters.Properties.Items.IndexOf("PDF");
-                ((Button)f.Controls.Find("mPrintButton", true)[0]).PerformClick();
-                return true;
-            });
-            Assert.DoesNotContain("Error printing Labels", aShown);
-            string aPrinted = PrintedText(aStart);
+                // A second apart, so each print reads only its own PDF.
+                System.Threading.Thread.Sleep(1000);
+                DateTime aStart = DateTime.Now;
+                List<string> aShown = Dialogs.Run(() => new cLabel().CreateInvLabel(aItem, "Store", "036000291452"), DialogResult.OK, f =>
+                {
+                    if (!(f is xLabelPrintDialog)) return false;
+                    f.Controls.Find("LabelSizeCBE", true)[0].Text = pSize;
+                    f.Controls.Find("LabelCountTE", true)[0].Text = "1";
+                    var aPrinters = (DevExpress.XtraEditors.ComboBoxEdit)f.Controls.Find("LabelPrinterCBE", true)[0];
+                    aPrinters.SelectedIndex = aPrinters.Properties.Items.IndexOf("PDF");
+                    ((Button)f.Controls.Find("mPrintButton", true)[0]).PerformClick();
+                    return true;
+                });
+                Assert.DoesNotContain("Error printing Labels", aShown);
+                return PrintedText(aStart);
+            }
+            string aPrinted = PrintLabel("1.25W x 1.00L");
             Assert.Contains(aDesc, aPrinted);
             Assert.Contains("$9.99", aPrinted);
             Assert.Contains("036000291452", aPrinted);
 
             // The two-across layout turns its texts a quarter turn, so the description runs
             // along the label's height and is printed whole.
-            System.Threading.Thread.Sleep(1000);
-            aStart = DateTime.Now;
-            aShown = Dialogs.Run(() => new cLabel().CreateInvLabel(aItem, "Store", "036000291452"), DialogResult.OK, f =>
-            {
-                if (!(f is xLabelPrintDialog)) return false;
-                f.Controls.Find("LabelSizeCBE", true)[0].Text = Settings.LabelSettings.Default.Size1_19x1_00_2Across;
-                ((Button)f.Controls.Find("mPrintButton", true)[0]).PerformClick();
-                return true;
-            });
-            Assert.DoesNotContain("Error printing Labels", aShown);
-            Assert.Contains(aDesc, PrintedText(aStart));
+            Assert.Contains(aDesc, PrintLabel(Settings.LabelSettings.Default.Size1_19x1_00_2Across));
         }
 
         /// <summary>The text of the first PDF the printer wrote since pStart (it may take a moment).</summary>

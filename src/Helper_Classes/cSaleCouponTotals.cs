@@ -40,8 +40,17 @@ namespace WindowsApplication2.Helper_Classes
         {
             invgroupid = pDetail.InvGroupId;
             receiptnum = pDetail.ReceiptNum;
+            salecouponheaderid = pDetail.SaleCouponHeaderId;
             storename = pDetail.StoreName;
             wkstname = pDetail.WkstName;
+            customername = pDetail.ReceiptHeader.Customer.FullName;
+
+            // The detail holds only the coupon header's id; its name is read from that header.
+            RdbQuery tCouponQuery = new RdbQuery(typeof(SaleCouponHeader));
+            tCouponQuery.AddClause(SaleCouponHeader.IdEntityColumn, EntityQueryOp.EQ, pDetail.SaleCouponHeaderId);
+            SaleCouponHeader tCoupon = pDetail.PersistenceManager.GetEntity<SaleCouponHeader>(tCouponQuery);
+            if (tCoupon != null)
+                salecouponname = tCoupon.DisplayName;
 
             // Missing values are converted through cConvert. Original price is the unit original
             // price times quantity, for example 2 at 5.00 gives 10.00.

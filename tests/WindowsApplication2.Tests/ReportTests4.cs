@@ -139,13 +139,26 @@ namespace WindowsApplication2.Tests
             xReportList_UC tList;
             ReportTests2.Store tStore = ReportTests2.Start(out tList);
             PersistenceManager tPersMgr = tStore.Group.PersistenceManager;
+            SaleCouponHeader tCoupon = SaleCouponHeader.Create(tPersMgr);
+            tCoupon.DisplayName = "Coupon " + tStore.Tag;
+            Customer tCustomer = Customer.Create(tPersMgr, TestDatabase.CompanyCode, CommonUser.CurrentUser.EmployeeId);
+            tCustomer.FullName = "Ann " + tStore.Tag;
+            Assert.Null(tPersMgr.SaveChanges().EntitiesWithErrors);
+            foreach (ReceiptHeader tHeader in tPersMgr.GetEntities<ReceiptHeader>(QueryStrategy.CacheOnly))
+            {
+                if (tHeader.LocationId == tStore.Location.LocationId) tHeader.CustomerCode = tCustomer.CustomerCode;
+            }
+            ReceiptDetail tSold = null;
             foreach (ReceiptDetail tLine in tPersMgr.GetEntities<ReceiptDetail>(QueryStrategy.CacheOnly))
             {
-                if (tLine.LocationId == tStore.Location.LocationId) tLine.SaleCouponHeaderId = 1;
+                if (tLine.LocationId == tStore.Location.LocationId) (tSold = tLine).SaleCouponHeaderId = tCoupon.Id;
             }
             Assert.Null(tPersMgr.SaveChanges().EntitiesWithErrors);
             // The receipt, then its coupon line: discount 0, extended price 15.
             Assert.Equal("0 15", Below(ReportTests2.Press(tList, "buttonSaleCouponReport"), tStore.Tag + "-1", 1));
+            // A coupon totals row built from the line names its coupon and the receipt's customer.
+            Helper_Classes.cSaleCoupon tTotals = new Helper_Classes.cSaleCoupon(tSold);
+            Assert.Equal(tCoupon.Id + " Coupon " + tStore.Tag + " Ann " + tStore.Tag, string.Format("{0} {1} {2}", tTotals.SaleCouponHeaderId, tTotals.SaleCouponName, tTotals.CustomerName));
         }
 
         [Fact]

@@ -364,31 +364,31 @@ namespace WindowsApplication2.Helper_Classes
                     }
                     else if (vAddOnField1Label == cCompany.Description3Label)
                     {
-                        vSalesData.AddOnField1 = vDetail.Inventory.Attribute2;
+                        vSalesData.AddOnField1 = vDetail.Inventory.Description3;
                     }
                     else if (vAddOnField1Label == cCompany.Description4Label)
                     {
-                        vSalesData.AddOnField1 = vDetail.Inventory.Attribute2;
+                        vSalesData.AddOnField1 = vDetail.Inventory.Description4;
                     }
                     else if (vAddOnField1Label == cCompany.UDF1Label)
                     {
-                        vSalesData.AddOnField1 = vDetail.Inventory.Attribute2;
+                        vSalesData.AddOnField1 = vDetail.Inventory.Udf1;
                     }
                     else if (vAddOnField1Label == cCompany.UDF2Label)
                     {
-                        vSalesData.AddOnField1 = vDetail.Inventory.Attribute2;
+                        vSalesData.AddOnField1 = vDetail.Inventory.Udf2;
                     }
                     else if (vAddOnField1Label == cCompany.UDF3Label)
                     {
-                        vSalesData.AddOnField1 = vDetail.Inventory.Attribute2;
+                        vSalesData.AddOnField1 = vDetail.Inventory.Udf3;
                     }
                     else if (vAddOnField1Label == cCompany.UDF4Label)
                     {
-                        vSalesData.AddOnField1 = vDetail.Inventory.Attribute2;
+                        vSalesData.AddOnField1 = vDetail.Inventory.Udf4;
                     }
                     else if (vAddOnField1Label == cCompany.UDF5Label)
                     {
-                        vSalesData.AddOnField1 = vDetail.Inventory.Attribute2;
+                        vSalesData.AddOnField1 = vDetail.Inventory.Udf5;
                     }
 
                     if (vAddOnField2Label == cCompany.Attribute2Label)

@@ -401,31 +401,31 @@ namespace WindowsApplication2.Helper_Classes
                     }
                     else if (vAddOnField2Label == cCompany.Description3Label)
                     {
-                        vSalesData.AddOnField2 = vDetail.Inventory.Attribute2;
+                        vSalesData.AddOnField2 = vDetail.Inventory.Description3;
                     }
                     else if (vAddOnField2Label == cCompany.Description4Label)
                     {
-                        vSalesData.AddOnField2 = vDetail.Inventory.Attribute2;
+                        vSalesData.AddOnField2 = vDetail.Inventory.Description4;
                     }
                     else if (vAddOnField2Label == cCompany.UDF1Label)
                     {
-                        vSalesData.AddOnField2 = vDetail.Inventory.Attribute2;
+                        vSalesData.AddOnField2 = vDetail.Inventory.Udf1;
                     }
                     else if (vAddOnField2Label == cCompany.UDF2Label)
                     {
-                        vSalesData.AddOnField2 = vDetail.Inventory.Attribute2;
+                        vSalesData.AddOnField2 = vDetail.Inventory.Udf2;
                     }
                     else if (vAddOnField2Label == cCompany.UDF3Label)
                     {
-                        vSalesData.AddOnField2 = vDetail.Inventory.Attribute2;
+                        vSalesData.AddOnField2 = vDetail.Inventory.Udf3;
                     }
                     else if (vAddOnField2Label == cCompany.UDF4Label)
                     {
-                        vSalesData.AddOnField2 = vDetail.Inventory.Attribute2;
+                        vSalesData.AddOnField2 = vDetail.Inventory.Udf4;
                     }
                     else if (vAddOnField2Label == cCompany.UDF5Label)
                     {
-                        vSalesData.AddOnField2 = vDetail.Inventory.Attribute2;
+                        vSalesData.AddOnField2 = vDetail.Inventory.Udf5;
                     }
                     
                     mReportData.Add(vSalesData);

@@ -105,15 +105,16 @@ namespace WindowsApplication2.Tests
                 if (tLine.LocationId == tStore.Location.LocationId) tLine.Cost = null;
             }
             tStore.Item.Attribute2 = "A2";
+            tStore.Item.Description3 = "D3";
             tStore.Item.Udf1 = "U1";
             Assert.Null(tPersMgr.SaveChanges().EntitiesWithErrors);
-            // The first add-on column is set to UDF 1.
+            // The first add-on column is set to UDF 1; the second keeps its default, Description 3.
             tRow = GridRows<cSalesSummaryByStoreData>(tList, "btnSalesSummaryByStore", typeof(Reports.xSalesSummaryByStore), "mGridView", f =>
             {
                 if (f.GetType().Name == "xFilterForm12d") ((DevExpress.XtraEditors.ComboBoxEdit)Field(f, "cmbExtraColumn")).SelectedIndex = 4;
                 return false;
             }).Single(r => r.StoreID == tStore.Group.InvGroupId);
-            Assert.Equal("3 6.00 15.00 U1", string.Format("{0} {1:0.00} {2:0.00} {3}", tRow.Quantity, tRow.Cost, tRow.Retail, tRow.AddOnField1));
+            Assert.Equal("3 6.00 15.00 U1 D3", string.Format("{0} {1:0.00} {2:0.00} {3} {4}", tRow.Quantity, tRow.Cost, tRow.Retail, tRow.AddOnField1, tRow.AddOnField2));
         }
 
         [Fact]

@@ -274,6 +274,9 @@ namespace WindowsApplication2
             mStoreService = new IdeaBlade.Persistence.EntityList<ServiceHeader>();
             mServiceDetail = new IdeaBlade.Persistence.EntityList<ServiceDetail>();
             mServiceWork = new IdeaBlade.Persistence.EntityList<ServiceWork>();
+
+            mDataTemp = new List<cDashCatgItems>();
+            mDashTopCatg = new ArrayList();
         }
 
         private void RetrieveReceiptHeaders()

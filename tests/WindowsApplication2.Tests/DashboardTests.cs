@@ -101,7 +101,7 @@ namespace WindowsApplication2.Tests
             WaitFor(() => aMainPersMgr.GetEntities<ReceiptDetail>(QueryStrategy.CacheOnly).Count(d => d.StoreName == aStore) == 2);
 
             string[] aHeaders = null, aYearHeaders = null;
-            List<string[]> aRows = null, aYearRows = null;
+            List<string[]> aRows = null, aYearRows = null, aAgainRows = null;
             string aPreview = null;
             List<string> aShown = Click(aForm, "DashboardBarButton", f =>
             {
@@ -119,6 +119,11 @@ namespace WindowsApplication2.Tests
                 WaitFor(() => !Dialogs.Field<System.Windows.Forms.Timer>(f, "timer1").Enabled);
                 aYearHeaders = aPivot.GetPrintHeaders();
                 aYearRows = aPivot.GetPrintRows().ToList();
+                // The same figures worked out a second time (the form's own worker, run again).
+                Call(Dialogs.Field<object>(f, "mCatgProcess"), "ProcessData");
+                Dialogs.Field<System.Windows.Forms.Timer>(f, "timer1").Start();
+                WaitFor(() => !Dialogs.Field<System.Windows.Forms.Timer>(f, "timer1").Enabled);
+                aAgainRows = aPivot.GetPrintRows().ToList();
                 Dialogs.Press(f, "simpleButton1");
                 return false;
             });
@@ -133,6 +138,7 @@ namespace WindowsApplication2.Tests
             Assert.Equal(19.75m.ToString("c2"), aRows.Last()[aColumn]);
             // Year to Date lists them too (beside the other stores' sales of the year).
             Assert.Equal(19.75m.ToString("c2"), aYearRows.Last()[Array.FindIndex(aYearHeaders, aStoreSales)]);
+            Assert.Equal(19.75m.ToString("c2"), aAgainRows.Last()[Array.FindIndex(aYearHeaders, aStoreSales)]);
             // The print names the company the user logged in to.
             Assert.Equal(CommonUser.CurrentUser.CompanyInfo.CompanyName.Trim() + " Dashboard Category Sales Totals",
                 ReportTests2.Line(new List<string> { aPreview ?? "" }, "Dashboard Category Sales Totals"));

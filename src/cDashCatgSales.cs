@@ -104,6 +104,7 @@ namespace WindowsApplication2
             mPersMgr.ImportEntities(pPersMgr.GetEntities<SOHeader>(ImportSOHeaderQuery(), IdeaBlade.Persistence.QueryStrategy.CacheOnly), IdeaBlade.Persistence.MergeStrategy.OverwriteChanges);
 
             mPersMgr.ImportEntities(pPersMgr.GetEntities<ServiceHeader>(ImportServiceHeaderQuery(), IdeaBlade.Persistence.QueryStrategy.CacheOnly), IdeaBlade.Persistence.MergeStrategy.OverwriteChanges);
+            mPersMgr.ImportEntities(pPersMgr.GetEntities<ServiceDetail>(IdeaBlade.Persistence.QueryStrategy.CacheOnly), IdeaBlade.Persistence.MergeStrategy.OverwriteChanges);
        }
 
         /// <summary>
@@ -202,6 +203,7 @@ namespace WindowsApplication2
             FindDateRange();
             RetrieveInventory();
             RetrieveReceiptHeaders();
+            RetrieveServiceHeaders();
             RetrieveLocations2();
             InitializeStoreDataNonInventory();
 
@@ -247,6 +249,7 @@ namespace WindowsApplication2
             FindDateRange();
             RetrieveInventory();
             RetrieveReceiptDetailsAlt();
+            RetrieveServiceHeaders();
             RetrieveLocations2();
             InitializeStoreDataNonInventory();
 
@@ -287,6 +290,20 @@ namespace WindowsApplication2
 
             // Only receipt types 0 and 1 are read, so other header types never reach the totals.
             mReceiptHeader.ReplaceRange(cPersistenceHelper.GetReceiptHeader(mPersMgr, mStartTime, mEndTime, MrcTypesRetrieve));
+        }
+
+        /// <summary>
+        /// Loads the service orders started in the range, as the constructor imports them, and
+        /// gathers the lines of all of them into mServiceDetail (FilterSalesByStore does this one
+        /// store at a time).
+        /// </summary>
+        private void RetrieveServiceHeaders()
+        {
+            mServiceHeader.ReplaceRange(mPersMgr.GetEntities<ServiceHeader>(ImportServiceHeaderQuery(), IdeaBlade.Persistence.QueryStrategy.CacheOnly));
+            foreach (ServiceHeader aSh in mServiceHeader)
+            {
+                mServiceDetail.AddRange(aSh.ServiceDetails);
+            }
         }
 
         /// <summary>

@@ -93,12 +93,19 @@ namespace WindowsApplication2.Tests
             aSold.ForEach(d => d.ItemNum = aItem.ItemNum);
             InvStoreQuantity.Create(aPersMgr, aSold[0].LocationId, CompanySettings.Default.InvGroupId, aItem.ItemNum, 5, TestDatabase.CompanyCode, 0, 0, false);
             Assert.Null(aPersMgr.SaveChanges().EntitiesWithErrors);
+            // A service order of today at a store without receipts sells the item for 5.00.
+            string aServiceStore = AddStoreWithReceipts(null, new decimal[0]);
+            ServiceHeader aService = SetupTests.Add<ServiceHeader>(aPersMgr, ServiceHeaderDataRow.IdEntityColumn, h => { h.CompanyCode = TestDatabase.CompanyCode; h.LocationId = aServiceStore.Substring(6).PadRight(10); h.StoreName = aServiceStore; h.StartDate = DateTime.Now; });
+            SetupTests.Add<ServiceDetail>(aPersMgr, ServiceDetailDataRow.IdEntityColumn, d => { d.CompanyCode = TestDatabase.CompanyCode; d.ServiceHeaderId = aService.Id; d.ItemNum = aItem.ItemNum; d.Description = aItem.Description; d.Quantity = 1; d.Price = d.ExtPrice = 5m; });
             // Set by the main window's start (its Load), which the tests pass by.
             CompanySettings.Default.Connected = true;
             xMainForm aForm = OpenMainWindow();
             // The dashboard reads the receipts the main window's async queries bring in.
             PersistenceManager aMainPersMgr = Dialogs.Field<PersistenceManager>(aForm, "mPersMgr");
             WaitFor(() => aMainPersMgr.GetEntities<ReceiptDetail>(QueryStrategy.CacheOnly).Count(d => d.StoreName == aStore) == 2);
+            // Service orders come in with the company's data when service orders are on.
+            aMainPersMgr.GetEntities<ServiceHeader>();
+            aMainPersMgr.GetEntities<ServiceDetail>();
 
             string[] aHeaders = null, aYearHeaders = null;
             List<string[]> aRows = null, aYearRows = null, aAgainRows = null;
@@ -136,6 +143,7 @@ namespace WindowsApplication2.Tests
             int aColumn = Array.FindIndex(aHeaders, aStoreSales);
             Assert.True(aColumn >= 0);
             Assert.Equal(19.75m.ToString("c2"), aRows.Last()[aColumn]);
+            Assert.Equal(5m.ToString("c2"), aRows.Last()[Array.FindIndex(aHeaders, h => h.StartsWith(aServiceStore) && h.EndsWith("Sales"))]);
             // Year to Date lists them too (beside the other stores' sales of the year).
             Assert.Equal(19.75m.ToString("c2"), aYearRows.Last()[Array.FindIndex(aYearHeaders, aStoreSales)]);
             Assert.Equal(19.75m.ToString("c2"), aAgainRows.Last()[Array.FindIndex(aYearHeaders, aStoreSales)]);

@@ -53,8 +53,8 @@ namespace WindowsApplication2
 
 
         /// <summary>
-        /// Returns mDashTopEmployee, which nothing here fills, so callers get an empty list. The
-        /// ranked entries live in mDashDataFiltered.
+        /// Returns mDashTopEmployee, the staff rows that FilterStaffSales credits with each
+        /// receipt of the stores. The ranked entries live in mDashDataFiltered.
         /// </summary>
         public EntityList<ReceiptStaff> ShowTopEmployees(PersistenceManager passedin, int timeperiod)
         {
@@ -338,6 +338,7 @@ namespace WindowsApplication2
                         {
                             this.PreviousReceiptNum = (long)this.mReceiptStaff[j].ReceiptNum;
 
+                            this.mDashTopEmployee.Add(this.mReceiptStaff[j]);
                             AddDashRecord(i, j);
                         }                    
                     }

@@ -134,9 +134,16 @@ namespace WindowsApplication2.Tests
                 Dialogs.Press(f, "simpleButton1");
                 return false;
             });
+            // The top-employee figures of today credit the staff member of a receipt.
+            ReceiptStaff.Create(aPersMgr, aSold[0].LocationId, 1, (long)CommonUser.CurrentUser.EmployeeId, TestDatabase.CompanyCode);
+            Assert.Null(aPersMgr.SaveChanges().EntitiesWithErrors);
+            aMainPersMgr.GetEntities<ReceiptStaff>();
+            object aTop = Activator.CreateInstance(typeof(xMainForm).Assembly.GetType("WindowsApplication2.cDashTopEmployees"), true);
+            EntityList<ReceiptStaff> aCredited = (EntityList<ReceiptStaff>)Call(aTop, "ShowTopEmployees", aMainPersMgr, 1);
             Call(aForm, "AsyncQueriesStopAll");
             CompanySettings.Default.Connected = false;
 
+            Assert.Contains(aCredited, s => s.LocationId == aSold[0].LocationId && s.EmployeeId == CommonUser.CurrentUser.EmployeeId);
             Assert.Contains(aShown, s => s.Contains("User Dashboard"));
             // The store's column of sales, in the grand-total row.
             Predicate<string> aStoreSales = h => h.StartsWith(aStore) && h.EndsWith("Sales");

@@ -168,7 +168,10 @@ namespace WindowsApplication2
                         }
                      }
                 }
-                catch { }
+                catch (Exception ex)
+                {
+                    IdeaBlade.Util.TraceFns.WriteLineIf(true, "Error: " + ex.Message + " ----StackTrace: " + ex.StackTrace);
+                }
 
                 // The category pivot is refreshed only when at least one receipt of type 0 or 1
                 // was processed.

@@ -935,14 +935,15 @@ namespace WindowsApplication2
                 CompanySettings.Default.LocalDataPath = local;
 
                 // After the offline copy is saved, the query token is reset to 0 before the
-                // settings are written. Any failure in these steps is ignored, so the settings may
+                // settings are written. A failure in these steps is shown, and the settings may
                 // stay unchanged.
                 CompanySettings.Default.mAsyncQueryToken = 0;
 
                 CompanySettings.Default.Save();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                XtraMessageBox.Show("Errors saving the offline copy: \n\n" + ex.Message);
             }
         }
 

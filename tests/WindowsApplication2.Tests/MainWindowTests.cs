@@ -169,6 +169,20 @@ namespace WindowsApplication2.Tests
         public void ExitLeavesAnOpenPageFirstThenClosesTheProgram()
         {
             xMainForm aForm = OpenMainWindow();
+            // The offline copy stored where its folder can't be written: the user is told.
+            string aFolder = Environment.CurrentDirectory;
+            Environment.CurrentDirectory = "/proc";
+            List<string> aOffline;
+            try
+            {
+                aOffline = Dialogs.Run(() => Call(aForm, "StoreOffLine"));
+            }
+            finally
+            {
+                Environment.CurrentDirectory = aFolder;
+            }
+            Assert.Contains(aOffline, s => s.StartsWith("Errors saving the offline copy"));
+
             Click(aForm, "HelpBarButton");
             Assert.Same(Field<XtraTabPage>(aForm, "mHelpTP"), Selected(aForm));
 

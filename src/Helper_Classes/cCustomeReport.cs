@@ -119,12 +119,12 @@ namespace WindowsApplication2.Helper_Classes
         private void CheckCustSales()
         {
             totalFilter = CompanySettings.Default.mFilterCustSales;
+            ResetCustTotals();
+            GetCustomerTotals();
             // A negative threshold turns filtering off entirely, and then every customer stays in
-            // the report with whatever TempTotal it had.
+            // the report with its receipt total.
             if (totalFilter >= 0)
             {
-                ResetCustTotals();
-                GetCustomerTotals();
                 FilterCustomerTotal();
             }
             
@@ -292,8 +292,8 @@ namespace WindowsApplication2.Helper_Classes
                 hist.State = cust.State;
                 hist.ZipCode = cust.Zip;
                 
-                // TempTotal holds the receipt total only when the threshold was not negative;
-                // otherwise it is whatever value it already had.
+                // TempTotal holds the customer's receipt total (in the vendor summary, what the
+                // chosen vendors' lines sold for).
                 hist.TotalReceipt = cust.TempTotal;
 
                 decimal salesTotal = 0;

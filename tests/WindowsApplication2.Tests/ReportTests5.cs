@@ -130,6 +130,10 @@ namespace WindowsApplication2.Tests
             xReportList_UC tList;
             ReportTests2.Store tStore = ReportTests2.Start(out tList);
             AddCustomer(tStore.Item.PersistenceManager, tStore);
+            // A negative threshold lists every customer, still with its receipts' total.
+            CompanySettings.Default.mFilterCustSales = -1;
+            Assert.EndsWith("Cust" + tStore.Tag + " Ann 21.00 0.00", ReportTests2.PlainLine(ReportTests2.Press(tList, "mCustBySalesHistory_BE"), "C" + tStore.Tag + " "));
+            CompanySettings.Default.mFilterCustSales = 0;
             Assert.EndsWith("Cust" + tStore.Tag + " Ann 21.00 0.00", ReportTests2.PlainLine(ReportTests2.Press(tList, "mCustBySalesHistory_BE"), "C" + tStore.Tag + " "));
             Assert.EndsWith("Receipt " + tStore.Tag + "-2 Store " + tStore.Tag + " 21.00 0.00", ReportTests2.PlainLine(ReportTests2.Press(tList, "mCustHistDetail_BE"), tStore.Tag + "-2"));
         }

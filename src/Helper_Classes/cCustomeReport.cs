@@ -298,9 +298,9 @@ namespace WindowsApplication2.Helper_Classes
 
                 decimal salesTotal = 0;
                 decimal depositTotal = 0;
-                // These are the customer's sales orders from its relation, not the date-filtered
-                // mSOHeader, so orders outside the range may be counted.
-                var soHeaders = cust.SOHeaders.ToList();
+                // The customer's sales orders in the date-filtered mSOHeader; the vendor summary
+                // loads no orders and takes all of the customer's orders from its relation.
+                var soHeaders = mSOHeader == null ? cust.SOHeaders.ToList() : mSOHeader.Where(so => so.CustomerCode == cust.CustomerCode).ToList();
                 try
                 {
 

@@ -162,15 +162,14 @@ namespace WindowsApplication2.Helper_Classes
                     decimal vAmt = vStoreGroupSummary.CostAmount;
                     decimal vRetail = vStoreGroupSummary.RetailAmount;
 
-                    // A null quantity, cost or price throws here and the whole record is dropped.
-                    // Because the three sums are assigned only after the block, a failure on cost
-                    // leaves the quantity unchanged too. For example, 5 on hand at cost 2.00 adds
-                    // nothing if the price is null.
+                    // A null quantity throws here and the record adds nothing; an unset cost or
+                    // price counts as 0, so 5 on hand at cost 2.00 with no price still adds 5 and
+                    // 10.00.
                     try
                     {
                         vQty += vStoreQty.LocationOHQty.Value;
-                        vAmt += (vStoreQty.LocationOHQty.Value * vStoreQty.Inventory.Cost.Value);
-                        vRetail += (vStoreQty.LocationOHQty.Value * vStoreQty.Inventory.Price.Value);
+                        vAmt += (vStoreQty.LocationOHQty.Value * cConvert.ToDecimal(vStoreQty.Inventory.Cost));
+                        vRetail += (vStoreQty.LocationOHQty.Value * cConvert.ToDecimal(vStoreQty.Inventory.Price));
                     }
                     catch
                     {

@@ -404,6 +404,10 @@ namespace WindowsApplication2.Tests
             xReportList_UC tList;
             Store tStore = Start(out tList);
             Assert.StartsWith("Dept " + tStore.Tag + " 10 ", Line(Press(tList, "buttonRetailDepartment"), "Dept " + tStore.Tag));
+            // An item with no cost still counts its stock at its price (10 at 5.00).
+            tStore.Item.Cost = null;
+            Assert.Null(tStore.Item.PersistenceManager.SaveChanges().EntitiesWithErrors);
+            Assert.Matches("^Dept " + tStore.Tag + @" 10 \S+ ¤0\.00 \S+ ¤50\.00 ", Line(Press(tList, "buttonRetailDepartment"), "Dept " + tStore.Tag));
         }
 
         [Fact]

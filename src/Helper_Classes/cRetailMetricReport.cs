@@ -161,9 +161,9 @@ namespace WindowsApplication2.Helper_Classes
                     };
 
                 System.Collections.Generic.List<ReceiptDetail> rl = fl.FindAll(pk);
-                // If nothing matches the selection, the list is left unchanged, still holding the
-                // unfiltered loaded lines, not just the type-filtered ones.
-                if (rl.Count > 0)
+                // If nothing matches the selection, the list is emptied, so unselected groups are
+                // not reported; only with nothing to filter by does the list stay unchanged.
+                if (rl.Count > 0 || arrSelect.Count > 0)
                     mReceiptDetail.ReplaceRange(rl);
             }
             else if (WindowsApplication2.Settings.FilterSettings.Default.GroupBy == "Category")
@@ -190,7 +190,7 @@ namespace WindowsApplication2.Helper_Classes
                     };
 
                 System.Collections.Generic.List<ReceiptDetail> rl = fl.FindAll(pk);
-                if (rl.Count > 0)
+                if (rl.Count > 0 || arrSelect.Count > 0)
                     mReceiptDetail.ReplaceRange(rl);
             }
             else if (WindowsApplication2.Settings.FilterSettings.Default.GroupBy == "Vendor")
@@ -217,7 +217,7 @@ namespace WindowsApplication2.Helper_Classes
                    };
 
                 System.Collections.Generic.List<ReceiptDetail> rl = fl.FindAll(pk);
-                if (rl.Count > 0)
+                if (rl.Count > 0 || arrSelect.Count > 0)
                     mReceiptDetail.ReplaceRange(rl);
             }
             else if (WindowsApplication2.Settings.FilterSettings.Default.GroupBy == "Style")
@@ -240,7 +240,7 @@ namespace WindowsApplication2.Helper_Classes
                    };
 
                 System.Collections.Generic.List<ReceiptDetail> rl = fl.FindAll(pk);
-                if (rl.Count > 0)
+                if (rl.Count > 0 || aStyles.Count > 0)
                     mReceiptDetail.ReplaceRange(rl);
             }
             else mReceiptDetail.ReplaceRange(fl);
@@ -251,7 +251,7 @@ namespace WindowsApplication2.Helper_Classes
         /// </summary>
         private void FilterReceivingDetails()
         {
-            // Same selection rules as the receipt filter, including keeping the whole list when
+            // Same selection rules as the receipt filter, including emptying the list when
             // nothing matches, but with no receipt type step and no fallback branch.
             if (WindowsApplication2.Settings.FilterSettings.Default.GroupBy == "Department")
             {
@@ -277,7 +277,7 @@ namespace WindowsApplication2.Helper_Classes
                    };
 
                 System.Collections.Generic.List<ReceivingDetail> rl = mReceivingDetail.FindAll(pk);
-                if (rl.Count > 0)
+                if (rl.Count > 0 || arrSelect.Count > 0)
                     mReceivingDetail.ReplaceRange(rl);
             }
             else if (WindowsApplication2.Settings.FilterSettings.Default.GroupBy == "Category")
@@ -304,7 +304,7 @@ namespace WindowsApplication2.Helper_Classes
                    };
 
                 System.Collections.Generic.List<ReceivingDetail> rl = mReceivingDetail.FindAll(pk);
-                if (rl.Count > 0)
+                if (rl.Count > 0 || arrSelect.Count > 0)
                     mReceivingDetail.ReplaceRange(rl);
             }
             else if (WindowsApplication2.Settings.FilterSettings.Default.GroupBy == "Vendor")
@@ -331,7 +331,7 @@ namespace WindowsApplication2.Helper_Classes
                    };
 
                 System.Collections.Generic.List<ReceivingDetail> rl = mReceivingDetail.FindAll(pk);
-                if (rl.Count > 0)
+                if (rl.Count > 0 || arrSelect.Count > 0)
                     mReceivingDetail.ReplaceRange(rl);
             }
             else if (WindowsApplication2.Settings.FilterSettings.Default.GroupBy == "Style")
@@ -352,7 +352,7 @@ namespace WindowsApplication2.Helper_Classes
                    };
 
                 System.Collections.Generic.List<ReceivingDetail> rl = mReceivingDetail.FindAll(pk);
-                if (rl.Count > 0)
+                if (rl.Count > 0 || aStyles.Count > 0)
                     mReceivingDetail.ReplaceRange(rl);
             }
         }

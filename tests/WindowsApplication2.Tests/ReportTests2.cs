@@ -388,6 +388,18 @@ namespace WindowsApplication2.Tests
             xReportList_UC tList;
             Store tStore = Start(out tList);
             Assert.StartsWith("S" + tStore.Tag + " Item " + tStore.Tag + " 6 15 15 3 0 3 1 0 0 0 3 60.00% 0.00%", Line(Press(tList, "buttonRetailMetric"), "Item " + tStore.Tag));
+            // A department chosen in the filter that sold nothing reports nothing.
+            Departments tOther = Departments.Create(tStore.Item.PersistenceManager, "Other " + tStore.Tag, TestDatabase.CompanyCode);
+            tOther.Inactive = false;
+            Assert.Null(tStore.Item.PersistenceManager.SaveChanges().EntitiesWithErrors);
+            Assert.Contains("No Data for Report.", Press(tList, "buttonRetailMetric", f =>
+            {
+                if (f.GetType().Name != "xFilterForm12c") return false;
+                DevExpress.XtraGrid.Views.Grid.GridView tView = Dialogs.Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "mDept_GV");
+                for (int i = 0; i < tView.RowCount; i++)
+                    if (((Departments)tView.GetRow(i)).DepartmentCode == tOther.DepartmentCode) tView.SelectRow(i);
+                return false;
+            }));
         }
 
         [Fact]

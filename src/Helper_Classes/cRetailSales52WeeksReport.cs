@@ -562,15 +562,15 @@ namespace WindowsApplication2.Helper_Classes
                         qtyEOWLst = foundData.QtyEOWLst;
 
 
-                        // Both audit predicates filter all audits by week and year only, not by
-                        // this invStoreQty's item. Every stock row in a department therefore adds
-                        // the same week's audit totals again.
+                        // Both audit predicates keep this invStoreQty's own audits of the week and
+                        // year, so each stock row adds only its own counts to the department.
                         Predicate<InvQtyAudit> searchInvQtyAudits = delegate(InvQtyAudit pAudit)
                         {
                             DateTime auditDate = pAudit.ModifyDate.Value;
                             int auditWk = weekProjector(auditDate);
 
-                            return auditDate.Year == DateTime.Today.Year
+                            return pAudit.InvQtyId == invStoreQty.Id
+                                   && auditDate.Year == DateTime.Today.Year
                                    && auditWk == weekMatch;
                         };
 
@@ -580,7 +580,8 @@ namespace WindowsApplication2.Helper_Classes
                             int auditWk = weekProjector(auditDate);
                             
 
-                            return auditDate.Year == DateTime.Today.Year - 1
+                            return pAudit.InvQtyId == invStoreQty.Id
+                                   && auditDate.Year == DateTime.Today.Year - 1
                                    && auditWk == weekMatch;
                         };
 

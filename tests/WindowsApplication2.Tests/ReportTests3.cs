@@ -38,6 +38,17 @@ namespace WindowsApplication2.Tests
             string tLine = ReportTests2.Line(new List<string> { tSection.Substring(tSection.IndexOf("\n" + tWeek + " ")) }, tWeek + " ");
             // Sales, last year's sales and profit (sales less cost) of the week.
             Assert.Equal(tDay.Year == DateTime.Today.Year ? tWeek + " ¤15.00 ¤0.00 ¤9.00" : tWeek + " ¤0.00 ¤15.00 ¤0.00", tLine);
+            // A second stock row in the department and a count of the first from 8 to 10 today:
+            // the department's week begins with 8 on hand and ends with 10, that count's alone.
+            PersistenceManager tPersMgr = tStore.Group.PersistenceManager;
+            Inventory tOther = Inventory.Create(tPersMgr, "Other " + tStore.Tag, "T" + tStore.Tag, CompanyCode, 0, false, 0);
+            tOther.DepartmentCode = tStore.Dept.DepartmentCode;
+            InvStoreQuantity.Create(tPersMgr, tStore.Location.LocationId, tStore.Group.InvGroupId, tOther.ItemNum, 4, CompanyCode, 0, 0, true);
+            Assert.Null(tPersMgr.SaveChanges().EntitiesWithErrors);
+            InvQtyAudit.Create(tPersMgr, tPersMgr.GetEntities<InvStoreQuantity>(QueryStrategy.CacheOnly).Single(q => q.ItemNum == tStore.Item.ItemNum).Id, 8, 2, CompanyCode);
+            Assert.Null(tPersMgr.SaveChanges().EntitiesWithErrors);
+            Assert.Equal(new[] { "8 10" }, Helper_Classes.cRetailSales52WeeksReport.RunReport(tPersMgr)
+                .Where(r => r.DepartmentCode == tStore.Dept.DepartmentCode && r.BeginOH != 0).Select(r => r.BeginOH + " " + r.QtyEOW));
         }
 
         [Fact]

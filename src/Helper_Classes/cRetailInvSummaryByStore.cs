@@ -142,12 +142,13 @@ namespace WindowsApplication2.Helper_Classes
                     decimal vTtlCost = vStoreGroupSummary.TotalCost;
                     decimal vRetailPrice = vStoreGroupSummary.RetailPrice;
 
-                    // A null quantity, cost or price throws and the whole record is skipped. No
-                    // partial sums are kept, because all values are read before any sum changes.
+                    // A null quantity throws and the whole record is skipped; an unset cost or
+                    // price counts as 0, so 10 on hand at price 5.00 with no cost still adds 10
+                    // and 50.00 retail.
                     try
                     {
-                        decimal vCostAdd = (vStoreQty.LocationOHQty.Value * vStoreQty.Inventory.Cost.Value);
-                        decimal vPriceAdd = (vStoreQty.LocationOHQty.Value * vStoreQty.Inventory.Price.Value);
+                        decimal vCostAdd = (vStoreQty.LocationOHQty.Value * cConvert.ToDecimal(vStoreQty.Inventory.Cost));
+                        decimal vPriceAdd = (vStoreQty.LocationOHQty.Value * cConvert.ToDecimal(vStoreQty.Inventory.Price));
                         vQtyOH += vStoreQty.LocationOHQty.Value;
                         vTtlCost += vCostAdd;
                         vRetailPrice += vPriceAdd;

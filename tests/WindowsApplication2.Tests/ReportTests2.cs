@@ -408,6 +408,10 @@ namespace WindowsApplication2.Tests
             xReportList_UC tList;
             Store tStore = Start(out tList);
             Assert.Equal("Store " + tStore.Tag + " ¤20.00 ¤50.00 0.60", Line(Press(tList, "btnInvSummaryByStore"), "Store " + tStore.Tag));
+            // An item with no cost still counts its stock at its price (10 at 5.00).
+            tStore.Item.Cost = null;
+            Assert.Null(tStore.Item.PersistenceManager.SaveChanges().EntitiesWithErrors);
+            Assert.Equal("Store " + tStore.Tag + " ¤0.00 ¤50.00 1.00", Line(Press(tList, "btnInvSummaryByStore"), "Store " + tStore.Tag));
         }
 
         [Fact]

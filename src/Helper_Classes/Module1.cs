@@ -789,8 +789,8 @@ namespace WindowsApplication2.Helper_Classes
                         // The on-hand quantity is cast to long, which cuts off any fractional part
                         // in Quantity. Cost and retail use the full value.
                         qty = qty + (long)storeQty.LocationOHQty.Value;
-                        amount += ((decimal)storeQty.LocationOHQty.Value * storeQty.Inventory.Cost.Value);
-                        retailAmt += ((decimal)storeQty.LocationOHQty.Value * storeQty.Inventory.Price.Value);
+                        amount += ((decimal)storeQty.LocationOHQty.Value * cConvert.ToDecimal(storeQty.Inventory.Cost));
+                        retailAmt += ((decimal)storeQty.LocationOHQty.Value * cConvert.ToDecimal(storeQty.Inventory.Price));
                     }
                     catch {}
                     reportData.Quantity = qty;

@@ -124,17 +124,25 @@ namespace WindowsApplication2.Tests
             ReportTests2.Store tStore = ReportTests2.Start(out tList);
             tStore.Vendor.Company = "Company " + tStore.Tag;
             Assert.Null(tStore.Group.PersistenceManager.SaveChanges().EntitiesWithErrors);
-            // The vendor report lists the vendors of the filter's vendor tab.
-            List<string> tShown = ReportTests2.Press(tList, "buttonRetailVendor", f =>
+            // The vendor report lists the vendors of the filter's vendor tab (all of them).
+            Func<Form, bool> tVendorTab = f =>
             {
                 if (f.GetType().Name != "xFilterForm12c") return false;
                 ((DevExpress.XtraTab.XtraTabControl)Field(f, "mGroup_TC")).SelectedTabPage = (DevExpress.XtraTab.XtraTabPage)Field(f, "tabVendor");
+                ((DevExpress.XtraEditors.SimpleButton)Field(f, "simpleButton5")).PerformClick();
                 return false;
-            });
-            string tLine = ReportTests2.Line(tShown, "Company " + tStore.Tag);
+            };
+            string tLine = ReportTests2.Line(ReportTests2.Press(tList, "buttonRetailVendor", tVendorTab), "Company " + tStore.Tag);
             // 10 on hand at cost 2.00 and price 5.00, each with its share of all vendors' stock
             // (other tests' vendors count too); margin 60%.
             Assert.Matches("^Company " + tStore.Tag + @" 10 [\d.]+% ¤20\.00 [\d.]+% ¤50\.00 [\d.]+% 60\.00%$", tLine);
+            // An item with no cost still counts its stock at its price (another vendor's stock
+            // keeps the cost total above 0).
+            new ReportTests2.Store(tStore.Group.PersistenceManager);
+            tStore.Item.Cost = null;
+            Assert.Null(tStore.Group.PersistenceManager.SaveChanges().EntitiesWithErrors);
+            tLine = ReportTests2.Line(ReportTests2.Press(tList, "buttonRetailVendor", tVendorTab), "Company " + tStore.Tag);
+            Assert.Matches("^Company " + tStore.Tag + @" 10 [\d.]+% ¤0\.00 [\d.]+% ¤50\.00 [\d.]+% 100\.00%$", tLine);
         }
 
         #endregion

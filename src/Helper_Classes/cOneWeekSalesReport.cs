@@ -344,8 +344,8 @@ namespace WindowsApplication2.Helper_Classes
                             // Value is the newest audit quantity times the item's current price,
                             // e.g. 4 units at 2.50 add 10.00; cost uses Inventory.Cost the same
                             // way.
-                            amt = amt + (arrAuditByDate[0].QtyNew * arrAuditByDate[0].InvStoreQuantity.Inventory.Price.Value);
-                            cost = cost + (arrAuditByDate[0].QtyNew * arrAuditByDate[0].InvStoreQuantity.Inventory.Cost.Value);
+                            amt = amt + (arrAuditByDate[0].QtyNew * cConvert.ToDecimal(arrAuditByDate[0].InvStoreQuantity.Inventory.Price));
+                            cost = cost + (arrAuditByDate[0].QtyNew * cConvert.ToDecimal(arrAuditByDate[0].InvStoreQuantity.Inventory.Cost));
                         }
                         catch { }
 
@@ -450,8 +450,8 @@ namespace WindowsApplication2.Helper_Classes
                         try
                         {
                             qty = qty + arrAuditByDate[0].QtyNew;
-                            amt = amt + (arrAuditByDate[0].QtyNew * arrAuditByDate[0].InvStoreQuantity.Inventory.Price.Value);
-                            cost = cost + (arrAuditByDate[0].QtyNew * arrAuditByDate[0].InvStoreQuantity.Inventory.Cost.Value);
+                            amt = amt + (arrAuditByDate[0].QtyNew * cConvert.ToDecimal(arrAuditByDate[0].InvStoreQuantity.Inventory.Price));
+                            cost = cost + (arrAuditByDate[0].QtyNew * cConvert.ToDecimal(arrAuditByDate[0].InvStoreQuantity.Inventory.Cost));
                         }
                         catch { }
 
@@ -583,8 +583,8 @@ namespace WindowsApplication2.Helper_Classes
                         try
                         {
                             qty = qty + arrAuditByDate[0].QtyNew;
-                            amt = amt + (arrAuditByDate[0].QtyNew * arrAuditByDate[0].InvStoreQuantity.Inventory.Price.Value);
-                            cost = cost + (arrAuditByDate[0].QtyNew * arrAuditByDate[0].InvStoreQuantity.Inventory.Cost.Value);
+                            amt = amt + (arrAuditByDate[0].QtyNew * cConvert.ToDecimal(arrAuditByDate[0].InvStoreQuantity.Inventory.Price));
+                            cost = cost + (arrAuditByDate[0].QtyNew * cConvert.ToDecimal(arrAuditByDate[0].InvStoreQuantity.Inventory.Cost));
                         }
                         catch { }
 

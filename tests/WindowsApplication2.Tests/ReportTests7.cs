@@ -87,6 +87,11 @@ namespace WindowsApplication2.Tests
             cOneWeekSalesData tRow = GridRows<cOneWeekSalesData>(tList, "btnOneWeekSales", typeof(xOneWeekSalesReport), "mGridView").Single(r => r.StoreId == tStore.Group.InvGroupId);
             // 3 sold for 15.00; counted 7 at price 5.00 and cost 2.00.
             Assert.Equal("Dept " + tStore.Tag + " 3 15.00 7 35.00 14.00", string.Format("{0} {1:0} {2:0.00} {3:0} {4:0.00} {5:0.00}", tRow.Department, tRow.Quantity, tRow.Amount, tRow.InvQty, tRow.InvAmount, tRow.InvCost));
+            // An item with no price still values the count at its cost.
+            tStore.Item.Price = null;
+            Assert.Null(tPersMgr.SaveChanges().EntitiesWithErrors);
+            tRow = GridRows<cOneWeekSalesData>(tList, "btnOneWeekSales", typeof(xOneWeekSalesReport), "mGridView").Single(r => r.StoreId == tStore.Group.InvGroupId);
+            Assert.Equal("7 0.00 14.00", string.Format("{0:0} {1:0.00} {2:0.00}", tRow.InvQty, tRow.InvAmount, tRow.InvCost));
         }
 
         [Fact]

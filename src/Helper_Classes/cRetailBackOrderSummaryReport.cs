@@ -484,18 +484,18 @@ namespace WindowsApplication2.Helper_Classes
                     decimal extRetail = data.ExtRetail;
 
                     // The accumulations run in order and share one try, so if a nullable value
-                    // such as Cost, QtyDue or Inventory.Price is missing, the additions made
-                    // before it are kept and the later ones are lost for this detail, while
-                    // LineItem has already been counted.
+                    // such as Cost or QtyDue is missing, the additions made before it are kept
+                    // and the later ones are lost for this detail, while LineItem has already
+                    // been counted. An unset Inventory.Price counts as 0.
                     try
                     {
                         lineItem += 1;
                         qty += Convert.ToInt64(pPODetail.QtyDue);
                         cost += pPODetail.Cost.Value;
-                        retail += pPODetail.Inventory.Price.Value;
+                        retail += cConvert.ToDecimal(pPODetail.Inventory.Price);
                         decimal Qty = pPODetail.QtyDue.Value;
                         extCost += Qty * pPODetail.Cost.Value;
-                        decimal Retail = pPODetail.Inventory.Price.Value;
+                        decimal Retail = cConvert.ToDecimal(pPODetail.Inventory.Price);
                         extRetail += Qty * Retail;
 
                     }

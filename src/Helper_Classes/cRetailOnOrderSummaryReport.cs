@@ -468,19 +468,20 @@ namespace WindowsApplication2.Helper_Classes
                     decimal total_ExtCost = data.ExtCost;
                     decimal total_ExtRetail = data.ExtRetail;
 
-                    // If any value is null, the cast throws and every total for this detail is
-                    // dropped, including the line count, even when earlier sums had already been
-                    // added.
+                    // If a value such as Quantity, Cost or ExtCost is null, the cast throws; the
+                    // sums added before it are kept and the later ones are lost for this detail,
+                    // while the line count has already been added. An unset Inventory.Price
+                    // counts as 0.
                     try
                     {
                         total_LineItem = total_LineItem + 1;
                         total_OnOrder = total_OnOrder + Convert.ToInt64(row.Quantity);
                         total_Cost = total_Cost + (decimal)row.Cost;
-                        total_Retail = total_Retail + (decimal)row.Inventory.Price;
+                        total_Retail = total_Retail + cConvert.ToDecimal(row.Inventory.Price);
                         total_ExtCost = total_ExtCost + (decimal)row.ExtCost;
 
                         decimal _tQuantity = (decimal)row.Quantity;
-                        decimal _tPrice = (decimal)row.Inventory.Price;
+                        decimal _tPrice = cConvert.ToDecimal(row.Inventory.Price);
                         // Extended retail is quantity times the current inventory price, for
                         // example 12 units at 4.50 add 54.00. Retail adds the unit price once per
                         // line.

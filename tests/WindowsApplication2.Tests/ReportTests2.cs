@@ -337,10 +337,11 @@ namespace WindowsApplication2.Tests
             Store tStore = Start(out tList);
             Assert.EndsWith("Dept " + tStore.Tag + " 1 1 3 ¤6.00 ¤15.00", Line(Press(tList, "btnBackOrderSummaryReport"), "Dept " + tStore.Tag));
             Assert.EndsWith("Dept " + tStore.Tag + " 1 1 4 ¤8.00 ¤20.00", Line(Press(tList, "buttonOnOrderSummaryReport"), "Dept " + tStore.Tag));
-            // A due line whose item has no price still adds its cost (3 at 2.00).
+            // A due or ordered line whose item has no price still adds its cost (3 and 4 at 2.00).
             tStore.Item.Price = null;
             Assert.Null(tStore.Item.PersistenceManager.SaveChanges().EntitiesWithErrors);
             Assert.EndsWith("Dept " + tStore.Tag + " 1 1 3 ¤6.00 ¤0.00", Line(Press(tList, "btnBackOrderSummaryReport"), "Dept " + tStore.Tag));
+            Assert.EndsWith("Dept " + tStore.Tag + " 1 1 4 ¤8.00 ¤0.00", Line(Press(tList, "buttonOnOrderSummaryReport"), "Dept " + tStore.Tag));
         }
 
         [Fact]

@@ -149,11 +149,11 @@ namespace WindowsApplication2
             // Only edits to the Quantity data field are written back; other cells are ignored.
             if (e.DataField == fieldQuantity)
             {
-                ChangeCellValueIsCreate(e, Helper_Classes.cConvert.ToByte(e.Editor.EditValue));
+                ChangeCellValueIsCreate(e, Helper_Classes.cConvert.ToDecimal(e.Editor.EditValue));
             }
         }
 
-        private void ChangeCellValueIsCreate(DevExpress.XtraPivotGrid.EditValueChangedEventArgs e, byte newValue)
+        private void ChangeCellValueIsCreate(DevExpress.XtraPivotGrid.EditValueChangedEventArgs e, decimal newValue)
         {
             // A cell can cover several source records that share a size and attribute. Each record
             // gets the same value, so with two such records, entering 3 makes the summed cell show

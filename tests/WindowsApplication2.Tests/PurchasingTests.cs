@@ -240,9 +240,9 @@ namespace WindowsApplication2.Tests
 
         /// <summary>
         /// Opens the "Receive Against PO" page working at pStore, picks pHeader and answers the
-        /// receiving window with pSteps; returns the texts shown.
+        /// receiving window with pSteps (and, when given, the windows it opens with pAnswer); returns the texts shown.
         /// </summary>
-        protected static List<string> ReceiveAgainstPO(PersistenceManager pPersMgr, CompanyLocation pStore, POHeader pHeader, Action<Form> pSteps, DialogResult pResult = DialogResult.OK)
+        protected static List<string> ReceiveAgainstPO(PersistenceManager pPersMgr, CompanyLocation pStore, POHeader pHeader, Action<Form> pSteps, DialogResult pResult = DialogResult.OK, Func<Form, bool> pAnswer = null)
         {
             WorkAt(pStore);
             cReceivingFormTabPage aPage = new cReceivingFormTabPage(pPersMgr);
@@ -250,7 +250,7 @@ namespace WindowsApplication2.Tests
             aPage.LoadForm();
             xReceivingForm aList = aPage.Controls.OfType<xReceivingForm>().Single();
             FocusRow(aList, "mPOHeaderGV", ((IEnumerable<POHeader>)Field<object>(aList, "mPOHeader")).Single(h => h.Id == pHeader.Id));
-            List<string> aShown = Answer(() => Click(aList, "mReceiveButton"), f => f is xReceivingEditForm && Later(f, () => pSteps(f)), pResult);
+            List<string> aShown = Answer(() => Click(aList, "mReceiveButton"), f => f is xReceivingEditForm ? Later(f, () => pSteps(f)) : pAnswer != null && pAnswer(f), pResult);
             aMain.Close();
             return aShown;
         }

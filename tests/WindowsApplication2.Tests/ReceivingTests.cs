@@ -59,6 +59,32 @@ namespace WindowsApplication2.Tests
         }
 
         [Fact]
+        public void ReceivingAStyleItemPutsTheQuantityGivenToItsSizeOnHand()
+        {
+            PersistenceManager aPersMgr = Start();
+            Shop aShop = new Shop(aPersMgr);
+            // The ordered item is a style with one size; 300 of it come in.
+            aShop.Item.IsStyleMainItem = true;
+            Inventory aSize = Inventory.Create(aPersMgr, "Size " + aShop.Tag, "Z" + aShop.Tag, TestDatabase.CompanyCode, 0, false, 0);
+            aSize.StyleParentItemNum = aShop.Item.ItemNum;
+            InvStoreQuantity.Create(aPersMgr, aShop.StoreA.LocationId, aShop.StoreA.InvGroupId.Value, aSize.ItemNum, 0, TestDatabase.CompanyCode, 0, 0, true).OnOrderQty = 0;
+            POHeader aHeader = aShop.MakePO(aPersMgr, 300);
+            ReceiveAgainstPO(aPersMgr, aShop.StoreA, aHeader, f => { EnterReceiveQty(f, 300m); Click(f, "mAcceptButton"); Click(f, "mCloseButton"); }, DialogResult.OK,
+                f => f is xReceiveStyleItem && Later(f, () =>
+                {
+                    // The style window's size cell takes the quantity as typed.
+                    DataGridView aGrid = Controls(f).OfType<DataGridView>().Single();
+                    aGrid.CurrentCell = aGrid[aGrid.Columns.Cast<DataGridViewColumn>().First(c => !c.ReadOnly).Index, 0];
+                    aGrid.BeginEdit(true);
+                    aGrid.EditingControl.Text = "300";
+                    aGrid.EndEdit();
+                    Click(f, "mContinueButton");
+                }));
+
+            Assert.Equal(new int?[] { 300 }, aShop.Fresh<ReceivingDetail>("ItemNum", aSize.ItemNum).Select(d => d.Quantity));
+        }
+
+        [Fact]
         public void ReceivingPartOfAnOrderAndClosingItTakesWhatIsStillDueOnEveryLineOffOrder()
         {
             PersistenceManager aPersMgr = Start();

@@ -257,24 +257,24 @@ namespace WindowsApplication2
 
             foreach (TransferHeader iHeader in this.mTransferHeaders)
             {
-                lTransferDetails = new EntityList<TransferDetail>();
-                lQuery = new RdbQuery(typeof(TransferDetail));
-                lQuery.AddClause("TransferId", EntityQueryOp.EQ, iHeader.TransferId);
-                lQuery.AddClause("ItemNum", EntityQueryOp.EQ,mMainItem.ItemNum);
-                // CacheOnly reads only entities already in the PersistenceManager cache. Details
-                // that were never fetched are not found here, and lQty stays 0.
-                lTransferDetails.ReplaceRange(mPersMgr.GetEntities<TransferDetail>(lQuery, QueryStrategy.CacheOnly));
-                lQty = 0;
-                if (lTransferDetails.Count >0)
-                {
-                    // Only the first matching detail's quantity is used.
-                    lQty = cConvert.ToDecimal(lTransferDetails[0].Quantity);
-                }
-
                 // Adds one row per header and variant pair, so 2 headers and 3 variants give 6
-                // rows. Every variant row of a header carries the same quantity.
+                // rows. Each row carries the header's quantity of that variant.
                 foreach (Inventory iInventory in this.mInventory)
                 {
+                    lTransferDetails = new EntityList<TransferDetail>();
+                    lQuery = new RdbQuery(typeof(TransferDetail));
+                    lQuery.AddClause("TransferId", EntityQueryOp.EQ, iHeader.TransferId);
+                    lQuery.AddClause("ItemNum", EntityQueryOp.EQ, iInventory.ItemNum);
+                    // CacheOnly reads only entities already in the PersistenceManager cache. Details
+                    // that were never fetched are not found here, and lQty stays 0.
+                    lTransferDetails.ReplaceRange(mPersMgr.GetEntities<TransferDetail>(lQuery, QueryStrategy.CacheOnly));
+                    lQty = 0;
+                    if (lTransferDetails.Count >0)
+                    {
+                        // Only the first matching detail's quantity is used.
+                        lQty = cConvert.ToDecimal(lTransferDetails[0].Quantity);
+                    }
+
                     lInvStyleTransfer = new cInvStyleTransfer(iInventory, iHeader.InvGroup_1, lQty);                    
                     mInvStyleTransfer.Add(lInvStyleTransfer);
                 }

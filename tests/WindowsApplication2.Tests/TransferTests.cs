@@ -214,6 +214,33 @@ namespace WindowsApplication2.Tests
         }
 
         [Fact]
+        public void StyleTransferGridShowsEachSizesQuantityInTheTransfer()
+        {
+            PersistenceManager aPersMgr = Start();
+            Shop aShop = new Shop(aPersMgr);
+            // The item is a style with two sizes; a transfer from store A to B holds 2 of one and 5 of the other.
+            aShop.Item.IsStyleMainItem = true;
+            List<Inventory> aSizes = new[] { "1", "2" }.Select(n => Inventory.Create(aPersMgr, "Size " + n + aShop.Tag, "Z" + n + aShop.Tag, TestDatabase.CompanyCode, 0, false, 0)).ToList();
+            Assert.Null(aPersMgr.SaveChanges().EntitiesWithErrors);
+            TransferHeader aHeader = TransferHeader.Create(aPersMgr, aShop.StoreA.LocationId, TestDatabase.CompanyCode, 0, aShop.StoreA.InvGroupId.Value, aShop.StoreB.InvGroupId.Value);
+            for (int i = 0; i < 2; i++)
+            {
+                aSizes[i].StyleParentItemNum = aShop.Item.ItemNum;
+                TransferDetail.Create(aPersMgr, TestDatabase.CompanyCode, aSizes[i].ItemNum, 2 + 3 * i).TransferId = aHeader.TransferId;
+            }
+            Assert.Null(aPersMgr.SaveChanges().EntitiesWithErrors);
+
+            List<decimal> aQtys = null;
+            Answer(() => xReceiveStyleItemTransfer.ShowForm(aPersMgr, new EntityList<TransferHeader> { aHeader }, aShop.Item), f => Later(f, () =>
+            {
+                aQtys = ((List<cInvStyleTransfer>)Field(f, "mInvStyleTransfer")).OrderBy(r => r.ItemNum).Select(r => r.Quantity).ToList();
+                f.Close();
+            }));
+
+            Assert.Equal(new[] { 2m, 5m }, aQtys);
+        }
+
+        [Fact]
         public void ReviewedReturnSavedAgainLeavesTheStockAndAsksBeforePrinting()
         {
             PersistenceManager aPersMgr = Start();

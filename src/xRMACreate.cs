@@ -213,7 +213,8 @@ namespace WindowsApplication2 {
                 }
             }
 
-            SaveAllChanges();
+            // A failed save has been shown; the form stays open, to save again or close.
+            if (!SaveAllChanges()) return;
 
             // Print RMA
             if (isCreate) xrRMAPrintout.PrintReport(bHeader, mRMADetail);
@@ -252,7 +253,11 @@ namespace WindowsApplication2 {
         #endregion
 
         #region Save Methods
-        void SaveAllChanges() {
+        /// <summary>
+        /// Returns false when the database refused the save; the failure has been shown.
+        /// </summary>
+        bool SaveAllChanges() {
+            bool saved = true;
             xMainForm.timerControlStop = true;
 
             if (mPersMgr.HasChanges()) {
@@ -261,7 +266,7 @@ namespace WindowsApplication2 {
                     if (CompanySettings.Default.isDemoVersion) {
                         mPersMgr.BeginCheckpoint();
                         xMainForm.timerControlStart = true;
-                        return;
+                        return saved;
                     }
 
                     try {
@@ -271,11 +276,13 @@ namespace WindowsApplication2 {
                         mPersMgr.SaveChanges(mInvQty);
 
                         SaveResult result = mPersMgr.SaveChanges(mRMADetail);
-                        // Entity errors are only traced, not shown to the user.
+                        // Entity errors are traced and shown to the user.
                         if (result.EntitiesWithErrors != null) {
                             if (result.EntitiesWithErrors.Count > 0) {
                                 string EntitiesWithErrors = "Errors in entities. Error count: " + result.EntitiesWithErrors.Count.ToString();
                                 IdeaBlade.Util.TraceFns.WriteLineIf(true, EntitiesWithErrors);
+                                XtraMessageBox.Show("Errors saving changes to database: \n\n" + EntitiesWithErrors);
+                                saved = false;
                             }
                         }
                     }
@@ -289,6 +296,7 @@ namespace WindowsApplication2 {
                         else {
                             XtraMessageBox.Show("Errors saving changes to database: \n\n" + ex.SaveResult.Exception.ToString());
                         }
+                        saved = false;
                     }
                     catch (Exception exp) {
                         IdeaBlade.Util.TraceFns.WriteLineIf(CompanySettings.Default.DebugLog, "Exception when saving: " + exp.Message + "\n----------" + exp.StackTrace);
@@ -301,6 +309,7 @@ namespace WindowsApplication2 {
             }
 
             xMainForm.timerControlStart = true;
+            return saved;
         }
         #endregion
 

@@ -203,6 +203,8 @@ namespace WindowsApplication2.Helper_Classes
             ItemNum = pInventory.ItemNum;
             StyleParentItemNum = cConvert.ToInt64(pInventory.StyleParentItemNum);
             Description = pInventory.Description;
+            Size = pInventory.Size;
+            Attribute = pInventory.Attribute;
         }
 
         public Inventory Inventory { get; set; }
@@ -212,6 +214,10 @@ namespace WindowsApplication2.Helper_Classes
         public long StyleParentItemNum { get; set; }
 
         public string Description { get; set; }
+
+        public string Size { get; set; }
+
+        public string Attribute { get; set; }
 
         public decimal Cost { get; set; }
 
@@ -241,6 +247,8 @@ namespace WindowsApplication2.Helper_Classes
             InvGroup = pInvGroup;
             ItemNum = pInventory.ItemNum;
             Description = pInventory.Description;
+            Size = pInventory.Size;
+            Attribute = pInventory.Attribute;
             StoreName = pInvGroup == null ? "" : pInvGroup.DisplayName;
             Quantity = pQuantity;
         }
@@ -252,6 +260,10 @@ namespace WindowsApplication2.Helper_Classes
         public long ItemNum { get; set; }
 
         public string Description { get; set; }
+
+        public string Size { get; set; }
+
+        public string Attribute { get; set; }
 
         public string StoreName { get; set; }
 

@@ -63,25 +63,33 @@ namespace WindowsApplication2.Tests
         {
             PersistenceManager aPersMgr = Start();
             Shop aShop = new Shop(aPersMgr);
-            // The ordered item is a style with one size; 300 of it come in.
+            // The ordered item is a style with two sizes, S and M; 300 of size M come in.
             aShop.Item.IsStyleMainItem = true;
-            Inventory aSize = Inventory.Create(aPersMgr, "Size " + aShop.Tag, "Z" + aShop.Tag, TestDatabase.CompanyCode, 0, false, 0);
-            aSize.StyleParentItemNum = aShop.Item.ItemNum;
-            InvStoreQuantity.Create(aPersMgr, aShop.StoreA.LocationId, aShop.StoreA.InvGroupId.Value, aSize.ItemNum, 0, TestDatabase.CompanyCode, 0, 0, true).OnOrderQty = 0;
+            List<Inventory> aSizes = new List<Inventory>();
+            foreach (string n in new[] { "S", "M" })
+            {
+                Inventory aSize = Inventory.Create(aPersMgr, "Size " + n + aShop.Tag, "Z" + n + aShop.Tag, TestDatabase.CompanyCode, 0, false, 0);
+                aSize.StyleParentItemNum = aShop.Item.ItemNum;
+                aSize.Size = n;
+                InvStoreQuantity.Create(aPersMgr, aShop.StoreA.LocationId, aShop.StoreA.InvGroupId.Value, aSize.ItemNum, 0, TestDatabase.CompanyCode, 0, 0, true).OnOrderQty = 0;
+                aSizes.Add(aSize);
+            }
             POHeader aHeader = aShop.MakePO(aPersMgr, 300);
             ReceiveAgainstPO(aPersMgr, aShop.StoreA, aHeader, f => { EnterReceiveQty(f, 300m); Click(f, "mAcceptButton"); Click(f, "mCloseButton"); }, DialogResult.OK,
                 f => f is xReceiveStyleItem && Later(f, () =>
                 {
-                    // The style window's size cell takes the quantity as typed.
+                    // The style window's cell of size M takes the quantity as typed.
                     DataGridView aGrid = Controls(f).OfType<DataGridView>().Single();
-                    aGrid.CurrentCell = aGrid[aGrid.Columns.Cast<DataGridViewColumn>().First(c => !c.ReadOnly).Index, 0];
+                    aGrid.CurrentCell = aGrid[aGrid.Columns.Cast<DataGridViewColumn>().First(c => !c.ReadOnly).Index,
+                        aGrid.Rows.Cast<DataGridViewRow>().Single(r => Equals(r.Cells[0].Value, "M")).Index];
                     aGrid.BeginEdit(true);
                     aGrid.EditingControl.Text = "300";
                     aGrid.EndEdit();
                     Click(f, "mContinueButton");
                 }));
 
-            Assert.Equal(new int?[] { 300 }, aShop.Fresh<ReceivingDetail>("ItemNum", aSize.ItemNum).Select(d => d.Quantity));
+            Assert.Empty(aShop.Fresh<ReceivingDetail>("ItemNum", aSizes[0].ItemNum));
+            Assert.Equal(new int?[] { 300 }, aShop.Fresh<ReceivingDetail>("ItemNum", aSizes[1].ItemNum).Select(d => d.Quantity));
         }
 
         [Fact]

@@ -218,26 +218,32 @@ namespace WindowsApplication2.Tests
         {
             PersistenceManager aPersMgr = Start();
             Shop aShop = new Shop(aPersMgr);
-            // The item is a style with two sizes; a transfer from store A to B holds 2 of one and 5 of the other.
+            // The item is a style with two sizes, S and M; a transfer from store A to B holds 2 of S and 5 of M.
             aShop.Item.IsStyleMainItem = true;
-            List<Inventory> aSizes = new[] { "1", "2" }.Select(n => Inventory.Create(aPersMgr, "Size " + n + aShop.Tag, "Z" + n + aShop.Tag, TestDatabase.CompanyCode, 0, false, 0)).ToList();
+            string[] aNames = { "S", "M" };
+            List<Inventory> aSizes = aNames.Select(n => Inventory.Create(aPersMgr, "Size " + n + aShop.Tag, "Z" + n + aShop.Tag, TestDatabase.CompanyCode, 0, false, 0)).ToList();
             Assert.Null(aPersMgr.SaveChanges().EntitiesWithErrors);
             TransferHeader aHeader = TransferHeader.Create(aPersMgr, aShop.StoreA.LocationId, TestDatabase.CompanyCode, 0, aShop.StoreA.InvGroupId.Value, aShop.StoreB.InvGroupId.Value);
             for (int i = 0; i < 2; i++)
             {
                 aSizes[i].StyleParentItemNum = aShop.Item.ItemNum;
+                aSizes[i].Size = aNames[i];
                 TransferDetail.Create(aPersMgr, TestDatabase.CompanyCode, aSizes[i].ItemNum, 2 + 3 * i).TransferId = aHeader.TransferId;
             }
             Assert.Null(aPersMgr.SaveChanges().EntitiesWithErrors);
 
             List<decimal> aQtys = null;
+            List<string> aRows = null;
             Answer(() => xReceiveStyleItemTransfer.ShowForm(aPersMgr, new EntityList<TransferHeader> { aHeader }, aShop.Item), f => Later(f, () =>
             {
                 aQtys = ((List<cInvStyleTransfer>)Field(f, "mInvStyleTransfer")).OrderBy(r => r.ItemNum).Select(r => r.Quantity).ToList();
+                // Each size has its own row of the grid (size, its quantity, the row total).
+                aRows = Controls(f).OfType<DataGridView>().Single().Rows.Cast<DataGridViewRow>().Select(r => string.Join(" ", r.Cells.Cast<DataGridViewCell>().Select(c => c.Value))).ToList();
                 f.Close();
             }));
 
             Assert.Equal(new[] { 2m, 5m }, aQtys);
+            Assert.Equal(new[] { "M 5 5", "S 2 2", "Grand Total 7 7" }, aRows);
         }
 
         [Fact]

@@ -447,7 +447,16 @@ namespace WindowsApplication2
                     ProcessDetail(detail);
                 }
 
-                SaveAllChanges();
+                // A failed save has been shown; the receipt is taken back as on an error below,
+                // and the form stays open, to receive again or close. The stock rows are taken
+                // back from a copy, as taking back a new row also takes it out of mInvQty.
+                if (!SaveAllChanges())
+                {
+                    bHeader.IsReceived = false;
+                    foreach (InvStoreQuantity qty in new List<InvStoreQuantity>(mInvQty)) qty.RejectChanges();
+                    mInvQty.Clear();
+                    return;
+                }
                 this.Close();
 
             }
@@ -499,8 +508,12 @@ namespace WindowsApplication2
 
          }
 
-        private void SaveAllChanges()
+        /// <summary>
+        /// Returns false when the database refused the save; the failure has been shown.
+        /// </summary>
+        private bool SaveAllChanges()
         {
+            bool saved = true;
             // The main form's timer is stopped while changes are written.
             xMainForm.timerControlStop = true;
             if (mPersMgr.HasChanges())
@@ -514,7 +527,7 @@ namespace WindowsApplication2
                     {
                         mPersMgr.BeginCheckpoint();
                         xMainForm.timerControlStart = true;
-                        return;
+                        return saved;
                     }
 
                     try
@@ -532,6 +545,8 @@ namespace WindowsApplication2
                             {
                                 string msg = "Errors in entities. Error count: " + result.EntitiesWithErrors.Count.ToString();
                                 TraceFns.WriteLineIf(true, msg);
+                                XtraMessageBox.Show("Errors saving changes to database: \n\n" + msg);
+                                saved = false;
                             }
                         }
                         else
@@ -552,6 +567,7 @@ namespace WindowsApplication2
                         {
                             XtraMessageBox.Show("Errors saving changes to database: \n\n" + ex.SaveResult.Exception.ToString());
                         }
+                        saved = false;
                     }
                     catch (Exception ex)
                     {
@@ -570,6 +586,7 @@ namespace WindowsApplication2
             {
             }
             xMainForm.timerControlStart = true;
+            return saved;
         }
     }
 }

@@ -132,15 +132,7 @@ namespace WindowsApplication2.Tests
             PersistenceManager tPersMgr = tStore.Item.PersistenceManager;
             Customer tCustomer = AddCustomer(tPersMgr, tStore);
             // A sales order of last month, outside today's range, adds nothing to the orders column.
-            SOHeader tOrder = tPersMgr.CreateEntity<SOHeader>();
-            tOrder.Id = ReportTests2.Store.Temp();
-            tOrder.CompanyCode = TestDatabase.CompanyCode;
-            tOrder.LocationId = tStore.Location.LocationId;
-            tOrder.CustomerCode = tCustomer.CustomerCode;
-            tOrder.OrderDate = DateTime.Now.AddMonths(-1);
-            tOrder.Total = 50m;
-            tOrder.AddToManager();
-            Assert.Null(tPersMgr.SaveChanges().EntitiesWithErrors);
+            SetupTests.Add<SOHeader>(tPersMgr, SOHeaderDataRow.IdEntityColumn, o => { o.CompanyCode = TestDatabase.CompanyCode; o.LocationId = tStore.Location.LocationId; o.CustomerCode = tCustomer.CustomerCode; o.OrderDate = DateTime.Now.AddMonths(-1); o.Total = 50m; });
             // A negative threshold lists every customer, still with its receipts' total.
             CompanySettings.Default.mFilterCustSales = -1;
             Assert.EndsWith("Cust" + tStore.Tag + " Ann 21.00 0.00", ReportTests2.PlainLine(ReportTests2.Press(tList, "mCustBySalesHistory_BE"), "C" + tStore.Tag + " "));

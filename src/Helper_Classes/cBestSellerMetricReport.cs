@@ -89,9 +89,8 @@ namespace WindowsApplication2.Helper_Classes
         }
 
         /// <summary>
-        /// Returns the shared static result. If the run throws, the exception is swallowed and
-        /// whatever an earlier run left there is returned, which is null before any run has
-        /// completed.
+        /// Returns the shared static result, as this run has just published it. If the run throws,
+        /// the exception goes on to the caller and nothing is returned.
         /// </summary>
         public static List<cBestSellerMetricData> RunReportBackground(PersistenceManager pPersMgr, bool isGroupByStore)
         {
@@ -227,6 +226,7 @@ namespace WindowsApplication2.Helper_Classes
             }
             catch (Exception)
             {
+                throw;
             }
         }
         /// <summary>

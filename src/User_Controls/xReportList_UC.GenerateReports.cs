@@ -451,8 +451,13 @@ namespace WindowsApplication2.User_Controls
             progressStringLabel2.Visible = false;
             btnBestSellerMetric.Enabled = true;
             btnBestSellerMetricByStore.Enabled = true;
-            // Unlike the 52-week handler, this result is never tested for null before Count is
-            // read.
+            // A failed run has no result: its error is shown instead of a report. A finished run
+            // always returns its own list, so Count is read without a null test.
+            if (e.Error != null)
+            {
+                XtraMessageBox.Show("The report could not be run: " + e.Error.Message);
+                return;
+            }
             List<cBestSellerMetricData> results = (List<cBestSellerMetricData>)e.Result;
 
             // The same result list goes to the per-store layout or to the combined layout,

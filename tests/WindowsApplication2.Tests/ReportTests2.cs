@@ -315,6 +315,20 @@ namespace WindowsApplication2.Tests
             xReportList_UC tList;
             Store tStore = Start(out tList);
             Assert.EndsWith("S" + tStore.Tag + " Item " + tStore.Tag + " 3 13 10 2.00 5.00 6.00 15.00 60.00% 0 23.08", Line(Press(tList, "btnBestSellerMetric"), "Item " + tStore.Tag));
+            // A sale line rung up with no item stops the run: its failure is shown, not the last run's report.
+            ReceiptDetail tLine = tStore.Item.PersistenceManager.GetEntities<ReceiptDetail>(QueryStrategy.CacheOnly).Single(d => d.LocationId == tStore.Location.LocationId);
+            tLine.ItemNum = null;
+            Assert.Null(tStore.Item.PersistenceManager.SaveChanges().EntitiesWithErrors);
+            try
+            {
+                List<string> tShown = Press(tList, "btnBestSellerMetric");
+                Assert.True(tShown.Any(t => t.StartsWith("The report could not be run")) && !tShown.Any(t => t.Contains("Item " + tStore.Tag)), string.Join("\n", tShown));
+            }
+            finally
+            {
+                tLine.ItemNum = tStore.Item.ItemNum;
+                Assert.Null(tStore.Item.PersistenceManager.SaveChanges().EntitiesWithErrors);
+            }
         }
 
         #endregion

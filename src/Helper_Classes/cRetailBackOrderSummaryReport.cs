@@ -220,12 +220,11 @@ namespace WindowsApplication2.Helper_Classes
             {
                 ArrayList aStyles = FilterSettings.Default.StyleDescription;
                 ArrayList aStyleNames = new ArrayList();
-                foreach (Inventory pStyle in aStyles)
+                foreach (string pStyle in aStyles)
                 {
-                    aStyleNames.Add(pStyle.StyleDescription);
+                    aStyleNames.Add(pStyle);
                     data = new cRetailBackOrderSummaryData();
-                    data.SummaryName = pStyle.StyleDescription;
-                    data.StyleNo = pStyle.Sku;
+                    data.SummaryName = pStyle;
                     mReportData.Add(data);
                 }
 

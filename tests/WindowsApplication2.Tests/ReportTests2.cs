@@ -356,6 +356,15 @@ namespace WindowsApplication2.Tests
             Assert.Null(tStore.Item.PersistenceManager.SaveChanges().EntitiesWithErrors);
             Assert.EndsWith("Dept " + tStore.Tag + " 1 1 3 ¤6.00 ¤0.00", Line(Press(tList, "btnBackOrderSummaryReport"), "Dept " + tStore.Tag));
             Assert.EndsWith("Dept " + tStore.Tag + " 1 1 4 ¤8.00 ¤0.00", Line(Press(tList, "buttonOnOrderSummaryReport"), "Dept " + tStore.Tag));
+            // Grouped by style (the filter's fourth choice), the item being its style's main item.
+            tStore.Item.IsStyleMainItem = true;
+            Assert.Null(tStore.Item.PersistenceManager.SaveChanges().EntitiesWithErrors);
+            Func<Form, bool> tByStyle = f =>
+            {
+                if (f is Filter_Forms.xFilterForm12d) ((DevExpress.XtraEditors.ComboBoxEdit)Dialogs.Field(f, "mGroup_CBE")).SelectedIndex = 3;
+                return false;
+            };
+            Assert.EndsWith("Style " + tStore.Tag + " 1 1 3 ¤6.00 ¤0.00", Line(Press(tList, "btnBackOrderSummaryReport", tByStyle), "Style " + tStore.Tag));
         }
 
         [Fact]

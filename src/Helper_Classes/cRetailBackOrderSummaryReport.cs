@@ -444,7 +444,7 @@ namespace WindowsApplication2.Helper_Classes
                 else if (filterBy == "Vendor")
                     predicate = (cRetailBackOrderSummaryData pData) => pData.SummaryCode.Equals(pPODetail.Inventory.VendorCode);
                 else if (filterBy == "Style")
-                    predicate = (cRetailBackOrderSummaryData pData) => pData.SummaryName.Equals(pPODetail.Inventory.StyleDescription.Trim());
+                    predicate = (cRetailBackOrderSummaryData pData) => pData.SummaryName.Equals(pPODetail.Inventory.StyleDescription);
                 else if (filterBy == "Status")
                     predicate = (cRetailBackOrderSummaryData pData) =>
                         {
@@ -583,8 +583,6 @@ namespace WindowsApplication2.Helper_Classes
                 }
                 else if (filterBy == "Style")
                 {
-                    // This comparison is untrimmed, unlike the totals above, so the PO count and
-                    // the totals can differ for descriptions with surrounding spaces.
                     findPDetail = (PODetail pData) => aData.SummaryName.Equals(pData.Inventory.StyleDescription);
                     lPODetail = mPODetail.FindAll(findPDetail);
                     lPONoString = new List<string>();

@@ -365,6 +365,10 @@ namespace WindowsApplication2.Tests
                 return false;
             };
             Assert.EndsWith("Style " + tStore.Tag + " 1 1 3 ¤6.00 ¤0.00", Line(Press(tList, "btnBackOrderSummaryReport", tByStyle), "Style " + tStore.Tag));
+            // A style description typed with a trailing space still gets its totals.
+            tStore.Item.StyleDescription = "Style " + tStore.Tag + " ";
+            Assert.Null(tStore.Item.PersistenceManager.SaveChanges().EntitiesWithErrors);
+            Assert.EndsWith("Style " + tStore.Tag + " 1 1 3 ¤6.00 ¤0.00", Line(Press(tList, "btnBackOrderSummaryReport", tByStyle), "Style " + tStore.Tag));
         }
 
         [Fact]

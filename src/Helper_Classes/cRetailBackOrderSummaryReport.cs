@@ -444,7 +444,7 @@ namespace WindowsApplication2.Helper_Classes
                 else if (filterBy == "Vendor")
                     predicate = (cRetailBackOrderSummaryData pData) => pData.SummaryCode.Equals(pPODetail.Inventory.VendorCode);
                 else if (filterBy == "Style")
-                    predicate = (cRetailBackOrderSummaryData pData) => pData.SummaryName.Equals(pPODetail.Inventory.StyleDescription);
+                    predicate = (cRetailBackOrderSummaryData pData) => string.Equals(pData.SummaryName, pPODetail.Inventory.StyleDescription);
                 else if (filterBy == "Status")
                     predicate = (cRetailBackOrderSummaryData pData) =>
                         {
@@ -583,7 +583,7 @@ namespace WindowsApplication2.Helper_Classes
                 }
                 else if (filterBy == "Style")
                 {
-                    findPDetail = (PODetail pData) => aData.SummaryName.Equals(pData.Inventory.StyleDescription);
+                    findPDetail = (PODetail pData) => string.Equals(aData.SummaryName, pData.Inventory.StyleDescription);
                     lPODetail = mPODetail.FindAll(findPDetail);
                     lPONoString = new List<string>();
                     if (lPODetail.Count > 0)

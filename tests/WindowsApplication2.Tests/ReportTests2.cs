@@ -369,6 +369,12 @@ namespace WindowsApplication2.Tests
             tStore.Item.StyleDescription = "Style " + tStore.Tag + " ";
             Assert.Null(tStore.Item.PersistenceManager.SaveChanges().EntitiesWithErrors);
             Assert.EndsWith("Style " + tStore.Tag + " 1 1 3 ¤6.00 ¤0.00", Line(Press(tList, "btnBackOrderSummaryReport", tByStyle), "Style " + tStore.Tag));
+            // Another style item on back order with no style description (the item editor sets none) gets a nameless line of its own.
+            Store tBare = new Store(tStore.Item.PersistenceManager);
+            tBare.Item.IsStyleMainItem = true;
+            tBare.Item.StyleDescription = null;
+            Assert.Null(tStore.Item.PersistenceManager.SaveChanges().EntitiesWithErrors);
+            Assert.EndsWith("Style " + tStore.Tag + " 1 1 3 ¤6.00 ¤0.00", Line(Press(tList, "btnBackOrderSummaryReport", tByStyle), "Style " + tStore.Tag));
         }
 
         [Fact]

@@ -36,7 +36,7 @@ namespace WindowsApplication2.Helper_Classes
         decimal extCost = 0.00M;
         decimal extRetail = 0.00M;
         /// <summary>
-        /// Backing field for StyleNo, which is set only when grouping by style.
+        /// Backing field for StyleNo, which the report leaves unset.
         /// </summary>
         string vs;
         int pOCount = 0;

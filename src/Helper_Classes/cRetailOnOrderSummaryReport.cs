@@ -178,12 +178,11 @@ namespace WindowsApplication2.Helper_Classes
             {
                 ArrayList styleList = FilterSettings.Default.StyleDescription;
                 ArrayList aStyles = new ArrayList();
-                foreach (Inventory style in styleList)
+                foreach (string style in styleList)
                 {
-                    aStyles.Add(style.StyleDescription);
+                    aStyles.Add(style);
                     cRetailOnOrderSummaryData data = new cRetailOnOrderSummaryData();
-                    data.SummaryName = style.StyleDescription;
-                    data.StyleNo = style.Sku;
+                    data.SummaryName = style;
                     mReportData.Add(data);
                 }
 
@@ -425,7 +424,7 @@ namespace WindowsApplication2.Helper_Classes
                 {
                     pred = delegate(cRetailOnOrderSummaryData pData)
                     {
-                        return (pData.SummaryName.Equals(row.Inventory.StyleDescription));
+                        return (string.Equals(pData.SummaryName, row.Inventory.StyleDescription));
                     };
                 }
                 else if (filterBy == "Status")
@@ -532,7 +531,7 @@ namespace WindowsApplication2.Helper_Classes
                 {
                     predPO = delegate(PODetail pData)
                     {
-                        return (data.SummaryName.Equals(pData.Inventory.StyleDescription));
+                        return (string.Equals(data.SummaryName, pData.Inventory.StyleDescription));
                     };
                 }
                 else if (filterBy == "Status")

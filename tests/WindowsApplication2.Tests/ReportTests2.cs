@@ -365,16 +365,19 @@ namespace WindowsApplication2.Tests
                 return false;
             };
             Assert.EndsWith("Style " + tStore.Tag + " 1 1 3 ¤6.00 ¤0.00", Line(Press(tList, "btnBackOrderSummaryReport", tByStyle), "Style " + tStore.Tag));
+            Assert.EndsWith("Style " + tStore.Tag + " 1 1 4 ¤8.00 ¤0.00", Line(Press(tList, "buttonOnOrderSummaryReport", tByStyle), "Style " + tStore.Tag));
             // A style description typed with a trailing space still gets its totals.
             tStore.Item.StyleDescription = "Style " + tStore.Tag + " ";
             Assert.Null(tStore.Item.PersistenceManager.SaveChanges().EntitiesWithErrors);
             Assert.EndsWith("Style " + tStore.Tag + " 1 1 3 ¤6.00 ¤0.00", Line(Press(tList, "btnBackOrderSummaryReport", tByStyle), "Style " + tStore.Tag));
-            // Another style item on back order with no style description (the item editor sets none) gets a nameless line of its own.
+            Assert.EndsWith("Style " + tStore.Tag + " 1 1 4 ¤8.00 ¤0.00", Line(Press(tList, "buttonOnOrderSummaryReport", tByStyle), "Style " + tStore.Tag));
+            // Another style item on order with no style description (the item editor sets none) gets a nameless line of its own.
             Store tBare = new Store(tStore.Item.PersistenceManager);
             tBare.Item.IsStyleMainItem = true;
             tBare.Item.StyleDescription = null;
             Assert.Null(tStore.Item.PersistenceManager.SaveChanges().EntitiesWithErrors);
             Assert.EndsWith("Style " + tStore.Tag + " 1 1 3 ¤6.00 ¤0.00", Line(Press(tList, "btnBackOrderSummaryReport", tByStyle), "Style " + tStore.Tag));
+            Assert.EndsWith("Style " + tStore.Tag + " 1 1 4 ¤8.00 ¤0.00", Line(Press(tList, "buttonOnOrderSummaryReport", tByStyle), "Style " + tStore.Tag));
         }
 
         [Fact]

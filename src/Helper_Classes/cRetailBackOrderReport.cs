@@ -224,9 +224,9 @@ namespace WindowsApplication2.Helper_Classes
 
                 lstStyle = WindowsApplication2.Settings.FilterSettings.Default.StyleDescription;
                 ArrayList aStyles = new ArrayList();
-                foreach (Inventory Inv in lstStyle)
+                foreach (string style in lstStyle)
                 {
-                    aStyles.Add(Inv.StyleDescription);
+                    aStyles.Add(style);
                 }
 
                 // Make a predicate
@@ -234,10 +234,7 @@ namespace WindowsApplication2.Helper_Classes
                 {
                     try
                     {
-                    // The stored style descriptions are compared as they are, while the detail's
-                    // description is trimmed, so a stored value with trailing spaces never
-                    // matches.
-                    return aStyles.Contains(pDetail.Inventory.StyleDescription.Trim());
+                    return aStyles.Contains(pDetail.Inventory.StyleDescription);
                     }
                     catch
                     {

@@ -409,6 +409,22 @@ namespace WindowsApplication2.Tests
             Assert.Null(tStore.Item.PersistenceManager.SaveChanges().EntitiesWithErrors);
             Assert.EndsWith("Item " + tStore.Tag + " 3 ¤2.00 ¤6.00 ¤15.00", Line(Press(tList, "buttonBackOrderReport"), tStore.Tag + "-1 "));
             Assert.EndsWith("Item " + tStore.Tag + " 4 ¤2.00 ¤8.00 ¤20.00", Line(Press(tList, "buttonOnOrderReport"), tStore.Tag + "-1 "));
+            // Grouped by style (the filter's fourth choice), beside another style on order: the item as its
+            // style's main item, its style description typed with a trailing space, and then with none.
+            Func<Form, bool> tByStyle = f =>
+            {
+                if (f is Filter_Forms.xFilterForm12d) ((DevExpress.XtraEditors.ComboBoxEdit)Dialogs.Field(f, "mGroup_CBE")).SelectedIndex = 3;
+                return false;
+            };
+            Store tOther = new Store(tStore.Item.PersistenceManager);
+            tOther.Item.IsStyleMainItem = true;
+            tStore.Item.IsStyleMainItem = true;
+            tStore.Item.StyleDescription = "Style " + tStore.Tag + " ";
+            Assert.Null(tStore.Item.PersistenceManager.SaveChanges().EntitiesWithErrors);
+            Assert.EndsWith("Item " + tStore.Tag + " 3 ¤2.00 ¤6.00 ¤15.00", Line(Press(tList, "buttonBackOrderReport", tByStyle), tStore.Tag + "-1 "));
+            tStore.Item.StyleDescription = null;
+            Assert.Null(tStore.Item.PersistenceManager.SaveChanges().EntitiesWithErrors);
+            Assert.EndsWith("Item " + tStore.Tag + " 3 ¤2.00 ¤6.00 ¤15.00", Line(Press(tList, "buttonBackOrderReport", tByStyle), tStore.Tag + "-1 "));
         }
 
         #endregion

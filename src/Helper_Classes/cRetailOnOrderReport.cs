@@ -161,9 +161,9 @@ namespace WindowsApplication2.Helper_Classes
             {
                 ArrayList Categories = WindowsApplication2.Settings.FilterSettings.Default.StyleDescription;
                 ArrayList aStyles = new ArrayList();
-                foreach (Inventory item in Categories)
+                foreach (string item in Categories)
                 {
-                    aStyles.Add(item.StyleDescription.Trim());
+                    aStyles.Add(item == null ? null : item.Trim());
                 }
                 Predicate<PODetail> pPredicate = (delegate(PODetail pDetail)
                 {
@@ -171,7 +171,7 @@ namespace WindowsApplication2.Helper_Classes
                     {
                         // Both sides are trimmed so that padded style descriptions still compare
                         // equal.
-                        return aStyles.Contains(pDetail.Inventory.StyleDescription.Trim());
+                        return aStyles.Contains(pDetail.Inventory.StyleDescription == null ? null : pDetail.Inventory.StyleDescription.Trim());
                     }
                     catch { return false; }
                 });

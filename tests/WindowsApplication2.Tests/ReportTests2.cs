@@ -422,9 +422,11 @@ namespace WindowsApplication2.Tests
             tStore.Item.StyleDescription = "Style " + tStore.Tag + " ";
             Assert.Null(tStore.Item.PersistenceManager.SaveChanges().EntitiesWithErrors);
             Assert.EndsWith("Item " + tStore.Tag + " 3 ¤2.00 ¤6.00 ¤15.00", Line(Press(tList, "buttonBackOrderReport", tByStyle), tStore.Tag + "-1 "));
+            Assert.EndsWith("Item " + tStore.Tag + " 4 ¤2.00 ¤8.00 ¤20.00", Line(Press(tList, "buttonOnOrderReport", tByStyle), tStore.Tag + "-1 "));
             tStore.Item.StyleDescription = null;
             Assert.Null(tStore.Item.PersistenceManager.SaveChanges().EntitiesWithErrors);
             Assert.EndsWith("Item " + tStore.Tag + " 3 ¤2.00 ¤6.00 ¤15.00", Line(Press(tList, "buttonBackOrderReport", tByStyle), tStore.Tag + "-1 "));
+            Assert.EndsWith("Item " + tStore.Tag + " 4 ¤2.00 ¤8.00 ¤20.00", Line(Press(tList, "buttonOnOrderReport", tByStyle), tStore.Tag + "-1 "));
         }
 
         #endregion

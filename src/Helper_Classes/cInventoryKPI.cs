@@ -218,17 +218,16 @@ namespace WindowsApplication2.Helper_Classes
                     // month's days are subtracted.
                     lKpiData.OnHandEndOfMonth = lInvStoreOnhand;
                     // advance 1 month and back 1 day to get the total number of days in this month
-                    lDate = lDate.AddMonths(1);
+                    lDate = lDate.AddDays(1 - lDate.Day).AddMonths(1);
                     lDate = lDate.AddDays(-1);
                     lKpiData.DaysInMonth = lDate.Day;
-                    // Days are visited from the last day down to day 1, and Days must hold an
-                    // entry at every index from 1 to the month's last day. Subtracting a day's
-                    // OnHandChange gives the stock before that day's movements. For example, with
-                    // 10 on hand and a day where 2 were sold (change -2) and 5 received (change
-                    // +5), the earlier stock is 10 - 3 = 7.
+                    // Days are visited from the last day down to day 1, and Days holds day i at
+                    // index i - 1. Subtracting a day's OnHandChange gives the stock before that
+                    // day's movements. For example, with 10 on hand and a day where 2 were sold
+                    // (change -2) and 5 received (change +5), the earlier stock is 10 - 3 = 7.
                     for (int i = lDate.Day; i > 0; i--)
                     {
-                        cKPIprocessDay lDay = (cKPIprocessDay)lMonth.Days[i];
+                        cKPIprocessDay lDay = (cKPIprocessDay)lMonth.Days[i - 1];
                         lInvStoreOnhand = lInvStoreOnhand - lDay.OnHandChange;
                         lKpiData.SoldQty += lDay.SoldQty;
                         lKpiData.SoldPrice = lKpiData.SoldPrice + lDay.SoldPrice;
@@ -302,12 +301,12 @@ namespace WindowsApplication2.Helper_Classes
                     cKpiData lKpiData = new cKpiData(lDate, bInventory, lGroup.InvGroupId);
                     lKpiData.OnHandEndOfMonth = lInvStoreOnhand;
                     // advance 1 month and back 1 day to get the total number of days in this month
-                    lDate = lDate.AddMonths(1);
+                    lDate = lDate.AddDays(1 - lDate.Day).AddMonths(1);
                     lDate = lDate.AddDays(-1);
                     lKpiData.DaysInMonth = lDate.Day;
                     for (int i = lDate.Day; i > 0; i--)
                     {
-                        cKPIprocessDay lDay = (cKPIprocessDay)lMonth.Days[i];
+                        cKPIprocessDay lDay = (cKPIprocessDay)lMonth.Days[i - 1];
                         lInvStoreOnhand = lInvStoreOnhand - lDay.OnHandChange;
                         lKpiData.SoldQty += lDay.SoldQty;
                         lKpiData.SoldPrice = lKpiData.SoldPrice + lDay.SoldPrice;
@@ -380,12 +379,12 @@ namespace WindowsApplication2.Helper_Classes
                 cKpiData lKpiData = new cKpiData(lDate, bInventory, pInvGroup.InvGroupId);
                 lKpiData.OnHandEndOfMonth = lInvStoreOnhand;
                 // advance 1 month and back 1 day to get the total number of days in this month
-                lDate = lDate.AddMonths(1);
+                lDate = lDate.AddDays(1 - lDate.Day).AddMonths(1);
                 lDate = lDate.AddDays(-1);
                 lKpiData.DaysInMonth = lDate.Day;
                 for (int i = lDate.Day; i > 0; i--)
                 {
-                    cKPIprocessDay lDay = (cKPIprocessDay)lMonth.Days[i];
+                    cKPIprocessDay lDay = (cKPIprocessDay)lMonth.Days[i - 1];
                     lInvStoreOnhand = lInvStoreOnhand - lDay.OnHandChange;
                     lKpiData.SoldQty += lDay.SoldQty;
                     lKpiData.SoldPrice = lKpiData.SoldPrice + lDay.SoldPrice;
@@ -477,14 +476,14 @@ namespace WindowsApplication2.Helper_Classes
                 cKpiData lKpiData = new cKpiData(lDate, bInventory);
                 lKpiData.OnHandEndOfMonth = lOnhand;
                 // advance 1 month and back 1 day to get the total number of days in this month
-                lDate = lDate.AddMonths(1);
+                lDate = lDate.AddDays(1 - lDate.Day).AddMonths(1);
                 lDate = lDate.AddDays(-1);
                 // Here DaysInMonth is the number of day entries, while the loop below still runs
                 // from the calendar last day down to 1.
                 lKpiData.DaysInMonth = lMonth.Days.Count;
                 for (int i = lDate.Day; i > 0; i--)
                 {
-                    cKPIprocessDay lDay = (cKPIprocessDay)lMonth.Days[i];
+                    cKPIprocessDay lDay = (cKPIprocessDay)lMonth.Days[i - 1];
                     lOnhand = lOnhand - lDay.OnHandChange;
                     lKpiData.SoldQty += lDay.SoldQty;
                     lKpiData.SoldPrice = lKpiData.SoldPrice + lDay.SoldPrice;
@@ -563,12 +562,12 @@ namespace WindowsApplication2.Helper_Classes
                 cKpiData lKpiData = new cKpiData(lDate, bInventory);
                 lKpiData.OnHandEndOfMonth = lOnhand;
                 // advance 1 month and back 1 day to get the total number of days in this month
-                lDate = lDate.AddMonths(1);
+                lDate = lDate.AddDays(1 - lDate.Day).AddMonths(1);
                 lDate = lDate.AddDays(-1);
                 lKpiData.DaysInMonth = lMonth.Days.Count;
                 for (int i = lDate.Day; i > 0; i--)
                 {
-                    cKPIprocessDay lDay = (cKPIprocessDay)lMonth.Days[i];
+                    cKPIprocessDay lDay = (cKPIprocessDay)lMonth.Days[i - 1];
                     lOnhand = lOnhand - lDay.OnHandChange;
                     lKpiData.SoldQty += lDay.SoldQty;
                     lKpiData.SoldPrice = lKpiData.SoldPrice + lDay.SoldPrice;

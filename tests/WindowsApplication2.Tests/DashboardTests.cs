@@ -339,5 +339,48 @@ namespace WindowsApplication2.Tests
             Assert.Empty(Dialogs.Run(() => Call(aBi, "mLoadButton_Click", null, EventArgs.Empty)));
             Assert.Equal(pPage, Dialogs.Field<XtraTabControl>(aBi, "mTabs").SelectedTabPage.Text);
         }
+
+        [Fact]
+        public void TheDepartmentScorecardCountsEachSaleOfTheItemInItsMonth()
+        {
+            // An item of a department, in stock at the default stock group, sold on the 1st of last month.
+            PersistenceManager aPersMgr = TestDatabase.Login();
+            Inventory aItem = InventoryTests.NewItem(aPersMgr);
+            string aStore = AddStoreWithReceipts(4.00m);
+            DateTime aLastMonth = DateTime.Today.AddDays(1 - DateTime.Today.Day).AddMonths(-1);
+            ReceiptDetail aSold = aPersMgr.GetEntities<ReceiptDetail>().Single(d => d.StoreName == aStore);
+            aSold.ItemNum = aItem.ItemNum;
+            aSold.SaleDate = aLastMonth;
+            aSold.ReceiptType = 0;
+            aSold.InvGroupId = CompanySettings.Default.InvGroupId;
+            InvStoreQuantity.Create(aPersMgr, aSold.LocationId, CompanySettings.Default.InvGroupId, aItem.ItemNum, 5, TestDatabase.CompanyCode, 0, 0, false);
+            Assert.Null(aPersMgr.SaveChanges().EntitiesWithErrors);
+
+            xMainForm aForm = OpenMainWindow();
+            // The scorecards read the main window's cache, which its start fills.
+            PersistenceManager aMainPersMgr = Dialogs.Field<PersistenceManager>(aForm, "mPersMgr");
+            aMainPersMgr.GetEntities<Departments>();
+            aMainPersMgr.GetEntities<Categories>();
+            aMainPersMgr.GetEntities<Inventory>();
+            aMainPersMgr.GetEntities<InvGroup>();
+            aMainPersMgr.GetEntities<InvStoreQuantity>();
+            aMainPersMgr.GetEntities<ReceiptDetail>();
+            Click(aForm, "barBetaReports");
+            xReportPivot_UC aBi = (xReportPivot_UC)Dialogs.Field<XtraTabPage>(aForm, "mBetaReports").Controls[0];
+            Dialogs.Field<ListBoxControl>(aBi, "mReports_LBC").SelectedItem = "Scorecard - Department";
+            Assert.Empty(Dialogs.Run(() => Call(aBi, "mLoadButton_Click", null, EventArgs.Empty)));
+            // The item's department chosen and Select pressed; the scorecard opens on the next tick.
+            object aChoice = Dialogs.Field<object>(Dialogs.Field<object>(aBi, "mKpiDeptTP"), "mPivotUC");
+            DevExpress.XtraGrid.Views.Grid.GridView aView = Dialogs.Field<DevExpress.XtraGrid.Views.Grid.GridView>(aChoice, "gridView1");
+            aView.FocusedRowHandle = Enumerable.Range(0, aView.RowCount).Single(i => ((Departments)aView.GetRow(i)).DepartmentCode == aItem.DepartmentCode);
+            Assert.Empty(Dialogs.Run(() => Call(aChoice, "mSelectButton_Click", null, EventArgs.Empty)));
+            Assert.Empty(Dialogs.Run(() => Call(aBi, "mTimer_Tick", null, EventArgs.Empty)));
+
+            object aPivotUC = Dialogs.Field<object>(Dialogs.Field<object>(aBi, "mKpiTP"), "mPivotUC");
+            BindingSource aSource = (BindingSource)Dialogs.Field<PivotGridControl>(aPivotUC, "pivotGridControl1").DataSource;
+            Helper_Classes.cKpiData aRow = ((System.Collections.IEnumerable)aSource.DataSource).Cast<Helper_Classes.cKpiData>()
+                .Single(r => r.Sku == aItem.Sku.Trim() && r.Date.Year == aLastMonth.Year && r.Date.Month == aLastMonth.Month);
+            Assert.Equal(1L, aRow.SoldQty);
+        }
     }
 }

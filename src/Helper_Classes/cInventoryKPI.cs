@@ -138,8 +138,9 @@ namespace WindowsApplication2.Helper_Classes
 
         /// <summary>
         /// Today minus Today.Day days is the last day of the previous month; then KpiSelectedMonths
-        /// months are taken off. For example, on 15 March with 3 months: 15 March minus 15 days is
-        /// 29 February, and 29 February minus 3 months is 29 November.
+        /// months are taken off and the day goes back to that month's 1st. For example, on 15 March
+        /// with 3 months: 15 March minus 15 days is 29 February, 29 February minus 3 months is 29
+        /// November, and the cutoff is 1 November.
         /// </summary>
         private DateTime GenerateCutoff()
         {
@@ -148,10 +149,9 @@ namespace WindowsApplication2.Helper_Classes
             TimeSpan span = new TimeSpan(DateTime.Today.Day, 0, 0, 0);
             lDay = lDay.Subtract(span);
             int lMonths = -(CompanySettings.Default.KpiSelectedMonths);
-            // AddMonths keeps the day number and clamps it to the target month's length, so the
-            // cutoff day can differ from that month's last day. For example, 30 April minus 2
-            // months is 28 or 29 February, not 31 March.
+            // The cutoff is the 1st of that month, so the oldest month shown counts all its days.
             lDay = lDay.AddMonths(lMonths);
+            lDay = lDay.AddDays(1 - lDay.Day);
 
             // Every query and every cKPIprocessInvGroup built later reads mCutoff, so this must
             // run before any Build or Process method. ProcessStyleTree30Day overwrites it with a

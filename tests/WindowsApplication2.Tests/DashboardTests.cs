@@ -343,17 +343,22 @@ namespace WindowsApplication2.Tests
         [Fact]
         public void TheDepartmentScorecardCountsEachSaleOfTheItemInItsMonth()
         {
-            // An item of a department, in stock at the default stock group, sold on the 1st of last month.
+            // An item of a department, in stock at the default stock group, sold on the 1st of last month
+            // and on the 2nd of the oldest month the scorecard shows.
             PersistenceManager aPersMgr = TestDatabase.Login();
             Inventory aItem = InventoryTests.NewItem(aPersMgr);
-            string aStore = AddStoreWithReceipts(4.00m);
+            string aStore = AddStoreWithReceipts(4.00m, 4.00m);
             DateTime aLastMonth = DateTime.Today.AddDays(1 - DateTime.Today.Day).AddMonths(-1);
-            ReceiptDetail aSold = aPersMgr.GetEntities<ReceiptDetail>().Single(d => d.StoreName == aStore);
-            aSold.ItemNum = aItem.ItemNum;
-            aSold.SaleDate = aLastMonth;
-            aSold.ReceiptType = 0;
-            aSold.InvGroupId = CompanySettings.Default.InvGroupId;
-            InvStoreQuantity.Create(aPersMgr, aSold.LocationId, CompanySettings.Default.InvGroupId, aItem.ItemNum, 5, TestDatabase.CompanyCode, 0, 0, false);
+            DateTime aOldestMonth = aLastMonth.AddMonths(-CompanySettings.Default.KpiSelectedMonths);
+            List<ReceiptDetail> aSold = aPersMgr.GetEntities<ReceiptDetail>().Where(d => d.StoreName == aStore).ToList();
+            for (int i = 0; i < 2; i++)
+            {
+                aSold[i].ItemNum = aItem.ItemNum;
+                aSold[i].SaleDate = i == 0 ? aLastMonth : aOldestMonth.AddDays(1);
+                aSold[i].ReceiptType = 0;
+                aSold[i].InvGroupId = CompanySettings.Default.InvGroupId;
+            }
+            InvStoreQuantity.Create(aPersMgr, aSold[0].LocationId, CompanySettings.Default.InvGroupId, aItem.ItemNum, 5, TestDatabase.CompanyCode, 0, 0, false);
             Assert.Null(aPersMgr.SaveChanges().EntitiesWithErrors);
 
             xMainForm aForm = OpenMainWindow();
@@ -378,9 +383,10 @@ namespace WindowsApplication2.Tests
 
             object aPivotUC = Dialogs.Field<object>(Dialogs.Field<object>(aBi, "mKpiTP"), "mPivotUC");
             BindingSource aSource = (BindingSource)Dialogs.Field<PivotGridControl>(aPivotUC, "pivotGridControl1").DataSource;
-            Helper_Classes.cKpiData aRow = ((System.Collections.IEnumerable)aSource.DataSource).Cast<Helper_Classes.cKpiData>()
-                .Single(r => r.Sku == aItem.Sku.Trim() && r.Date.Year == aLastMonth.Year && r.Date.Month == aLastMonth.Month);
-            Assert.Equal(1L, aRow.SoldQty);
+            Func<DateTime, long> aSoldIn = m => ((System.Collections.IEnumerable)aSource.DataSource).Cast<Helper_Classes.cKpiData>()
+                .Single(r => r.Sku == aItem.Sku.Trim() && r.Date.Year == m.Year && r.Date.Month == m.Month).SoldQty;
+            Assert.Equal(1L, aSoldIn(aLastMonth));
+            Assert.Equal(1L, aSoldIn(aOldestMonth));
         }
     }
 }

@@ -93,7 +93,6 @@ namespace WindowsApplication2
             }
             InitializePhysicalCounts();
             mFallback = System.DateTime.Now;
-            mPersMgr.BeginCheckpoint();
         }
 
         private void InitializePersistanceManager()
@@ -441,20 +440,19 @@ namespace WindowsApplication2
                     }
                 }
             }
-            mPersMgr.BeginCheckpoint();
         }
 
         private void mAcceptCountsButton_Click(object sender, System.EventArgs e)
         {
             mMismatchResult = true;
-            mPersMgr.BeginCheckpoint();
+            mPersMgr.RollbackCheckpoint();
             this.Close();
         }
 
         private void mReenterCountsButton_Click(object sender, System.EventArgs e)
         {
             mMismatchResult = false;
-            mPersMgr.BeginCheckpoint();
+            mPersMgr.RollbackCheckpoint();
             this.Close();
         }
 

@@ -298,6 +298,37 @@ namespace WindowsApplication2.Tests
             Assert.Empty(sErrors);
         }
 
+        [Fact]
+        public void PhysicalCountsReenteredOnAMismatchAreUndoneByClose()
+        {
+            PersistenceManager aPersMgr = TestDatabase.Login();
+            Inventory aItem = Inventory.Create(aPersMgr, Unique("Item"), Unique("S"), TestDatabase.CompanyCode, 0, false, 0);
+            InvGroup aStore = InvGroup.CreateDemo(aPersMgr, TestDatabase.CompanyCode, null, null);
+            CompanyLocation aLocation = CompanyLocation.CreateDemo(aPersMgr, TestDatabase.CompanyCode, null, aStore.InvGroupId);
+            InvStoreQuantity aQty = InvStoreQuantity.Create(aPersMgr, aLocation.LocationId, aStore.InvGroupId, aItem.ItemNum, 3, TestDatabase.CompanyCode, 0, 0, false);
+            Assert.Null(aPersMgr.SaveChanges().EntitiesWithErrors);
+            CompanySettings.Default.InvGroupId = aStore.InvGroupId;
+            // A count of 5 against 3 on hand opens the mismatch window: the user re-enters, then closes.
+            bool aMismatch = false;
+            Dialogs.Answer(() => xInventoryManagement.InvManagement(aPersMgr), f =>
+            {
+                if (!(f is xInventoryManagement)) return false;
+                if (Field<bool>(f, "mIsMismatch")) return aMismatch = Click(f, "mReenterCountsButton");
+                return Dialogs.Later(f, () =>
+                {
+                    // The Manual tab and back: the Full List reads again the counts its load filled in.
+                    ShowTab(f, "tabManual");
+                    ShowTab(f, "tabFullList");
+                    TypeIntoCell(f, "gridControl2", "colPhysCount1", "5");
+                    ClickNamed(f, "mSubmitCountsButton");
+                    ClickNamed(f, "mCloseButton");
+                });
+            }, DialogResult.Cancel);
+            Assert.True(aMismatch);
+            Assert.Null(aQty.PhysCount);
+            Assert.False(aPersMgr.IsCheckpointing);
+        }
+
         #endregion
 
         #region Item editor side windows and rules

@@ -169,6 +169,7 @@ namespace WindowsApplication2 {
                                     TraceFns.WriteLineIf(Settings.DebugSettings.Default.DebugDatabase, "Update DB Error: " + updex.Message);
                                     conn.Close();
                                     bScriptFailed = true;
+                                    XtraMessageBox.Show("Update DB Error: " + updex.Message);
                                 }
                             }
 
@@ -184,8 +185,9 @@ namespace WindowsApplication2 {
                             }
 
                         }
-                        catch
+                        catch (Exception ex)
                         {
+                            XtraMessageBox.Show("Update DB Error: " + ex.Message);
                         }
                     }
                 }

@@ -209,6 +209,15 @@ namespace WindowsApplication2.Tests
         }
 
         /// <summary>
+        /// Answers the purchase reports' filter form by grouping by style (its fourth choice).
+        /// </summary>
+        private static readonly Func<Form, bool> ByStyle = f =>
+        {
+            if (f is Filter_Forms.xFilterForm12d) ((DevExpress.XtraEditors.ComboBoxEdit)Dialogs.Field(f, "mGroup_CBE")).SelectedIndex = 3;
+            return false;
+        };
+
+        /// <summary>
         /// Presses the report list's button pButton (its wired handler), accepts the filter form as
         /// it opens (today, every store), waits for a background report to finish and returns the
         /// texts shown: message boxes and each preview's rendered text. Leaves no window open.
@@ -359,25 +368,20 @@ namespace WindowsApplication2.Tests
             // Grouped by style (the filter's fourth choice), the item being its style's main item.
             tStore.Item.IsStyleMainItem = true;
             Assert.Null(tStore.Item.PersistenceManager.SaveChanges().EntitiesWithErrors);
-            Func<Form, bool> tByStyle = f =>
-            {
-                if (f is Filter_Forms.xFilterForm12d) ((DevExpress.XtraEditors.ComboBoxEdit)Dialogs.Field(f, "mGroup_CBE")).SelectedIndex = 3;
-                return false;
-            };
-            Assert.EndsWith("Style " + tStore.Tag + " 1 1 3 ¤6.00 ¤0.00", Line(Press(tList, "btnBackOrderSummaryReport", tByStyle), "Style " + tStore.Tag));
-            Assert.EndsWith("Style " + tStore.Tag + " 1 1 4 ¤8.00 ¤0.00", Line(Press(tList, "buttonOnOrderSummaryReport", tByStyle), "Style " + tStore.Tag));
+            Assert.EndsWith("Style " + tStore.Tag + " 1 1 3 ¤6.00 ¤0.00", Line(Press(tList, "btnBackOrderSummaryReport", ByStyle), "Style " + tStore.Tag));
+            Assert.EndsWith("Style " + tStore.Tag + " 1 1 4 ¤8.00 ¤0.00", Line(Press(tList, "buttonOnOrderSummaryReport", ByStyle), "Style " + tStore.Tag));
             // A style description typed with a trailing space still gets its totals.
             tStore.Item.StyleDescription = "Style " + tStore.Tag + " ";
             Assert.Null(tStore.Item.PersistenceManager.SaveChanges().EntitiesWithErrors);
-            Assert.EndsWith("Style " + tStore.Tag + " 1 1 3 ¤6.00 ¤0.00", Line(Press(tList, "btnBackOrderSummaryReport", tByStyle), "Style " + tStore.Tag));
-            Assert.EndsWith("Style " + tStore.Tag + " 1 1 4 ¤8.00 ¤0.00", Line(Press(tList, "buttonOnOrderSummaryReport", tByStyle), "Style " + tStore.Tag));
+            Assert.EndsWith("Style " + tStore.Tag + " 1 1 3 ¤6.00 ¤0.00", Line(Press(tList, "btnBackOrderSummaryReport", ByStyle), "Style " + tStore.Tag));
+            Assert.EndsWith("Style " + tStore.Tag + " 1 1 4 ¤8.00 ¤0.00", Line(Press(tList, "buttonOnOrderSummaryReport", ByStyle), "Style " + tStore.Tag));
             // Another style item on order with no style description (the item editor sets none) gets a nameless line of its own.
             Store tBare = new Store(tStore.Item.PersistenceManager);
             tBare.Item.IsStyleMainItem = true;
             tBare.Item.StyleDescription = null;
             Assert.Null(tStore.Item.PersistenceManager.SaveChanges().EntitiesWithErrors);
-            Assert.EndsWith("Style " + tStore.Tag + " 1 1 3 ¤6.00 ¤0.00", Line(Press(tList, "btnBackOrderSummaryReport", tByStyle), "Style " + tStore.Tag));
-            Assert.EndsWith("Style " + tStore.Tag + " 1 1 4 ¤8.00 ¤0.00", Line(Press(tList, "buttonOnOrderSummaryReport", tByStyle), "Style " + tStore.Tag));
+            Assert.EndsWith("Style " + tStore.Tag + " 1 1 3 ¤6.00 ¤0.00", Line(Press(tList, "btnBackOrderSummaryReport", ByStyle), "Style " + tStore.Tag));
+            Assert.EndsWith("Style " + tStore.Tag + " 1 1 4 ¤8.00 ¤0.00", Line(Press(tList, "buttonOnOrderSummaryReport", ByStyle), "Style " + tStore.Tag));
         }
 
         [Fact]
@@ -411,22 +415,17 @@ namespace WindowsApplication2.Tests
             Assert.EndsWith("Item " + tStore.Tag + " 4 ¤2.00 ¤8.00 ¤20.00", Line(Press(tList, "buttonOnOrderReport"), tStore.Tag + "-1 "));
             // Grouped by style (the filter's fourth choice), beside another style on order: the item as its
             // style's main item, its style description typed with a trailing space, and then with none.
-            Func<Form, bool> tByStyle = f =>
-            {
-                if (f is Filter_Forms.xFilterForm12d) ((DevExpress.XtraEditors.ComboBoxEdit)Dialogs.Field(f, "mGroup_CBE")).SelectedIndex = 3;
-                return false;
-            };
             Store tOther = new Store(tStore.Item.PersistenceManager);
             tOther.Item.IsStyleMainItem = true;
             tStore.Item.IsStyleMainItem = true;
             tStore.Item.StyleDescription = "Style " + tStore.Tag + " ";
             Assert.Null(tStore.Item.PersistenceManager.SaveChanges().EntitiesWithErrors);
-            Assert.EndsWith("Item " + tStore.Tag + " 3 ¤2.00 ¤6.00 ¤15.00", Line(Press(tList, "buttonBackOrderReport", tByStyle), tStore.Tag + "-1 "));
-            Assert.EndsWith("Item " + tStore.Tag + " 4 ¤2.00 ¤8.00 ¤20.00", Line(Press(tList, "buttonOnOrderReport", tByStyle), tStore.Tag + "-1 "));
+            Assert.EndsWith("Item " + tStore.Tag + " 3 ¤2.00 ¤6.00 ¤15.00", Line(Press(tList, "buttonBackOrderReport", ByStyle), tStore.Tag + "-1 "));
+            Assert.EndsWith("Item " + tStore.Tag + " 4 ¤2.00 ¤8.00 ¤20.00", Line(Press(tList, "buttonOnOrderReport", ByStyle), tStore.Tag + "-1 "));
             tStore.Item.StyleDescription = null;
             Assert.Null(tStore.Item.PersistenceManager.SaveChanges().EntitiesWithErrors);
-            Assert.EndsWith("Item " + tStore.Tag + " 3 ¤2.00 ¤6.00 ¤15.00", Line(Press(tList, "buttonBackOrderReport", tByStyle), tStore.Tag + "-1 "));
-            Assert.EndsWith("Item " + tStore.Tag + " 4 ¤2.00 ¤8.00 ¤20.00", Line(Press(tList, "buttonOnOrderReport", tByStyle), tStore.Tag + "-1 "));
+            Assert.EndsWith("Item " + tStore.Tag + " 3 ¤2.00 ¤6.00 ¤15.00", Line(Press(tList, "buttonBackOrderReport", ByStyle), tStore.Tag + "-1 "));
+            Assert.EndsWith("Item " + tStore.Tag + " 4 ¤2.00 ¤8.00 ¤20.00", Line(Press(tList, "buttonOnOrderReport", ByStyle), tStore.Tag + "-1 "));
         }
 
         #endregion
